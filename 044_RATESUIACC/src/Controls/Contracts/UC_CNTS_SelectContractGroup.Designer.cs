@@ -1,0 +1,108 @@
+namespace RATES.UI.ACC.Controls.Contracts
+{
+    partial class UC_CNTS_SelectContractGroup
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UC_CNTS_SelectContractGroup));
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.buttonEdit_1 = new TELVEVIO.UI.Controls.XtraEditors.ButtonEdit_();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBase)).BeginInit();
+            this.pnlBase.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.buttonEdit_1.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlBase
+            // 
+            this.pnlBase.Controls.Add(this.groupBox1);
+            this.pnlBase.Size = new System.Drawing.Size(249, 48);
+            // 
+            // imgListBase
+            // 
+            this.imgListBase.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgListBase.ImageStream")));
+            this.imgListBase.Images.SetKeyName(0, "Add.ico");
+            this.imgListBase.Images.SetKeyName(1, "Edit1.ico");
+            this.imgListBase.Images.SetKeyName(2, "Edit.png");
+            this.imgListBase.Images.SetKeyName(3, "Block.ico");
+            this.imgListBase.Images.SetKeyName(4, "Save4.ico");
+            this.imgListBase.Images.SetKeyName(5, "Refresh.png");
+            this.imgListBase.Images.SetKeyName(6, "TurnOff2.ico");
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.buttonEdit_1);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox1.Location = new System.Drawing.Point(0, 0);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(249, 48);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "گروه قرارداد";
+            // 
+            // buttonEdit_1
+            // 
+            this.buttonEdit_1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.buttonEdit_1.EnterMoveNextControl = true;
+            this.buttonEdit_1.Location = new System.Drawing.Point(3, 18);
+            this.buttonEdit_1.Name = "buttonEdit_1";
+            this.buttonEdit_1.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonEdit_1.Properties.Appearance.Options.UseFont = true;
+            this.buttonEdit_1.Properties.Appearance.Options.UseTextOptions = true;
+            this.buttonEdit_1.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.buttonEdit_1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.buttonEdit_1.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.buttonEdit_1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.buttonEdit_1.Size = new System.Drawing.Size(243, 20);
+            this.buttonEdit_1.TabIndex = 1;
+            this.buttonEdit_1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.buttonEdit_1_ButtonClick);
+            this.buttonEdit_1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.buttonEdit_1_KeyDown);
+            // 
+            // UC_CNTS_SelectContractGroup
+            // 
+            this.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+            this.Name = "UC_CNTS_SelectContractGroup";
+            this.Size = new System.Drawing.Size(249, 48);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBase)).EndInit();
+            this.pnlBase.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.buttonEdit_1.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox groupBox1;
+        private TELVEVIO.UI.Controls.XtraEditors.ButtonEdit_ buttonEdit_1;
+    }
+}

@@ -1,0 +1,607 @@
+#region
+
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using RA.Classes;
+using TELVEVIO.UI;
+using TELVEVIO.UI.Controls.XtraEditors;
+using TORRITRA.UI.Search;
+using DevExpress.XtraEditors.Repository;
+using RATES.BL.ORG.Helper;
+using RATES.BL.CRDT;
+using RATES.BL;
+using RATES.BL.Acc;
+using RATES.BL.Acc.Utility.PanelControl;
+using RATES.BL.Helper;
+using RATES.BL.Cache;
+using RATES.BL.Entities.BL;
+using RATES.UI.ACC.AccPanel;
+using RATES.UI.ACC.BalanceCreator;
+
+#endregion
+
+namespace RATES.UI.ACC.RPT.Controls
+{
+   /// <summary>
+   /// کنترل ایجاد مانده حسابهای سند حسابداری
+   /// </summary>
+   public partial class UC_ACCBalanceCreator : TELVEVIO.UI.Controls.BaseControl
+   {
+      #region InitializeComponentPart3
+
+      /// <summary>
+      /// Sets properties, layout cells and event handlers on controls it never creates, so all
+      /// these fields must exist before it runs. Date editors accept only yyyy/mm/dd text via a
+      /// regex mask.
+      /// </summary>
+      private void InitializeComponentPart3()
+      {
+         labelControl1.Text = ":کد مرکز در رديف";
+         labelControl1.ToolTip = "رديف\u200Fهايي از اسناد که در ارتباط با واحد/واحدهاي مورد نظر ثبت شده\u200Fاند";
+         this.ab_BedBesType.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.ab_BedBesType.EditValue = " > ";
+         this.ab_BedBesType.EnterMoveNextControl = true;
+         this.ab_BedBesType.Location = new System.Drawing.Point(257, 3);
+         this.ab_BedBesType.Name = "ab_BedBesType";
+         this.ab_BedBesType.Properties.Appearance.Options.UseTextOptions = true;
+         this.ab_BedBesType.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+         this.ab_BedBesType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+         this.ab_BedBesType.Properties.Items.AddRange(new object[] {" > ", " < ", " = ", ">=", "<="});
+         this.ab_BedBesType.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+         this.ab_BedBesType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+         this.ab_BedBesType.RightToLeft = System.Windows.Forms.RightToLeft.No;
+         this.ab_BedBesType.Size = new System.Drawing.Size(85, 20);
+         this.ab_BedBesType.TabIndex = 1;
+
+         this.labelControl10.Appearance.Options.UseTextOptions = true;
+         this.labelControl10.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+         this.labelControl10.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+         this.labelControl10.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+         this.labelControl10.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.labelControl10.Location = new Point(348, 30);
+         this.labelControl10.Name = "labelControl10";
+         this.labelControl10.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+         this.labelControl10.Size = new Size(155, 17);
+         this.labelControl10.TabIndex = 3;
+         this.labelControl10.Text = ":کد مرکز در سند";
+         labelControl10.ToolTip = "اسناد ارسالي از واحد/واحدهاي مورد نظر";
+
+         this.tableLayoutPanel7.ColumnCount = 4;
+ this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 32F));
+ this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 8F));
+            this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 10F));
+            this.tableLayoutPanel7.Controls.Add(this.ab_DocIds, 1, 0);
+         this.tableLayoutPanel7.Controls.Add(this.ab_MonthCode, 3, 0);
+         this.tableLayoutPanel7.Controls.Add(this.labelControl26, 2, 0);
+         this.tableLayoutPanel7.Controls.Add(this.labelControl17, 0, 0);
+         this.tableLayoutPanel7.Dock = System.Windows.Forms.DockStyle.Top;
+         this.tableLayoutPanel7.Location = new System.Drawing.Point(3, 149);
+         this.tableLayoutPanel7.Margin = new System.Windows.Forms.Padding(0);
+         this.tableLayoutPanel7.Name = "tableLayoutPanel7";
+         this.tableLayoutPanel7.RowCount = 1;
+ this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel7.Size = new System.Drawing.Size(506, 28);
+            this.tableLayoutPanel7.TabIndex = 0;
+
+
+            this.ab_DocIds.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_DocIds.EditValue = "";
+            this.ab_DocIds.Location = new System.Drawing.Point(95, 3);
+         this.ab_DocIds.Name = "ab_DocIds";
+         this.ab_DocIds.Properties.Appearance.Options.UseTextOptions = true;
+         this.ab_DocIds.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+         this.ab_DocIds.Properties.Appearance.TextOptions.RightToLeft = System.Windows.Forms.RightToLeft.No;
+         this.ab_DocIds.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+         this.ab_DocIds.RightToLeft = System.Windows.Forms.RightToLeft.No;
+         this.ab_DocIds.Size = new System.Drawing.Size(247, 22);
+         this.ab_DocIds.TabIndex = 1;
+
+         this.ab_MonthCode.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.ab_MonthCode.EnterMoveNextControl = true;
+         this.ab_MonthCode.Location = new System.Drawing.Point(3, 3);
+         this.ab_MonthCode.Name = "ab_MonthCode";
+         this.ab_MonthCode.Properties.Mask.EditMask = "[0-9\\*\\-\\?\\_\\,\\%]+";
+         this.ab_MonthCode.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+         this.ab_MonthCode.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+         this.ab_MonthCode.RightToLeft = System.Windows.Forms.RightToLeft.No;
+         this.ab_MonthCode.Size = new System.Drawing.Size(46, 20);
+         this.ab_MonthCode.TabIndex = 5;
+
+         this.labelControl26.Appearance.Options.UseTextOptions = true;
+         this.labelControl26.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+         this.labelControl26.Appearance.TextOptions.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+         this.labelControl26.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+         this.labelControl26.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+         this.labelControl26.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.labelControl26.Location = new System.Drawing.Point(55, 3);
+         this.labelControl26.Name = "labelControl26";
+         this.labelControl26.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
+         this.labelControl26.Size = new System.Drawing.Size(34, 31);
+         this.labelControl26.TabIndex = 2;
+         this.labelControl26.Text = "کد ماه:";
+
+         this.labelControl17.Appearance.Options.UseTextOptions = true;
+         this.labelControl17.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+         this.labelControl17.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+         this.labelControl17.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+         this.labelControl17.Dock = System.Windows.Forms.DockStyle.Fill;
+         this.labelControl17.Location = new Point(348, 3);
+         this.labelControl17.Name = "labelControl17";
+         this.labelControl17.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+         this.labelControl17.Size = new Size(155, 22);
+         this.labelControl17.TabIndex = 0;
+         this.labelControl17.Text = ":شناسه ي توليد سند";
+
+         this.tableLayoutPanel5.ColumnCount = 4;
+         this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+         this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+         this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+ this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel5.Controls.Add(this.ab_ActiveYear, 3, 0);
+            this.tableLayoutPanel5.Controls.Add(this.ab_ControlCodeTo, 3, 4);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl6, 2, 0);
+            this.tableLayoutPanel5.Controls.Add(this.ab_ToDate, 3, 2);
+            this.tableLayoutPanel5.Controls.Add(this.ab_cmbMonyType, 1, 0);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl3, 0, 0);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl9, 2, 4);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl20, 2, 2);
+            this.tableLayoutPanel5.Controls.Add(this.ab_DocControlFrom, 1, 4);
+            this.tableLayoutPanel5.Controls.Add(this.ab_DateFrom, 1, 2);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl12, 0, 4);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl22, 0, 2);
+            this.tableLayoutPanel5.Controls.Add(this.ab_DocToNo, 3, 3);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl19, 2, 3);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl11, 0, 3);
+            this.tableLayoutPanel5.Controls.Add(this.ab_DocFromNo, 1, 3);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl33, 2, 1);
+            this.tableLayoutPanel5.Controls.Add(this.labelControl34, 0, 1);
+            this.tableLayoutPanel5.Controls.Add(this.ab_CmbDateFrom, 1, 1);
+            this.tableLayoutPanel5.Controls.Add(this.ab_cmbDateTo, 3, 1);
+
+
+            this.tableLayoutPanel5.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tableLayoutPanel5.Location = new System.Drawing.Point(3, 18);
+            this.tableLayoutPanel5.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel5.Name = "tableLayoutPanel5";
+            this.tableLayoutPanel5.RowCount = 5;
+            this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
+ this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 20F));
+            this.tableLayoutPanel5.Size = new System.Drawing.Size(506, 131);
+            this.tableLayoutPanel5.TabIndex = 0;
+
+            this.ab_ControlCodeTo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_ControlCodeTo.EnterMoveNextControl = true;
+            this.ab_ControlCodeTo.Location = new System.Drawing.Point(3, 107);
+            this.ab_ControlCodeTo.Name = "ab_ControlCodeTo";
+            this.ab_ControlCodeTo.Properties.Mask.EditMask = "\\d{0,10}";
+            this.ab_ControlCodeTo.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.ab_ControlCodeTo.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_ControlCodeTo.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.ab_ControlCodeTo.Size = new System.Drawing.Size(167, 20);
+            this.ab_ControlCodeTo.TabIndex = 19;
+
+            this.ab_ToDate.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_ToDate.EditValue = "1388/12/29";
+            this.ab_ToDate.EnterMoveNextControl = true;
+            this.ab_ToDate.Location = new System.Drawing.Point(3, 55);
+            this.ab_ToDate.Name = "ab_ToDate";
+            this.ab_ToDate.Properties.Mask.EditMask = "([12][0-9])[0-9][0-9]/(0[1-9]|1[012])/([012][1-9]|[123]0|31)";
+            this.ab_ToDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.ab_ToDate.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_ToDate.Size = new System.Drawing.Size(167, 20);
+            this.ab_ToDate.TabIndex = 11;
+            this.ab_ToDate.ValidatedDate = new System.DateTime(2010, 3, 20, 0, 0, 0, 0);
+            this.ab_ToDate.Validated += new System.EventHandler(this.ab_ToDate_Validated);
+
+            this.labelControl9.Appearance.Options.UseTextOptions = true;
+            this.labelControl9.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl9.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.labelControl9.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.labelControl9.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl9.Location = new System.Drawing.Point(176, 107);
+            this.labelControl9.Name = "labelControl9";
+            this.labelControl9.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.labelControl9.Size = new System.Drawing.Size(74, 21);
+            this.labelControl9.TabIndex = 18;
+            this.labelControl9.Text = ":تا كد كنترل";
+
+            this.labelControl20.Appearance.Options.UseTextOptions = true;
+            this.labelControl20.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl20.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.labelControl20.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.labelControl20.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl20.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl20.Location = new System.Drawing.Point(176, 55);
+            this.labelControl20.Name = "labelControl20";
+            this.labelControl20.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.labelControl20.Size = new System.Drawing.Size(74, 20);
+            this.labelControl20.TabIndex = 10;
+            this.labelControl20.Text = ":تا تاريخ";
+
+            this.ab_DocControlFrom.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_DocControlFrom.EnterMoveNextControl = true;
+            this.ab_DocControlFrom.Location = new System.Drawing.Point(256, 107);
+            this.ab_DocControlFrom.Name = "ab_DocControlFrom";
+            this.ab_DocControlFrom.Properties.Mask.EditMask = "\\d{0,10}";
+            this.ab_DocControlFrom.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.ab_DocControlFrom.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_DocControlFrom.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.ab_DocControlFrom.Size = new System.Drawing.Size(167, 20);
+            this.ab_DocControlFrom.TabIndex = 17;
+
+            this.ab_DateFrom.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_DateFrom.EditValue = "1388/01/01";
+            this.ab_DateFrom.EnterMoveNextControl = true;
+            this.ab_DateFrom.Location = new System.Drawing.Point(256, 55);
+            this.ab_DateFrom.Name = "ab_DateFrom";
+            this.ab_DateFrom.Properties.Mask.EditMask = "([12][0-9])[0-9][0-9]/(0[1-9]|1[012])/([012][1-9]|[123]0|31)";
+            this.ab_DateFrom.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.ab_DateFrom.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_DateFrom.Size = new System.Drawing.Size(167, 20);
+            this.ab_DateFrom.TabIndex = 9;
+            this.ab_DateFrom.ValidatedDate = new System.DateTime(2009, 3, 21, 0, 0, 0, 0);
+            this.ab_DateFrom.Validated += new System.EventHandler(this.ab_DateFrom_Validated);
+
+
+            this.labelControl12.Appearance.Options.UseTextOptions = true;
+            this.labelControl12.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl12.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.labelControl12.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.labelControl12.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl12.Location = new System.Drawing.Point(429, 107);
+            this.labelControl12.Name = "labelControl12";
+            this.labelControl12.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.labelControl12.Size = new System.Drawing.Size(74, 21);
+            this.labelControl12.TabIndex = 16;
+            this.labelControl12.Text = ":از كد كنترل";
+
+            this.labelControl22.Appearance.Options.UseTextOptions = true;
+            this.labelControl22.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl22.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.labelControl22.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.labelControl22.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl22.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl22.Location = new System.Drawing.Point(429, 55);
+            this.labelControl22.Name = "labelControl22";
+            this.labelControl22.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.labelControl22.Size = new System.Drawing.Size(74, 20);
+            this.labelControl22.TabIndex = 8;
+            this.labelControl22.Text = ":از تاريخ";
+
+            this.ab_DocToNo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_DocToNo.EnterMoveNextControl = true;
+            this.ab_DocToNo.Location = new System.Drawing.Point(3, 81);
+            this.ab_DocToNo.Name = "ab_DocToNo";
+            this.ab_DocToNo.Properties.Mask.EditMask = "\\d{0,6}";
+            this.ab_DocToNo.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.ab_DocToNo.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_DocToNo.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.ab_DocToNo.Size = new System.Drawing.Size(167, 20);
+            this.ab_DocToNo.TabIndex = 15;
+
+            this.labelControl19.Appearance.Options.UseTextOptions = true;
+            this.labelControl19.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl19.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.labelControl19.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.labelControl19.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl19.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl19.Location = new System.Drawing.Point(176, 81);
+            this.labelControl19.Name = "labelControl19";
+            this.labelControl19.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.labelControl19.Size = new System.Drawing.Size(74, 20);
+            this.labelControl19.TabIndex = 14;
+            this.labelControl19.Text = ":تا سند";
+
+            this.labelControl11.Appearance.Options.UseTextOptions = true;
+            this.labelControl11.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl11.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.labelControl11.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.labelControl11.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl11.Location = new System.Drawing.Point(429, 81);
+            this.labelControl11.Name = "labelControl11";
+            this.labelControl11.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.labelControl11.Size = new System.Drawing.Size(74, 20);
+            this.labelControl11.TabIndex = 12;
+            this.labelControl11.Text = ":از سند";
+
+            this.ab_DocFromNo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_DocFromNo.EnterMoveNextControl = true;
+            this.ab_DocFromNo.Location = new System.Drawing.Point(256, 81);
+            this.ab_DocFromNo.Name = "ab_DocFromNo";
+            this.ab_DocFromNo.Properties.Mask.EditMask = "\\d{0,6}";
+            this.ab_DocFromNo.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.ab_DocFromNo.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_DocFromNo.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.ab_DocFromNo.Size = new System.Drawing.Size(167, 20);
+            this.ab_DocFromNo.TabIndex = 13;
+
+            this.labelControl33.Appearance.Options.UseTextOptions = true;
+            this.labelControl33.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl33.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.labelControl33.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.labelControl33.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl33.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl33.Location = new System.Drawing.Point(176, 29);
+            this.labelControl33.Name = "labelControl33";
+            this.labelControl33.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.labelControl33.Size = new System.Drawing.Size(74, 20);
+            this.labelControl33.TabIndex = 6;
+            this.labelControl33.Text = ":تا ماه";
+
+            this.labelControl34.Appearance.Options.UseTextOptions = true;
+            this.labelControl34.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.labelControl34.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.labelControl34.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.labelControl34.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelControl34.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl34.Location = new System.Drawing.Point(429, 29);
+            this.labelControl34.Name = "labelControl34";
+            this.labelControl34.Padding = new System.Windows.Forms.Padding(0, 4, 0, 0);
+            this.labelControl34.Size = new System.Drawing.Size(74, 20);
+            this.labelControl34.TabIndex = 4;
+            this.labelControl34.Text = ":از ماه";
+
+            this.ab_CmbDateFrom.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_CmbDateFrom.EditValue = "فروردين";
+            this.ab_CmbDateFrom.EnterMoveNextControl = true;
+            this.ab_CmbDateFrom.Location = new System.Drawing.Point(256, 29);
+            this.ab_CmbDateFrom.Name = "ab_CmbDateFrom";
+            this.ab_CmbDateFrom.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ab_CmbDateFrom.Properties.Items.AddRange(new object[] {"فروردين", "ارديبهشت", "خرداد", "تير", "مرداد", "شهريور", "مهر", "آبان", "آذر", "دي", "بهمن", "اسفند"});
+            this.ab_CmbDateFrom.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_CmbDateFrom.Size = new System.Drawing.Size(167, 20);
+            this.ab_CmbDateFrom.TabIndex = 5;
+            this.ab_CmbDateFrom.SelectedIndexChanged += new System.EventHandler(this.ab_CmbDateFrom_SelectedIndexChanged);
+
+            this.ab_cmbDateTo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_cmbDateTo.EditValue = "اسفند";
+            this.ab_cmbDateTo.EnterMoveNextControl = true;
+            this.ab_cmbDateTo.Location = new System.Drawing.Point(3, 29);
+            this.ab_cmbDateTo.Name = "ab_cmbDateTo";
+            this.ab_cmbDateTo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.ab_cmbDateTo.Properties.Items.AddRange(new object[] {"فروردين", "ارديبهشت", "خرداد", "تير", "مرداد", "شهريور", "مهر", "آبان", "آذر", "دي", "بهمن", "اسفند"});
+            this.ab_cmbDateTo.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_cmbDateTo.Size = new System.Drawing.Size(167, 20);
+            this.ab_cmbDateTo.TabIndex = 7;
+            this.ab_cmbDateTo.SelectedIndexChanged += new System.EventHandler(this.ab_cmbDateTo_SelectedIndexChanged);
+
+            this.ab_chkISMErgedDetaildModeInMorePages.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_chkISMErgedDetaildModeInMorePages.Location = new System.Drawing.Point(3, 267);
+            this.ab_chkISMErgedDetaildModeInMorePages.Name = "ab_chkISMErgedDetaildModeInMorePages";
+            this.ab_chkISMErgedDetaildModeInMorePages.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 9F);
+            this.ab_chkISMErgedDetaildModeInMorePages.Properties.Appearance.Options.UseFont = true;
+            this.ab_chkISMErgedDetaildModeInMorePages.Properties.Appearance.Options.UseTextOptions = true;
+            this.ab_chkISMErgedDetaildModeInMorePages.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkISMErgedDetaildModeInMorePages.Properties.AutoHeight = false;
+            this.ab_chkISMErgedDetaildModeInMorePages.Properties.Caption = "تفکيک صفحات حساب کل در گزارشات فوق";
+            this.ab_chkISMErgedDetaildModeInMorePages.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.ab_chkISMErgedDetaildModeInMorePages.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkISMErgedDetaildModeInMorePages.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkISMErgedDetaildModeInMorePages.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkISMErgedDetaildModeInMorePages.Size = new System.Drawing.Size(393, 18);
+            this.ab_chkISMErgedDetaildModeInMorePages.TabIndex = 10;
+            this.ab_chkISMErgedDetaildModeInMorePages.ToolTip = "هر حساب کل در يک صفحه";
+            this.ab_chkISMErgedDetaildModeInMorePages.CheckedChanged += new System.EventHandler(this.ab_chkISMErgedT3DetaildModeInMorePages_CheckedChanged);
+
+            this.ab_chkISMErgedT3DetaildMode.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_chkISMErgedT3DetaildMode.Location = new System.Drawing.Point(3, 75);
+            this.ab_chkISMErgedT3DetaildMode.Name = "ab_chkISMErgedT3DetaildMode";
+            this.ab_chkISMErgedT3DetaildMode.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 9F);
+            this.ab_chkISMErgedT3DetaildMode.Properties.Appearance.Options.UseFont = true;
+            this.ab_chkISMErgedT3DetaildMode.Properties.Appearance.Options.UseTextOptions = true;
+            this.ab_chkISMErgedT3DetaildMode.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkISMErgedT3DetaildMode.Properties.AutoHeight = false;
+            this.ab_chkISMErgedT3DetaildMode.Properties.Caption = "گزارش جامع حساب\u200Fها - تفصيلي 3";
+            this.ab_chkISMErgedT3DetaildMode.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.ab_chkISMErgedT3DetaildMode.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkISMErgedT3DetaildMode.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkISMErgedT3DetaildMode.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkISMErgedT3DetaildMode.Size = new System.Drawing.Size(393, 18);
+            this.ab_chkISMErgedT3DetaildMode.TabIndex = 3;
+            this.ab_chkISMErgedT3DetaildMode.ToolTip = "گزارش حساب ها به تفکيک واحد ارسال کننده - فقط براي ستاد";
+            this.ab_chkISMErgedT3DetaildMode.CheckedChanged += new System.EventHandler(this.ab_chkISMErgedCHK_CheckedChanged);
+
+
+            this.tableLayoutPanel17.ColumnCount = 1;
+            this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel17.Controls.Add(this.chkDisplayIniDocsAsNormalDoc, 0, 0);
+            this.tableLayoutPanel17.Controls.Add(this.ab_chkDocNoIsDocId, 0, 6);
+            this.tableLayoutPanel17.Controls.Add(this.tableLayoutPanel12, 0, 5);
+            this.tableLayoutPanel17.Controls.Add(this.ab_chkDocNoIsControlCode, 0, 2);
+            this.tableLayoutPanel17.Controls.Add(this.ab_chkDateIsUserDate, 0, 1);
+            this.tableLayoutPanel17.Controls.Add(this.tableLayoutPanel11, 0, 3);
+            this.tableLayoutPanel17.Controls.Add(this.chkWithOrginalDocOfUnits, 0, 4);
+            this.tableLayoutPanel17.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel17.Location = new System.Drawing.Point(0, 73);
+            this.tableLayoutPanel17.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel17.Name = "tableLayoutPanel17";
+            this.tableLayoutPanel17.RowCount = 7;
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 16.66667F));
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 16.66667F));
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 16.66667F));
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 16.66667F));
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 16.66667F));
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 16.66667F));
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel17.Size = new System.Drawing.Size(505, 161);
+            this.tableLayoutPanel17.TabIndex = 1;
+            this.chkDisplayIniDocsAsNormalDoc.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chkDisplayIniDocsAsNormalDoc.Location = new System.Drawing.Point(3, 3);
+            this.chkDisplayIniDocsAsNormalDoc.Name = "chkDisplayIniDocsAsNormalDoc";
+            this.chkDisplayIniDocsAsNormalDoc.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.chkDisplayIniDocsAsNormalDoc.Properties.Appearance.Options.UseFont = true;
+            this.chkDisplayIniDocsAsNormalDoc.Properties.Appearance.Options.UseTextOptions = true;
+            this.chkDisplayIniDocsAsNormalDoc.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.chkDisplayIniDocsAsNormalDoc.Properties.AutoHeight = false;
+            this.chkDisplayIniDocsAsNormalDoc.Properties.Caption = "اسناد تکميل افتتاحیه (و ايجاد سوابق) طی دوره نمايش داده شوند";
+            this.chkDisplayIniDocsAsNormalDoc.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.chkDisplayIniDocsAsNormalDoc.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.chkDisplayIniDocsAsNormalDoc.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chkDisplayIniDocsAsNormalDoc.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chkDisplayIniDocsAsNormalDoc.Size = new System.Drawing.Size(499, 17);
+            this.chkDisplayIniDocsAsNormalDoc.TabIndex = 7;
+            this.chkDisplayIniDocsAsNormalDoc.ToolTip = "اسناد تکميل افتتاحیه (و ايجاد سوابق کالا و اموال) به جای ابتدای دوره، به عنوان اسناد طی دوره نمايش داده شوند";
+            this.ab_chkDocNoIsDocId.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_chkDocNoIsDocId.Location = new System.Drawing.Point(3, 141);
+            this.ab_chkDocNoIsDocId.Name = "ab_chkDocNoIsDocId";
+            this.ab_chkDocNoIsDocId.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ab_chkDocNoIsDocId.Properties.Appearance.Options.UseFont = true;
+            this.ab_chkDocNoIsDocId.Properties.Appearance.Options.UseTextOptions = true;
+            this.ab_chkDocNoIsDocId.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkDocNoIsDocId.Properties.AutoHeight = false;
+            this.ab_chkDocNoIsDocId.Properties.Caption = "استفاده از شناسه سند در نتيجه به جاي شماره سند";
+            this.ab_chkDocNoIsDocId.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.ab_chkDocNoIsDocId.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkDocNoIsDocId.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkDocNoIsDocId.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkDocNoIsDocId.Size = new System.Drawing.Size(499, 17);
+            this.ab_chkDocNoIsDocId.TabIndex = 6;
+            this.ab_chkDocNoIsDocId.CheckedChanged += new System.EventHandler(this.ab_chkDocNoIsDocId_CheckedChanged);
+            this.tableLayoutPanel12.ColumnCount = 2;
+            this.tableLayoutPanel12.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel12.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel12.Controls.Add(this.ab_chkNotNOnly, 1, 0);
+            this.tableLayoutPanel12.Controls.Add(this.ab_chkNOnly, 0, 0);
+            this.tableLayoutPanel12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel12.Location = new System.Drawing.Point(0, 115);
+            this.tableLayoutPanel12.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel12.Name = "tableLayoutPanel12";
+            this.tableLayoutPanel12.RowCount = 1;
+            this.tableLayoutPanel12.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel12.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel12.Size = new System.Drawing.Size(505, 23);
+            this.tableLayoutPanel12.TabIndex = 5;
+
+            this.ab_chkNotNOnly.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_chkNotNOnly.Location = new System.Drawing.Point(3, 3);
+            this.ab_chkNotNOnly.Name = "ab_chkNotNOnly";
+            this.ab_chkNotNOnly.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ab_chkNotNOnly.Properties.Appearance.Options.UseFont = true;
+            this.ab_chkNotNOnly.Properties.Appearance.Options.UseTextOptions = true;
+            this.ab_chkNotNOnly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkNotNOnly.Properties.AutoHeight = false;
+            this.ab_chkNotNOnly.Properties.Caption = "فقط اسناد غير نقدي";
+            this.ab_chkNotNOnly.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.ab_chkNotNOnly.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkNotNOnly.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkNotNOnly.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkNotNOnly.Size = new System.Drawing.Size(247, 17);
+            this.ab_chkNotNOnly.TabIndex = 1;
+            this.ab_chkNotNOnly.ToolTip = "فقط حساب هاي غير نقدي";
+            this.ab_chkNotNOnly.CheckedChanged += new System.EventHandler(this.ab_chkNneNOnly_CheckedChanged);
+            this.ab_chkNOnly.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_chkNOnly.Location = new System.Drawing.Point(256, 3);
+            this.ab_chkNOnly.Name = "ab_chkNOnly";
+            this.ab_chkNOnly.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 7.7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ab_chkNOnly.Properties.Appearance.Options.UseFont = true;
+            this.ab_chkNOnly.Properties.Appearance.Options.UseTextOptions = true;
+            this.ab_chkNOnly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkNOnly.Properties.AutoHeight = false;
+            this.ab_chkNOnly.Properties.Caption = "فقط اسناد نقدي";
+            this.ab_chkNOnly.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.ab_chkNOnly.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkNOnly.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkNOnly.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkNOnly.Size = new System.Drawing.Size(246, 17);
+            this.ab_chkNOnly.TabIndex = 0;
+            this.ab_chkNOnly.ToolTip = "فقط حساب هاي نقدي";
+            this.ab_chkNOnly.CheckedChanged += new System.EventHandler(this.ab_chkNOnly_CheckedChanged);
+            this.ab_chkDocNoIsControlCode.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_chkDocNoIsControlCode.Location = new System.Drawing.Point(3, 49);
+            this.ab_chkDocNoIsControlCode.Name = "ab_chkDocNoIsControlCode";
+            this.ab_chkDocNoIsControlCode.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ab_chkDocNoIsControlCode.Properties.Appearance.Options.UseFont = true;
+            this.ab_chkDocNoIsControlCode.Properties.Appearance.Options.UseTextOptions = true;
+            this.ab_chkDocNoIsControlCode.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkDocNoIsControlCode.Properties.AutoHeight = false;
+            this.ab_chkDocNoIsControlCode.Properties.Caption = "استفاده از کد کنترل در نتيجه به جاي شماره سند";
+            this.ab_chkDocNoIsControlCode.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.ab_chkDocNoIsControlCode.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkDocNoIsControlCode.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkDocNoIsControlCode.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkDocNoIsControlCode.Size = new System.Drawing.Size(499, 17);
+            this.ab_chkDocNoIsControlCode.TabIndex = 1;
+            this.ab_chkDocNoIsControlCode.CheckedChanged += new System.EventHandler(this.ab_chkDocNoIsControlCode_CheckedChanged);
+            this.ab_chkDateIsUserDate.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_chkDateIsUserDate.Location = new System.Drawing.Point(3, 26);
+            this.ab_chkDateIsUserDate.Name = "ab_chkDateIsUserDate";
+            this.ab_chkDateIsUserDate.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ab_chkDateIsUserDate.Properties.Appearance.Options.UseFont = true;
+            this.ab_chkDateIsUserDate.Properties.Appearance.Options.UseTextOptions = true;
+            this.ab_chkDateIsUserDate.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkDateIsUserDate.Properties.AutoHeight = false;
+            this.ab_chkDateIsUserDate.Properties.Caption = "استفاده از تاريخ كاربر به جاي تاريخ سند";
+            this.ab_chkDateIsUserDate.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.ab_chkDateIsUserDate.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_chkDateIsUserDate.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkDateIsUserDate.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_chkDateIsUserDate.Size = new System.Drawing.Size(499, 17);
+            this.ab_chkDateIsUserDate.TabIndex = 0;
+            this.tableLayoutPanel11.ColumnCount = 2;
+            this.tableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel11.Controls.Add(this.ab_ckContainFinalDocs, 0, 0);
+            this.tableLayoutPanel11.Controls.Add(this.chkWithoutYear, 1, 0);
+            this.tableLayoutPanel11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel11.Location = new System.Drawing.Point(0, 69);
+            this.tableLayoutPanel11.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel11.Name = "tableLayoutPanel11";
+            this.tableLayoutPanel11.RowCount = 1;
+            this.tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel11.Size = new System.Drawing.Size(505, 23);
+            this.tableLayoutPanel11.TabIndex = 2;
+
+            this.ab_ckContainFinalDocs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ab_ckContainFinalDocs.Location = new System.Drawing.Point(256, 3);
+            this.ab_ckContainFinalDocs.Name = "ab_ckContainFinalDocs";
+            this.ab_ckContainFinalDocs.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ab_ckContainFinalDocs.Properties.Appearance.Options.UseFont = true;
+            this.ab_ckContainFinalDocs.Properties.Appearance.Options.UseTextOptions = true;
+            this.ab_ckContainFinalDocs.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_ckContainFinalDocs.Properties.AutoHeight = false;
+            this.ab_ckContainFinalDocs.Properties.Caption = "شامل اسناد اختتاميه";
+            this.ab_ckContainFinalDocs.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.ab_ckContainFinalDocs.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.ab_ckContainFinalDocs.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_ckContainFinalDocs.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ab_ckContainFinalDocs.Size = new System.Drawing.Size(246, 17);
+            this.ab_ckContainFinalDocs.TabIndex = 0;
+            this.chkWithoutYear.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chkWithoutYear.Location = new System.Drawing.Point(3, 3);
+            this.chkWithoutYear.Name = "chkWithoutYear";
+            this.chkWithoutYear.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chkWithoutYear.Properties.Appearance.Options.UseFont = true;
+            this.chkWithoutYear.Properties.Appearance.Options.UseTextOptions = true;
+            this.chkWithoutYear.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.chkWithoutYear.Properties.AutoHeight = false;
+            this.chkWithoutYear.Properties.Caption = "بدون در نظر گرفتن سال مالي";
+            this.chkWithoutYear.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3;
+            this.chkWithoutYear.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.chkWithoutYear.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chkWithoutYear.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chkWithoutYear.Size = new System.Drawing.Size(247, 17);
+            this.chkWithoutYear.TabIndex = 1;
+            this.chkWithoutYear.ToolTip = "محدوده سال مالي در نظر گرفته نشود";
+            this.chkWithOrginalDocOfUnits.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chkWithOrginalDocOfUnits.Location = new System.Drawing.Point(3, 95);
+            this.chkWithOrginalDocOfUnits.Name = "chkWithOrginalDocOfUnits";
+      }
+
+      #endregion
+   }
+}

@@ -1,0 +1,21 @@
+using TELVEVIO.DATA;
+using TELVEVIO.DATA.Types;
+using Rates.RASQLData;
+using Native;
+using Rates.RASQLData.Tables.DataViews;
+using Rates.UpdaterCore.Forms;
+using System.Windows.Forms;
+using Rates.RASQLData.Execution;
+
+namespace Rates.UpdaterCore
+{
+    public static partial class SQLTO2062
+    {
+        /// <summary>
+        /// Empty body: this step leaves dc and sCode unchanged and sends no messages or commands.
+        /// </summary>
+        public static void CodesPatch_02(StrEntryDeligate AddMessage, ref DataContainer dc, ExecDeligate Exec, ref short sCode)
+        {
+        }
+    }
+}

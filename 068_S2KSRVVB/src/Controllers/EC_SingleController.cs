@@ -1,0 +1,73 @@
+using TORRITRA.BL.Helper;
+using TORRITRA.BL.WBS;
+using S2KSRV_VB.Models;
+using System;
+using TELVEVIO.IO.Helper;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Web.Http;
+
+namespace S2KSRV_VB.Controllers
+{
+    public class EC_SingleController : ApiController
+    {
+        const string ERPreCode = "ERCODE: 1091511";
+
+        [HttpPost]
+        public Response Get(HttpRequestMessage request)
+        {
+            return Helper.GetFrom<EC_Single>(request, GetTokenResponse);
+        }
+
+        private Response GetTokenResponse(EC_Single dta, string thisServerInfo)
+        {
+            Exception exr = null;
+            Response r = new Response();
+            r.responseCode = 1;
+            r.responseMessage = string.Format("{0} ER01 {1}{2}", ERPreCode, Environment.NewLine, "اطلاعات کامل نیست یا فرمت آن صحیح نیست");
+            if (dta == null || dta.Data == null || string.IsNullOrEmpty(dta.Token))
+                return r;
+
+            try
+            {
+                if (!ServiceUtiles.ValidateToken(dta.Token, thisServerInfo))
+                    return r;
+
+                List<WBS_Action> waL = new List<WBS_Action>();
+                try
+                {
+                    WBS_Action wa = TELVEVIO.IO.Helper.Serializer.DeSeriallize(Convert.FromBase64String(dta.Data)) as WBS_Action;
+                    if (wa == null) throw new Exception("W IS NULL");
+                    waL.Add(wa);
+                }
+                catch (Exception ex)
+                {
+                    exr = ex;
+                    try
+                    {
+                        WBS_Action wa = TELVEVIO.IO.Helper.Serializer.DeSeriallize(TELVEVIO.IO.Helper.Compressors.Zip.Extract(Convert.FromBase64String(dta.Data))) as WBS_Action;
+                        if (wa == null) throw new Exception("W2 IS NULL");
+                        waL.Add(wa);
+                    }
+                    catch (Exception ex2)
+                    {
+                        exr = new Exception(ex2.ToString(), ex);
+                    }
+                }
+
+                if (waL.Count > 0 && waL[0] != null) return Helper.CallWebAction(waL, ref r, ERPreCode, thisServerInfo);
+
+                if (exr == null) exr = new Exception("EXR IS NULL");
+
+                throw exr;
+            }
+            catch (Exception ex)
+            {
+                r.responseCode = 1;
+                r.responseMessage = string.Format("{0} ER03 {1}{2}{1}{1}{1}{3}", ERPreCode, Environment.NewLine, ex.Message, ex.ToString());
+            }
+
+            return r;
+        }
+    }
+}
