@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Interfaces;
 using System.Reflection;
-using Datacontainer = TELVEVIO.DATA.DataContainer;
+using Datacontainer = TELVEVIO.DATA.Types.DataContainer;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils;
 

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.IO.Helper;
-using TELVEVIO.IO.Helper.Compressors;
+using static TELVEVIO.IO.Helper.Compressors;
 
 namespace TELVEVIO.DATA.Utils
 {

@@ -1,0 +1,11 @@
+using System;
+
+namespace TELVEVIO.DATA.Types
+{
+    /// <summary>
+    /// Argument of ChangeingEventHandeler.
+    /// </summary>
+    public class ChangingEventArg : EventArgs
+    {
+    }
+}
