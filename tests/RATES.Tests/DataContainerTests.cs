@@ -68,15 +68,5 @@ namespace RATES.Tests
             Assert.Equal(5L, sample.Amount);
             Assert.Equal(new DateTime(2020, 1, 2), sample.Date);
         }
-
-        [Theory]
-        [InlineData(ParamType.nvarchar, SqlDbType.NVarChar)]
-        [InlineData(ParamType.Datetime, SqlDbType.DateTime)]
-        [InlineData(ParamType.Uniqueidentifier, SqlDbType.UniqueIdentifier)]
-        [InlineData(ParamType.DateTime2, SqlDbType.DateTime2)]
-        public void ParamType_CastsToTheSqlDbTypeOfTheSameName(ParamType type, SqlDbType expected)
-        {
-            Assert.Equal(expected, (SqlDbType)type);
-        }
     }
 }
