@@ -1,0 +1,20 @@
+// Stands in for DevExpress DevExpress.XtraBars.BarMenuAppearance (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars
+{
+    public class BarMenuAppearance
+    {
+        public AppearanceObject Menu { get; } = new AppearanceObject();
+        public AppearanceObject MenuBar { get; } = new AppearanceObject();
+        public AppearanceObject MenuCaption { get; } = new AppearanceObject();
+        public AppearanceObject SideStrip { get; } = new AppearanceObject();
+        public AppearanceObject SideStripNonRecent { get; } = new AppearanceObject();
+    }
+}

@@ -1,0 +1,17 @@
+// Stands in for DevExpress DevExpress.XtraBars.Bars (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraBars
+{
+    public class Bars : System.Collections.CollectionBase
+    {
+        public void AddRange(Bar[] p0) { }
+        public IEnumerator GetEnumerator() { throw new NotImplementedException(); }
+    }
+}

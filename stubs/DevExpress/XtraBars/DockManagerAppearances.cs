@@ -1,0 +1,25 @@
+// Stands in for DevExpress DevExpress.XtraBars.DockManagerAppearances (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars
+{
+    public class DockManagerAppearances
+    {
+        public AppearanceObject PanelCaption { get; } = new AppearanceObject();
+        public AppearanceObject Tabs { get; } = new AppearanceObject();
+        public AppearanceObject ActiveTab { get; } = new AppearanceObject();
+        public AppearanceObject FloatFormCaption { get; } = new AppearanceObject();
+        public AppearanceObject FloatFormCaptionActive { get; } = new AppearanceObject();
+        public AppearanceObject HideContainer { get; } = new AppearanceObject();
+        public AppearanceObject HidePanelButton { get; } = new AppearanceObject();
+        public AppearanceObject HidePanelButtonActive { get; } = new AppearanceObject();
+        public AppearanceObject Panel { get; } = new AppearanceObject();
+        public AppearanceObject PanelCaptionActive { get; } = new AppearanceObject();
+    }
+}

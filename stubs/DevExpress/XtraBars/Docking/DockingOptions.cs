@@ -1,0 +1,18 @@
+// Stands in for DevExpress DevExpress.XtraBars.Docking.DockingOptions (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraBars.Docking
+{
+    public class DockingOptions
+    {
+        public bool FloatOnDblClick { get; set; }
+        public bool ShowCloseButton { get; set; }
+        public bool ShowMaximizeButton { get; set; }
+    }
+}

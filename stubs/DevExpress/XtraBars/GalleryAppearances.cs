@@ -1,0 +1,19 @@
+// Stands in for DevExpress DevExpress.XtraBars.GalleryAppearances (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars
+{
+    public class GalleryAppearances
+    {
+        public AppearanceObject ItemCaption { get; } = new AppearanceObject();
+        public AppearanceObject FilterPanelCaption { get; } = new AppearanceObject();
+        public AppearanceObject GroupCaption { get; } = new AppearanceObject();
+        public AppearanceObject ItemDescription { get; } = new AppearanceObject();
+    }
+}

@@ -1,0 +1,17 @@
+// Stands in for DevExpress DevExpress.XtraEditors.MemoEdit (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class MemoEdit : DevExpress.XtraEditors.TextEdit
+    {
+        public MemoEdit() { }
+        public RepositoryItemMemoEdit Properties { get; } = new RepositoryItemMemoEdit();
+    }
+}

@@ -1,0 +1,13 @@
+// Stands in for DevExpress DevExpress.XtraEditors.Popup.EnterColorEventHandler (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraEditors.Popup
+{
+    public delegate void EnterColorEventHandler(object sender, EnterColorEventArgs e);
+}

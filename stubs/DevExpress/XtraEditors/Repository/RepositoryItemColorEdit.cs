@@ -1,0 +1,19 @@
+// Stands in for DevExpress DevExpress.XtraEditors.Repository.RepositoryItemColorEdit (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemColorEdit : DevExpress.XtraEditors.Repository.RepositoryItemPopupBase, System.ComponentModel.ISupportInitialize
+    {
+        public RepositoryItemColorEdit() { }
+        public bool ShowColorDialog { get; set; }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+    }
+}

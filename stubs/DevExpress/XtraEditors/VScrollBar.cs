@@ -1,0 +1,16 @@
+// Stands in for DevExpress DevExpress.XtraEditors.VScrollBar (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraEditors
+{
+    public class VScrollBar : DevExpress.XtraEditors.ScrollBarBase
+    {
+        public VScrollBar() { }
+    }
+}

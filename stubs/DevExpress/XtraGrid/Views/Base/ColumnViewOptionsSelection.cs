@@ -1,0 +1,18 @@
+// Stands in for DevExpress DevExpress.XtraGrid.Views.Base.ColumnViewOptionsSelection (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class ColumnViewOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; }
+        public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedRow { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stands in for DevExpress DevExpress.XtraGrid.Views.Card.CardOptionsBehavior (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Views.Card
+{
+    public class CardOptionsBehavior : DevExpress.XtraGrid.Views.Base.ColumnViewOptionsBehavior
+    {
+        public bool FieldAutoHeight { get; set; }
+    }
+}

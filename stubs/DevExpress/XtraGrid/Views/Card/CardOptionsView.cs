@@ -1,0 +1,17 @@
+// Stands in for DevExpress DevExpress.XtraGrid.Views.Card.CardOptionsView (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraGrid.Views.Card
+{
+    public class CardOptionsView
+    {
+        public bool ShowEmptyFields { get; set; }
+        public bool ShowQuickCustomizeButton { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stands in for DevExpress DevExpress.XtraGrid.Views.Grid.GridMenuEventHandler (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public delegate void GridMenuEventHandler(object sender, GridMenuEventArgs e);
+}

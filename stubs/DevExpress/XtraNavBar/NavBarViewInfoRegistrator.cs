@@ -1,0 +1,7 @@
+// Stands in for DevExpress DevExpress.XtraNavBar.NavBarViewInfoRegistrator (no registry serves DevExpress): written from the project's callers.
+namespace DevExpress.XtraNavBar
+{
+    public class NavBarViewInfoRegistrator
+    {
+    }
+}

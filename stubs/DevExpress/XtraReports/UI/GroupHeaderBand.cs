@@ -1,0 +1,18 @@
+// Stands in for DevExpress DevExpress.XtraReports.UI.GroupHeaderBand (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraReports.UI
+{
+    public class GroupHeaderBand : DevExpress.XtraReports.UI.GroupBand
+    {
+        public GroupHeaderBand() { }
+        public GroupUnion GroupUnion { get; set; }
+        public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
+    }
+}

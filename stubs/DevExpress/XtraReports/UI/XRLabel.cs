@@ -1,0 +1,17 @@
+// Stands in for DevExpress DevExpress.XtraReports.UI.XRLabel (no registry serves DevExpress): written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+namespace DevExpress.XtraReports.UI
+{
+    public class XRLabel : DevExpress.XtraReports.UI.XRControl
+    {
+        public XRLabel() { }
+        public XRSummary Summary { get; set; }
+    }
+}
