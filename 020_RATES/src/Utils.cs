@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
-using DevExpress.XtraTab.ViewInfo;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
 using DevExpress.XtraTab;

@@ -6,7 +6,6 @@ using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using System.Collections.Generic;
 using TELVEVIO.IO.Helper;
 using System.IO;

@@ -12,7 +12,6 @@ using TELVEVIO.DATA.Utils;
 using TELVEVIO.UI;
 using System.ComponentModel;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Menu;
 using System.Drawing;
 using TELVEVIO.UI.Resources;
 using System.Diagnostics;

@@ -16,7 +16,6 @@ namespace RATES.UI.ACC.Controls
     using System;
     using System.Data;
     using System.Windows.Forms;
-    using DevExpress.XtraBars.Helpers;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;

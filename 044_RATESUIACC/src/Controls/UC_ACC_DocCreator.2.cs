@@ -35,7 +35,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraTreeList.Columns;
 using OfficeOpenXml;
 using OfficeOpenXml.Drawing;

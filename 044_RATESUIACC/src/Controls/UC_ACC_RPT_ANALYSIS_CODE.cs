@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraGrid.Menu;
 using System.Diagnostics;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Helpers;

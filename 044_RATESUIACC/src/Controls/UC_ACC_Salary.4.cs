@@ -16,7 +16,6 @@ using RATES.BL.RP;
 using RATES.UI.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Search;
 using RATES.BL.Interfaces;
 using RATES.BL;
 using RATES.BL.Acc;

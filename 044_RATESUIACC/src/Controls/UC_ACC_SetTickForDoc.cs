@@ -12,12 +12,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraTreeList.Menu;
 using DevExpress.XtraBars;
 using TELVEVIO.UI.Utils;
 
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
 using RATES.BL.Acc;

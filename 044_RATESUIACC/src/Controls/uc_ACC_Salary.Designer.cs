@@ -25,9 +25,6 @@ using TELVEVIO.DATA.Types;
 using TELVEVIO.UI2;
 using RATES.BL.Interfaces.Search;
 using RATES.UI.Utils;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraCharts.UI;
 
 namespace RATES.UI.ACC.Controls
 {

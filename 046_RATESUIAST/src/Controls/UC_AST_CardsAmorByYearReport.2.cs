@@ -3,7 +3,6 @@ namespace RATES.UI.AST.Controls
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraExport;
-    using DevExpress.XtraExport.Helpers;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Export;
     using DevExpress.XtraGrid.Views.Base;

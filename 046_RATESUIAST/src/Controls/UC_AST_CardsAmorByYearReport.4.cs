@@ -10,12 +10,10 @@ using TELVEVIO.UI;
 using TELVEVIO.UI.Utils;
 using RATES.BL.AST;
 using TELVEVIO.DATA.Types;
-using DevExpress.XtraEditors.ViewInfo;
 using RATES.BL.STK.Search.Computer.UserSearch;
 using RATES.BL.Helper;
 using RATES.BL.Cache;
 using DevExpress.XtraGrid;
-using DevExpress.Data.Summary;
 
 
 namespace RATES.UI.AST.Controls

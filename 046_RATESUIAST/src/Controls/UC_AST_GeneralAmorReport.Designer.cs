@@ -8,7 +8,6 @@ namespace RATES.UI.AST.Controls {
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Card;
-    using DevExpress.XtraGrid.Views.Card.ViewInfo;
     using System.Windows.Forms;
 
 

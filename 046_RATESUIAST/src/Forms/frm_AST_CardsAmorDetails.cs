@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using TELVEVIO.UI.Forms;
 using System.Windows.Forms;
 
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using TELVEVIO.DATA.Types;
 using RATES.BL;

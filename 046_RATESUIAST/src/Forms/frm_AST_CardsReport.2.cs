@@ -26,7 +26,6 @@ using System.Windows.Forms;
 using TELVEVIO.UI.Controls.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
-using DevExpress.XtraCharts;
 
 namespace RATES.UI.AST.Forms
 {

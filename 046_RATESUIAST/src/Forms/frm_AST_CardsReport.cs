@@ -19,7 +19,6 @@ using RATES.BL.Interfaces;
 using RATES.UI.ORG;
 using TELVEVIO.UI2;
 using System.Diagnostics;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using RATES.BL.ACC;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using TELVEVIO.UI.Forms;

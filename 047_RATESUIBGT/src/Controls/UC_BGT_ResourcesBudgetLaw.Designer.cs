@@ -13,7 +13,6 @@ using TELVEVIO.UI.Controls.XtraBars;
 using TORRITRA.BL.STM;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Layout;
 using RATES.BL.Helper;
 
 #endregion

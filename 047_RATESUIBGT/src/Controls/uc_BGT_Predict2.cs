@@ -13,7 +13,6 @@ namespace RATES.UI.BGT.Controls
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraEditors.Repository;
     using TELVEVIO.DATA.Types;
     using TELVEVIO.UI.Controls.XtraGrid;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Drawing;
 using DevExpress.XtraGrid.Views.Base;
 using TELVEVIO.UI.Controls.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -14,7 +14,6 @@ namespace RATES.UI.RPT.STK.Controls
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.BandedGrid;
-    using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using TELVEVIO.UI.Controls.XtraEditors;

@@ -13,18 +13,13 @@ using TELVEVIO.UI.Controls.XtraGrid;
 using RATES.BL.STK;
 using RATES.BL.STK.RPT;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.BandedGrid;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraGrid.Views.Grid.Helpers;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Counters;
 using DevExpress.Data;
 
 using RATES.BL.CRDT;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraExport;
 using DevExpress.XtraGrid.Export;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;

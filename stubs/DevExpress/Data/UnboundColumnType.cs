@@ -1,16 +1,8 @@
 // Stands in for DevExpress DevExpress.Data.UnboundColumnType (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.Data
 {
     public enum UnboundColumnType
     {
-        Integer, Decimal, String, Boolean, Object
+        Bound, Integer, Decimal, DateTime, String, Boolean, Object
     }
 }

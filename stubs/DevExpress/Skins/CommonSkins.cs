@@ -1,17 +1,15 @@
 // Stands in for DevExpress DevExpress.Skins.CommonSkins (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.LookAndFeel;
-
 namespace DevExpress.Skins
 {
+    // Names of the common skin elements, and the skin of a provider.
     public class CommonSkins
     {
-        public const string SkinGroupPanelNoBorder = "";
-        public static Skin GetSkin(UserLookAndFeel p0) { throw new NotImplementedException(); }
+        public const string SkinGroupPanel = "GroupPanel";
+        public const string SkinGroupPanelNoBorder = "GroupPanelNoBorder";
+
+        public static Skin GetSkin(ISkinProvider provider)
+        {
+            return SkinManager.Default.GetSkin(provider?.SkinName);
+        }
     }
 }

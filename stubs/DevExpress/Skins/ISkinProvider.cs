@@ -1,15 +1,9 @@
 // Stands in for DevExpress DevExpress.Skins.ISkinProvider (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.Skins
 {
+    // Whatever names the skin to paint with (a look and feel).
     public interface ISkinProvider
     {
+        string SkinName { get; }
     }
 }

@@ -1,16 +1,13 @@
 // Stands in for DevExpress DevExpress.Skins.SkinContainer (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.Skins
 {
+    // A registered skin: its name and its colours.
     public class SkinContainer
     {
-        public string SkinName { get; set; }
+        internal SkinContainer(Skin skin) { Skin = skin; }
+
+        public string SkinName { get { return Skin.Name; } set { Skin.Name = value; } }
+
+        internal Skin Skin { get; }
     }
 }

@@ -1,16 +1,20 @@
 // Stands in for DevExpress DevExpress.Skins.SkinContainerCollection (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.Skins
 {
-    public class SkinContainerCollection : System.Collections.CollectionBase
+    // The registered skins, found by name ignoring case.
+    public class SkinContainerCollection : Collection<SkinContainer>
     {
-        public IEnumerator GetEnumerator() { throw new NotImplementedException(); }
+        public SkinContainer this[string skinName]
+        {
+            get
+            {
+                foreach (SkinContainer container in this)
+                    if (string.Equals(container.SkinName, skinName, StringComparison.OrdinalIgnoreCase)) return container;
+                return null;
+            }
+        }
     }
 }

@@ -1,16 +1,18 @@
 // Stands in for DevExpress DevExpress.Skins.SkinElementInfo (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.Utils.Drawing;
 
 namespace DevExpress.Skins
 {
-    public class SkinElementInfo : DevExpress.Utils.Drawing.ObjectInfoArgs
+    // A skin element to paint and where.
+    public class SkinElementInfo : ObjectInfoArgs
     {
-        public SkinElementInfo(DevExpress.Skins.SkinElement p0, System.Drawing.Rectangle p1) { }
+        public SkinElementInfo(SkinElement element, Rectangle bounds)
+        {
+            Element = element;
+            Bounds = bounds;
+        }
+
+        public SkinElement Element { get; }
     }
 }

@@ -1,15 +1,13 @@
 // Stands in for DevExpress DevExpress.Utils.IDXControl (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-
 
 namespace DevExpress.Utils
 {
+    // A control whose appearance and look and feel a ControlHelper keeps; told when either changes.
     public interface IDXControl
     {
+        void OnLookAndFeelStyleChanged(object sender);
+        void OnAppearanceChanged(object sender);
+        Control Control { get; }
     }
 }

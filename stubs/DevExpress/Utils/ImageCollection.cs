@@ -1,20 +1,31 @@
 // Stands in for DevExpress DevExpress.Utils.ImageCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.Utils
 {
-    public class ImageCollection : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    // A component holding a list of images of one size, used by index by image combo boxes and bars.
+    public class ImageCollection : Component, ISupportInitialize
     {
-        public ImageCollection(System.ComponentModel.IContainer p0) { }
-        public List<Image> Images { get; protected set; }
-        public Size ImageSize { get; set; }
-        public ImageCollectionStreamer ImageStream { get; set; }
+        ImageCollectionStreamer imageStream;
+
+        public ImageCollection() { }
+        public ImageCollection(IContainer container) { container?.Add(this); }
+
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
+        public Size ImageSize { get; set; } = new Size(16, 16);
+
+        public ImageCollectionStreamer ImageStream
+        {
+            get { return imageStream ?? new ImageCollectionStreamer(Images); }
+            set
+            {
+                imageStream = value;
+                Images.Clear();
+                if (value != null) Images.AddRange(value.Images);
+            }
+        }
+
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
     }

@@ -1,16 +1,22 @@
 // Stands in for DevExpress DevExpress.Utils.KeyShortcut (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-
 
 namespace DevExpress.Utils
 {
+    // A keyboard shortcut (key plus modifiers); Keys.None means no shortcut.
     public class KeyShortcut
     {
-        public KeyShortcut(System.Windows.Forms.Keys p0) { }
+        public KeyShortcut(Keys key) { Key = key; }
+
+        public Keys Key { get; }
+
+        public bool IsExist { get { return (Key & Keys.KeyCode) != Keys.None; } }
+
+        internal bool Matches(Keys keyData) { return IsExist && keyData == Key; }
+
+        public override string ToString()
+        {
+            return IsExist ? new KeysConverter().ConvertToString(Key) : "";
+        }
     }
 }

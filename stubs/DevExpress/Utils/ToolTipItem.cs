@@ -1,18 +1,14 @@
 // Stands in for DevExpress DevExpress.Utils.ToolTipItem (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.Utils
 {
-    public class ToolTipItem
+    // A text line of a SuperToolTip, indented by LeftIndent pixels.
+    public class ToolTipItem : BaseToolTipItem
     {
         public ToolTipItem() { }
-        public string Text { get; set; }
+
+        public string Text { get; set; } = "";
         public int LeftIndent { get; set; }
+
+        internal override string GetText() { return Text ?? ""; }
     }
 }

@@ -1,16 +1,15 @@
 // Stands in for DevExpress DevExpress.Utils.ToolTipItemCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.Utils
 {
-    public class ToolTipItemCollection : System.Collections.CollectionBase
+    // The items of a SuperToolTip, in order.
+    public class ToolTipItemCollection : Collection<BaseToolTipItem>
     {
-        public int Add(ToolTipItem p0) { throw new NotImplementedException(); }
+        public new int Add(BaseToolTipItem item)
+        {
+            base.Add(item);
+            return Count - 1;
+        }
     }
 }

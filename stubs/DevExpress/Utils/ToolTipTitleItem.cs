@@ -1,15 +1,8 @@
 // Stands in for DevExpress DevExpress.Utils.ToolTipTitleItem (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.Utils
 {
-    public class ToolTipTitleItem : DevExpress.Utils.ToolTipItem
+    // The title line of a SuperToolTip (shown bold, with AppearanceTitle).
+    public class ToolTipTitleItem : ToolTipItem
     {
         public ToolTipTitleItem() { }
     }

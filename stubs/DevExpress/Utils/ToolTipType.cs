@@ -1,16 +1,8 @@
 // Stands in for DevExpress DevExpress.Utils.ToolTipType (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.Utils
 {
     public enum ToolTipType
     {
-        SuperTip
+        Default, Standard, SuperTip
     }
 }

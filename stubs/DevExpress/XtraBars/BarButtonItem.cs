@@ -1,17 +1,12 @@
 // Stands in for DevExpress DevExpress.XtraBars.BarButtonItem (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraBars
 {
-    public class BarButtonItem : DevExpress.XtraBars.BarItem
+    // A button in a bar, a command in a menu.
+    public class BarButtonItem : BarItem
     {
         public BarButtonItem() { }
+
+        // Kept only: without a drop-down button style the button raises ItemClick like any other.
         public IPopupControl DropDownControl { get; set; }
     }
 }

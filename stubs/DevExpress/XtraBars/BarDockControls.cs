@@ -1,16 +1,20 @@
 // Stands in for DevExpress DevExpress.XtraBars.BarDockControls (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars
 {
-    public class BarDockControls : System.Collections.CollectionBase
+    // The four dock controls (top, bottom, left, right) a BarManager shows its bars in.
+    public class BarDockControls : Collection<BarDockControl>
     {
-        public int Add(BarDockControl p0) { throw new NotImplementedException(); }
+        readonly BarManager manager;
+
+        internal BarDockControls(BarManager manager) { this.manager = manager; }
+
+        protected override void InsertItem(int index, BarDockControl item)
+        {
+            base.InsertItem(index, item);
+            item.Manager = manager;
+            manager.OnChanged();
+        }
     }
 }

@@ -1,10 +1,5 @@
 // Stands in for DevExpress DevExpress.XtraBars.BarManagerAppearances (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraBars

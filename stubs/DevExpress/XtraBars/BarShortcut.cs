@@ -1,16 +1,18 @@
 // Stands in for DevExpress DevExpress.XtraBars.BarShortcut (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-
 
 namespace DevExpress.XtraBars
 {
+    // A key combination that clicks a bar item (see BarManager).
     public class BarShortcut
     {
-        public BarShortcut(System.Windows.Forms.Keys p0) { }
+        public BarShortcut(Keys key) { Key = key; }
+
+        public Keys Key { get; }
+
+        public override string ToString()
+        {
+            return new KeysConverter().ConvertToString(Key);
+        }
     }
 }

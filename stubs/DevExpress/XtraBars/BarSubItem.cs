@@ -1,15 +1,8 @@
 // Stands in for DevExpress DevExpress.XtraBars.BarSubItem (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraBars
 {
-    public class BarSubItem : DevExpress.XtraBars.BarCustomContainerItem
+    // A sub-menu: a drop-down of its links.
+    public class BarSubItem : BarCustomContainerItem
     {
         public BarSubItem() { }
     }

@@ -1,17 +1,42 @@
 // Stands in for DevExpress DevExpress.XtraBars.Bars (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars
 {
-    public class Bars : System.Collections.CollectionBase
+    // The bars of a BarManager.
+    public class Bars : Collection<Bar>
     {
-        public void AddRange(Bar[] p0) { }
-        public IEnumerator GetEnumerator() { throw new NotImplementedException(); }
+        readonly BarManager manager;
+
+        internal Bars(BarManager manager) { this.manager = manager; }
+
+        public void AddRange(Bar[] bars)
+        {
+            foreach (Bar bar in bars) Add(bar);
+        }
+
+        public Bar this[string barName]
+        {
+            get
+            {
+                foreach (Bar bar in this)
+                    if (bar.BarName == barName) return bar;
+                return null;
+            }
+        }
+
+        protected override void InsertItem(int index, Bar item)
+        {
+            base.InsertItem(index, item);
+            item.Manager = manager;
+            manager.OnChanged();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].Manager = null;
+            base.RemoveItem(index);
+            manager.OnChanged();
+        }
     }
 }

@@ -1,21 +1,64 @@
 // Stands in for DevExpress DevExpress.XtraBars.LinkPersistInfo (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraBars
 {
+    // How the designer describes one link of a bar or menu; LinksInfo.AddRange turns it into a BarItemLink.
     public class LinkPersistInfo
     {
-        public LinkPersistInfo(object p0) { }
-        public LinkPersistInfo(object p0, bool p1) { }
-        public LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines p0, object p1, DevExpress.XtraBars.BarItemPaintStyle p2) { }
-        public LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines p0, object p1, string p2, bool p3, bool p4, bool p5, int p6) { }
-        public LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines p0, object p1, string p2, bool p3, bool p4, bool p5, int p6, object p7, DevExpress.XtraBars.BarItemPaintStyle p8) { }
-        public LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines p0, object p1, string p2, bool p3, bool p4, bool p5, int p6, object p7, DevExpress.XtraBars.BarItemPaintStyle p8, string p9, string p10) { }
+        public LinkPersistInfo(BarItem item) : this(item, false) { }
+
+        public LinkPersistInfo(BarItem item, bool beginGroup)
+        {
+            Item = item;
+            BeginGroup = beginGroup;
+            Visible = true;
+        }
+
+        public LinkPersistInfo(BarLinkUserDefines userDefines, BarItem item, BarItemPaintStyle paintStyle)
+            : this(item, false)
+        {
+            UserDefines = userDefines;
+            PaintStyle = paintStyle;
+        }
+
+        public LinkPersistInfo(BarLinkUserDefines userDefines, BarItem item, string keyTip, bool beginGroup, bool visible, bool mostRecentlyUsed, int width)
+            : this(item, beginGroup)
+        {
+            UserDefines = userDefines;
+            KeyTip = keyTip;
+            Visible = visible;
+            MostRecentlyUsed = mostRecentlyUsed;
+            Width = width;
+        }
+
+        public LinkPersistInfo(BarLinkUserDefines userDefines, BarItem item, string keyTip, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, object glyph, BarItemPaintStyle paintStyle)
+            : this(userDefines, item, keyTip, beginGroup, visible, mostRecentlyUsed, width)
+        {
+            Glyph = glyph;
+            PaintStyle = paintStyle;
+        }
+
+        public LinkPersistInfo(BarLinkUserDefines userDefines, BarItem item, string keyTip, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, object glyph, BarItemPaintStyle paintStyle, string userCaption, string dropDownKeyTip)
+            : this(userDefines, item, keyTip, beginGroup, visible, mostRecentlyUsed, width, glyph, paintStyle)
+        {
+            UserCaption = userCaption;
+            DropDownKeyTip = dropDownKeyTip;
+        }
+
+        internal BarItemLink CreateLink()
+        {
+            return new BarItemLink(Item, BeginGroup) { Visible = Visible, PaintStyle = PaintStyle };
+        }
+
+        public BarItem Item { get; }
+        public bool BeginGroup { get; }
+        public bool Visible { get; }
+        public BarLinkUserDefines UserDefines { get; }
+        public BarItemPaintStyle PaintStyle { get; }
+        public string KeyTip { get; }
+        public bool MostRecentlyUsed { get; }
+        public int Width { get; }
+        public object Glyph { get; }
+        public string UserCaption { get; }
+        public string DropDownKeyTip { get; }
     }
 }

@@ -1,17 +1,21 @@
 // Stands in for DevExpress DevExpress.XtraBars.PopupControl (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraBars
 {
-    public class PopupControl : System.ComponentModel.Component
+    // A popup (see PopupMenuBase) belonging to a BarManager.
+    public abstract class PopupControl : Component, IPopupControl
     {
         public BarManager Manager { get; set; }
-        public void ShowPopup(BarManager p0, Point p1) { }
+
+        // Shows the popup at screenPoint.
+        public void ShowPopup(BarManager manager, Point screenPoint)
+        {
+            if (manager != null) Manager = manager;
+            ShowPopup(screenPoint);
+        }
+
+        public abstract void ShowPopup(Point screenPoint);
     }
 }

@@ -1,16 +1,13 @@
 // Stands in for DevExpress DevExpress.XtraEditors.BaseCheckEdit (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseCheckEdit : DevExpress.XtraEditors.BaseEdit
+    // Base of the check edits: their settings are a RepositoryItemCheckEdit.
+    public class BaseCheckEdit : BaseEdit
     {
-        public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
+
+        public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
     }
 }

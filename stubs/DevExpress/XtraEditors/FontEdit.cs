@@ -1,17 +1,15 @@
 // Stands in for DevExpress DevExpress.XtraEditors.FontEdit (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class FontEdit : DevExpress.XtraEditors.ComboBoxEdit
+    // A combo box of the installed font names (EditValue the name).
+    public class FontEdit : ComboBoxEdit
     {
         public FontEdit() { }
-        public RepositoryItemFontEdit Properties { get; } = new RepositoryItemFontEdit();
+
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemFontEdit(); }
+
+        public new RepositoryItemFontEdit Properties { get { return (RepositoryItemFontEdit)base.Properties; } }
     }
 }

@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors
 {
     public enum ImageLocation
     {
-        MiddleCenter, MiddleLeft, TopCenter, TextBottom, MiddleRight
+        Default, MiddleCenter, MiddleLeft, TopCenter, TextBottom, MiddleRight
     }
 }

@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode
     {
-        None, Vertical, Horizontal
+        Default, None, Vertical, Horizontal
     }
 }

@@ -1,19 +1,25 @@
 // Stands in for DevExpress DevExpress.XtraEditors.ListBoxItemCollection (no registry serves DevExpress): written from the project's callers.
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-
 
 namespace DevExpress.XtraEditors
 {
-    public class ListBoxItemCollection : System.Collections.CollectionBase
+    // The items of a ListBoxControl, kept in step with the inner list box that shows them.
+    public class ListBoxItemCollection : CollectionBase
     {
-        public IEnumerator GetEnumerator() { throw new NotImplementedException(); }
-        public int Add(object p0) { throw new NotImplementedException(); }
-        public void AddRange(object[] p0) { }
-        public void Remove(object p0) { }
+        private readonly ListBox.ObjectCollection shown;
+
+        internal ListBoxItemCollection(ListBox.ObjectCollection shown) { this.shown = shown; }
+
+        public int Add(object item) { return List.Add(item); }
+
+        public void AddRange(ICollection items) { foreach (object item in items) List.Add(item); }
+
+        public void Remove(object item) { List.Remove(item); }
+
+        protected override void OnInsertComplete(int index, object value) { shown.Insert(index, value); }
+        protected override void OnRemoveComplete(int index, object value) { shown.RemoveAt(index); }
+        protected override void OnSetComplete(int index, object oldValue, object newValue) { shown[index] = newValue; }
+        protected override void OnClearComplete() { shown.Clear(); }
     }
 }

@@ -1,18 +1,49 @@
 // Stands in for DevExpress DevExpress.XtraEditors.ProgressBarControl (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class ProgressBarControl : DevExpress.XtraEditors.BaseEdit
+    // A progress bar on an inner ProgressBar: Position (the EditValue) within Properties.Minimum..Maximum.
+    public class ProgressBarControl : BaseEdit
     {
-        public ProgressBarControl() { }
-        public RepositoryItemProgressBar Properties { get; } = new RepositoryItemProgressBar();
-        public int Position { get; set; }
+        private readonly ProgressBar bar = new ProgressBar();
+
+        public ProgressBarControl()
+        {
+            bar.Dock = DockStyle.Fill;
+            Controls.Add(bar);
+            ForwardEvents(bar);
+            SetStyle(ControlStyles.Selectable, false);
+            Size = new Size(100, 18);
+            SetEditValueSilently(0);
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemProgressBar(); }
+
+        public new RepositoryItemProgressBar Properties { get { return (RepositoryItemProgressBar)base.Properties; } }
+
+        public int Position
+        {
+            get { return Properties.ToPosition(StoredValue); }
+            set { EditValue = Properties.ToPosition(value); }
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            bar.Minimum = 0;
+            bar.Maximum = System.Math.Max(Properties.Minimum, Properties.Maximum);
+            bar.Minimum = Properties.Minimum;
+            base.OnPropertiesChanged();
+        }
+
+        protected override void UpdateDisplay()
+        {
+            bar.Value = Position;
+            bar.Update();
+        }
+
+        protected override void OnPaint(PaintEventArgs e) { }
     }
 }

@@ -1,16 +1,9 @@
 // Stands in for DevExpress DevExpress.XtraEditors.SplitFixedPanel (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraEditors
 {
+    // Which panel of a SplitContainerControl keeps its size (SplitterPosition) when the container is resized.
     public enum SplitFixedPanel
     {
-        Panel2
+        None, Panel1, Panel2
     }
 }

@@ -1,16 +1,18 @@
 // Stands in for DevExpress DevExpress.XtraEditors.SplitGroupPanel (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public class SplitGroupPanel : DevExpress.XtraEditors.GroupControl
+    // One of the two panels of a SplitContainerControl (no caption or frame unless asked); MinSize is the least
+    // the splitter leaves it.
+    public class SplitGroupPanel : GroupControl
     {
-        public int MinSize { get; set; }
+        public SplitGroupPanel()
+        {
+            ShowCaption = false;
+            BorderStyle = BorderStyles.NoBorder;
+        }
+
+        public int MinSize { get; set; } = 10;
     }
 }

@@ -1,17 +1,17 @@
 // Stands in for DevExpress DevExpress.XtraEditors.SplitterControl (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public class SplitterControl : System.Windows.Forms.Splitter
+    // A WinForms splitter coloured by its Appearance.
+    public class SplitterControl : Splitter
     {
-        public SplitterControl() { }
+        public SplitterControl()
+        {
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
+        }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }

@@ -1,16 +1,12 @@
 // Stands in for DevExpress DevExpress.XtraEditors.VScrollBar (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraEditors
 {
-    public class VScrollBar : DevExpress.XtraEditors.ScrollBarBase
+    // A vertical scroll bar.
+    public class VScrollBar : ScrollBarBase
     {
-        public VScrollBar() { }
+        public VScrollBar() : base(new System.Windows.Forms.VScrollBar())
+        {
+            Width = System.Windows.Forms.SystemInformation.VerticalScrollBarWidth;
+        }
     }
 }

@@ -1,15 +1,10 @@
 // Stands in for DevExpress DevExpress.XtraExport.IExportProvider (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraExport
 {
-    public interface IExportProvider : System.IDisposable
+    // An export target (a file in some format) that a grid view's export link writes to.
+    public interface IExportProvider : IDisposable
     {
     }
 }

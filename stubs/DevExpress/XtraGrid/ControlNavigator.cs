@@ -1,15 +1,11 @@
 // Stands in for DevExpress DevExpress.XtraGrid.ControlNavigator (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraGrid
 {
-    public class ControlNavigator : System.Windows.Forms.Control
+    // The grid's record navigator; its settings are kept, it is not shown.
+    public class ControlNavigator : Control
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }

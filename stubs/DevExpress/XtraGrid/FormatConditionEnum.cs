@@ -1,16 +1,8 @@
 // Stands in for DevExpress DevExpress.XtraGrid.FormatConditionEnum (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraGrid
 {
     public enum FormatConditionEnum
     {
-        Equal, Expression, Less
+        None, Equal, Less, Expression
     }
 }

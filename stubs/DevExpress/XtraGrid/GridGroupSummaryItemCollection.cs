@@ -1,16 +1,23 @@
 // Stands in for DevExpress DevExpress.XtraGrid.GridGroupSummaryItemCollection (no registry serves DevExpress): written from the project's callers.
-using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraGrid
 {
-    public class GridGroupSummaryItemCollection : System.Collections.CollectionBase
+    // The group summaries of a GridView.
+    public class GridGroupSummaryItemCollection : CollectionBase, IEnumerable<GridSummaryItem>
     {
-        public void AddRange(GridSummaryItem[] p0) { }
+        public GridSummaryItem this[int index] { get { return (GridSummaryItem)List[index]; } }
+        public int Add(GridSummaryItem item) { return List.Add(item); }
+
+        public void AddRange(GridSummaryItem[] items)
+        {
+            foreach (GridSummaryItem item in items) Add(item);
+        }
+
+        public new IEnumerator<GridSummaryItem> GetEnumerator()
+        {
+            foreach (GridSummaryItem item in List) yield return item;
+        }
     }
 }

@@ -1,14 +1,9 @@
 // Stands in for DevExpress DevExpress.XtraGrid.GridLevelNode (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
+    // A master-detail level (a relation name and the view that shows it); kept only: detail rows are not shown.
     public class GridLevelNode
     {
         public GridLevelNode() { }

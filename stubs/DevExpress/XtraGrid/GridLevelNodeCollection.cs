@@ -1,16 +1,17 @@
 // Stands in for DevExpress DevExpress.XtraGrid.GridLevelNodeCollection (no registry serves DevExpress): written from the project's callers.
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraGrid
 {
-    public class GridLevelNodeCollection : System.Collections.CollectionBase
+    // The child levels of a level node.
+    public class GridLevelNodeCollection : CollectionBase
     {
-        public void AddRange(GridLevelNode[] p0) { }
+        public GridLevelNode this[int index] { get { return (GridLevelNode)List[index]; } }
+        public int Add(GridLevelNode node) { return List.Add(node); }
+
+        public void AddRange(GridLevelNode[] nodes)
+        {
+            foreach (GridLevelNode node in nodes) Add(node);
+        }
     }
 }

@@ -1,15 +1,8 @@
 // Stands in for DevExpress DevExpress.XtraGrid.GridLevelTree (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraGrid
 {
-    public class GridLevelTree : DevExpress.XtraGrid.GridLevelNode
+    // The root of a grid's master-detail levels.
+    public class GridLevelTree : GridLevelNode
     {
     }
 }

@@ -1,16 +1,23 @@
 // Stands in for DevExpress DevExpress.XtraGrid.StyleFormatConditionCollection (no registry serves DevExpress): written from the project's callers.
-using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraGrid
 {
-    public class StyleFormatConditionCollection : System.Collections.CollectionBase
+    // The format conditions of a view.
+    public class StyleFormatConditionCollection : CollectionBase, IEnumerable<StyleFormatCondition>
     {
-        public void AddRange(StyleFormatCondition[] p0) { }
+        public StyleFormatCondition this[int index] { get { return (StyleFormatCondition)List[index]; } }
+        public int Add(StyleFormatCondition condition) { return List.Add(condition); }
+
+        public void AddRange(StyleFormatCondition[] conditions)
+        {
+            foreach (StyleFormatCondition condition in conditions) Add(condition);
+        }
+
+        public new IEnumerator<StyleFormatCondition> GetEnumerator()
+        {
+            foreach (StyleFormatCondition condition in List) yield return condition;
+        }
     }
 }

@@ -1,17 +1,13 @@
 // Stands in for DevExpress DevExpress.XtraLayout.EmptySpaceItem (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraLayout
 {
-    public class EmptySpaceItem : DevExpress.XtraLayout.BaseLayoutItem, System.ComponentModel.ISupportInitialize
+    // Blank space between layout items.
+    public class EmptySpaceItem : BaseLayoutItem, ISupportInitialize
     {
-        public EmptySpaceItem() { }
+        public EmptySpaceItem() { TextVisible = false; }
+
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
     }

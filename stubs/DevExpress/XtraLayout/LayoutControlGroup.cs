@@ -1,17 +1,18 @@
 // Stands in for DevExpress DevExpress.XtraLayout.LayoutControlGroup (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControlGroup : DevExpress.XtraLayout.LayoutGroup, System.ComponentModel.ISupportInitialize
+    // A layout group of a LayoutControl (its Root, or a group inside it).
+    public class LayoutControlGroup : LayoutGroup, ISupportInitialize
     {
         public LayoutControlGroup() { }
+
+        // The LayoutControl this group is the Root of, if any.
+        internal LayoutControl RootOf { get; set; }
+
+        public override LayoutControl Owner { get { return RootOf ?? base.Owner; } }
+
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
     }

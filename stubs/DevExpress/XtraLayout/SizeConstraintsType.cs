@@ -1,16 +1,8 @@
 // Stands in for DevExpress DevExpress.XtraLayout.SizeConstraintsType (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType
     {
-        Custom
+        Default, SupportHorzAlignment, Custom
     }
 }

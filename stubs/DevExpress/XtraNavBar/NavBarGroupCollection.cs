@@ -1,16 +1,32 @@
 // Stands in for DevExpress DevExpress.XtraNavBar.NavBarGroupCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraNavBar
 {
-    public class NavBarGroupCollection : System.Collections.CollectionBase
+    // The groups of a nav bar, top to bottom.
+    public class NavBarGroupCollection : Collection<NavBarGroup>
     {
-        public void AddRange(NavBarGroup[] p0) { }
+        readonly NavBarControl navBar;
+
+        internal NavBarGroupCollection(NavBarControl navBar) { this.navBar = navBar; }
+
+        public void AddRange(NavBarGroup[] groups)
+        {
+            foreach (NavBarGroup group in groups) Add(group);
+        }
+
+        protected override void InsertItem(int index, NavBarGroup item)
+        {
+            base.InsertItem(index, item);
+            item.NavBar = navBar;
+            navBar.LayoutGroups();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].NavBar = null;
+            base.RemoveItem(index);
+            navBar.LayoutGroups();
+        }
     }
 }

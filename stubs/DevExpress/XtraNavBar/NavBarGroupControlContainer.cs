@@ -1,15 +1,10 @@
 // Stands in for DevExpress DevExpress.XtraNavBar.NavBarGroupControlContainer (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-
 
 namespace DevExpress.XtraNavBar
 {
-    public class NavBarGroupControlContainer : System.Windows.Forms.Control
+    // The client area of a ControlContainer-style group: any controls (often a nested nav bar).
+    public class NavBarGroupControlContainer : Panel
     {
         public NavBarGroupControlContainer() { }
     }

@@ -1,15 +1,12 @@
 // Stands in for DevExpress DevExpress.XtraNavBar.NavBarLinkEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraNavBar
 {
-    public class NavBarLinkEventArgs : System.EventArgs
+    public class NavBarLinkEventArgs : EventArgs
     {
+        public NavBarLinkEventArgs(NavBarItemLink link) { Link = link; }
+
+        public NavBarItemLink Link { get; }
     }
 }

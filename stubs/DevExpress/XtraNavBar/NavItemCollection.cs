@@ -1,16 +1,14 @@
 // Stands in for DevExpress DevExpress.XtraNavBar.NavItemCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraNavBar
 {
-    public class NavItemCollection : System.Collections.CollectionBase
+    // The items of a nav bar (shown only through links in its groups).
+    public class NavItemCollection : Collection<NavBarItem>
     {
-        public void AddRange(NavBarItem[] p0) { }
+        public void AddRange(NavBarItem[] items)
+        {
+            foreach (NavBarItem item in items) Add(item);
+        }
     }
 }

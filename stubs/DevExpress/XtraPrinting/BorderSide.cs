@@ -1,16 +1,17 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.BorderSide (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraPrinting
 {
+    /// <summary>Which sides of a control or brick get a border line; combined with |.</summary>
+    [Flags]
     public enum BorderSide
     {
-        Bottom, Top, Left, Right, All, None
+        None = 0,
+        Left = 1,
+        Top = 2,
+        Right = 4,
+        Bottom = 8,
+        All = Left | Top | Right | Bottom
     }
 }

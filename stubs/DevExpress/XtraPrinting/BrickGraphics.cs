@@ -1,16 +1,30 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.BrickGraphics (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraPrinting
 {
+    /// <summary>Collects the bricks a link's area event draws; coordinates are in pixels (1/96 inch).</summary>
     public class BrickGraphics
     {
-        public TextBrick DrawString(string p0, Color p1, RectangleF p2, BorderSide p3) { throw new NotImplementedException(); }
+        internal BrickGraphics()
+        {
+        }
+
+        internal List<VisualBrick> Bricks { get; } = new List<VisualBrick>();
+
+        public TextBrick DrawString(string text, Color foreColor, RectangleF rect, BorderSide sides)
+        {
+            float k = TextBrick.PixelToHundredths;
+            var brick = new TextBrick
+            {
+                Text = text ?? "",
+                ForeColor = foreColor,
+                Borders = sides,
+                Bounds = new RectangleF(rect.X * k, rect.Y * k, rect.Width * k, rect.Height * k)
+            };
+            Bricks.Add(brick);
+            return brick;
+        }
     }
 }

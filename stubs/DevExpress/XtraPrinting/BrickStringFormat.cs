@@ -1,16 +1,16 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.BrickStringFormat (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraPrinting
 {
+    /// <summary>The text layout options a style gives its text (a GDI+ string format).</summary>
     public class BrickStringFormat
     {
-        public StringFormat Value { get; protected set; }
+        public BrickStringFormat()
+        {
+            Value = new StringFormat();
+        }
+
+        public StringFormat Value { get; }
     }
 }

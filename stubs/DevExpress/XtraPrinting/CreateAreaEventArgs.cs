@@ -1,16 +1,14 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.CreateAreaEventArgs (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraPrinting
 {
+    /// <summary>Passed to a link's area events; what is drawn into <see cref="Graph"/> goes into that area.</summary>
     public class CreateAreaEventArgs : System.EventArgs
     {
-        public BrickGraphics Graph { get; } = new BrickGraphics();
+        internal CreateAreaEventArgs(BrickGraphics graph)
+        {
+            Graph = graph;
+        }
+
+        public BrickGraphics Graph { get; }
     }
 }

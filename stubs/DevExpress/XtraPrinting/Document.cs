@@ -1,16 +1,14 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.Document (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraPrinting
 {
+    /// <summary>The document a printing system built; its pages point back to it.</summary>
     public class Document
     {
-        public PrintingSystemBase PrintingSystem { get; } = new PrintingSystemBase();
+        internal Document(PrintingSystemBase printingSystem)
+        {
+            PrintingSystem = printingSystem;
+        }
+
+        public PrintingSystemBase PrintingSystem { get; }
     }
 }

@@ -1,7 +1,7 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.LinkBase (no registry serves DevExpress): written from the project's callers.
 namespace DevExpress.XtraPrinting
 {
-    public class LinkBase : System.ComponentModel.Component
+    public class LinkBase : Link
     {
     }
 }

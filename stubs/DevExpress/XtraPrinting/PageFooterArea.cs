@@ -1,16 +1,7 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.PageFooterArea (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraPrinting
 {
-    public class PageFooterArea : DevExpress.XtraPrinting.PageArea
+    public class PageFooterArea : PageArea
     {
-        public PageFooterArea() { }
     }
 }

@@ -1,16 +1,16 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.PageHeaderFooter (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraPrinting
 {
+    /// <summary>The header and footer a link prints on every page.</summary>
     public class PageHeaderFooter
     {
-        public PageHeaderFooter(object p0, DevExpress.XtraPrinting.PageFooterArea p1) { }
+        public PageHeaderFooter(PageHeaderArea header, PageFooterArea footer)
+        {
+            Header = header;
+            Footer = footer;
+        }
+
+        public PageHeaderArea Header { get; }
+        public PageFooterArea Footer { get; }
     }
 }

@@ -1,18 +1,24 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.PrintableComponentLink (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraPrinting
 {
-    public class PrintableComponentLink : DevExpress.XtraPrinting.LinkBase
+    /// <summary>Prints a printable control (a grid) page by page, under the link's header area.</summary>
+    public class PrintableComponentLink : LinkBase
     {
-        public PrintableComponentLink() { }
+        public PrintableComponentLink()
+        {
+        }
+
         public IPrintable Component { get; set; }
-        public PrintingSystemBase PrintingSystemBase { get; set; }
+
+        public PrintingSystemBase PrintingSystemBase
+        {
+            get { return PrintingSystem; }
+            set { PrintingSystem = value; }
+        }
+
+        internal override IPrintable Printable
+        {
+            get { return Component; }
+        }
     }
 }

@@ -1,16 +1,11 @@
 // Stands in for DevExpress DevExpress.XtraPrinting.TextAlignment (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraPrinting
 {
+    /// <summary>Where a control's text sits in its box: vertical part first, horizontal part second.</summary>
     public enum TextAlignment
     {
-        TopLeft, MiddleRight, MiddleLeft, MiddleCenter, TopCenter, BottomCenter, BottomRight
+        TopLeft, TopCenter, TopRight,
+        MiddleLeft, MiddleCenter, MiddleRight,
+        BottomLeft, BottomCenter, BottomRight
     }
 }

@@ -1,14 +1,9 @@
 // Stands in for DevExpress DevExpress.XtraTab.PageAppearance (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
+    // Appearances of a tab header in its states, and of the page's client area.
     public class PageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();

@@ -1,16 +1,18 @@
 // Stands in for DevExpress DevExpress.XtraTab.TabPageChangingEventArgs (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraTab
 {
-    public class TabPageChangingEventArgs : System.ComponentModel.CancelEventArgs
+    // The page an XtraTabControl is about to switch to; Cancel keeps the current page.
+    public class TabPageChangingEventArgs : CancelEventArgs
     {
-        public XtraTabPage Page { get; } = new XtraTabPage();
+        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page)
+        {
+            PrevPage = prevPage;
+            Page = page;
+        }
+
+        public XtraTabPage PrevPage { get; }
+        public XtraTabPage Page { get; }
     }
 }

@@ -1,20 +1,62 @@
 // Stands in for DevExpress DevExpress.XtraTab.XtraTabPageCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabPageCollection : System.Collections.CollectionBase, System.Collections.Generic.IEnumerable<XtraTabPage>
+    // The pages of an XtraTabControl; adding or removing a page adds or removes it on the control.
+    public class XtraTabPageCollection : Collection<XtraTabPage>
     {
-        public void AddRange(XtraTabPage[] p0) { }
-        public IEnumerator<XtraTabPage> GetEnumerator() { throw new NotImplementedException(); }
-        public XtraTabPage this[int p0] { get { throw new NotImplementedException(); } }
-        public XtraTabPage Add() { throw new NotImplementedException(); }
-        public void Remove(XtraTabPage p0) { }
+        readonly XtraTabControl owner;
+
+        internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
+
+        public XtraTabPage Add()
+        {
+            XtraTabPage page = new XtraTabPage();
+            Add(page);
+            return page;
+        }
+
+        public XtraTabPage Add(string text)
+        {
+            XtraTabPage page = new XtraTabPage { Text = text };
+            Add(page);
+            return page;
+        }
+
+        public void AddRange(XtraTabPage[] pages)
+        {
+            foreach (XtraTabPage page in pages) Add(page);
+        }
+
+        protected override void InsertItem(int index, XtraTabPage item)
+        {
+            if (Contains(item)) return;
+            base.InsertItem(index, item);
+            owner.OnPageAdded(item);
+        }
+
+        protected override void SetItem(int index, XtraTabPage item)
+        {
+            XtraTabPage old = this[index];
+            base.SetItem(index, item);
+            owner.OnPageRemoved(old, index);
+            owner.OnPageAdded(item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            XtraTabPage page = this[index];
+            base.RemoveItem(index);
+            owner.OnPageRemoved(page, index);
+        }
+
+        protected override void ClearItems()
+        {
+            XtraTabPage[] pages = new XtraTabPage[Count];
+            CopyTo(pages, 0);
+            base.ClearItems();
+            owner.OnPagesCleared(pages);
+        }
     }
 }

@@ -1,16 +1,13 @@
 // Stands in for DevExpress DevExpress.XtraTreeList.BeforeExpandEventArgs (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public class BeforeExpandEventArgs : System.EventArgs
+    public class BeforeExpandEventArgs : NodeEventArgs
     {
-        public TreeListNode Node { get; } = new TreeListNode();
+        public BeforeExpandEventArgs(TreeListNode node) : base(node) { }
+
+        // Set false to keep the node collapsed.
+        public bool CanExpand { get; set; } = true;
     }
 }

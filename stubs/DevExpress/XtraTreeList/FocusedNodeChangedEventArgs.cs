@@ -1,16 +1,19 @@
 // Stands in for DevExpress DevExpress.XtraTreeList.FocusedNodeChangedEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public class FocusedNodeChangedEventArgs : System.EventArgs
+    public class FocusedNodeChangedEventArgs : EventArgs
     {
-        public TreeListNode Node { get; } = new TreeListNode();
+        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node)
+        {
+            OldNode = oldNode;
+            Node = node;
+        }
+
+        public TreeListNode OldNode { get; }
+        // The newly focused node (null when none is).
+        public TreeListNode Node { get; }
     }
 }

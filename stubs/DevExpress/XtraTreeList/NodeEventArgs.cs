@@ -1,16 +1,13 @@
 // Stands in for DevExpress DevExpress.XtraTreeList.NodeEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public class NodeEventArgs : System.EventArgs
+    public class NodeEventArgs : EventArgs
     {
-        public TreeListNode Node { get; } = new TreeListNode();
+        public NodeEventArgs(TreeListNode node) { Node = node; }
+
+        public TreeListNode Node { get; }
     }
 }

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using System.Drawing.Design;
-using DevExpress.XtraEditors.Design;
 using System.Drawing.Drawing2D;
 using TELVEVIO.DATA.Types.EventList;
 using DevExpress.Utils;

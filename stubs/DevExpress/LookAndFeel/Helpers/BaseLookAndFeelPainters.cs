@@ -1,16 +1,17 @@
 // Stands in for DevExpress DevExpress.LookAndFeel.Helpers.BaseLookAndFeelPainters (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
+using DevExpress.Skins;
 using DevExpress.Utils.Drawing;
 
 namespace DevExpress.LookAndFeel.Helpers
 {
+    // The painters of a look and feel; GroupPanel fills a panel with the active skin's panel colours.
     public class BaseLookAndFeelPainters
     {
-        public ObjectPainter GroupPanel { get; } = new ObjectPainter();
+        public BaseLookAndFeelPainters(UserLookAndFeel lookAndFeel)
+        {
+            GroupPanel = new SkinCustomPainter(lookAndFeel, CommonSkins.SkinGroupPanel);
+        }
+
+        public ObjectPainter GroupPanel { get; }
     }
 }

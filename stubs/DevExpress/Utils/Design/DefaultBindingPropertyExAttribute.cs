@@ -1,16 +1,14 @@
 // Stands in for DevExpress DevExpress.Utils.Design.DefaultBindingPropertyExAttribute (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.Utils.Design
 {
-    public class DefaultBindingPropertyExAttribute : System.Attribute
+    // Names the property a control binds to by default.
+    [AttributeUsage(AttributeTargets.Class)]
+    public class DefaultBindingPropertyExAttribute : Attribute
     {
-        // TODO DefaultBindingPropertyExAttribute(string)
+        public DefaultBindingPropertyExAttribute(string name) { Name = name; }
+
+        public string Name { get; }
     }
 }

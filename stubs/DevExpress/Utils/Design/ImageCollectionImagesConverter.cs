@@ -1,15 +1,10 @@
 // Stands in for DevExpress DevExpress.Utils.Design.ImageCollectionImagesConverter (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.Utils.Design
 {
-    public class ImageCollectionImagesConverter
+    // Property-grid converter for an image list property.
+    public class ImageCollectionImagesConverter : TypeConverter
     {
     }
 }

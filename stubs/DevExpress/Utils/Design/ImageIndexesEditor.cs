@@ -1,15 +1,10 @@
 // Stands in for DevExpress DevExpress.Utils.Design.ImageIndexesEditor (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Drawing.Design;
 
 namespace DevExpress.Utils.Design
 {
-    public class ImageIndexesEditor
+    // Property-grid editor for an image index property.
+    public class ImageIndexesEditor : UITypeEditor
     {
     }
 }

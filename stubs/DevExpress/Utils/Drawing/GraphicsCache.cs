@@ -1,17 +1,18 @@
 // Stands in for DevExpress DevExpress.Utils.Drawing.GraphicsCache (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-
 namespace DevExpress.Utils.Drawing
 {
-    public class GraphicsCache : System.IDisposable
+    // The Graphics a painter draws on.
+    public class GraphicsCache : IDisposable
     {
-        public GraphicsCache(object p0) { }
+        public GraphicsCache(Graphics graphics) { Graphics = graphics; }
+        public GraphicsCache(PaintEventArgs e) : this(e.Graphics) { }
+
+        public Graphics Graphics { get; }
+
         public void Dispose() { }
     }
 }

@@ -1,16 +1,15 @@
 // Stands in for DevExpress DevExpress.Utils.Drawing.ObjectPainter (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.Utils.Drawing
 {
+    // Draws an ObjectInfoArgs; subclasses override DrawObject.
     public class ObjectPainter
     {
-        public static void DrawObject(GraphicsCache p0, ObjectPainter p1, ObjectInfoArgs p2) { }
+        public static void DrawObject(GraphicsCache cache, ObjectPainter painter, ObjectInfoArgs e)
+        {
+            e.Cache = cache;
+            painter.DrawObject(e);
+        }
+
+        public virtual void DrawObject(ObjectInfoArgs e) { }
     }
 }

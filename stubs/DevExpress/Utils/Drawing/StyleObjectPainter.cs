@@ -1,16 +1,12 @@
 // Stands in for DevExpress DevExpress.Utils.Drawing.StyleObjectPainter (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.Utils;
-
 namespace DevExpress.Utils.Drawing
 {
-    public class StyleObjectPainter : DevExpress.Utils.Drawing.ObjectPainter
+    // A painter that draws with the appearance of its StyleObjectInfoArgs.
+    public class StyleObjectPainter : ObjectPainter
     {
-        public virtual AppearanceObject GetStyle(ObjectInfoArgs p0) { throw new NotImplementedException(); }
+        public virtual AppearanceObject GetStyle(ObjectInfoArgs e)
+        {
+            return (e as StyleObjectInfoArgs)?.Appearance ?? new AppearanceObject();
+        }
     }
 }

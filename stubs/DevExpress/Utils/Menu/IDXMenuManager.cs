@@ -1,14 +1,7 @@
 // Stands in for DevExpress DevExpress.Utils.Menu.IDXMenuManager (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.Utils.Menu
 {
+    // What supplies an editor's context menus (a BarManager).
     public interface IDXMenuManager
     {
     }

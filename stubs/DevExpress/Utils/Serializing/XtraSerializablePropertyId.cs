@@ -1,16 +1,14 @@
 // Stands in for DevExpress DevExpress.Utils.Serializing.XtraSerializablePropertyId (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.Utils.Serializing
 {
-    public class XtraSerializablePropertyId : System.Attribute
+    // The id of a property saved with a layout.
+    [AttributeUsage(AttributeTargets.Property)]
+    public class XtraSerializablePropertyId : Attribute
     {
-        // TODO XtraSerializablePropertyId(int)
+        public XtraSerializablePropertyId(int id) { Id = id; }
+
+        public int Id { get; }
     }
 }

@@ -1,16 +1,14 @@
 // Stands in for DevExpress DevExpress.XtraBars.Docking.ControlContainer (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-
 
 namespace DevExpress.XtraBars.Docking
 {
-    public class ControlContainer : System.Windows.Forms.Control
+    // The client area of a DockPanel: fills the panel below its caption.
+    public class ControlContainer : Panel
     {
-        public ControlContainer() { }
+        public ControlContainer()
+        {
+            Dock = DockStyle.Fill;
+        }
     }
 }

@@ -1,23 +1,17 @@
 // Stands in for DevExpress DevExpress.XtraBars.Docking.DockPanelOptions (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraBars.Docking
 {
+    // What a user may do with a panel; only ShowCloseButton is shown (the panels are neither dragged
+    // nor floated).
     public class DockPanelOptions
     {
-        public bool AllowDockFill { get; set; }
-        public bool FloatOnDblClick { get; set; }
-        public bool ShowCloseButton { get; set; }
-        public bool AllowDockLeft { get; set; }
-        public bool AllowDockRight { get; set; }
-        public bool AllowFloating { get; set; }
-        public bool AllowDockTop { get; set; }
-        public bool ShowMaximizeButton { get; set; }
+        public bool AllowDockFill { get; set; } = true;
+        public bool FloatOnDblClick { get; set; } = true;
+        public bool ShowCloseButton { get; set; } = true;
+        public bool AllowDockLeft { get; set; } = true;
+        public bool AllowDockRight { get; set; } = true;
+        public bool AllowFloating { get; set; } = true;
+        public bool AllowDockTop { get; set; } = true;
+        public bool ShowMaximizeButton { get; set; } = true;
     }
 }

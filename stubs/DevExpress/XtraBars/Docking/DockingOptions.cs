@@ -1,18 +1,11 @@
 // Stands in for DevExpress DevExpress.XtraBars.Docking.DockingOptions (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraBars.Docking
 {
+    // Options of all the panels of a DockManager; ShowCloseButton false hides every panel's close button.
     public class DockingOptions
     {
-        public bool FloatOnDblClick { get; set; }
-        public bool ShowCloseButton { get; set; }
-        public bool ShowMaximizeButton { get; set; }
+        public bool FloatOnDblClick { get; set; } = true;
+        public bool ShowCloseButton { get; set; } = true;
+        public bool ShowMaximizeButton { get; set; } = true;
     }
 }

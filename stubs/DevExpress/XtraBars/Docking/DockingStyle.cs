@@ -1,16 +1,8 @@
 // Stands in for DevExpress DevExpress.XtraBars.Docking.DockingStyle (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraBars.Docking
 {
     public enum DockingStyle
     {
-        Right, Float, Bottom, Top, Fill, Left
+        Float, Top, Bottom, Left, Right, Fill
     }
 }

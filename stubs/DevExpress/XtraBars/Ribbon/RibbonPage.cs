@@ -1,18 +1,19 @@
 // Stands in for DevExpress DevExpress.XtraBars.Ribbon.RibbonPage (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonPage : System.ComponentModel.Component
+    // A page of a ribbon: its groups of links.
+    public class RibbonPage : Component
     {
-        public RibbonPage() { }
-        public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
+        internal RibbonControl Ribbon;
+
+        public RibbonPage()
+        {
+            Groups = new RibbonPageGroupCollection(this);
+        }
+
+        public RibbonPageGroupCollection Groups { get; }
         public string Name { get; set; }
         public string Text { get; set; }
     }

@@ -1,16 +1,24 @@
 // Stands in for DevExpress DevExpress.XtraBars.Ribbon.RibbonPageCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonPageCollection : System.Collections.CollectionBase
+    public class RibbonPageCollection : Collection<RibbonPage>
     {
-        public void AddRange(RibbonPage[] p0) { }
+        readonly RibbonControl ribbon;
+
+        internal RibbonPageCollection(RibbonControl ribbon) { this.ribbon = ribbon; }
+
+        public void AddRange(RibbonPage[] pages)
+        {
+            foreach (RibbonPage page in pages) Add(page);
+        }
+
+        protected override void InsertItem(int index, RibbonPage item)
+        {
+            base.InsertItem(index, item);
+            item.Ribbon = ribbon;
+            ribbon.OnChanged();
+        }
     }
 }

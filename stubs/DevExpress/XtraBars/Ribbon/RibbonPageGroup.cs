@@ -1,17 +1,18 @@
 // Stands in for DevExpress DevExpress.XtraBars.Ribbon.RibbonPageGroup (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using DevExpress.XtraBars;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonPageGroup : System.ComponentModel.Component
+    // A group of links on a ribbon page.
+    public class RibbonPageGroup : Component
     {
-        public RibbonPageGroup() { }
+        internal RibbonPage Page;
+
+        public RibbonPageGroup()
+        {
+            ItemLinks.Changed = () => Page?.Ribbon?.OnChanged();
+        }
+
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public string Name { get; set; }
         public bool ShowCaptionButton { get; set; }

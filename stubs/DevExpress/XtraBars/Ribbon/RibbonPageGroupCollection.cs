@@ -1,16 +1,24 @@
 // Stands in for DevExpress DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonPageGroupCollection : System.Collections.CollectionBase
+    public class RibbonPageGroupCollection : Collection<RibbonPageGroup>
     {
-        public void AddRange(RibbonPageGroup[] p0) { }
+        readonly RibbonPage page;
+
+        internal RibbonPageGroupCollection(RibbonPage page) { this.page = page; }
+
+        public void AddRange(RibbonPageGroup[] groups)
+        {
+            foreach (RibbonPageGroup group in groups) Add(group);
+        }
+
+        protected override void InsertItem(int index, RibbonPageGroup item)
+        {
+            base.InsertItem(index, item);
+            item.Page = page;
+            page.Ribbon?.OnChanged();
+        }
     }
 }

@@ -1,18 +1,15 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class BaseContainerValidateEditorEventArgs : System.EventArgs
+    // A value an in-place editor is about to store: a handler may clear Valid and give ErrorText, or change Value.
+    public class BaseContainerValidateEditorEventArgs : EventArgs
     {
-        public string ErrorText { get; set; }
-        public bool Valid { get; set; }
+        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
+
         public object Value { get; set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
     }
 }

@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles
     {
-        NoBorder, Default, Simple, HotFlat, Office2003
+        Default, NoBorder, Simple, HotFlat, Office2003
     }
 }

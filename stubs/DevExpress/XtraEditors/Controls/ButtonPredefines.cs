@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines
     {
-        Glyph, Combo, Close, Ellipsis, Right, Left, Plus, Delete, Down
+        Ellipsis, Glyph, Combo, Close, Right, Left, Up, Down, Plus, Minus, Delete
     }
 }

@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum CheckStyles
     {
-        Style3, Style5, UserDefined, Style4, Radio, Standard, Style2, UltraFlat, Style3D
+        Standard, Radio, Style2, Style3, Style3D, Style4, Style5, UltraFlat, UserDefined
     }
 }

@@ -1,18 +1,41 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Controls.EditorButtonCollection (no registry serves DevExpress): written from the project's callers.
 using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class EditorButtonCollection : System.Collections.CollectionBase
+    // The buttons of a ButtonEdit, in order; a change redraws the edits that show them.
+    public class EditorButtonCollection : CollectionBase
     {
-        public void AddRange(EditorButton[] p0) { }
-        public EditorButton this[int p0] { get { throw new NotImplementedException(); } }
-        public IEnumerator GetEnumerator() { throw new NotImplementedException(); }
+        internal event EventHandler Changed;
+
+        public EditorButton this[int index] { get { return (EditorButton)List[index]; } }
+
+        public int Add(EditorButton button) { return List.Add(button); }
+
+        public void AddRange(EditorButton[] buttons) { foreach (EditorButton b in buttons) List.Add(b); }
+
+        public int IndexOf(EditorButton button) { return List.IndexOf(button); }
+
+        internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+
+        protected override void OnInsertComplete(int index, object value)
+        {
+            ((EditorButton)value).Collection = this;
+            OnChanged();
+        }
+
+        protected override void OnRemoveComplete(int index, object value)
+        {
+            ((EditorButton)value).Collection = null;
+            OnChanged();
+        }
+
+        protected override void OnClear()
+        {
+            foreach (EditorButton b in List) b.Collection = null;
+        }
+
+        protected override void OnClearComplete() { OnChanged(); }
     }
 }

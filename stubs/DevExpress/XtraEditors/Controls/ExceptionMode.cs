@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ExceptionMode
     {
-        NoAction
+        DisplayError, NoAction
     }
 }

@@ -1,16 +1,15 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection (no registry serves DevExpress): written from the project's callers.
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class LookUpColumnInfoCollection : System.Collections.CollectionBase
+    // The columns of a LookUpEdit's drop-down.
+    public class LookUpColumnInfoCollection : CollectionBase
     {
-        public void AddRange(LookUpColumnInfo[] p0) { }
+        public LookUpColumnInfo this[int index] { get { return (LookUpColumnInfo)List[index]; } }
+
+        public int Add(LookUpColumnInfo column) { return List.Add(column); }
+
+        public void AddRange(LookUpColumnInfo[] columns) { foreach (LookUpColumnInfo c in columns) List.Add(c); }
     }
 }

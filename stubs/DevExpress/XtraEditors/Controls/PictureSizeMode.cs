@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum PictureSizeMode
     {
-        Stretch, Squeeze
+        Clip, Stretch, Zoom, Squeeze
     }
 }

@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum PictureStoreMode
     {
-        Image, ByteArray
+        Default, Image, ByteArray
     }
 }

@@ -1,17 +1,20 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Controls.RadioGroupItem (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraEditors.Controls
 {
+    // One choice of a RadioGroup: the value it stands for and the text shown.
     public class RadioGroupItem
     {
-        public RadioGroupItem(object p0, string p1) { }
+        public RadioGroupItem() : this(null, "") { }
+
+        public RadioGroupItem(object value, string description)
+        {
+            Value = value;
+            Description = description;
+        }
+
         public object Value { get; set; }
+        public string Description { get; set; }
+
+        public override string ToString() { return Description; }
     }
 }

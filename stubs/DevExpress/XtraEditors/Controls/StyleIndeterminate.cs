@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum StyleIndeterminate
     {
-        Unchecked
+        Gray, Inactive, Unchecked
     }
 }

@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum TextEditStyles
     {
-        HideTextEditor, DisableTextEditor, Standard
+        Standard, DisableTextEditor, HideTextEditor
     }
 }

@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Mask
 {
     public enum AutoCompleteType
     {
-        Strong
+        Default, None, Strong
     }
 }

@@ -11,6 +11,6 @@ namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType
     {
-        RegEx, Numeric, Regular, None, Simple
+        None, RegEx, Numeric, Regular, Simple
     }
 }

@@ -1,16 +1,14 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Popup.EnterColorEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraEditors.Popup
 {
-    public class EnterColorEventArgs : System.EventArgs
+    // The colour picked in a colour list or colour cells.
+    public class EnterColorEventArgs : EventArgs
     {
-        public Color Color { get; protected set; }
+        public EnterColorEventArgs(Color color) { Color = color; }
+
+        public Color Color { get; }
     }
 }

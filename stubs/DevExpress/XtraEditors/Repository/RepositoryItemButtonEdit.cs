@@ -1,21 +1,32 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemButtonEdit : DevExpress.XtraEditors.Repository.RepositoryItemTextEdit, System.ComponentModel.ISupportInitialize
+    // Settings of a ButtonEdit: its side buttons, whether the text can be typed, and the button events.
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        public RepositoryItemButtonEdit() { }
+        private TextEditStyles textEditStyle;
+
+        public RepositoryItemButtonEdit()
+        {
+            Buttons.Changed += (s, e) => OnChanged();
+        }
+
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-        public TextEditStyles TextEditStyle { get; set; }
+        public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnChanged(); } }
+
         public event ButtonPressedEventHandler ButtonClick;
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { }
+        public event ButtonPressedEventHandler ButtonPressed;
+
+        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonClick?.Invoke(sender, e); }
+        internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); }
+
+        internal override BaseEdit CreateEditor()
+        {
+            ButtonEdit edit = new ButtonEdit();
+            edit.AttachProperties(this);
+            return edit;
+        }
     }
 }

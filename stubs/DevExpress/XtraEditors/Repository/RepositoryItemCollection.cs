@@ -1,17 +1,13 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Repository.RepositoryItemCollection (no registry serves DevExpress): written from the project's callers.
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemCollection : System.Collections.CollectionBase
+    // The repository items a grid or bar manager keeps for its cells.
+    public class RepositoryItemCollection : CollectionBase
     {
-        public void AddRange(RepositoryItem[] p0) { }
-        public int Add(RepositoryItem p0) { throw new NotImplementedException(); }
+        public int Add(RepositoryItem item) { return List.Add(item); }
+
+        public void AddRange(RepositoryItem[] items) { foreach (RepositoryItem item in items) List.Add(item); }
     }
 }

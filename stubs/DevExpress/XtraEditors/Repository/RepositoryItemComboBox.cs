@@ -1,19 +1,26 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Repository.RepositoryItemComboBox (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemComboBox : DevExpress.XtraEditors.Repository.RepositoryItemPopupBaseAutoSearchEdit, System.ComponentModel.ISupportInitialize
+    // Settings of a ComboBoxEdit: the items offered.
+    public class RepositoryItemComboBox : RepositoryItemPopupBaseAutoSearchEdit
     {
-        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public int DropDownRows { get; set; }
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { }
+        public RepositoryItemComboBox() { }
+
+        public ComboBoxItemCollection Items { get { return ItemList; } }
+
+        // The item list; an image combo box has its own kind.
+        internal virtual ComboBoxItemCollection ItemList { get; } = new ComboBoxItemCollection();
+
+        // The text shown for an item.
+        internal virtual string GetItemText(object item) { return GetDisplayText(item); }
+
+        internal override BaseEdit CreateEditor()
+        {
+            ComboBoxEdit edit = new ComboBoxEdit();
+            edit.AttachProperties(this);
+            return edit;
+        }
     }
 }

@@ -1,17 +1,21 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Repository.RepositoryItemFontEdit (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemFontEdit : DevExpress.XtraEditors.Repository.RepositoryItemComboBox, System.ComponentModel.ISupportInitialize
+    // Settings of a FontEdit: its items are the installed font names.
+    public class RepositoryItemFontEdit : RepositoryItemComboBox
     {
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { }
+        public RepositoryItemFontEdit()
+        {
+            foreach (FontFamily family in FontFamily.Families) Items.Add(family.Name);
+        }
+
+        internal override BaseEdit CreateEditor()
+        {
+            FontEdit edit = new FontEdit();
+            edit.AttachProperties(this);
+            return edit;
+        }
     }
 }

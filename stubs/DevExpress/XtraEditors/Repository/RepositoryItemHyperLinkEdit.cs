@@ -1,18 +1,15 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemHyperLinkEdit : DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit, System.ComponentModel.ISupportInitialize
+    // Settings of a hyperlink cell: text shown underlined in the link colour.
+    public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
-        public RepositoryItemHyperLinkEdit() { }
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { }
+        public RepositoryItemHyperLinkEdit()
+        {
+            Appearance.ForeColor = Color.Blue;
+            Appearance.Font = new Font(System.Windows.Forms.Control.DefaultFont, FontStyle.Underline);
+        }
     }
 }

@@ -1,18 +1,16 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemMemoExEdit : DevExpress.XtraEditors.Repository.RepositoryItemPopupBase, System.ComponentModel.ISupportInitialize
+    // Settings of a memo cell whose text is edited in a drop-down; its editor is a MemoEdit.
+    public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
     {
         public RepositoryItemMemoExEdit() { }
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { }
+
+        internal override BaseEdit CreateEditor()
+        {
+            MemoEdit edit = new MemoEdit();
+            CopyTo(edit.Properties);
+            return edit;
+        }
     }
 }

@@ -1,17 +1,11 @@
 // Stands in for DevExpress DevExpress.XtraEditors.Repository.RepositoryItemPopupBaseAutoSearchEdit (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemPopupBaseAutoSearchEdit : DevExpress.XtraEditors.Repository.RepositoryItemPopupBase
+    // Settings of a drop-down edit that picks from a list.
+    public class RepositoryItemPopupBaseAutoSearchEdit : RepositoryItemPopupBase
     {
         public int ActionButtonIndex { get; set; }
         public bool UseParentBackground { get; set; }
+        public int DropDownRows { get; set; } = 7;
     }
 }

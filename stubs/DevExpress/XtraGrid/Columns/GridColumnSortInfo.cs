@@ -1,16 +1,18 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Columns.GridColumnSortInfo (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.Data;
 
 namespace DevExpress.XtraGrid.Columns
 {
+    // A column and the direction it is sorted (or grouped) in.
     public class GridColumnSortInfo
     {
-        public GridColumnSortInfo(DevExpress.XtraGrid.Columns.GridColumn p0, DevExpress.Data.ColumnSortOrder p1) { }
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; }
+        public ColumnSortOrder SortOrder { get; }
     }
 }

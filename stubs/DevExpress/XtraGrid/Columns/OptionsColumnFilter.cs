@@ -1,18 +1,11 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Columns.OptionsColumnFilter (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraGrid.Columns
 {
+    // Whether the auto filter row filters the column, and how its text matches (Like: starts with).
     public class OptionsColumnFilter
     {
-        public bool AllowAutoFilter { get; set; }
-        public bool AllowFilter { get; set; }
+        public bool AllowAutoFilter { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
         public AutoFilterCondition AutoFilterCondition { get; set; }
     }
 }

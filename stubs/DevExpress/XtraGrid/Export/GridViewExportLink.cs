@@ -1,16 +1,16 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Export.GridViewExportLink (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using DevExpress.XtraExport;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Export
 {
-    public class GridViewExportLink : DevExpress.XtraGrid.Export.BaseExportLink
+    // The export link of a grid view; ExpandAll writes the rows of collapsed groups too.
+    public class GridViewExportLink : BaseExportLink
     {
-        public bool ExpandAll { get; set; }
+        internal GridViewExportLink(BaseView view, IExportProvider provider) : base(view, provider) { }
+
+        public bool ExpandAll { get; set; } = true;
+
+        internal override bool ExpandAllGroups { get { return ExpandAll; } }
     }
 }

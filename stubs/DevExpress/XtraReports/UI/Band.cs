@@ -1,16 +1,10 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.Band (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class Band : DevExpress.XtraReports.UI.XRControl
+    /// <summary>A horizontal strip of a report page that holds controls; its height is <see cref="XRControl.HeightF"/>.</summary>
+    public class Band : XRControl
     {
+        /// <summary>Group and page bands: printed again on each page while their group goes on.</summary>
         public bool RepeatEveryPage { get; set; }
         public PageBreak PageBreak { get; set; }
     }

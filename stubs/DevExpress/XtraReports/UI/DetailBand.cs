@@ -1,17 +1,14 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.DetailBand (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class DetailBand : DevExpress.XtraReports.UI.Band
+    /// <summary>Printed once for each row of the report's data source.</summary>
+    public class DetailBand : Band
     {
-        public DetailBand() { }
+        public DetailBand()
+        {
+        }
+
+        /// <summary>The rows are sorted by these fields (inside their groups).</summary>
         public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();
     }
 }

@@ -1,16 +1,9 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.GroupBand (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class GroupBand : DevExpress.XtraReports.UI.Band
+    public class GroupBand : Band
     {
+        /// <summary>0 is the group next to the detail rows; higher levels enclose lower ones.</summary>
         public int Level { get; set; }
     }
 }

@@ -1,16 +1,16 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.GroupField (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
+    /// <summary>A data field that groups or sorts the report's rows.</summary>
     public class GroupField
     {
-        public GroupField(string p0, DevExpress.XtraReports.UI.XRColumnSortOrder p1) { }
+        public GroupField(string fieldName, XRColumnSortOrder sortOrder)
+        {
+            FieldName = fieldName;
+            SortOrder = sortOrder;
+        }
+
+        public string FieldName { get; set; }
+        public XRColumnSortOrder SortOrder { get; set; }
     }
 }

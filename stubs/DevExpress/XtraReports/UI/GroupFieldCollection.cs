@@ -1,16 +1,24 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.GroupFieldCollection (no registry serves DevExpress): written from the project's callers.
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraReports.UI
 {
-    public class GroupFieldCollection : System.Collections.CollectionBase
+    public class GroupFieldCollection : CollectionBase
     {
-        public void AddRange(GroupField[] p0) { }
+        public GroupField this[int index]
+        {
+            get { return (GroupField)List[index]; }
+        }
+
+        public int Add(GroupField field)
+        {
+            return List.Add(field);
+        }
+
+        public void AddRange(GroupField[] fields)
+        {
+            foreach (GroupField field in fields)
+                Add(field);
+        }
     }
 }

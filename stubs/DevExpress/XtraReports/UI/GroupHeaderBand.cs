@@ -1,17 +1,13 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.GroupHeaderBand (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class GroupHeaderBand : DevExpress.XtraReports.UI.GroupBand
+    /// <summary>Printed where a group of rows with equal <see cref="GroupFields"/> values starts.</summary>
+    public class GroupHeaderBand : GroupBand
     {
-        public GroupHeaderBand() { }
+        public GroupHeaderBand()
+        {
+        }
+
         public GroupUnion GroupUnion { get; set; }
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
     }

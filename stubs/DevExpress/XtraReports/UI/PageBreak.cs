@@ -1,16 +1,8 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.PageBreak (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
     public enum PageBreak
     {
-        AfterBand, BeforeBand, None
+        None, BeforeBand, AfterBand
     }
 }

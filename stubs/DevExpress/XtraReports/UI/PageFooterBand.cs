@@ -1,16 +1,11 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.PageFooterBand (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class PageFooterBand : DevExpress.XtraReports.UI.Band
+    /// <summary>Printed at the bottom of every page.</summary>
+    public class PageFooterBand : Band
     {
-        public PageFooterBand() { }
+        public PageFooterBand()
+        {
+        }
     }
 }

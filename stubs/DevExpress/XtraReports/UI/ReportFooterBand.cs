@@ -1,15 +1,11 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.ReportFooterBand (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class ReportFooterBand : DevExpress.XtraReports.UI.Band
+    /// <summary>Printed once after the last row.</summary>
+    public class ReportFooterBand : Band
     {
+        public ReportFooterBand()
+        {
+        }
     }
 }

@@ -1,15 +1,7 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.StylePriority (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class StylePriority : DevExpress.XtraReports.UI.StyleUsing
+    public class StylePriority : StyleUsing
     {
     }
 }

@@ -1,16 +1,14 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.StyleUsing (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
+    /// <summary>Which appearance values a control takes from its parent or style (kept as set).</summary>
     public class StyleUsing
     {
+        public StyleUsing()
+        {
+            UseFont = UseBorders = UseBorderColor = UseForeColor = UseBackColor = UseBorderWidth = UseTextAlignment = UsePadding = true;
+        }
+
         public bool UseFont { get; set; }
         public bool UseBorders { get; set; }
         public bool UseBorderColor { get; set; }

@@ -1,16 +1,9 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.SummaryFunc (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
+    /// <summary>What a summary computes; Custom: what its SummaryGetResult handler gives.</summary>
     public enum SummaryFunc
     {
-        Custom, Count
+        Sum, Count, Custom
     }
 }

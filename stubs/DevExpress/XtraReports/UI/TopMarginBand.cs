@@ -1,16 +1,11 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.TopMarginBand (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class TopMarginBand : DevExpress.XtraReports.UI.Band
+    /// <summary>The top margin of the page (kept; the stand-in prints nothing in the margins).</summary>
+    public class TopMarginBand : Band
     {
-        public TopMarginBand() { }
+        public TopMarginBand()
+        {
+        }
     }
 }

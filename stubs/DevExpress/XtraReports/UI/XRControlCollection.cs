@@ -1,18 +1,74 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.XRControlCollection (no registry serves DevExpress): written from the project's callers.
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XRControlCollection : System.Collections.CollectionBase
+    /// <summary>The controls placed in a control; adding one takes it out of its previous parent.</summary>
+    public class XRControlCollection : CollectionBase
     {
-        public void AddRange(XRControl[] p0) { }
-        public void Remove(XRControl p0) { }
-        public int Add(XRControl p0) { throw new NotImplementedException(); }
+        private readonly XRControl owner;
+
+        internal XRControlCollection(XRControl owner)
+        {
+            this.owner = owner;
+        }
+
+        public XRControl this[int index]
+        {
+            get { return (XRControl)List[index]; }
+        }
+
+        public int Add(XRControl control)
+        {
+            return List.Add(control);
+        }
+
+        public void AddRange(XRControl[] controls)
+        {
+            foreach (XRControl control in controls)
+                Add(control);
+        }
+
+        public void Remove(XRControl control)
+        {
+            if (List.Contains(control))
+                List.Remove(control);
+        }
+
+        public int IndexOf(XRControl control)
+        {
+            return List.IndexOf(control);
+        }
+
+        public bool Contains(XRControl control)
+        {
+            return List.Contains(control);
+        }
+
+        protected override void OnInsert(int index, object value)
+        {
+            var control = (XRControl)value;
+            if (control.Parent != null && control.Parent != owner)
+                control.Parent.Controls.Remove(control);
+            base.OnInsert(index, value);
+        }
+
+        protected override void OnInsertComplete(int index, object value)
+        {
+            ((XRControl)value).Parent = owner;
+        }
+
+        protected override void OnRemoveComplete(int index, object value)
+        {
+            var control = (XRControl)value;
+            if (control.Parent == owner)
+                control.Parent = null;
+        }
+
+        protected override void OnClear()
+        {
+            foreach (XRControl control in List)
+                control.Parent = null;
+        }
     }
 }

@@ -1,16 +1,8 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.XRDockStyle (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
     public enum XRDockStyle
     {
-        Bottom, Fill
+        None, Fill, Bottom
     }
 }

@@ -1,17 +1,13 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.XRLabel (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class XRLabel : DevExpress.XtraReports.UI.XRControl
+    /// <summary>A text box; with a <see cref="Summary"/> it shows a summary of its bound field.</summary>
+    public class XRLabel : XRControl
     {
-        public XRLabel() { }
+        public XRLabel()
+        {
+        }
+
         public XRSummary Summary { get; set; }
     }
 }

@@ -1,17 +1,15 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.XRLine (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class XRLine : DevExpress.XtraReports.UI.XRControl
+    /// <summary>A horizontal line across the middle of the control, in its fore color.</summary>
+    public class XRLine : XRControl
     {
-        public XRLine() { }
+        public XRLine()
+        {
+            LineWidth = 1;
+        }
+
+        /// <summary>In pixels.</summary>
         public int LineWidth { get; set; }
     }
 }

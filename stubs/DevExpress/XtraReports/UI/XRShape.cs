@@ -1,15 +1,8 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.XRShape (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class XRShape : DevExpress.XtraReports.UI.XRControl
+    /// <summary>A shape; the stand-in prints its box (background and borders).</summary>
+    public class XRShape : XRControl
     {
     }
 }

@@ -1,16 +1,22 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.XRTableCellCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class XRTableCellCollection : DevExpress.XtraReports.UI.XRControlCollection
+    public class XRTableCellCollection : XRControlCollection
     {
-        public void AddRange(XRTableCell[] p0) { }
+        internal XRTableCellCollection(XRTableRow owner)
+            : base(owner)
+        {
+        }
+
+        public new XRTableCell this[int index]
+        {
+            get { return (XRTableCell)List[index]; }
+        }
+
+        public void AddRange(XRTableCell[] cells)
+        {
+            foreach (XRTableCell cell in cells)
+                Add(cell);
+        }
     }
 }

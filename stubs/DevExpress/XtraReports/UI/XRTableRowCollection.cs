@@ -1,16 +1,22 @@
 // Stands in for DevExpress DevExpress.XtraReports.UI.XRTableRowCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraReports.UI
 {
-    public class XRTableRowCollection : DevExpress.XtraReports.UI.XRControlCollection
+    public class XRTableRowCollection : XRControlCollection
     {
-        public void AddRange(XRTableRow[] p0) { }
+        internal XRTableRowCollection(XRTable owner)
+            : base(owner)
+        {
+        }
+
+        public new XRTableRow this[int index]
+        {
+            get { return (XRTableRow)List[index]; }
+        }
+
+        public void AddRange(XRTableRow[] rows)
+        {
+            foreach (XRTableRow row in rows)
+                Add(row);
+        }
     }
 }

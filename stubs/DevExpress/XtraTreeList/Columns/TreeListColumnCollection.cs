@@ -1,17 +1,50 @@
 // Stands in for DevExpress DevExpress.XtraTreeList.Columns.TreeListColumnCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraTreeList.Columns
 {
-    public class TreeListColumnCollection : System.Collections.CollectionBase
+    // The columns of a tree list; unbound node values are kept in this order.
+    public class TreeListColumnCollection : Collection<TreeListColumn>
     {
-        public void AddRange(TreeListColumn[] p0) { }
-        public TreeListColumn this[string p0] { get { throw new NotImplementedException(); } }
+        readonly TreeList treeList;
+
+        internal TreeListColumnCollection(TreeList treeList) { this.treeList = treeList; }
+
+        public void AddRange(TreeListColumn[] columns)
+        {
+            foreach (TreeListColumn column in columns) Add(column);
+        }
+
+        public TreeListColumn Add()
+        {
+            TreeListColumn column = new TreeListColumn();
+            Add(column);
+            return column;
+        }
+
+        // The column of that field name, or null.
+        public TreeListColumn this[string fieldName]
+        {
+            get
+            {
+                foreach (TreeListColumn column in this)
+                    if (column.FieldName == fieldName) return column;
+                return null;
+            }
+        }
+
+        protected override void InsertItem(int index, TreeListColumn item)
+        {
+            base.InsertItem(index, item);
+            item.TreeList = treeList;
+            treeList.OnColumnsChanged();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].TreeList = null;
+            base.RemoveItem(index);
+            treeList.OnColumnsChanged();
+        }
     }
 }

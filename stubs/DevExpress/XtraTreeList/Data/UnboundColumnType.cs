@@ -1,16 +1,8 @@
 // Stands in for DevExpress DevExpress.XtraTreeList.Data.UnboundColumnType (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraTreeList.Data
 {
     public enum UnboundColumnType
     {
-        Boolean
+        Bound, Boolean
     }
 }

@@ -1,17 +1,45 @@
 // Stands in for DevExpress DevExpress.XtraTreeList.Nodes.TreeListNodes (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraTreeList.Nodes
 {
-    public class TreeListNodes : System.Collections.CollectionBase, System.Collections.Generic.IEnumerable<TreeListNode>
+    // The root nodes of a tree list or the children of a node.
+    public class TreeListNodes : Collection<TreeListNode>
     {
-        public TreeListNode this[int p0] { get { throw new NotImplementedException(); } }
-        public IEnumerator<TreeListNode> GetEnumerator() { throw new NotImplementedException(); }
+        readonly TreeList treeList;
+        readonly TreeListNode owner;
+
+        internal TreeListNodes(TreeList treeList, TreeListNode owner)
+        {
+            this.treeList = treeList;
+            this.owner = owner;
+        }
+
+        public TreeList TreeList { get { return owner != null ? owner.TreeList : treeList; } }
+        public TreeListNode ParentNode { get { return owner; } }
+
+        protected override void InsertItem(int index, TreeListNode item)
+        {
+            base.InsertItem(index, item);
+            item.ParentNode = owner;
+            TreeList?.OnNodesChanged();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            TreeListNode node = this[index];
+            base.RemoveItem(index);
+            node.ParentNode = null;
+            TreeList?.OnNodeRemoved(node, owner, index);
+        }
+
+        protected override void ClearItems()
+        {
+            List<TreeListNode> removed = new List<TreeListNode>(this);
+            base.ClearItems();
+            foreach (TreeListNode node in removed) node.ParentNode = null;
+            TreeList?.OnNodesCleared(owner, removed);
+        }
     }
 }

@@ -1,17 +1,17 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumnCollection (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    public class BandedGridColumnCollection : DevExpress.XtraGrid.Columns.GridColumnCollection
+    // The columns of a BandedGridView.
+    public class BandedGridColumnCollection : GridColumnCollection
     {
-        public IEnumerator<GridColumn> GetEnumerator() { throw new NotImplementedException(); }
-        public BandedGridColumn this[string p0] { get { throw new NotImplementedException(); } }
+        internal BandedGridColumnCollection(ColumnView view) : base(view) { }
+
+        public new BandedGridColumn this[int index] { get { return base[index] as BandedGridColumn; } }
+        public new BandedGridColumn this[string fieldName] { get { return base[fieldName] as BandedGridColumn; } }
+
+        protected override GridColumn CreateColumn() { return new BandedGridColumn(); }
     }
 }

@@ -1,17 +1,37 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Views.BandedGrid.GridBandColumnCollection (no registry serves DevExpress): written from the project's callers.
-using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    public class GridBandColumnCollection : System.Collections.CollectionBase
+    // The columns under a band, in the order shown.
+    public class GridBandColumnCollection : CollectionBase, IEnumerable<BandedGridColumn>
     {
-        public int Add(BandedGridColumn p0) { throw new NotImplementedException(); }
-        public int IndexOf(BandedGridColumn p0) { throw new NotImplementedException(); }
+        internal GridBandColumnCollection(GridBand band) { Band = band; }
+
+        internal GridBand Band { get; }
+
+        public BandedGridColumn this[int index] { get { return (BandedGridColumn)List[index]; } }
+        public int Add(BandedGridColumn column) { return List.Contains(column) ? List.IndexOf(column) : List.Add(column); }
+        public int IndexOf(BandedGridColumn column) { return List.IndexOf(column); }
+        public void Remove(BandedGridColumn column) { if (List.Contains(column)) List.Remove(column); }
+
+        public new IEnumerator<BandedGridColumn> GetEnumerator()
+        {
+            foreach (BandedGridColumn column in List) yield return column;
+        }
+
+        protected override void OnInsertComplete(int index, object value)
+        {
+            ((BandedGridColumn)value).OwnerBand = Band;
+            Band.View?.LayoutChanged();
+        }
+
+        protected override void OnRemoveComplete(int index, object value)
+        {
+            BandedGridColumn column = (BandedGridColumn)value;
+            if (column.OwnerBand == Band) column.OwnerBand = null;
+            Band.View?.LayoutChanged();
+        }
     }
 }

@@ -1,17 +1,20 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class CellValueChangedEventArgs : System.EventArgs
+    public class CellValueChangedEventArgs : EventArgs
     {
-        public GridColumn Column { get; } = new GridColumn();
-        public object Value { get; protected set; }
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Value = value;
+        }
+
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
     }
 }

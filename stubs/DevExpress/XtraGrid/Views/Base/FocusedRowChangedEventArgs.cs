@@ -1,17 +1,17 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class FocusedRowChangedEventArgs : System.EventArgs
+    public class FocusedRowChangedEventArgs : EventArgs
     {
-        public int FocusedRowHandle { get; protected set; }
-        public int PrevFocusedRowHandle { get; protected set; }
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+
+        public int FocusedRowHandle { get; }
+        public int PrevFocusedRowHandle { get; }
     }
 }

@@ -1,16 +1,18 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Views.Base.RowAllowEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class RowAllowEventArgs : System.EventArgs
+    // Lets a handler refuse (Allow = false) an action on a row, such as leaving it.
+    public class RowAllowEventArgs : EventArgs
     {
+        public RowAllowEventArgs(int rowHandle, bool allow)
+        {
+            RowHandle = rowHandle;
+            Allow = allow;
+        }
+
+        public int RowHandle { get; }
         public bool Allow { get; set; }
     }
 }

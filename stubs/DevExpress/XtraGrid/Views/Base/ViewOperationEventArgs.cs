@@ -1,16 +1,11 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Views.Base.ViewOperationEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class ViewOperationEventArgs : System.EventArgs
+    public class ViewOperationEventArgs : EventArgs
     {
-        public BaseView View { get; } = new BaseView();
+        public ViewOperationEventArgs(BaseView view) { View = view; }
+        public BaseView View { get; }
     }
 }

@@ -1,16 +1,20 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Views.Grid.GridMenuEventArgs (no registry serves DevExpress): written from the project's callers.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridMenuEventArgs : System.EventArgs
+    // Raised on a right click in the grid, at Point (grid client coordinates).
+    public class GridMenuEventArgs : EventArgs
     {
-        public Point Point { get; protected set; }
+        public GridMenuEventArgs(Point point, GridHitInfo hitInfo)
+        {
+            Point = point;
+            HitInfo = hitInfo;
+        }
+
+        public Point Point { get; }
+        public GridHitInfo HitInfo { get; }
     }
 }

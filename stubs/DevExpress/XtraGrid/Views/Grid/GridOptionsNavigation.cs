@@ -1,17 +1,10 @@
 // Stands in for DevExpress DevExpress.XtraGrid.Views.Grid.GridOptionsNavigation (no registry serves DevExpress): written from the project's callers.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    // Keyboard navigation: Tab moves between cells when UseTabKey.
     public class GridOptionsNavigation
     {
-        public bool UseTabKey { get; set; }
-        public bool AutoMoveRowFocus { get; set; }
+        public bool UseTabKey { get; set; } = true;
+        public bool AutoMoveRowFocus { get; set; } = true;
     }
 }

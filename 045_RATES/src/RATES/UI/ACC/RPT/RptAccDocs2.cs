@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TELVEVIO.DATA.Utils.Convertors;
 
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 
 using RATES.BL.Interfaces.RPT;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraTreeList.Filter.Editor;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils.ValidationRules;
 using TELVEVIO.UI.Controls;

@@ -6,14 +6,11 @@ using DevExpress.XtraGrid.Views.Base;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraGrid;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Utils.Controls;
-using DevExpress.XtraGrid.Views.Layout;
 using RA.Widgets;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
 
 using RATES.BL.Helper;

@@ -18,7 +18,6 @@ using RA.Helpers;
 using DevExpress.XtraEditors;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils.Menu;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using TELVEVIO.UI.Controls.XtraGrid;

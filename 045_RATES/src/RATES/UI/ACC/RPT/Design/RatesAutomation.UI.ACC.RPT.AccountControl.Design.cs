@@ -5,7 +5,6 @@ namespace RATES.UI.ACC.RPT.Design
 	using System.Windows.Forms;
 	using System.Drawing.Printing;
 	using DevExpress.XtraPrinting;
-	using DevExpress.XtraPrintingLinks;
 
 	using DevExpress.XtraReports.UI;
 
@@ -14,7 +13,6 @@ namespace RATES.UI.ACC.RPT.Design
 	using RATES.BL.Helper;
 
 	using TELVEVIO.DATA.Types;
-	using DevExpress.XtraReports.Templates;
 	using TELVEVIO.IO.Helper;
 	using RATES.BL;
 

@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI;
 using RATES.BL.RPT.ACC;
 using RATES.BL.Helper;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.HtmlExport;
 using System.Drawing.Printing;
 
 namespace RATES.UI.ACC.RPT.Design

@@ -10,7 +10,6 @@ using RA.ModelInfo;
 using RATES.UI.ORG;
 using RA.Exceptions;
 using RATES.UI.STK.Accrual;
-using DevExpress.XtraGrid.Blending;
 using RATES.BL.Acc;
 using TELVEVIO.UI.Controls.XtraBars;
 
