@@ -236,7 +236,7 @@ namespace RATES.DAL.Helper
             return DoExecute(code, spName, spParam, 0);
         }
 
-        public static DataContainer DoExecute(short code, string spName, SP_Parameter[] spParamArry)
+        public static DataContainer DoExecute(short code, string spName, params SP_Parameter[] spParamArry)
         {
             return DoExecute(code, spName, spParamArry, 0);
         }
@@ -826,9 +826,9 @@ namespace RATES.DAL.Helper
         /// <summary>
         /// همانند Execute ولی در صورت بروز خطا خود خطا را به بالا پاس مي دهد
         /// </summary>
-        public static DataContainer DoExecute(short code, string spName, SP_Parameter[] spParamArry, int TimeOut, SharedObject co)
+        public static DataContainer DoExecute(short code, string spName, SP_Parameter[] spParamArry, int connectionTimeout, SharedObject remotSharedObj)
         {
-            ExecutedObject result = Execute(code, spName, spParamArry, TimeOut, co);
+            ExecutedObject result = Execute(code, spName, spParamArry, connectionTimeout, remotSharedObj);
             if (result.HasError)
             {
                 throw result.Ex;

@@ -6,6 +6,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("RATES.Tests")]   // tests host the stand-in in-process
+
 namespace SqlServerStandIn
 {
     /// <summary>
