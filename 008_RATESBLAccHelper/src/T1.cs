@@ -1,4 +1,4 @@
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using RATES.BL.Interfaces.ACC;
 
 namespace RATES.BL.AccHelper

@@ -12,7 +12,7 @@ namespace TELVEVIO.DATA
         /// Null entries are skipped; the result lists all messages first, then every full exception
         /// text, separated by a blank line.
         /// </summary>
-        public static Exception ExceptionMerger(Exception[] exs)
+        public static Exception ExceptionMerger(params Exception[] exs)
         {
             string lRetMs = "";
             string lRetEx = "";

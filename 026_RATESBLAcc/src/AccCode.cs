@@ -67,7 +67,7 @@ namespace RATES.BL.Acc
         public const int L2Length = 4;
         public const int L3Length = 6;
 
-        public static readonly byte[] AllLevelsBySort = new byte[] { (byte)Enums.CodeLevels.Koll, (byte)Enums.CodeLevels.Moein, (byte)Enums.CodeLevels.JozieMoein, (byte)Enums.CodeLevels.Joz2 };
+        public static readonly byte[] AllLevelsBySort = new byte[] { (byte)Enums.CodeLevels.Group, (byte)Enums.CodeLevels.Total, (byte)Enums.CodeLevels.Auxiliary, (byte)Enums.CodeLevels.Appurtenance };
         public static readonly int[] LevelLength = new int[] { L0Length, L1Length, L2Length, L3Length };
 
 

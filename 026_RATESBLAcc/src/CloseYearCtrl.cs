@@ -4,7 +4,6 @@ using System.Data;
 
 using TELVEVIO.DATA.Types;
 using RATES.BL.Acc.Enums;
-using RATES.BL.Acc.WF.UsualService;
 using RATES.BL.Helper;
 using RATES.BL.RP;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using RATES.BL.Helper;
 using RATES.BL.Cache;
-using RATES.BL.Acc.WF.UsualService;
 using System.Reflection;
 namespace RATES.BL.Acc
 {

@@ -4,7 +4,6 @@ using System.Data;
 
 using RATES.BL.Helper;
 using RATES.BL.Cache;
-using RATES.BL.Acc.WF.UsualService;
 using System.Reflection;
 
 namespace RATES.BL.Acc

@@ -5,7 +5,6 @@ using RATES.DAL.Helper;
 using TELVEVIO.DATA.Interfaces;
 using System.Data.SqlClient;
 using System.Data;
-using TELVEVIO.DATA.SQL.Helper;
 using System.Reflection;
 using RATES.BL.Helper;
 

@@ -9,19 +9,10 @@ using RATES.BL.Acc.SOLNEVIK;
 using RATES.BL.AccUse;
 using RATES.BL.CRDT.Helper;
 using RATES.BL.Cache;
-using RATES.BL.Cache.Helper;
-using RATES.BL.ChainingTheValue;
 using RATES.BL.Helper;
 using RATES.BL.Interfaces.ACC;
-using RATES.BL.Operation;
 using RATES.BL.Search;
-using RATES.BL.StorageAccessories;
-using RATES.BL.TaraazConfig;
-using RATES.BL.Undertake;
-using RATES.BL.Committee;
-using RATES.BL.Interfaces.CrdtInterfaces;
 using RATES.BL.ORG;
-using RATES.BL.ORG.Helper;
 using TELVEVIO.DATA;
 
 namespace RATES.BL.Acc

@@ -1,5 +1,4 @@
 using TELVEVIO.DATA;
-using TELVEVIO.DATA.Exceptions;
 using TELVEVIO.DATA.Types;
 using RATES.BL.AST.Enums;
 using RATES.BL.Cache;

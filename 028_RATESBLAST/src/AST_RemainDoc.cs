@@ -6,7 +6,6 @@ using TELVEVIO.DATA.Utils;
 using RATES.BL.Helper;
 using RATES.DAL.Helper;
 using RATES.BL.CRDT;
-using RATES.BL.ACC;
 using RATES.BL.ORG;
 
 namespace RATES.BL.AST

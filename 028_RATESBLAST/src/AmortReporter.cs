@@ -1,11 +1,6 @@
-using RATES.BL.AC;
 using RATES.BL.Acc;
 using RATES.BL.AccUse;
-using RATES.BL.Analytics;
-using RATES.BL.BG;
 using RATES.BL.CRDT;
-using RATES.BL.FAP;
-using RATES.BL.FormBuilder.Analytics;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 

@@ -1,4 +1,3 @@
-using TELVEVIO.DATA.Exceptions;
 using TELVEVIO.DATA.Types;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using RATES.BL.Acc;
-using TELVEVIO.DATA.Types.Tracking_and_Automation;
-using TELVEVIO.DATA.Utils.Tracking_and_Automation;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils;
 
@@ -105,7 +103,9 @@ namespace RATES.BL.AST
                         nKkt = k;
                 }
                 int Krate = nKkt.Rate;
-                IsDirect = !nKkt.IsDescending;
+                // With no rate rows the card keeps its own method.
+                if (Crates.Count > 0)
+                    IsDirect = !nKkt.IsDescending;
                 if (nKkt.Changed)
                     changed = true;
                 // M and prevM stay 0 during the first year, so sumOfMonth grows only from the

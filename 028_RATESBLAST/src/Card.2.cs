@@ -15,7 +15,6 @@ using RATES.BL.ORG;
 using RATES.BL.CRDT;
 using RATES.BL.Acc;
 using RATES.BL.AccUse;
-using RATES.BL.Search.AST;
 
 namespace RATES.BL.AST
 {
@@ -704,7 +703,7 @@ namespace RATES.BL.AST
         public static CachableList<CardInitiallItems> LoadCardListWhitoutDoc(int t3Id)
         {
             return CachableList<CardInitiallItems>.GetLoadedAfterCheck("usp_AST_Load_CardFullList",
-                (object)t3Id,
+                t3Id,
                 Card.EtcForLoadWithoutDoc,
                 (short)37
                  );
@@ -821,7 +820,7 @@ namespace RATES.BL.AST
                 {
                     try
                     {
-                        card.cCId = dr["CostCenterId"].Value == null ? -1 : Convert.ToInt32(dr["CostCenterId"].Value);
+                        card.cCId = dr["CostCenterId"].Value == null || dr["CostCenterId"].Value is DBNull ? -1 : Convert.ToInt32(dr["CostCenterId"].Value);
                     }
                     catch { }
                 }
@@ -953,5 +952,10 @@ namespace RATES.BL.AST
         internal bool mustCalc = true;
 
         public enum SendDocType : byte { SendAllAtOneRow = 1, SendEachAtOneRow = 2, SendEachTabAtOneRow = 3, SendEachTabAtOneDoc = 4 }
+
+        /// <summary>
+        /// The last states (history TypeIndex) that take a card out of use.
+        /// </summary>
+        public enum ResultStateType { Dropped = 5, Saled = 6, Deleted = 11, VotedByT3 = 13, Transferred = 18 }
     }
 }

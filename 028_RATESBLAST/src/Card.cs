@@ -1342,7 +1342,7 @@ namespace RATES.BL.AST
                     try
                     {
                         DataCol col = dr["CostCenterId"];
-                        res.cCId = col.Value == null ? -1 : Convert.ToInt32(col.Value);
+                        res.cCId = col.Value == null || col.Value is DBNull ? -1 : Convert.ToInt32(col.Value);
                     }
                     catch
                     {
@@ -1842,7 +1842,7 @@ namespace RATES.BL.AST
             // getter therefore runs before the card is sent to the server.
             if (card.mustCalc)
             {
-                Decimal decCalculate = card.RealTimeAmortization;
+                double decCalculate = card.RealTimeAmortization;
             }
             return APSHelper.Execute<Card>(MethodInfo.GetCurrentMethod().Name, new Object[] { card, UserId, year }) as CardInitiallItems;
         }

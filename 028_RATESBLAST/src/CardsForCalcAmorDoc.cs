@@ -107,7 +107,7 @@ namespace RATES.BL.AST
             else if (_CardData == null)
             {
                 _CardData = CardInitiallItems.LoadCardById(cardId, t3Id);
-                _CardData.CardsRates = CardInitiallItems.LoadCardsRates(cardId, t3Id);
+                _CardData.CardsRates = CardInitiallItems.LoadCardsRates(cardId, t3Id, _CardData.GoodsId);
             }
             return _CardData;
         }
@@ -121,7 +121,7 @@ namespace RATES.BL.AST
             if (_SDECardData == null)
             {
                 _SDECardData = CardInitiallItems.LoadCardById(ScardId, St3Id);
-                _SDECardData.CardsRates = CardInitiallItems.LoadCardsRates(ScardId, St3Id);
+                _SDECardData.CardsRates = CardInitiallItems.LoadCardsRates(ScardId, St3Id, _SDECardData.GoodsId);
             }
             return _SDECardData;
         }

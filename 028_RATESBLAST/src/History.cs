@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using TELVEVIO.DATA;
 using RATES.BL.Cache;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Exceptions;
 using RATES.BL.Helper;
 using System.Reflection;
 using RATES.DAL.Helper;

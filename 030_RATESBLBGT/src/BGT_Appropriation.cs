@@ -4,7 +4,6 @@ using System.Linq;
 using TELVEVIO.DATA.Types;
 using RATES.DAL.Helper;
 using System.Reflection;
-using TELVEVIO.DATA.Application;
 using RATES.BL.ORG;
 using RATES.BL.RP;
 using RATES.BL.CRDT;

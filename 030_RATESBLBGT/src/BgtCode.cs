@@ -20,10 +20,7 @@ namespace RATES.BL.BGT
         const int TypeId = 98;
         #region props
 
-        private int id;
         private int fid;
-        private string code;
-        private string name;
         private bool isMapped;
         private long val;
         private long pVal;

@@ -8,8 +8,6 @@ using System.Data;
 
 
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.Controls.Grid.Designing;
-using TELVEVIO.DATA.Types.Controls.Grid.Designing.Column;
 using RATES.DAL.Helper;
 using RATES.BL.Helper;
 

@@ -63,6 +63,11 @@ namespace RATES.BL.Cache
 
         public static readonly object NullEtc = 0;
 
+        // The "no key" value of the tenant, level and parent keys: -100, as the -100 buckets of CachableListCollection.
+        public const int NullId = -100;
+        public const long NullLevelId = -100;
+        public const long NullParentId = -100;
+
         internal static string CachePreFilename()
         {
             // The prefix is the version with dots removed, followed by a trailing space. For

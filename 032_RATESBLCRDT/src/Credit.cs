@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using TELVEVIO.DATA.Types;
 using RATES.BL.Helper;
 using RATES.BL.AccHelper;

@@ -6,7 +6,6 @@ using TELVEVIO.DATA;
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils;
-using RATES.BL.Accounting;
 using RATES.BL.Cache;
 using RATES.BL.CRDT;
 using RATES.BL.Helper;

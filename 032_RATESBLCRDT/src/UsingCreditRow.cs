@@ -1,4 +1,3 @@
-using TELVEVIO.DATA.Attributes;
 using TELVEVIO.DATA.Types;
 using System;
 using System.Data;

@@ -143,7 +143,7 @@ namespace RATES.BL.Helper
         /// <param name="methodName"></param>
         /// <param name="paramsOfMethod"></param>
         /// <returns></returns>
-        public static object Execute(Type T, object obj, string methodName, object[] paramsOfMethod)
+        public static object Execute(Type T, object obj, string methodName, params object[] paramsOfMethod)
         {
             ThreadsDataMover threadsDataMover = new ThreadsDataMover(T, obj, methodName, paramsOfMethod);
             TreadsDataMoverBase td = threadsDataMover.RunThread();
@@ -166,12 +166,12 @@ namespace RATES.BL.Helper
             return Execute(typeof(T), obj, methodName, paramsOfMethod);
         }
 
-        public static object Execute<T>(string methodName, object[] paramsOfMethod)
+        public static object Execute<T>(string methodName, params object[] paramsOfMethod)
         {
             return Execute(typeof(T), null, methodName, paramsOfMethod);
         }
 
-        public static T ExecuteGetObject<T>(string methodName, object[] paramsOfMethod)
+        public static T ExecuteGetObject<T>(string methodName, params object[] paramsOfMethod)
         {
             object rs = Execute(typeof(T), null, methodName, paramsOfMethod);
             if (rs == null)

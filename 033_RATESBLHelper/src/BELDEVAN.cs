@@ -573,7 +573,7 @@ namespace RATES.BL.Helper
                 if (BELDEVAN.ExecutedIsServer)
                     return System.Windows.Forms.Application.ProductVersion;
 
-                return APSHelper.Execute(typeof(BELDEVAN), null, MethodBase.GetCurrentMethod().Name) as string ?? "";
+                return APSHelper.Execute(typeof(Client), null, MethodBase.GetCurrentMethod().Name) as string ?? "";
             }
 
 

@@ -12,6 +12,15 @@ namespace RATES.BL.Helper
 
     public static class DALHelperForAPS
     {
+        /// <summary>
+        /// Request codes of the database parts, sent as DoExecute's code; the data server runs any code other than
+        /// its own connections' codes on a free connection. 10301 is the code the data layer's other calls send.
+        /// </summary>
+        public enum DbTypes : short
+        {
+            ACC = 10301
+        }
+
         #region DoExecute
         /// <summary>
         /// جهت اجراي يک عمليات پايه بر روي بانک اطلاعاتي و با استفاده از
@@ -21,7 +30,7 @@ namespace RATES.BL.Helper
         /// <param name="spName">نام پروسيجر فروشگاهي</param>
         /// <param name="spParamArry">پارامترهاي فراخواني </param>
         /// <returns>DataContainer</returns>
-        public static DataContainer DoExecute(short code, string spName, SP_Parameter[] spParamArry)
+        public static DataContainer DoExecute(short code, string spName, params SP_Parameter[] spParamArry)
         {
             return DALCaller.DoExecute(code, spName, spParamArry);
         }

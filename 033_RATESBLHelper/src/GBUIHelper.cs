@@ -75,7 +75,7 @@ namespace RATES.BL.Helper
                             && dc.Data.Count > 0
                         )
                         {
-                            return Convert.ToBoolean(dc.AllRows()[0][0]);
+                            return Convert.ToBoolean(dc.AllRows()[0][0].Value);
                         }
                     }
                     catch

@@ -1,7 +1,7 @@
 using System;
 using TELVEVIO.DATA.Types;
 using System.Collections.Generic;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using TELVEVIO.IO.Helper;
 
 

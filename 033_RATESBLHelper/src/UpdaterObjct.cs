@@ -1,4 +1,4 @@
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using System.Collections.Generic;
 
 namespace RATES.BL.Helper

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using TELVEVIO.DATA.Interfaces;
 using RATES.DAL.Helper;
 using TELVEVIO.DATA.Utils;

@@ -1,6 +1,6 @@
 using System;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using RATES.BL.Helper;
 using RATES.BL.Cache;
 

@@ -4,7 +4,7 @@ using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils;
 using System.Reflection;
 using RATES.BL.Helper;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 
 namespace RATES.BL.ORG
 {

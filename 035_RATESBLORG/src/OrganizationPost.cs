@@ -11,7 +11,6 @@ namespace RATES.BL.ORG
     using RATES.BL.Helper;
 
     using RATES.BL.Cache;
-    using TELVEVIO.DATA.FileIO;
 
 
 

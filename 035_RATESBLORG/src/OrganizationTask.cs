@@ -2,7 +2,7 @@ using System;
 using TELVEVIO.DATA.Types;
 using RATES.BL.Helper;
 using RATES.BL.Cache;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 
 namespace RATES.BL.ORG
 {

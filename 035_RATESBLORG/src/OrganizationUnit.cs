@@ -13,10 +13,8 @@ namespace RATES.BL.ORG
     using RATES.BL.Helper;
 
     using RATES.BL.Cache;
-    using TELVEVIO.DATA.FileIO;
 
     using RATES.BL.RP;
-    using RATES.BL.Accounting.RAIT;
     using RATES.BL.CRDT;
 
     using RATES.BL.Search;

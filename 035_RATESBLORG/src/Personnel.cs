@@ -200,7 +200,7 @@ namespace RATES.BL.ORG
             {
                 if (value == null)
                     throw new NullReferenceException();
-                PersonnelTypeIndex = value.Index;
+                PersonnelTypeIndex = (byte)value.Index;
             }
         }
 
@@ -297,10 +297,10 @@ namespace RATES.BL.ORG
         public int IdSerial { get { return idSerial; } set { if (idSerial != value) { idSerial = value; mustSave = true; } } }
         private byte genderIndex;
         public byte GenderIndex { get { return genderIndex; } set { if (genderIndex != value) { genderIndex = value; mustSave = true; } } }
-        public Gender Gender { get { return (Gender)this.GenderIndex; } set { this.GenderIndex = value.Index; } }
+        public Gender Gender { get { return (Gender)this.GenderIndex; } set { this.GenderIndex = (byte)value.Index; } }
         private byte marriageStatusIndex;
         public byte MarriageStatusIndex { get { return marriageStatusIndex; } set { if (marriageStatusIndex != value) { marriageStatusIndex = value; mustSave = true; } } }
-        public MarriageStatus MarriageStatus { get { return (MarriageStatus)this.MarriageStatusIndex; } set { this.MarriageStatusIndex = value.Index; } }
+        public MarriageStatus MarriageStatus { get { return (MarriageStatus)this.MarriageStatusIndex; } set { this.MarriageStatusIndex = (byte)value.Index; } }
         private byte idShire;
         public byte IdShire { get { return idShire; } set { if (idShire != value) { idShire = value; mustSave = true; } } }
         private byte idCity;
@@ -315,7 +315,7 @@ namespace RATES.BL.ORG
             {
                 if (conscriptKindIndex != value.Index)
                 {
-                    conscriptKindIndex = value.Index;
+                    conscriptKindIndex = (byte)value.Index;
                     mustSave = true;
                 }
             }

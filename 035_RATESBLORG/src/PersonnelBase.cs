@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Reflection;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using RATES.BL.Cache;
 using RATES.BL.Helper;
 using RATES.BL.PYRL;

@@ -1240,7 +1240,7 @@ namespace RATES.BL.RP
         {
             // This goes through the cache with -100 as the first key, not straight to the
             // database.
-            return CachableList<CHConflict>.GetLoadedAfterCheck(CHConflict.SP_Load, -100, T1Id,yymm);
+            return CachableList<CHConflict>.GetLoadedAfterCheck(CHConflict.SP_Load, -100, T1Id, (object)yymm);
         }
         public static List<CHConflict> LoadFromDocs(Int32 T3Id, Int32 T1Id, DateTime fromDate, DateTime Todate, bool withPre,
             byte yy, byte mm, bool WithPreOpenItem, DateType ReportDateType)

@@ -6,11 +6,8 @@ using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils;
 using RATES.BL.Cache;
 using RATES.DAL.Helper;
-using RATES.BL.Order;
 using System.Reflection;
 using RATES.BL.Helper;
-using RATES.BL.ACC.Doc;
-using RATES.BL.RP.BankAction.IFMT2;
 using RATES.BL.Interfaces.RP;
 using RATES.BL.RP.Enums;
 

@@ -59,18 +59,18 @@ namespace RATES.BL.RPT.AST
             set { goodsId = value; }
         }
         
-        protected Goods _goods;
+        protected Articles _goods;
 
         /// <summary>
         /// Lazily loads the goods for goodsId and reloads it when the id changes. Lookup exceptions
         /// turn into null, and the text properties below then fall back to an empty string.
         /// </summary>
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 return _goods;
             }
             catch
@@ -87,7 +87,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods a = goods();
+                Articles a = goods();
                 if (a != null)
                     return a.Name;
                 return "";
@@ -99,7 +99,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods a = goods();
+                Articles a = goods();
                 if (a != null)
                     return a.Code;
                 return "";
@@ -128,18 +128,18 @@ namespace RATES.BL.RPT.AST
             set { parentId = value; }
         }
 
-        protected Goods _parent;
+        protected Articles _parent;
 
         /// <summary>
         /// Same caching rule as goods(), but keyed on parentId. A failed lookup gives null, which
         /// ParentName shows as an empty string.
         /// </summary>
-        public Goods parent()
+        public Articles parent()
         {
             try
             {
                 if (_parent == null || _parent.Id != parentId)
-                    _parent = Goods.FindById(parentId);
+                    _parent = Articles.FindById(parentId);
                 return _parent;
             }
             catch
@@ -152,7 +152,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods a = parent();
+                Articles a = parent();
                 if (a != null)
                     return a.Name;
                 return "";

@@ -54,18 +54,18 @@ namespace RATES.BL.RPT.AST
         /// Goods record cached for goodsId. It is reloaded whenever goodsId changes, so a row
         /// reused with a new id never shows stale goods.
         /// </summary>
-        protected GoodsStartWith2 _goods;
+        protected Articles _goods;
 
         /// <summary>
         /// Loads the goods record lazily and keeps it until goodsId changes. Any lookup exception
         /// is swallowed and yields null, so the report still prints when a goods record is missing.
         /// </summary>
-        public GoodsStartWith2 goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
-                    _goods = GoodsStartWith2.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 return _goods;
             }
             catch

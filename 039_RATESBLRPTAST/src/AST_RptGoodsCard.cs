@@ -51,16 +51,16 @@ namespace RATES.BL.RPT.AST
         protected string roomsName;
 
         protected int goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
 
         protected int parentId3;
-        protected Goods _goods3;
+        protected Articles _goods3;
 
         protected int parentId2;
-        protected Goods _goods2;
+        protected Articles _goods2;
 
         protected int parentId1;
-        protected Goods _goods1;
+        protected Articles _goods1;
 
         protected DateTime docDate;
         protected int docNo;
@@ -393,7 +393,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods goods = goods1();
+                Articles goods = goods1();
                 if (goods != null)
                     return goods.Name;
                 else
@@ -404,7 +404,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods goods = goods1();
+                Articles goods = goods1();
                 if (goods != null)
                     return goods.Code;
                 else
@@ -421,7 +421,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods goods = goods2();
+                Articles goods = goods2();
                 if (goods != null)
                     return goods.Name;
                 else
@@ -432,7 +432,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods goods = goods2();
+                Articles goods = goods2();
                 if (goods != null)
                     return goods.Code;
                 else
@@ -449,7 +449,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods goods = goods3();
+                Articles goods = goods3();
                 if (goods != null)
                     return goods.Name;
                 else
@@ -460,7 +460,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods goods = goods3();
+                Articles goods = goods3();
                 if (goods != null)
                     return goods.Code;
                 else
@@ -477,7 +477,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods goods = goods4();
+                Articles goods = goods4();
                 if (goods != null)
                     return goods.Name;
                 else
@@ -488,7 +488,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods goods = goods4();
+                Articles goods = goods4();
                 if (goods != null)
                     return goods.Code;
                 else
@@ -499,7 +499,7 @@ namespace RATES.BL.RPT.AST
         {
             get
             {
-                Goods goods = goods4();
+                Articles goods = goods4();
                 if (goods != null)
                     return goods.MeasureName;
                 else
@@ -850,13 +850,13 @@ namespace RATES.BL.RPT.AST
         /// Each loader caches its record and reloads it only when the cached Id no longer matches
         /// the current id field; any lookup error is swallowed and returns null.
         /// </summary>
-        public Goods goods1()
+        public Articles goods1()
         {
             try
             {
                 if (_goods1 == null || _goods1.Id != parentId1)
                 {
-                    _goods1 = Goods.FindById(parentId1);
+                    _goods1 = Articles.FindById(parentId1);
                 }
 
                 return _goods1;
@@ -885,13 +885,13 @@ namespace RATES.BL.RPT.AST
             }
         }
 
-        public Goods goods2()
+        public Articles goods2()
         {
             try
             {
                 if (_goods2 == null || _goods2.Id != parentId2)
                 {
-                    _goods2 = Goods.FindById(parentId2);
+                    _goods2 = Articles.FindById(parentId2);
                 }
 
                 return _goods2;
@@ -902,13 +902,13 @@ namespace RATES.BL.RPT.AST
             }
         }
 
-        public Goods goods3()
+        public Articles goods3()
         {
             try
             {
                 if (_goods3 == null || _goods3.Id != parentId3)
                 {
-                    _goods3 = Goods.FindById(parentId3);
+                    _goods3 = Articles.FindById(parentId3);
                 }
 
                 return _goods3;
@@ -919,13 +919,13 @@ namespace RATES.BL.RPT.AST
             }
         }
 
-        public Goods goods4()
+        public Articles goods4()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
 
                 return _goods;

@@ -33,7 +33,7 @@ namespace RATES.BL.STK.RPT
 
         protected Int32 goodsId;
 
-        protected Goods _goods;
+        protected Articles _goods;
         
         protected Int64 goodsRequestId;
 
@@ -299,13 +299,13 @@ namespace RATES.BL.STK.RPT
         /// Cached goods lookup, refreshed only when GoodsId changes. Errors yield null, so the
         /// goods text properties fall back to an empty string.
         /// </summary>
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }
@@ -515,7 +515,7 @@ namespace RATES.BL.STK.RPT
                     parameters[0] = serial;
                     parameters[1] = stockId;
                     parameters[2] = t3Id;
-                    retVal = APSHelper.Execute<ExportInventory>(methodName,  parameters);
+                    retVal = APSHelper.Execute<ExportInventory>(methodName,  parameters) as List<ExportInventory>;
                 }
                 catch
                 { 

@@ -20,7 +20,7 @@ namespace RATES.BL.STK.RPT
 
         protected int stockId;
         protected int goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected String costCenter;
         protected int costCenterId;
         protected double goodsExportQty;
@@ -84,7 +84,7 @@ namespace RATES.BL.STK.RPT
             get { return this.goodsId; }
             set { this.goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
@@ -92,7 +92,7 @@ namespace RATES.BL.STK.RPT
                 // back empty.
                 if (_goods == null || _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
                 return _goods;
             }
@@ -232,7 +232,7 @@ namespace RATES.BL.STK.RPT
                     // so the name and the order in param must stay in step with the signature.
                     String methodName = MethodBase.GetCurrentMethod().Name;
                     object[] param = new object[] { stockId, costCenterId, t3Id, firstDate, endDate };
-                    retList = APSHelper.Execute<GoodsExport_CostCenter>(methodName, param);
+                    retList = APSHelper.Execute<GoodsExport_CostCenter>(methodName, param) as List<GoodsExport_CostCenter>;
                 }
             }
             catch

@@ -26,7 +26,7 @@ namespace RATES.BL.STK.RPT
         protected int stockId;
         protected String receiverCode;
         protected int goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected float totalExportQty;
         protected int radif;
         /// <summary>
@@ -137,7 +137,7 @@ namespace RATES.BL.STK.RPT
             get { return this.goodsId; }
             set { this.goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
@@ -145,7 +145,7 @@ namespace RATES.BL.STK.RPT
                 // and measure come back empty.
                 if (_goods == null || _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
                 return _goods;
             }
@@ -261,7 +261,7 @@ namespace RATES.BL.STK.RPT
                     object[] param = new object[] { stockId, t3Id, receiverId, firstDate, endDate };
                     // On this path the returned list replaces the empty one; if the call throws,
                     // the empty list created above is returned.
-                    retList = APSHelper.Execute<GoodsExport_Receiver>(methodName, param);
+                    retList = APSHelper.Execute<GoodsExport_Receiver>(methodName, param) as List<GoodsExport_Receiver>;
                 }
             }
             catch

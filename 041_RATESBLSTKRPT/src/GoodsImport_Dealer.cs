@@ -26,7 +26,7 @@ namespace RATES.BL.STK.RPT
         protected int dealerId; // box
         protected int stockId; // box
         protected int goodsId; // box
-        protected Goods _goods;
+        protected Articles _goods;
         /// <summary>
         /// Stored as float, so large or fractional totals keep fewer digits than the double
         /// quantities of the other reports.
@@ -101,13 +101,13 @@ namespace RATES.BL.STK.RPT
             }
         }
 
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }
@@ -118,7 +118,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null) return tGoods.Code;
                 return "";
             }
@@ -128,7 +128,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods ();
+                Articles tGoods = goods ();
                 if (tGoods != null)
                     return tGoods.Name;
                 return "";
@@ -200,7 +200,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null)
                 {
                     return tGoods.MeasureName;
@@ -274,7 +274,7 @@ namespace RATES.BL.STK.RPT
             {
                 if (BELDEVAN.ExecutedIsServer)
                 {
-                    DataContainer dcRows = DALCaller.DoExecute((short)CALLERS.RTLGSTK, spName,
+                    DataContainer dcRows = DALCaller.DoExecute((short)DALHash.STK, spName,
                         new SP_Parameter(ParamType.Int, "@stockId", ParameterDirection.Input, stockId),
                         new SP_Parameter(ParamType.Int, "@DealerId", ParameterDirection.Input, dealerId),
                         new SP_Parameter(ParamType.Int, "@T3Id", ParameterDirection.Input, t3Id),

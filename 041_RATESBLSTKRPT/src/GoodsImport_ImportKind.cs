@@ -17,7 +17,7 @@ namespace RATES.BL.STK.RPT
 
         public const string USP_STK_RPT_GoodsImport_ImportKind = "USP_STK_RPT_GoodsImport_ImportKind";
         protected Int32 goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected byte typeImport;
         protected double quantity;
         protected DateTime date;
@@ -111,13 +111,13 @@ namespace RATES.BL.STK.RPT
         /// Same caching rule as for stock: the goods record is refetched only when GoodsId differs
         /// from the cached Id, and errors yield null.
         /// </summary>
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }
@@ -310,7 +310,7 @@ namespace RATES.BL.STK.RPT
                     parameters[1] = typeImport;
                     parameters[2] = t3Id;
                     // The result of the remote call replaces the empty list.
-                    retVal = APSHelper.Execute<GoodsImport_ImportKind>(methodName, parameters);
+                    retVal = APSHelper.Execute<GoodsImport_ImportKind>(methodName, parameters) as List<GoodsImport_ImportKind>;
                 }
             }
             catch

@@ -28,7 +28,7 @@ namespace RATES.BL.STK.RPT
         private int stockId;
         private Stock _stock;
         private int goodsId;
-        private Goods _goods;
+        private Articles _goods;
         private double importGoodsQuantity;
         private double exportGoodsQuantity;
         private double preExportGoodsQuantity;
@@ -80,7 +80,7 @@ namespace RATES.BL.STK.RPT
             get { return this.goodsId; }
             set { this.goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
@@ -88,7 +88,7 @@ namespace RATES.BL.STK.RPT
                 // lookup gives null and the name, code and measure come back empty.
                 if (_goods == null || _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
                 return _goods;
             }
@@ -267,7 +267,7 @@ namespace RATES.BL.STK.RPT
                     // so renaming the method or reordering its arguments breaks the client path.
                     String methodName = MethodBase.GetCurrentMethod().Name;
                     object[] param = new object[] { stockId, t3Id, endDate, FirstYearDate };
-                    retVal = APSHelper.Execute<GoodsQuantity>(methodName, param);
+                    retVal = APSHelper.Execute<GoodsQuantity>(methodName, param) as List<GoodsQuantity>;
                 }
                 catch (Exception ex)
                 {

@@ -4,7 +4,6 @@ using TELVEVIO.DATA.Types;
 using System.Data;
 using RATES.BL.Helper;
 using RATES.DAL.Helper;
-using TELVEVIO.DATA.Types.Entities;
 namespace RATES.BL.STK.RPT
 {
     /// <summary>
@@ -18,7 +17,7 @@ namespace RATES.BL.STK.RPT
 
 
         protected int goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected double quantity;
         protected DateTime createDate;
 
@@ -110,13 +109,13 @@ namespace RATES.BL.STK.RPT
         /// Lazy goods lookup, reloaded when GoodsId changes. Any exception gives null, and the
         /// name, code and unit then fall back to an empty string.
         /// </summary>
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
                 return _goods;
             }
@@ -306,7 +305,7 @@ namespace RATES.BL.STK.RPT
             {
                 if (RATES.BL.Helper.BELDEVAN.ExecutedIsServer)
                 {
-                    short appSn = StartUp.AppSn;
+                    short appSn = DALHash.STK;
                     string usp = PurchaseRequest.usp_STK_RPT_PurchaseRequest;
 
                     SP_Parameter[] sps = new SP_Parameter[]{
@@ -339,7 +338,7 @@ namespace RATES.BL.STK.RPT
                     object[] Parameters = new object[] { 
                     stockId, t3Id};
 
-                    retVal = APSHelper.Execute<PurchaseRequest>(methodName, Parameters);
+                    retVal = APSHelper.Execute<PurchaseRequest>(methodName, Parameters) as List<PurchaseRequest>;
                 }
             }
             catch

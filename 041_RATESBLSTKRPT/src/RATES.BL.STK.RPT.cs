@@ -9,11 +9,9 @@ using TELVEVIO.DATA.Types;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.BL.STK;
-using RATES.BL.AccUse.RPT;
 using RATES.BL.AccUse;
 using RATES.BL.CRDT;
 using System.Linq;
-using RATES.BL.AccUse.Process;
 using RATES.BL.Interfaces;
 
 namespace RATES.BL.STK.RPT
@@ -25,7 +23,7 @@ namespace RATES.BL.STK.RPT
         protected Int32 stockId;
 
         protected Int32 goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected Double reservedQuantity;
         protected DateTime date;
         protected Int32 serial;
@@ -66,7 +64,7 @@ namespace RATES.BL.STK.RPT
             get { return goodsId; }
             set { goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
@@ -74,7 +72,7 @@ namespace RATES.BL.STK.RPT
                 // Each getter below calls goods() up to twice.
                 if (_goods == null || _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
 
                 return _goods;
@@ -215,7 +213,7 @@ namespace RATES.BL.STK.RPT
         protected Int32 stockId;
         protected DateTime date;
         protected Int32 goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected Double quantityPurchaseRequest;
         protected Double quantityGoodsImportRow;
         protected Double quantityGoodsExportRow;
@@ -261,13 +259,13 @@ namespace RATES.BL.STK.RPT
             get { return goodsId; }
             set { goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
 
                 return _goods;
@@ -379,7 +377,7 @@ namespace RATES.BL.STK.RPT
         protected Stock _stock;
 
         protected Int32 goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected Double initialGoodsQuantity;
         protected Double purchaseGoodsQuantity;
         protected Double importGoodsQuantity;
@@ -422,13 +420,13 @@ namespace RATES.BL.STK.RPT
             get { return goodsId; }
             set { goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
 
                 return _goods;
@@ -437,9 +435,9 @@ namespace RATES.BL.STK.RPT
             { return null; }
         }
 
-        public string GoodsName { get { Goods g = this.goods(); if (g != null) { return g.Name; } return ""; } }
-        public string GoodsCode { get { Goods g = this.goods(); if (g != null) { return g.Code; } return ""; } }
-        public string MeasureName { get { Goods g = this.goods(); if (g != null) { return g.MeasureName; } return ""; } }
+        public string GoodsName { get { Articles g = this.goods(); if (g != null) { return g.Name; } return ""; } }
+        public string GoodsCode { get { Articles g = this.goods(); if (g != null) { return g.Code; } return ""; } }
+        public string MeasureName { get { Articles g = this.goods(); if (g != null) { return g.MeasureName; } return ""; } }
         public Double InitialGoodsQuantity
         {
             get { return initialGoodsQuantity; }
@@ -669,7 +667,7 @@ namespace RATES.BL.STK.RPT
         public const string spName = "USP_STK_RPT_GoodsProviderList_Goods_WithAvgPrice";
         protected Int32 radif;
         protected Int32 goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected Int32 providerId;
         protected string providerName;
         protected string providerCode;
@@ -716,13 +714,13 @@ namespace RATES.BL.STK.RPT
             get { return goodsId; }
             set { goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
 
                 return _goods;

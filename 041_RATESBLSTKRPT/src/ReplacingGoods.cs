@@ -25,8 +25,8 @@ namespace RATES.BL.STK.RPT
         private int stockId; // box
         private int goodsId;
 
-        private Goods _goods;
-        protected Goods _rGoods;
+        private Articles _goods;
+        protected Articles _rGoods;
 
         private string stockCode;
         private string stockName;
@@ -72,13 +72,13 @@ namespace RATES.BL.STK.RPT
         /// changing GoodsId refreshes it on next use. Any lookup exception yields null, so callers
         /// must handle null.
         /// </summary>
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }
@@ -92,7 +92,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null)
                 {
                     return tGoods.Name;
@@ -105,7 +105,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null)
                 {
                     return tGoods.Code;
@@ -118,7 +118,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null)
                 {
                     return tGoods.MeasureName;
@@ -146,13 +146,13 @@ namespace RATES.BL.STK.RPT
         /// Keyed by ReplacingId, so the replacing goods is reloaded whenever the main goods changes
         /// to one with another replacement.
         /// </summary>
-        public Goods rgoods()
+        public Articles rgoods()
         {
             try
             {
                 if (_rGoods == null || _rGoods.Id != ReplacingId)
                 {
-                    _rGoods = Goods.FindById(ReplacingId);
+                    _rGoods = Articles.FindById(ReplacingId);
                 }
                 return _rGoods;
             }
@@ -259,7 +259,7 @@ namespace RATES.BL.STK.RPT
             // the remote side.
             if (BELDEVAN.ExecutedIsServer)
             {
-                DataContainer dcRows = DALCaller.DoExecute((short)CALLERS.RTLGSTK, USP_STK_RPT_ReplacingGoods,
+                DataContainer dcRows = DALCaller.DoExecute((short)DALHash.STK, USP_STK_RPT_ReplacingGoods,
                                                               new SP_Parameter(ParamType.Int, "@goodsId", ParameterDirection.Input, goodsId),
                                                               new SP_Parameter(ParamType.Int, "@t3Id", ParameterDirection.Input, t3Id))
                 ;

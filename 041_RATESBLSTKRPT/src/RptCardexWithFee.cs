@@ -20,7 +20,7 @@ namespace RATES.BL.STK.RPT
         protected string attentionMessage = "";
         protected int radif;
         protected int goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected int stockId;
         protected Stock _stock;
         protected int kindIndex;
@@ -72,14 +72,14 @@ namespace RATES.BL.STK.RPT
         /// Lazy goods lookup, reloaded when GoodsId changes. Any failure yields null, and the
         /// display properties then return an empty string or zero.
         /// </summary>
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null ||
                     _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
                 return _goods;
             }
@@ -93,7 +93,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.Name;
                 else
@@ -104,7 +104,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.Code;
                 else
@@ -116,7 +116,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MeasureName;
                 else
@@ -127,7 +127,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MeasureName2;
                 else
@@ -139,7 +139,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.Coefficien2;
                 else
@@ -151,7 +151,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.Coefficien3;
                 else
@@ -163,7 +163,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MeasureName3;
                 else
@@ -175,7 +175,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MinExist;
                 else
@@ -186,7 +186,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MaxExist;
                 else
@@ -491,7 +491,7 @@ namespace RATES.BL.STK.RPT
             {
                 try
                 {
-                    short appSn = StartUp.AppSn;
+                    short appSn = DALHash.STK;
                     string usp = RptCardexWithFee.spName;
 
                     SP_Parameter[] sps = new SP_Parameter[]{                
@@ -574,7 +574,7 @@ namespace RATES.BL.STK.RPT
                     object[] Parameters = new object[] { 
                     stockId, goodsId, t3Id, firstDate, endDate,FirstYearDate};
 
-                    list = APSHelper.Execute<RptCardexWithFee>(methodName, Parameters);
+                    list = APSHelper.Execute<RptCardexWithFee>(methodName, Parameters) as List<RptCardexWithFee>;
                 }
                 catch
                 {

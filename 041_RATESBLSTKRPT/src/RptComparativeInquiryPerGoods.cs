@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using TELVEVIO.DATA.Exceptions;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils;
 using RATES.BL.AccUse;
-using RATES.BL.AccUse.Enums;
 using RATES.BL.Helper;
-using RATES.BL.Org;
-using RATES.BL.Accountancy.Enums;
 using TELVEVIO.DATA.Interfaces;
-using TELVEVIO.DATA.Types.Enums;
 using RATES.DAL.Helper;
-using RATES.BL.Accountancy.Helper;
 
 namespace RATES.BL.STK.RPT
 {
@@ -89,13 +83,13 @@ namespace RATES.BL.STK.RPT
         }
 
         //شیء کالا
-        protected Goods _goods;
-        public Goods goods()
+        protected Articles _goods;
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != this.goodsId)
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 return _goods;
             }
             catch { return null; }

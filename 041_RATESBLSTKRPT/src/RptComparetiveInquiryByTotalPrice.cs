@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Interfaces;
-using RA.BL.AccUse.CRDT;
 using TELVEVIO.DATA.Utils;
 using RATES.BL.Helper;
-using RA.BL.AccUse.ORG;
 using RATES.DAL.Helper;
 using System.Data;
 

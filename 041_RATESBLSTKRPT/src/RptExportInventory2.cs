@@ -29,7 +29,7 @@ namespace RATES.BL.STK.RPT
         protected string stockName;
         protected int goodsRequestSerial;
         protected int goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected double requestQuantity;
         protected double receiverQuantity;
         protected string receiverFullName;
@@ -152,13 +152,13 @@ namespace RATES.BL.STK.RPT
             set { }
         }
 
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }
@@ -168,9 +168,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                // The cast throws InvalidCastException if the loaded goods is not a
-                // GoodsStartWith2; that exception is not caught by this getter.
-                if (goods() != null) return ((GoodsStartWith2)goods()).Code;
+                if (goods() != null) return goods().Code;
                 return "";
             }
         }
@@ -180,7 +178,7 @@ namespace RATES.BL.STK.RPT
             get
             {
                 if (goods() != null)
-                    return ((GoodsStartWith2)goods()).Name;
+                    return goods().Name;
                 return "";
             }
         }
@@ -292,7 +290,7 @@ namespace RATES.BL.STK.RPT
             {
                 try
                 {
-                    DataContainer dcRows = DALCaller.DoExecute((short)CALLERS.RTLGSTK, spName,
+                    DataContainer dcRows = DALCaller.DoExecute((short)DALHash.STK, spName,
                                          new SP_Parameter(ParamType.Int, "@Serial", ParameterDirection.Input, serial),
                                          new SP_Parameter(ParamType.Int, "@StockId", ParameterDirection.Input, stockId));
 

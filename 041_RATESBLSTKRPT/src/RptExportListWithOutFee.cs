@@ -273,7 +273,7 @@ namespace RATES.BL.STK.RPT
                     parameters[0] = stockId;
                     parameters[1] = kindExport;
                     parameters[2] = t3Id;
-                    retVal = APSHelper.Execute<RptExportListWithOutFee>(methodName, parameters);
+                    retVal = APSHelper.Execute<RptExportListWithOutFee>(methodName, parameters) as List<RptExportListWithOutFee>;
                 }
             }
             catch

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Interfaces;
-using RA.BL.AccUse.CRDT;
 using TELVEVIO.DATA.Utils;
 using RATES.BL.Helper;
 using RATES.BL.STK;
@@ -10,7 +9,6 @@ using System.Data;
 using RATES.DAL.Helper;
 using RATES.BL.ORG;
 using RATES.BL.CRDT;
-using RA.BL.AccUse.ORG;
 
 
 namespace RATES.BL.STK.RPT
@@ -248,14 +246,14 @@ namespace RATES.BL.STK.RPT
 
         protected int goodsId;
         public int GoodsId { get { return goodsId; } set { goodsId = value; } }
-        protected Goods _goods;
-        public Goods goods()
+        protected Articles _goods;
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }

@@ -38,7 +38,7 @@ namespace RATES.BL.STK.RPT
         protected byte kindimport;
 
         protected Stock _Stock;
-        protected Goods _goods;
+        protected Articles _goods;
 
         #endregion Feild
 
@@ -148,13 +148,13 @@ namespace RATES.BL.STK.RPT
             }
         }
 
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }
@@ -165,7 +165,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null)
                     return tGoods.Name;
                 return "";
@@ -176,7 +176,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null)
                 {
                     return tGoods.MeasureName;
@@ -189,7 +189,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null) return tGoods.Code;
                 return "";
             }
@@ -252,7 +252,7 @@ namespace RATES.BL.STK.RPT
             {
                 if (BELDEVAN.ExecutedIsServer)
                 {
-                    DataContainer dcRows = DALCaller.DoExecute((short)CALLERS.RTLGSTK, spName,
+                    DataContainer dcRows = DALCaller.DoExecute((short)DALHash.STK, spName,
                                                                                          new SP_Parameter(ParamType.Int, "@StockId", ParameterDirection.Input, stockId),
                                                                                         new SP_Parameter(ParamType.Int, "@KindImport", ParameterDirection.Input, kindImport),
                                                                                          new SP_Parameter(ParamType.Int, "@T3Id", ParameterDirection.Input, t3Id)

@@ -18,7 +18,7 @@ namespace RATES.BL.STK.RPT
         int radif;
         
         int goodsId;
-        Goods _goods;
+        Articles _goods;
         int stockId;
         Stock _stock;
         int kindIndex;
@@ -53,14 +53,14 @@ namespace RATES.BL.STK.RPT
         /// failed lookup returns null, so the display properties fall back to an empty string or
         /// zero.
         /// </summary>
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null ||
                     _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                 }
                 return _goods;
             }
@@ -73,7 +73,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.Name;
                 else
@@ -84,7 +84,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.Code;
                 else
@@ -96,7 +96,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MeasureName;
                 else
@@ -107,7 +107,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MeasureName2;
                 else
@@ -119,7 +119,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.Coefficien2;
                 else
@@ -131,7 +131,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.Coefficien3;
                 else
@@ -143,7 +143,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MeasureName3;
                 else
@@ -155,7 +155,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MinExist;
                 else
@@ -166,7 +166,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods goods = this.goods();
+                Articles goods = this.goods();
                 if (goods != null)
                     return goods.MaxExist;
                 else
@@ -375,7 +375,7 @@ namespace RATES.BL.STK.RPT
                 {
                     try
                     {
-                        short appSn = StartUp.AppSn;
+                        short appSn = DALHash.STK;
                         string usp = RptGoodsProcess.spName;
 
                         SP_Parameter[] sps = new SP_Parameter[]{                
@@ -448,7 +448,7 @@ namespace RATES.BL.STK.RPT
                         object[] Parameters = new object[] { 
                     stockId, goodsId, t3Id, firstDate, endDate,FirstYearDate};
 
-                        list = APSHelper.Execute<RptGoodsProcess>(methodName, Parameters);
+                        list = APSHelper.Execute<RptGoodsProcess>(methodName, Parameters) as List<RptGoodsProcess>;
                     }
                     catch
                     {

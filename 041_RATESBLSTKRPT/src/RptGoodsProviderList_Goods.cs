@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Interfaces;
-using RA.BL.AccUse.CRDT;
 using TELVEVIO.DATA.Utils;
 using RATES.BL.Helper;
-using RA.BL.AccUse.ORG;
 using RATES.DAL.Helper;
 using System.Data;
 
@@ -25,8 +23,8 @@ namespace RATES.BL.STK.RPT
 
         protected int goodsId;
         public int GoodsId { get { return goodsId; } set { goodsId = value; } }
-        protected Goods _goods;
-        public Goods goods()
+        protected Articles _goods;
+        public Articles goods()
         {
             try
             {
@@ -34,7 +32,7 @@ namespace RATES.BL.STK.RPT
                 // lookup gives empty code, name and unit.
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }

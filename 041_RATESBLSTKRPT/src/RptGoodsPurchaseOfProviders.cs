@@ -34,7 +34,7 @@ namespace RATES.BL.STK.RPT
         private DateTime firstDate;
         private DateTime endDate;
         private int goodsId;
-        private Goods _goods;
+        private Articles _goods;
         private int dealerId;
         private Providers _dealer;
         private double quantity;
@@ -129,13 +129,13 @@ namespace RATES.BL.STK.RPT
             }
         }
 
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }
@@ -146,7 +146,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null) return tGoods.Code;
                 return "";
             }
@@ -156,7 +156,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null)
                     return tGoods.Name;
                 return "";
@@ -167,7 +167,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                Goods tGoods = goods();
+                Articles tGoods = goods();
                 if (tGoods != null)
                 {
                     return tGoods.MeasureName;
@@ -276,7 +276,7 @@ namespace RATES.BL.STK.RPT
                 {
                     // Parameters are sent by name; T3Id is given without the @ prefix unlike the
                     // others.
-                    DataContainer dc = DALCaller.DoExecute((short)CALLERS.RTLGSTK, spName,
+                    DataContainer dc = DALCaller.DoExecute((short)DALHash.STK, spName,
                                          new SP_Parameter(ParamType.Int, "@StockId", ParameterDirection.Input, stockId),
                               new SP_Parameter(ParamType.Int, "T3Id", ParameterDirection.Input, t3Id),
                                new SP_Parameter(ParamType.Int, "@GoodsId", ParameterDirection.Input, goodsId),

@@ -60,7 +60,7 @@ namespace RATES.BL.STK.RPT
         private Personnel _Dealer;
         private CostCenter _receiverCostCenter;
         private Personnel _confirmMan;
-        private Goods _goods;
+        private Articles _goods;
 
         public int Radif
         {
@@ -366,13 +366,13 @@ namespace RATES.BL.STK.RPT
             get { return goodsId; }
             set { goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (this._goods == null || this._goods.Id != this.goodsId)
                 {
-                    this._goods = Goods.FindById(this.GoodsId);
+                    this._goods = Articles.FindById(this.GoodsId);
                 }
                 return this._goods;
             }

@@ -35,7 +35,7 @@ namespace RATES.BL.STK.RPT
         protected DateTime endDate;
 
         protected int goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected double sumQuantity;
         protected double goodsPrice;
         protected double sumPrice;
@@ -107,13 +107,13 @@ namespace RATES.BL.STK.RPT
             get { return goodsId; }
             set { goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (this._goods == null || this._goods.Id != this.goodsId)
                 {
-                    this._goods = Goods.FindById(this.goodsId);
+                    this._goods = Articles.FindById(this.goodsId);
                 }
                 return this._goods;
             }

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Interfaces;
-using RA.BL.AccUse.CRDT;
 using TELVEVIO.DATA.Utils;
-using RA.BL.AccUse.ORG;
 using RATES.BL.Helper;
 using RATES.BL.CRDT;
 using RATES.DAL.Helper;
 using RATES.BL.ORG;
-using RA.BL.BaseInformation;
 using RATES.BL.STK;
 
 namespace RATES.BL.STK.RPT
@@ -81,14 +78,14 @@ namespace RATES.BL.STK.RPT
 
         protected int goodsId;
         public int GoodsId { get { return goodsId; } set { goodsId = value; } }
-        protected Goods _goods;
-        public Goods goods()
+        protected Articles _goods;
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }

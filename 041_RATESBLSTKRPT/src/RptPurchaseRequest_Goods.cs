@@ -39,7 +39,7 @@ namespace RATES.BL.STK.RPT
         protected ORG.Personnel _request;
         protected int requestId;
         protected int goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected double purchaseRequestQuantity;
         protected int importSerial;
         protected DateTime importDate;
@@ -167,13 +167,13 @@ namespace RATES.BL.STK.RPT
             get { return goodsId; }
             set { goodsId = value; }
         }
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (this._goods == null || this._goods.Id != this.goodsId)
                 {
-                    this._goods = Goods.FindById(this.goodsId);
+                    this._goods = Articles.FindById(this.goodsId);
                 }
                 return this._goods;
             }

@@ -177,13 +177,13 @@ namespace RATES.BL.STK.RPT
         /// Same caching as stock, but exposed as a method; each of the three properties below calls
         /// it twice, which costs a lookup only when the id has changed.
         /// </summary>
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != this.goodsId)
                 {
-                    _goods = Goods.FindById(this.goodsId);
+                    _goods = Articles.FindById(this.goodsId);
                     return _goods;
                 }
                 else
@@ -223,7 +223,7 @@ namespace RATES.BL.STK.RPT
             }
 
         }
-        protected Goods _goods;
+        protected Articles _goods;
         #endregion GoodsId
 
         #region ProviderId

@@ -25,7 +25,7 @@ namespace RATES.BL.STK.RPT
         protected String costCenter;
         protected String unitOrg;
         protected Int32 goodsId;
-        protected Goods _goods;
+        protected Articles _goods;
         protected double quantity;
         protected DateTime date;
         protected Int32 radif;
@@ -142,13 +142,13 @@ namespace RATES.BL.STK.RPT
         /// Id. Any failure during lookup returns null, so the display properties below fall back to
         /// an empty string and never throw.
         /// </summary>
-        public Goods goods()
+        public Articles goods()
         {
             try
             {
                 if (_goods == null || _goods.Id != goodsId)
                 {
-                    _goods = Goods.FindById(goodsId);
+                    _goods = Articles.FindById(goodsId);
                 }
                 return _goods;
             }
@@ -316,7 +316,7 @@ namespace RATES.BL.STK.RPT
                     parameters[1] = t3Id;
                     // Whatever the remote helper returns replaces the empty list, so this path can
                     // return null if the helper does.
-                    retVal = APSHelper.Execute<rptGoodsExport>(methodName,  parameters);
+                    retVal = APSHelper.Execute<rptGoodsExport>(methodName,  parameters) as List<rptGoodsExport>;
                 }
             }
             catch (Exception)

@@ -311,7 +311,7 @@ namespace RATES.BL.STK.RPT
                     parameters[0] = stockId;
                     parameters[1] = kindImport;
                     parameters[2] = t3Id;
-                    retVal = APSHelper.Execute<RptImportListWithOutFee>(methodName, parameters);
+                    retVal = APSHelper.Execute<RptImportListWithOutFee>(methodName, parameters) as List<RptImportListWithOutFee>;
                 }
             }
             catch

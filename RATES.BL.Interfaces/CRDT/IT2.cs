@@ -4,12 +4,10 @@ namespace RATES.BL.Interfaces.CRDT
     /// <summary>
     /// A credit account (T2): its parts, its state and its amounts.
     /// </summary>
-    public interface IT2
+    public interface IT2 : TELVEVIO.DATA.Interfaces.IBaseObject
     {
-        int Id { get; }
         string Code { get; }
         bool Active { get; }
-        bool MustSave { get; }
 
         IT2Base CreditAZ { get; set; }
         IT2Base CreditProgram { get; set; }

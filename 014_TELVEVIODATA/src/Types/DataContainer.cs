@@ -112,6 +112,14 @@ namespace TELVEVIO.DATA.Types
             {
                 get { return cols.Find(c => string.Equals(c.ColName, colName, StringComparison.OrdinalIgnoreCase)); }
             }
+
+            /// <summary>
+            /// The column at this position in result set order.
+            /// </summary>
+            public DataCol this[int index]
+            {
+                get { return cols[index]; }
+            }
         }
 
         [Serializable]

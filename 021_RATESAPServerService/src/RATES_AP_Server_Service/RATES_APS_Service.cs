@@ -130,13 +130,15 @@ namespace RATES_AP_Server_Service
             Program.EventWriter(this, " started. " + startCcommand);
             try
             {
-                DALCaller.ResetConnection(true);
                 if (AP_ChannelData.RegisterChannel(true))
                 { Program.EventWriter(this, " channel registerd. "); }
                 else
                 {
                     Program.EventWriter(this, " channel alredy registerd. ");
                 }
+                // After the channel: a proxy made while no channel is registered makes Mono register its default
+                // client channel "tcp", and the APS's own channel of that name would then be left out.
+                DALCaller.ResetConnection(true);
                 ActivatedServiceTypeEntry astHolder = new ActivatedServiceTypeEntry(typeof(AP_SharedObject));
 
                 WellKnownObjectMode wkMode = WellKnownObjectMode.Singleton;

@@ -5,13 +5,9 @@ using System.Xml.Serialization;
 using System.Reflection;
 using System.Collections.Generic;
 
-using RA.BaseClasses;
 using TELVEVIO.DATA;
-using TELVEVIO.DATA.DAL;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.BL;
 using TELVEVIO.IO.Helper;
-using RA.Services;
 using RATES.BL.Acc;
 using RATES.BL.Helper;
 using RATES.DAL.Helper;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA;
-using TELVEVIO.DATA.Clauses;
 using RATES.BL;
 using RATES.BL.Helper;
 using RATES.BL.CRDT;

@@ -7,7 +7,6 @@ namespace RATES.BL.Acc.RPT
     using System.Reflection;
     using TELVEVIO.DATA.Types;
     using TELVEVIO.DATA;
-    using TELVEVIO.DATA.Clauses;
     using RATES.BL.Helper;
     using RATES.DAL.Helper;
     #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.Linq;
 using RATES.BL.Helper;
 using RATES.BL.Helper.Interfaces;
 using System.Reflection;

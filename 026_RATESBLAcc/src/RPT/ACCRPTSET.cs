@@ -4,7 +4,6 @@ using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
 using RATES.DAL.Helper;
 using RATES.BL.Helper;
-using RATES.BL.Helper.ACC;
 
 namespace RATES.BL.Acc.RPT
 {

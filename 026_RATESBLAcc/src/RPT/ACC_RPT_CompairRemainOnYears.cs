@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
 using RATES.DAL.Helper;
-using RATES.BL.Helper.ACC;
 using RATES.BL.Helper;
 
 namespace RATES.BL.Acc.RPT

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.DataAccessLayer;
 using TELVEVIO.DATA.Utils;
 using RATES.BL;
 using System.Reflection;

@@ -5,15 +5,9 @@ using System.Reflection;
 using TELVEVIO.DATA.Utils;
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Enums.DataTransElements;
-using TELVEVIO.DATA.Types.DataTransElements;
-using TELVEVIO.DATA.Enum.Common;
-using TELVEVIO.DATA.Enums.BGT;
 
 using RATES.DAL.Helper;
 using RATES.BL.Helper;
-using RATES.BL.BGT.Settings;
-using RATES.DAL.Interface;
 
 namespace RATES.BL.BGT.BGTV4
 {

@@ -5,15 +5,11 @@ using System.Reflection;
 
 using TELVEVIO.DATA.Utils;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.DataTransElements;
-using TELVEVIO.DATA.Enums.DataTransElements;
-using TELVEVIO.DATA.Enum.Common;
 
 using RATES.DAL.Helper;
 using RATES.BL.Helper;
 
 using RATES.BL.BGT.BGTV4;
-using RATES.BL.BGT.Settings;
 
 namespace RATES.BL.BGT.BGTV4
 {

@@ -232,7 +232,7 @@ namespace RATES.BL.BGT.BGTV4
             // Reloads only when nothing is cached or the cached object no longer matches the
             // stored id, for example after RNatureId was set directly.
             if (_RNature == null || _RNature.Id != RNatureId)
-                _RNature = BGTV4_SourceBase.GetById(userId, RNatureId, BGTV4EnumType.RNATURE, t3Id); ;
+                _RNature = BGTV4_SourceBase.GetById(userId, RNatureId, BGTV4_SourceBase.TypeCodes.RNature, t3Id); ;
             return _RNature;
         }
 
@@ -256,7 +256,7 @@ namespace RATES.BL.BGT.BGTV4
             if (!BELDEVAN.RUNTIME)
                 return null;
             if (_RKind == null || _RKind.Id != RKindId)
-                _RKind = BGTV4_SourceBase.GetById(userId, RKindId, BGTV4EnumType.RKIND,  t3Id); ;
+                _RKind = BGTV4_SourceBase.GetById(userId, RKindId, BGTV4_SourceBase.TypeCodes.RKind,  t3Id); ;
             return _RKind;
         }
 
@@ -280,7 +280,7 @@ namespace RATES.BL.BGT.BGTV4
             if (!BELDEVAN.RUNTIME)
                 return null;
             if (_RLocality == null || _RLocality.Id != RLocalityId)
-                _RLocality = BGTV4_SourceBase.GetById(userId, RLocalityId, BGTV4EnumType.RLOCALITY, t3Id); ;
+                _RLocality = BGTV4_SourceBase.GetById(userId, RLocalityId, BGTV4_SourceBase.TypeCodes.RLocality, t3Id); ;
             return _RLocality;
         }
 
@@ -305,7 +305,7 @@ namespace RATES.BL.BGT.BGTV4
             if (!BELDEVAN.RUNTIME)
                 return null;
             if (_RCriteria == null || _RCriteria.Id != RCriteriaId)
-                _RCriteria = BGTV4_SourceBase.GetById(userId, RCriteriaId, BGTV4EnumType.RCRITERIA, t3Id); ;
+                _RCriteria = BGTV4_SourceBase.GetById(userId, RCriteriaId, BGTV4_SourceBase.TypeCodes.RCriteria, t3Id); ;
             return _RCriteria;
         }
 
@@ -329,7 +329,7 @@ namespace RATES.BL.BGT.BGTV4
             if (!BELDEVAN.RUNTIME)
                 return null;
             if (_CapitalFinancial == null || _CapitalFinancial.Id != CapitalFinancialId)
-                _CapitalFinancial = BGTV4_SourceBase.GetById(userId, CapitalFinancialId, BGTV4EnumType.CAPITALFINANCIAL, t3Id); ;
+                _CapitalFinancial = BGTV4_SourceBase.GetById(userId, CapitalFinancialId, BGTV4_SourceBase.TypeCodes.RClassification, t3Id); ;
             return _CapitalFinancial;
         }
 
@@ -353,7 +353,7 @@ namespace RATES.BL.BGT.BGTV4
             if (!BELDEVAN.RUNTIME)
                 return null;
             if (_OrgClassification == null || _OrgClassification.Id != OrgClassificationId)
-                _OrgClassification = BGTV4_SourceBase.GetById(userId, OrgClassificationId, BGTV4EnumType.ORGCLASSIFICATION, t3Id); ;
+                _OrgClassification = BGTV4_SourceBase.GetById(userId, OrgClassificationId, BGTV4_SourceBase.TypeCodes.RExecutiveOrg, t3Id); ;
             return _OrgClassification;
         }
 

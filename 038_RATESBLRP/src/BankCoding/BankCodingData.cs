@@ -861,15 +861,15 @@ namespace RATES.BL.RP.BankCoding
                                             branchCodeObj = "";
                                         }
                                         #region Start and length
-                                        // Start is 1-based. The slice is taken only when Start +
-                                        // Length fits the cell text, otherwise the field stays "".
-                                        // For example, "ABCDE" with Start 2 and Length 3 gives
-                                        // "BCD".
+                                        // Start is 1-based. The slice is taken only when Length
+                                        // characters from Start fit the cell text, otherwise the
+                                        // field stays "". For example, "ABCDE" with Start 3 and
+                                        // Length 3 gives "CDE".
                                         if (ExcelBranchCode.Start > 0 && ExcelBranchCode.Length > 0)
                                         {
                                             try
                                             {
-                                                if (ExcelBranchCode.Start + ExcelBranchCode.Length <= branchCodeObj.ToString().Length)
+                                                if (ExcelBranchCode.Start - 1 + ExcelBranchCode.Length <= branchCodeObj.ToString().Length)
                                                 {
                                                     branchCode = branchCodeObj.ToString().Substring(ExcelBranchCode.Start - 1, ExcelBranchCode.Length);
                                                 }
@@ -922,7 +922,7 @@ namespace RATES.BL.RP.BankCoding
                                         {
                                             try
                                             {
-                                                if (ExcelOperationCode.Start + ExcelOperationCode.Length <= operationCodeObj.ToString().Length)
+                                                if (ExcelOperationCode.Start - 1 + ExcelOperationCode.Length <= operationCodeObj.ToString().Length)
                                                 {
                                                     operationCode = operationCodeObj.ToString().Substring(ExcelOperationCode.Start - 1, ExcelOperationCode.Length);
                                                 }
@@ -973,7 +973,7 @@ namespace RATES.BL.RP.BankCoding
                                         {
                                             try
                                             {
-                                                if (ExcelDate.Start + ExcelDate.Length <= dateObj.ToString().Length)
+                                                if (ExcelDate.Start - 1 + ExcelDate.Length <= dateObj.ToString().Length)
                                                 {
                                                     date = dateObj.ToString().Trim().Substring(ExcelDate.Start - 1, ExcelDate.Length);
                                                 }
@@ -1031,7 +1031,7 @@ namespace RATES.BL.RP.BankCoding
                                         {
                                             try
                                             {
-                                                if (ExcelCheckNumber.Start + ExcelCheckNumber.Length <= checkNumberObj.ToString().Length)
+                                                if (ExcelCheckNumber.Start - 1 + ExcelCheckNumber.Length <= checkNumberObj.ToString().Length)
                                                 {
                                                     checkNumber = checkNumberObj.ToString().Trim().Substring(ExcelCheckNumber.Start - 1, ExcelCheckNumber.Length);
                                                 }
@@ -1082,7 +1082,7 @@ namespace RATES.BL.RP.BankCoding
                                         {
                                             try
                                             {
-                                                if (ExcelCheckNumber2.Start + ExcelCheckNumber2.Length <= checkNumber2Obj.ToString().Length)
+                                                if (ExcelCheckNumber2.Start - 1 + ExcelCheckNumber2.Length <= checkNumber2Obj.ToString().Length)
                                                 {
                                                     checkNumber2 = checkNumber2Obj.ToString().Trim().Substring(ExcelCheckNumber2.Start - 1, ExcelCheckNumber2.Length);
                                                 }
@@ -1288,7 +1288,7 @@ namespace RATES.BL.RP.BankCoding
                                         {
                                             try
                                             {
-                                                if (ExcelDetail.Start + ExcelDetail.Length <= detailObj.ToString().Length)
+                                                if (ExcelDetail.Start - 1 + ExcelDetail.Length <= detailObj.ToString().Length)
                                                 {
                                                     detail = detailObj.ToString().Trim().Substring(ExcelDetail.Start - 1, ExcelDetail.Length);
                                                 }
@@ -1338,7 +1338,7 @@ namespace RATES.BL.RP.BankCoding
                                         {
                                             try
                                             {
-                                                if (ExcelTransactionType.Start + ExcelTransactionType.Length <= transactionTypeObj.ToString().Length)
+                                                if (ExcelTransactionType.Start - 1 + ExcelTransactionType.Length <= transactionTypeObj.ToString().Length)
                                                 {
                                                     transactionType = transactionTypeObj.ToString().Trim().Substring(ExcelTransactionType.Start - 1, ExcelTransactionType.Length);
                                                 }

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using TELVEVIO.DATA.Attribute;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Interfaces.Types;
 
 namespace RATES.BL.RP.Enums
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RATES.BL.FST;
-using RATES.BL.ACC;
 
 namespace RATES.BL.RP.RPT
 {

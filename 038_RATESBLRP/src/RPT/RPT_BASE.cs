@@ -1,7 +1,5 @@
 using System;
 using TELVEVIO.DATA.Types;
-using RA.SearchEngine;
-using RATES.BL.Search.Log;
 
 namespace RATES.BL.RP.RPT
 {

@@ -4,19 +4,12 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils;
-using RATES.DAL.Helper.CMD;
 using TELVEVIO.DATA;
-using TELVEVIO.DATA.Utils.TypeConverter;
-using RATES.BL.Base;
 using RATES.DAL.Helper;
 
-using RATES.DAL.Helper.Types;
 using DataRow = TELVEVIO.DATA.Types.DataContainer.DataRow;
-using RATES.BL.Interfaces.APS;
 using RATES.BL.Interfaces.ORG;
 using RATES.BL.Interfaces.RP;
-using RATES.BL.RP.LayoutHandler;
-using RATES.BL.Storages.Cache;
 
 namespace BalanceReport.Reports
 {

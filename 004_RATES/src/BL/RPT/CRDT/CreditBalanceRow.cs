@@ -5,7 +5,7 @@ using TELVEVIO.DATA.Utils;
 using RATES.BL.Helper;
 using RATES.BL.Interfaces.CRDT;
 using RATES.DAL.Helper;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 
 namespace RATES.BL.RPT.CRDT
 {

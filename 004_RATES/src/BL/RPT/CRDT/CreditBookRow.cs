@@ -1,5 +1,5 @@
 using System;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils;
 using RATES.BL.CRDT;

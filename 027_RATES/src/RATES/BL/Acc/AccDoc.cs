@@ -941,7 +941,7 @@ namespace RATES.BL.Acc
 
             if (doc != null)
             {
-                this.Combine(doc as DataTypeBase);
+                this.Combine(doc as BASE);
                 LoadRows();
                 return true;
             }
@@ -970,7 +970,7 @@ namespace RATES.BL.Acc
             if (doc != null)
             {
                 this._IdsforMerge = new List<long>();
-                this.Combine(doc as DataTypeBase);
+                this.Combine(doc as BASE);
                 LoadRows();
                 return true;
             }
@@ -1071,7 +1071,7 @@ namespace RATES.BL.Acc
             AccDoc doc = AccDoc.ReturnFromAuditToPreDoc(Id,forWhat,BELDEVAN.Client.LogedUser.Id);
             if (doc != null)
             {
-                this.Combine(doc as DataTypeBase);
+                this.Combine(doc as BASE);
                 this.LoadRows();
                 return true;
             }
@@ -1159,7 +1159,7 @@ namespace RATES.BL.Acc
             if (doc == null)
                 throw new Exception("عمليات مورد نظر انجام نشد");
 
-            this.Combine(doc as DataTypeBase);
+            this.Combine(doc as BASE);
             return OldState != this.state;
         }
 
@@ -1779,7 +1779,7 @@ namespace RATES.BL.Acc
                 if (retVal != null)
                 {
                     doc.forSaveGUId = null;
-                    doc.Combine(retVal as DataTypeBase);
+                    doc.Combine(retVal as BASE);
                 }
             }
 
@@ -1941,7 +1941,7 @@ namespace RATES.BL.Acc
                             DataContainer res = containers[containers.Count - 1];                            
                             AccDoc accDoc =BaseConverter (res.AllRows()[0]);
                             if (accDoc != null)
-                                doc.Combine(accDoc as DataTypeBase);                                                
+                                doc.Combine(accDoc as BASE);                                                
                         }
                     }
                 }
@@ -2839,7 +2839,7 @@ namespace RATES.BL.Acc
                         {
                             AccDoc res = BaseConverter(ress[0].AllRows()[0]);
                             if (res != null)
-                                doc.Combine(res as DataTypeBase);
+                                doc.Combine(res as BASE);
                         }
                     }
                     return doc;

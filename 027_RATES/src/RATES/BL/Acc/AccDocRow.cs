@@ -600,7 +600,7 @@ namespace RATES.BL.Acc
                 // 250.
                 if (this.quantity == 0 && this.monyRatio != 0 && this.monyRatio != 1)
                 {
-                    return this.MoneyWithRate.GetDecimal(this.quantity);
+                    return Convertors.GetDecimal(this.MoneyWithRate, this.quantity);
                 }
                 return this.quantity;
             }
@@ -1865,7 +1865,7 @@ new SP_Parameter(ParamType.Int, "@T3Id", System.Data.ParameterDirection.Input, t
                 newRow.checkId = -1;
                 // Year-month is reset to the current period only when check data is cleared and
                 // WithYearMonth is false.
-                if (!WithYearMonth) { newRow.YYYYMM = TELVEVIO.DATA.Types.HSDate.Now.YYMM; }
+                if (!WithYearMonth) { newRow.YYYYMM = int.Parse(TELVEVIO.DATA.Types.HSDate.Now.ToString("YYYYMM")); }
                 newRow.ClearCheckData();
             }
             newRow.externalSP = "";

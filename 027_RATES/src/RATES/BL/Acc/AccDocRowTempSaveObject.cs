@@ -422,7 +422,7 @@ namespace RATES.BL.Acc
         {
             // One file per user, e.g. user 12 gives "AccDocRowTempSaveObject_12V2059.DAT" in the
             // per-user program folder.
-            return Folders.ProgramFolderPerUser + "AccDocRowTempSaveObject_" + UserId.ToString("0") + "V2059.DAT";
+            return TELVEVIO.IO.Helper.Folders.ProgramFolderPerUser + "AccDocRowTempSaveObject_" + UserId.ToString("0") + "V2059.DAT";
         }
 
         public static List<AccDocRowTempSaveObject> LoacalUserDataLoad()

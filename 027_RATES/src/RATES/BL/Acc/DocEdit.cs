@@ -5,21 +5,12 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using TELVEVIO.DATA.Utils;
 using TELVEVIO.DATA;
-using TELVEVIO.DATA.Utils.TypeConverter;
-using RATES.BL.Configuration;
-using RATES.BL.Acc.Helper.Types;
-using RATES.BL.Acc.Helper;
 using TELVEVIO.DATA.Types;
 using RATES.DAL.Helper;
-using RATES.DAL.Helper.CMD;
-using RATES.DAL.Helper.Types;
 
 using DataRow = TELVEVIO.DATA.Types.DataContainer.DataRow;
 using RATES.BL.Helper;
-using RATES.BL.Interfaces.PRP;
 using RATES.BL.Interfaces.ORG;
-using RATES.BL.Interfaces.Acc.Helper;
-using RATES.BL.Interfaces.Acc;
 using System.Reflection;
 
 namespace RATES.BL.Acc

@@ -91,9 +91,9 @@ namespace RATES.BL.Acc
         public int IndexOfRow { get { return _IndexOfRow; } set { _IndexOfRow = value; } }
         public int ControlCodeInt { get { return this.controlCodeInt; } }
         public bool NeedBankTransfer { get { return this.needBankTransfer; } } 
-        public RATES.BL.Acc.Enums.DocTypes GetTypeType()
+        public DocTypes GetTypeType()
         {
-            return (RATES.BL.Acc.Enums.DocTypes)this.docType;
+            return (DocTypes)this.docType;
         }
         
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using TELVEVIO.DATA.Utils;
 using RATES.BL.Acc;
 using RATES.BL.Acc.Enums;
@@ -9,7 +9,7 @@ using RATES.BL.Cache;
 using RATES.BL.CRDT;
 using RATES.BL.Interfaces.STK;
 using RATES.BL.Helper;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.BL.ORG;
 using RATES.BL.RP;
 using RATES.BL.STK.Helper;

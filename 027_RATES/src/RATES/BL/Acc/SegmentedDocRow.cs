@@ -6,7 +6,6 @@ using TELVEVIO.DATA.Utils;
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.IO.Helper;
 using TELVEVIO.DATA;
-using TELVEVIO.DATA.Exceptions;
 
 namespace RATES.BL.Acc
 {

@@ -647,6 +647,26 @@ namespace RATES.BL.STK
             return null;
         }
 
+        /// <summary>
+        /// Finds an article by its id alone (rows that keep only the goods id use it; Goods, the old
+        /// name of this class, had it): the stored row is loaded as it is, without the cached tree
+        /// that needs a T3.
+        /// </summary>
+        public static Articles FindById(int id)
+        {
+            if (id < 1)
+                return null;
+            if (BELDEVAN.ExecutedIsServer)
+            {
+                DataContainer dc = DALHelperForAPS.DoExecute(10301, SPNames.Load,
+                    new SP_Parameter(ParamType.Int, "@Id", ParameterDirection.Input, id));
+                if (dc != null && dc.Data.Count > 0)
+                    return BaseConverter(dc.AllRows()[0]);
+                return null;
+            }
+            return APSHelper.Execute<Articles>(MethodInfo.GetCurrentMethod().Name, id) as Articles;
+        }
+
         public static Articles FindById(int id, int t3Id)
         {
             if (id < 1)
@@ -1691,6 +1711,27 @@ namespace RATES.BL.STK
             }
         }
 
+
+        /// <summary>
+        /// Names of the second and third measures; empty when the article has none.
+        /// </summary>
+        public string MeasureName2
+        {
+            get { return Measure2 == null ? "" : Measure2.Name; }
+        }
+
+        public string MeasureName3
+        {
+            get { return Measure3 == null ? "" : Measure3.Name; }
+        }
+
+        /// <summary>
+        /// The asset type that AstTypeIndex stores.
+        /// </summary>
+        public Enums.AST_Types ASTTypy
+        {
+            get { return astTypeIndex; }
+        }
 
         public Enums.AmortizationTypes AmortizationType { get { return (Enums.AmortizationTypes)this.IsDescending; } set { this.IsDescending = (bool)value; } }
 

@@ -338,12 +338,8 @@ namespace RATES.BL.STK
 
                 DataContainer r = DALHelperForAPS.DoExecute(ModuleId, SP_Del, prs);
 
-                // A failed cache refresh is ignored so the delete result still returns. The same
-                // pattern follows every save, finalize and delete in this class.
-                if (BL.Cache.CacheControl.Refresh() == false)
-                {
-                    //کش رفرش نشد
-                }
+                // The cache is refreshed after every save, finalize and delete in this class.
+                BL.Cache.CacheControl.Refresh();
 
                 if (r == null || r.Data == null || r.Data.Count <= 0 || r.Data[0].Length == 0)
                     return true;
@@ -553,10 +549,7 @@ namespace RATES.BL.STK
             List<TELVEVIO.DATA.Types.DataContainer> result = DALHelperForAPS.MasterDetailSave(SP_Save, "USP_STK_SAVE_EnumerateDataRow",
                 ed.GetParams(UserId,FinalizeLevel), ed.GetParamsForRow(), "@EId");
 
-            if (BL.Cache.CacheControl.Refresh() == false)
-            {
-                //کش رفرش نشد
-            }
+            BL.Cache.CacheControl.Refresh();
             if (result == null || result.Count == 0)
                 return null;
 
@@ -588,10 +581,7 @@ namespace RATES.BL.STK
                 new TELVEVIO.DATA.Types.SP_Parameter(ParamType.TinyInt, "@MM", System.Data.ParameterDirection.Input, ed.MM2)
             );
 
-            if (BL.Cache.CacheControl.Refresh() == false)
-            {
-                //کش رفرش نشد
-            }
+            BL.Cache.CacheControl.Refresh();
             if (result == null)
                 return null;
 
@@ -622,10 +612,7 @@ namespace RATES.BL.STK
 				    new TELVEVIO.DATA.Types.SP_Parameter(ParamType.Int, "@UserId", System.Data.ParameterDirection.Input, UserId)
                 );
 
-                if (BL.Cache.CacheControl.Refresh() == false)
-                {
-                    //کش رفرش نشد
-                }
+                BL.Cache.CacheControl.Refresh();
             }
         }
         /// <summary>

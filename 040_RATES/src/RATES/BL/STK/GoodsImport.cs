@@ -1146,7 +1146,7 @@ namespace RATES.BL.STK
             };
         }
 
-        static SP_Parameter[] GetParams(GoodsImportRow row)
+        internal static SP_Parameter[] GetParams(GoodsImportRow row)
         {
             return new SP_Parameter[]{new SP_Parameter(ParamType.BigInt, "@Id", ParameterDirection.Input, row.Id),
                 new SP_Parameter(ParamType.Int, "@GoodsImportId", ParameterDirection.Input, row.GoodsImportId),

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using TELVEVIO.DATA.Types;
 using RATES.BL.Helper;
 using TORRITRA.BL.Interfaces.STM;
@@ -419,7 +419,7 @@ namespace TORRITRA.BL.STM
             }
         }
 
-        public static List<ArticleRequestDetail> PrepairList(TELVEVIO.DATA.Types.DataContainer.DataContainer dc)
+        public static List<ArticleRequestDetail> PrepairList(TELVEVIO.DATA.Types.DataContainer dc)
         {
             List<ArticleRequestDetail> result = new List<ArticleRequestDetail>();
 
@@ -476,7 +476,7 @@ namespace TORRITRA.BL.STM
             // by method name, so the arguments must keep this order.
             if (BELDEVAN.ExecutedIsServer)
             {
-                var dc = DALCaller.DoExecute(RATES.BL.Helper.SBSystemCodes.stm,
+                var dc = DALCaller.DoExecute(RATES.BL.STK.DALHash.STK,
                      SP_LOAD, new SP_Parameter("@UserId", ParamType.Int, userId),
                      new SP_Parameter("@ArticleRequestId", ParamType.Int, articleRequestId),
                      new SP_Parameter("@CartableType", ParamType.Int, cartableType)
@@ -499,7 +499,7 @@ namespace TORRITRA.BL.STM
                 return false;
             if (BELDEVAN.ExecutedIsServer)
             {
-                var dc = DALCaller.DoExecute(RATES.BL.Helper.SBSystemCodes.stm,
+                var dc = DALCaller.DoExecute(RATES.BL.STK.DALHash.STK,
                     SP_DELETE,
                     new SP_Parameter("@Id", ParamType.BigInt, id),
                     new SP_Parameter("@userId", ParamType.Int, userId)

@@ -1,15 +1,11 @@
 using System;
 using RATES.BL.STK;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Helpers;
 using TELVEVIO.DATA.Utils;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using RATES.BL.Helper;
 using RATES.DAL.Helper;
 using TELVEVIO.DATA.Interfaces;
-using TELVEVIO.DATA.Types.QueryGenerator;
-using TELVEVIO.DATA.Types.QueryGenerator.Generator;
-using TELVEVIO.DATA.Types.QueryGenerator.Parameter;
 using TORRITRA.BL.Interfaces.STM;
 using RATES.BL.Search;
 

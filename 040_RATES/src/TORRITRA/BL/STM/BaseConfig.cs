@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using RATES.BL.Helper;
 using RATES.DAL.Helper;
-using TELVEVIO.DATA.Helpers;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using TELVEVIO.DATA.Utils;
-using TELVEVIO.DATA.Types.QueryGenerator;
-using TELVEVIO.DATA.Types.QueryGenerator.Parameter;
-using TELVEVIO.DATA.Types.QueryGenerator.Generator;
 
 namespace TORRITRA.BL.STM
 {
@@ -56,7 +52,7 @@ namespace TORRITRA.BL.STM
         {
             if (BELDEVAN.ExecutedIsServer)
             {
-                DataContainer result = DALCaller.DoExecute(RATES.BL.Helper.SBSystemCodes.stm,
+                DataContainer result = DALCaller.DoExecute(RATES.BL.STK.DALHash.STK,
                 SP_Load, new List<SP_Parameter>
             
                 {
@@ -98,7 +94,7 @@ namespace TORRITRA.BL.STM
 
             if (BELDEVAN.ExecutedIsServer)
             {
-                DataContainer dc = DALCaller.DoExecute(RATES.BL.Helper.SBSystemCodes.stm,
+                DataContainer dc = DALCaller.DoExecute(RATES.BL.STK.DALHash.STK,
                 SP_Save,
                 PrepareParameterlist(userId, t3Id, item.managerId));
 

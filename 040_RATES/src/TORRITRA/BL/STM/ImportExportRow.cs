@@ -5,9 +5,8 @@ using TORRITRA.BL.Interfaces.STM;
 using RATES.BL.STK;
 using RATES.DAL.Helper;
 using TELVEVIO.DATA.Utils;
-using TELVEVIO.IO.Serialze;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using RATES.BL.Helper;
 using System.Reflection;
 
@@ -629,7 +628,7 @@ namespace TORRITRA.BL.STM
             // never deleted here; the method returns false. Row must have its owning document set,
             // or ImportExport() is null and this throws.
             if (row == null ||
-                row.ImportExport().Type == TORRITRA.BL.STM.ImportExport.Types.Output ||
+                row.ImportExport().Type == (byte)TORRITRA.BL.STM.ImportExport.enumType.Export ||
                 row.ImportExport().PublicSerial > 0)
             {
                 return false;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using RATES.BL.Helper;
 using RATES.DAL.Helper;
 using TELVEVIO.DATA.Utils;
@@ -179,7 +179,7 @@ namespace TORRITRA.BL.STM
             if (BELDEVAN.ExecutedIsServer)
             {
                 DataContainer result = DALCaller.DoExecute(
-                    SBSystemCodes.stm,
+                    RATES.BL.STK.DALHash.STK,
                     SP_Load, new List<SP_Parameter>
                 {
                     new SP_Parameter("@T3Id", ParamType.Int, t3Id),
@@ -242,7 +242,7 @@ namespace TORRITRA.BL.STM
 
             if (BELDEVAN.ExecutedIsServer)
             {
-                DataContainer dc = DALCaller.DoExecute(RATES.BL.Helper.SBSystemCodes.stm,
+                DataContainer dc = DALCaller.DoExecute(RATES.BL.STK.DALHash.STK,
                 SP_Save,
                 PrepareParameterlist(userId, t3Id, stockId, item, forAllStocks));
 

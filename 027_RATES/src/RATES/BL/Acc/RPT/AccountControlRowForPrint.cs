@@ -2,17 +2,10 @@ using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.IO.Helper;
-using TELVEVIO.DATA.WindowFormItems;
 using TELVEVIO.DATA;
-using RA.WinHelper;
 using System.Windows.Forms;
-using RATES.BL.Persons3;
-using RATES.BL.Org;
 using RATES.BL.Cache;
 using RATES.BL.Helper;
-using RATES.BL.Acc.Bkhd;
-using Object = TELVEVIO.DATA.Types.Object;
-using Process = RATES.BL.STK.Helper.Process;
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using RATES.BL.Cache;
 using RTL = TELVEVIO.DATA.Types;
-using RMSG = TELVEVIO.IO.Helper.MSG;
 using RTLHD = TELVEVIO.DATA.Types.DataContainer;
  
 

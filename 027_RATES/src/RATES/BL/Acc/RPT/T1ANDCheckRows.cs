@@ -1,7 +1,6 @@
 using System;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.Collections;
-using TELVEVIO.DATA.Types.DataContainer;
+using static TELVEVIO.DATA.Types.DataContainer;
 using RATES.BL.Acc.Enums;
 
 namespace RATES.BL.Acc.RPT

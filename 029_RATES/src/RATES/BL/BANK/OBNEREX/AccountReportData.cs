@@ -12,7 +12,7 @@ using System;
 using System.Collections.Generic;
 using RATES.DAL.Common;
 using System.Data;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using MoeinResponse = TORRITRA.BL.BANK.OBNEREX.Moein.Response;
 
 namespace RATES.BL.BANK.OBNEREX

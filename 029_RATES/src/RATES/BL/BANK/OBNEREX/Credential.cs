@@ -2,7 +2,6 @@ using System;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.IO.Helper;
 using RATES.DAL.Helper;
-using TELVEVIO.DATA.Helper;
 using System.IO;
 using System.Data;
 using System.Net;
@@ -463,7 +462,7 @@ namespace RATES.BL.BANK.OBNEREX
             get { return Application.ApplicationConfigFolder + Credential.ConfigFileName; }
         }
         /// <summary>
-        /// Built-in fallback with the public service addresses and an empty username; it is created
+        /// Built-in fallback with the service addresses of the settings and an empty username; it is created
         /// once and shared.
         /// </summary>
         public static Credential Default
@@ -475,9 +474,9 @@ namespace RATES.BL.BANK.OBNEREX
                     _Default = new Credential("", Encryption.DefaultDecrypt(""), -1);
                     _Default.bankName = "OBNEREX";
                     _Default.token = "";
-                    _Default.authurl = "https://soa.rb24.ir/ServiceBase/Authentication.asmx";
-                    _Default.estelamurl = "https://soa.rb24.ir/estelamaccountnationid/service.asmx";
-                    _Default.payrollurl = "https://soa.rb24.ir/external/service.asmx";
+                    _Default.authurl = Properties.Settings.Default.TORRITRA_BL_BANK_ObnerexAthentication_Authentication;
+                    _Default.estelamurl = Properties.Settings.Default.TORRITRA_BL_BANK_ObnerexServices_Service;
+                    _Default.payrollurl = Properties.Settings.Default.TORRITRA_BL_BANK_ObnerexPayrollService_Service;
                 }
                 return _Default;
             }

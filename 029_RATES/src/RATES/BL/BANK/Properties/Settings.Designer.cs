@@ -18,7 +18,7 @@ namespace RATES.BL.BANK.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://soa.rb24.ir/servicebase/authentication.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/servicebase/authentication.asmx")]
         public string TORRITRA_BL_BANK_ObnerexAthentication_Authentication
         {
             get
@@ -30,7 +30,7 @@ namespace RATES.BL.BANK.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://soa.rb24.ir/estelamaccountnationid/service.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/estelamaccountnationid/service.asmx")]
         public string TORRITRA_BL_BANK_ObnerexServices_Service
         {
             get
@@ -42,7 +42,7 @@ namespace RATES.BL.BANK.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://soa.rb24.ir/external/service.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/external/service.asmx")]
         public string TORRITRA_BL_BANK_ObnerexPayrollService_Service
         {
             get
@@ -54,7 +54,7 @@ namespace RATES.BL.BANK.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://brefah.tookatech.ir/service.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/service.asmx")]
         public string RATES_BL_BANK_TookatechMoeinService_Service
         {
             get

@@ -63,6 +63,14 @@ namespace RATES.BL.STK.Enums
             { return AmortizationTypes.Direct; }
         }
 
+        /// <summary>
+        /// Descending is true and Direct false (Articles stores the type as IsDescending).
+        /// </summary>
+        public static explicit operator bool(AmortizationTypes type)
+        {
+            return !ReferenceEquals(type, null) && type.index == 0;
+        }
+
         const string S0 = "نزولي";
         static AmortizationTypes descending;
         public static AmortizationTypes Descending

@@ -508,7 +508,7 @@ namespace RATES.BL.STK.RPT
             // it is the chosen stock's Id.
             var firstLayer = AllStksbySetad && diviByStk ? -200 : (AllStksbySetad && diviByT3 ? -150 : (AllStksbySetad ? -100 : stk.Id));
 
-            DataContainer dc = DALCaller.DoExecute(BLModuleInfo.STK,
+            DataContainer dc = DALCaller.DoExecute(DALHash.STK,
                                                     SPNames.LoadRPT,
                                                     new SP_Parameter(ParamType.SmallDateTime, "@FromDate", System.Data.ParameterDirection.Input, fromDate),
                                                     new SP_Parameter(ParamType.SmallDateTime, "@ToDate", System.Data.ParameterDirection.Input, toDate.Date.AddDays(1)),//روز و قسمت زمان در نظر گرفته ميشه
@@ -553,7 +553,7 @@ namespace RATES.BL.STK.RPT
 
             var firstLayer = AllStksbySetad && diviByStk ? -200 : (AllStksbySetad && diviByT3 ? -150 : (AllStksbySetad ? -100 : stk.Id));
 
-            DataContainer dc = DALCaller.DoExecute(BLModuleInfo.STK,
+            DataContainer dc = DALCaller.DoExecute(DALHash.STK,
                                                     "USP_STK_RPT_ArticleActivity_New",
                                                     new SP_Parameter(ParamType.SmallDateTime, "@FromDate", System.Data.ParameterDirection.Input, fromDate),
                                                     new SP_Parameter(ParamType.SmallDateTime, "@ToDate", System.Data.ParameterDirection.Input, toDate.Date.AddDays(1)),
@@ -593,7 +593,7 @@ namespace RATES.BL.STK.RPT
             // stock id are sent.
             var firstLayer = AllStksbySetad && diviByStk ? -200 : (AllStksbySetad ? -100 : stk.Id);
 
-            DataContainer dc = DALCaller.DoExecute(BLModuleInfo.STK,
+            DataContainer dc = DALCaller.DoExecute(DALHash.STK,
                                                     SPNames.LoadRPT,
                                                     new SP_Parameter(ParamType.SmallDateTime, "@FromDate", System.Data.ParameterDirection.Input, fromDate),
                                                     new SP_Parameter(ParamType.SmallDateTime, "@ToDate", System.Data.ParameterDirection.Input, toDate.Date.AddDays(1)),//روز و قسمت زمان در نظر گرفته ميشه

@@ -284,7 +284,7 @@ namespace RATES.BL.STK.RPT
             {
                 if (BELDEVAN.ExecutedIsServer)
                 {
-                    DataContainer dc = DALCaller.DoExecute(BLModuleInfo.STK, SPLoad, ArticleExportReportCreator.GetParams(userT3, creator, IsAccrual));
+                    DataContainer dc = DALCaller.DoExecute(DALHash.STK, SPLoad, ArticleExportReportCreator.GetParams(userT3, creator, IsAccrual));
 
                     // No data gives null, not an empty list, so callers must check for null.
                     if (dc == null) return null;

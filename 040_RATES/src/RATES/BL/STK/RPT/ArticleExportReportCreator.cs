@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.SM;
 using RATES.BL.Interfaces.ORG;
 using RATES.BL.STK.Enums;
 using RATES.DAL.Helper;
@@ -133,11 +132,11 @@ namespace RATES.BL.STK.RPT
 		}
 
 		/// <summary>
-		/// True for every DateType except NotUsed; the dates are still sent when this is false.
+		/// True for every DateType except WithoutDate; the dates are still sent when this is false.
 		/// </summary>
 		public bool UseDate
 		{
-			get{return dateType != (byte) ArticleReportDateTypes.NotUsed;}
+			get{return dateType != (byte) ArticleReportDateTypes.WithoutDate;}
 		}
 		public bool UseUserDate
 		{

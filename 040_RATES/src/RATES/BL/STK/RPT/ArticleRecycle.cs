@@ -8,7 +8,6 @@ using RATES.BL.Helper;
 using RATES.BL.Interfaces.ORG;
 using RATES.BL.STK.Enums;
 using RATES.DAL.Helper;
-using RATES.BL.STK.ETE;
 
 namespace RATES.BL.STK.RPT
 {

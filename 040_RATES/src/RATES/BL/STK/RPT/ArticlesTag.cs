@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Reflection;
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Types.SP;
 using RATES.BL.Helper;
 using RATES.BL.Interfaces.ORG;
 using RATES.DAL.Helper;
-using TELVEVIO.DATA.Types.SM;
 
 
 namespace RATES.BL.STK.RPT

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Helper;
 
 namespace TORRITRA.BL.BANK.OBNEREX.Moein
 {
