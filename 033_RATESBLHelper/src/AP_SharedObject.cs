@@ -156,7 +156,7 @@ namespace RATES.BL.Helper
                 }
                 catch (Exception ex)
                 {
-                    return ex;
+                    return ex.InnerException ?? ex;   // the method's own exception, not the reflection wrapper
                 }
                 if (method != null && method.ReturnType == typeof(void))
                 {

@@ -21,7 +21,7 @@ namespace RATES.Tests
     /// The data path as the APS uses it, inside this process: the SQL Server stand-in and the DS's remoting object,
     /// each on a free port, set up as the DS sets them up; DALCaller finds the DS through the channel file it reads.
     /// </summary>
-    public sealed class DataLayerFixture : IDisposable
+    public class DataLayerFixture : IDisposable
     {
         readonly TcpListener sql = new TcpListener(IPAddress.Loopback, 0);
         readonly string runFolder = Path.Combine(Path.GetTempPath(), "rates-tests-" + Guid.NewGuid().ToString("N"));
@@ -36,6 +36,7 @@ namespace RATES.Tests
             app.GetField("applicationConfigFolder", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, string.Empty);
             sql.Start();
             var db = new Database();
+            db.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.json"));
             new Thread(() => Serve(db)) { IsBackground = true }.Start();
             int sqlPort = ((IPEndPoint)sql.LocalEndpoint).Port;
             ConnectionItem.CreateMasterConnection(new ConnectionProperties(true, "127.0.0.1," + sqlPort, "dbRATES", "sa", "", false, "", 30));
@@ -67,7 +68,7 @@ namespace RATES.Tests
             }
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             ChannelServices.UnregisterChannel(channel);
             sql.Stop();
@@ -75,9 +76,9 @@ namespace RATES.Tests
         }
     }
 
-    /// <summary>Tests that talk to the data server run one at a time, with one fixture.</summary>
+    /// <summary>Tests that talk to the data server or the APS run one at a time, with one fixture.</summary>
     [CollectionDefinition("Data server")]
-    public class DataServerCollection : ICollectionFixture<DataLayerFixture>
+    public class DataServerCollection : ICollectionFixture<ServerFixture>
     {
     }
 

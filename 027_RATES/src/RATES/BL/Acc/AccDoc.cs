@@ -1505,6 +1505,9 @@ namespace RATES.BL.Acc
             }
             foreach (AccDocRow dr in doc.Rows)
             {
+                // Rows lose their Doc when the voucher crosses to the APS ([NonSerialized]), and a row without
+                // one ignores amount changes; it is set again so that the rounding below takes effect there too.
+                dr.Doc = doc;
                 // Amounts are rounded to whole units in place before they are summed. The rows
                 // therefore leave here changed, and the balance test compares rounded totals. For
                 // example, 100.4 debit against 100.6 credit becomes 100 against 101, which fails.

@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using BalanceReport;
+using BalanceReport.Reports;
+using RATES.BL.Acc;
+using RATES.BL.Acc.Enums;
+using RATES.BL.Helper;
+using RATES.BL.ORG;
+using RATES.DAL.Helper;
+using TELVEVIO.DATA.Types;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// Accounting (026, 027, 008) as the client reaches it: accounts, vouchers and detailed accounts through the APS
+    /// and DS of ServerFixture, and the C# rules those jobs rest on.
+    /// </summary>
+    [Collection("Data server")]
+    public class AccTests
+    {
+        const byte ActiveYear = 3;
+        static readonly Lazy<Dictionary<string, int>> Codes = new Lazy<Dictionary<string, int>>(LogInAndSeedCodes);
+
+        /// <summary>
+        /// The user logs in as frmLogin does, and the chart of accounts is there as an install has it: groups under
+        /// the no-parent marker -100, each code under its parent's id. "110102" needs a detailed account (HT).
+        /// </summary>
+        static Dictionary<string, int> LogInAndSeedCodes()
+        {
+            BELDEVAN.SetThisRunTime();
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, ActiveYear, "m", 0));
+            var ids = new Dictionary<string, int>();
+            foreach (string code in new[] { "1", "11", "1101", "110101", "110102", "9", "91", "9101", "910101" })
+            {
+                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
+                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
+                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
+                    new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
+                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
+                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]),
+                    new SP_Parameter("@HT1", ParamType.Bit, code == "110102"));
+                ids[code] = (int)saved.GetCurrent()["Id"].Value;
+            }
+            return ids;
+        }
+
+        static AccCode Code(string code)
+        {
+            Assert.NotNull(Codes.Value);
+            return AccCode.LoadByCode(code);
+        }
+
+        /// <summary>A voucher as the voucher screen fills it: one new row per amount.</summary>
+        static AccDoc Voucher(params (string code, double bed, double bes)[] rows)
+        {
+            var doc = new AccDoc { Detail = "سند آزمايشي" };
+            foreach (var r in rows)
+            {
+                AccDocRow row = doc.GetNewAddedRow();
+                row.ACCCode = Code(r.code);
+                row.Bed = r.bed;
+                row.Bes = r.bes;
+            }
+            return doc;
+        }
+
+        [Fact]
+        public void AccountHierarchy_ParentsAndLevelPrefixes()
+        {
+            AccCode leaf = Code("110101");
+
+            Assert.Equal(new[] { "1", "11", "1101", "110101" }, AccCode.GetParentLists(leaf).Select(c => c.Code));
+            Assert.Equal("11", leaf.CodeK().Code);
+            Assert.Equal(Codes.Value["1101"], leaf.CodeM().Id);
+            Assert.Equal(new[] { "1", "11", "1101", "110101" }, AccCode.AllLevelsBySort.Select(leaf.GetCodeForLevel));
+            Assert.Equal("", Code("1101").GetCodeForLevel(AccCode.LastLevel));
+            // A five-digit code finds the first last-level code that starts with it.
+            Assert.Equal("110101", AccCode.LoadByCode("11010").Code);
+            Assert.Null(AccCode.LoadByCode("110109"));
+        }
+
+        [Fact]
+        public void Voucher_WithTwoRows_IsSavedThroughApsAndDs()
+        {
+            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            AccDoc doc = Voucher(("110101", 1500, 0), ("110101", 0, 1500));
+
+            Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
+
+            Assert.True(doc.Id > 0);
+            Assert.All(doc.Rows, r => Assert.True(r.Id > 0));
+            DataContainer stored = DALCaller.DoExecute(10301, "usp_ACC_Load_DocRow", new SP_Parameter("@DId", ParamType.BigInt, doc.Id));
+            var rows = stored.AllRows().Where(r => Convert.ToInt32(r["RowNo"].Value) > 0).ToList();
+            Assert.Equal(new[] { 1, 2 }, rows.Select(r => Convert.ToInt32(r["RowNo"].Value)));
+            Assert.Equal(rows.Sum(r => Convert.ToDouble(r["Bed"].Value)), rows.Sum(r => Convert.ToDouble(r["Bes"].Value)));
+        }
+
+        /// <summary>
+        /// Debit must equal credit once amounts are rounded to whole units; the server refuses a voucher that does
+        /// not, and names the difference. A draft (state 0) is not checked.
+        /// </summary>
+        [Fact]
+        public void UnbalancedVoucher_IsRefused_ButADraftIsNotChecked()
+        {
+            AccDoc doc = Voucher(("110101", 1000.4, 0), ("110101", 0, 900.6));
+
+            Exception e = Assert.ThrowsAny<Exception>(() => doc.Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
+            Assert.Contains("اين سند بالانس نيست", e.Message);
+            Assert.Contains("99 بدهکار", e.Message);
+            Assert.True(doc.Id < 1);
+
+            doc.setState(DocStateTypes.PreDoc);
+            AccDoc.Validate(doc);
+        }
+
+        /// <summary>Each row's own checks, and the control accounts (code 9...) balancing apart from the rest.</summary>
+        [Theory]
+        [InlineData("one row", "سند فاقد تعداد رديف مجاز است")]
+        [InlineData("empty row", "براي رديف 2 مبلغ معتبر شناسائي نشد.")]
+        [InlineData("no detailed account", "براي رديف 1 تفصيل يک معتبر شناسائي نشد.")]
+        [InlineData("control account", "حساب\u200Fهاي انتظامي و کنترلي در اين سند بالانس نيست")]
+        public void Validate_RefusesABalancedVoucher_WithABadRow(string fault, string message)
+        {
+            AccDoc doc =
+                fault == "one row" ? Voucher(("110101", 500, 500)) :
+                fault == "empty row" ? Voucher(("110101", 500, 0), ("110101", 0, 0), ("110101", 0, 500)) :
+                fault == "no detailed account" ? Voucher(("110102", 500, 0), ("110101", 0, 500)) :
+                Voucher(("910101", 500, 0), ("110101", 0, 500));
+            doc.setState(DocStateTypes.NeedAudit);
+
+            Exception e = Assert.ThrowsAny<Exception>(() => AccDoc.Validate(doc));
+
+            Assert.StartsWith(message, e.Message);
+        }
+
+        /// <summary>Rows of one account are summed, and with MregVals a row holding debit and credit keeps only the difference.</summary>
+        [Fact]
+        public void MergeDocRows_SumsAnAccount_AndNetsDebitAgainstCredit()
+        {
+            AccDoc doc = Voucher(("110101", 700, 0), ("910101", 0, 400), ("110101", 0, 300));
+            doc.Rows[1].Detail = "other";
+
+            AccDoc summed = AccDoc.MergeDocRows(doc, false, false, false, false, false, false, false, false, false, false);
+            AccDoc netted = AccDoc.MergeDocRows(doc, false, false, false, false, false, false, false, false, false, true);
+
+            Assert.Equal(new[] { (700.0, 300.0), (0.0, 400.0) }, summed.Rows.Select(r => (r.Bed, r.Bes)));
+            Assert.Equal(new[] { (400.0, 0.0), (0.0, 400.0) }, netted.Rows.Select(r => (r.Bed, r.Bes)));
+            Assert.Equal(3, doc.Rows.Count);
+            Assert.Equal(700, doc.Rows[0].Bed);
+        }
+
+        /// <summary>
+        /// The trial balance row as GetDaftarKol finishes each loaded row (usp_Reports_Trz has no answer in the
+        /// stand-in, so SetCalc is reached directly): the period is the total less the earlier part, the remainder
+        /// sits on the larger side, and the title names the 4, 6 or 8 columns and the level.
+        /// </summary>
+        [Theory]
+        [InlineData(0, 1, 1000, 300, "تراز چهار ستوني كل", 700, 0)]
+        [InlineData(1, 2, 300, 1000, "تراز شش ستوني معين", 0, 700)]
+        [InlineData(2, 3, 800, 800, "تراز هشت ستوني جزء معين", 0, 0)]
+        public void TrialBalanceRow_PeriodAndRemainder(int reportType, int level, long bed, long bes, string title, long remainBed, long remainBes)
+        {
+            var row = new RecordDaftarKol { Bed = bed + 200, BeforeBed = 200, Bes = bes + 50, BeforeBes = 50 };
+            MethodInfo setCalc = typeof(RequestDaftarKol).GetMethod("SetCalc", BindingFlags.NonPublic | BindingFlags.Static);
+
+            setCalc.Invoke(null, new object[] { row, level, reportType, "واحد" });
+
+            Assert.Equal(title, row.HeaderName);
+            Assert.Equal((bed, bes), (row.FinalBed, row.FinalBes));
+            Assert.Equal((remainBed, remainBes), (row.RemainBed, row.RemainBes));
+        }
+
+        /// <summary>
+        /// A detailed account goes through the APS to usp_ACC_Save_T1. The program finds it again through
+        /// usp_ACC_Load_T1List / _T1ByCode, other subjects in the stand-in, so the stored row is read by its own subject.
+        /// </summary>
+        [Fact]
+        public void DetailedAccount_IsSavedThroughApsAndDs()
+        {
+            Assert.NotNull(Codes.Value);
+            var t1 = new T1 { Code = "10001", Name = "بانک ملي" };
+
+            int id = T1.Save(t1, BELDEVAN.Client.IDofLogedUser);
+
+            Assert.True(id > 0);
+            DataContainer stored = DALCaller.DoExecute(10301, "usp_ACC_Load_T1", new SP_Parameter("@Id", ParamType.Int, id));
+            Assert.Equal("10001", stored.GetCurrent()["Code"].Value);
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using OfficeOpenXml;
+using RATES.BL.RP;
+using RATES.BL.RP.BankCoding;
+using RATES.DAL.Helper;
+using TELVEVIO.DATA.Types;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>Receipts and payments: cheque books and cheques, the bank statement import from a sheet, and a bank service call.</summary>
+    [Collection("Data server")]
+    public class RPTests
+    {
+        [Fact]
+        public void CheckBook_IsSavedAndLoadedBackForItsBank()
+        {
+            var book = new CheckBook(1, 7) { FromSerial = 1001, SerialText = "A" };
+            book.PagesCount = 25;
+
+            Assert.True(book.Save(1));
+
+            CheckBook loaded = CheckBook.LoadAllForBank(1, 7).Single();
+            Assert.Equal(book.Id, loaded.Id);
+            Assert.Equal(1025, loaded.ToSerial);
+            Assert.Equal(25, loaded.CheckCounts);
+            Assert.Equal("1001A", loaded.FirstCheckSerial);
+        }
+
+        [Fact]
+        public void CheckList_Save_SendsOnlyChangedLeaves_AndGivesTheSayadTypeToTheLastOne()
+        {
+            var unchanged = new Check();
+            var first = new Check { Value = 500000 };
+            var last = new Check { Value = 750000 };
+
+            Assert.True(Check.Save(new List<Check> { first, unchanged, last }, 1, 9));
+
+            List<DataContainer.DataRow> rows = DALCaller.DoExecute(10301, "usp_RP_Load_UpdateCheck").AllRows();
+            Assert.Equal(new object[] { 500000.0, 750000.0 }, rows.Select(r => r["Value"].Value).ToArray());
+            Assert.Equal(new object[] { -1, 9 }, rows.Select(r => r["SayadT1Id"].Value).ToArray());
+        }
+
+        [Fact]
+        public void SheetImport_SlicesCells_AndSplitsOneAmountColumnBySign()
+        {
+            string path = Sheet(ws =>
+            {
+                ws.Cells["A1"].Value = "Balance"; ws.Cells["B1"].Value = 9000000;
+                ws.Cells["A2"].Value = "1402/01/15"; ws.Cells["B2"].Value = 1500000; ws.Cells["C2"].Value = "REF12345";
+                ws.Cells["A3"].Value = "1402/01/16"; ws.Cells["B3"].Value = -200; ws.Cells["C3"].Value = "REF9";
+            });
+            var coding = new BankCodingData
+            {
+                ExcelSetting = new BankCodingData.ExcelSettingState { StartRow = 2 },
+                ExcelDate = new BankCodingData.ExcelState { Column = "A" },
+                ExcelBed = new BankCodingData.ExcelState { Column = "B", Character = "" },
+                ExcelBes = new BankCodingData.ExcelState { Column = "B", Character = "" },
+                ExcelCheckNumber = new BankCodingData.ExcelState { Column = "C", Start = 4, Length = 5 },
+            };
+
+            coding.GetExcelResult(path, "", "B1");
+
+            Assert.Equal(2, coding.views.Count);
+            Assert.Equal(new[] { "1,500,000", "0" }, coding.views.Select(v => v.strAmount).ToArray());
+            Assert.Equal(new[] { "0", "200" }, coding.views.Select(v => v.strBed).ToArray());
+            Assert.Equal(new[] { "12345", "" }, coding.views.Select(v => v.strCheckNumber).ToArray());
+            Assert.Equal("9,000,000", coding.views[0].strInventory);
+            Assert.Same(coding.views, coding.GetExcelAvailableResult());
+        }
+
+        [Fact]
+        public void SheetImport_RejectsARowWithoutAFullDate()
+        {
+            string path = Sheet(ws =>
+            {
+                ws.Cells["A1"].Value = "1402/01/15"; ws.Cells["B1"].Value = 100;
+                ws.Cells["A2"].Value = "1402/1/16"; ws.Cells["B2"].Value = 100;
+            });
+            var coding = new BankCodingData
+            {
+                ExcelSetting = new BankCodingData.ExcelSettingState { StartRow = 1 },
+                ExcelDate = new BankCodingData.ExcelState { Column = "A" },
+                ExcelBed = new BankCodingData.ExcelState { Column = "B", Character = "" },
+                ExcelBes = new BankCodingData.ExcelState { Column = "B", Character = "" },
+            };
+            coding.GetExcelResult(path, "0", "");
+
+            Exception e = Assert.ThrowsAny<Exception>(() => coding.GetExcelAvailableResult());
+
+            Assert.Equal("رديف : 2\nتاريخ معتبر نيست", e.Message);
+        }
+
+        [Fact]
+        public void StatementRequest_ReachesTheRefusingService_AndIsReported()
+        {
+            // the statement service's settings, stored through their SAVE procedure as an install's would be (Credential.SaveToDB
+            // keeps only the OBNEREX entry); AuthUrl is not https, so the service address stays the setting's, on this machine
+            DALCaller.DoExecute(10301, "USP_LINK_BANK_SAVE_ConnectionData",
+                new SP_Parameter(ParamType.NVarChar, "BankName", ParameterDirection.Input, "OBNEREXMoeinService"),
+                new SP_Parameter(ParamType.NVarChar, "Username", ParameterDirection.Input, "user"),
+                new SP_Parameter(ParamType.NVarChar, "Password", ParameterDirection.Input, "pass"),
+                new SP_Parameter(ParamType.NVarChar, "AuthUrl", ParameterDirection.Input, "service"));
+            var errors = new List<Exception>();
+
+            CHConflict.LoadAndSaveBankRefaahData(errors.Add, null, 1, 1403, 14030100, 14030101, 1234567890, 1);
+
+            WebException refused = Assert.IsType<WebException>(Assert.Single(errors));
+            Assert.Equal(WebExceptionStatus.ConnectFailure, refused.Status);
+            Assert.Empty(DALCaller.DoExecute(10301, "USP_LINK_BANK_LOAD_AccountReportData").Data);
+        }
+
+        static string Sheet(Action<ExcelWorksheet> fill)
+        {
+            // in the fixture's program folder, which goes with it
+            string path = Path.Combine(TELVEVIO.IO.Helper.Application.AppRunPath, "statement-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var package = new ExcelPackage())
+            {
+                fill(package.Workbook.Worksheets.Add("Statement"));
+                package.SaveAs(new FileInfo(path));
+            }
+            return path;
+        }
+    }
+}
