@@ -53,6 +53,13 @@ namespace RATES.Tests
         }
 
         [Fact]
+        public void AnUnfilledDateTimeStillConverts()
+        {
+            // 028's report rows convert dates that the database left NULL (DateTime's default).
+            Assert.Equal("0001/01/01", ((HSDate)default(DateTime)).ToString("YYYY/MM/DD"));
+        }
+
+        [Fact]
         public void EqualityIsNullSafeAndByMiladi()
         {
             HSDate a = new HSDate(1402, 1, 1, true), none = null;

@@ -135,10 +135,12 @@ namespace TELVEVIO.DATA.Types
         #region Property
 
         public DateTime Miladi { get { return miladi; } }
-        public int Year { get { return pc.GetYear(miladi); } }
-        public int Month { get { return pc.GetMonth(miladi); } }
-        public int Day { get { return pc.GetDayOfMonth(miladi); } }
-        public int DayOfYear { get { return pc.GetDayOfYear(miladi); } }
+        public int Year { get { return pc.GetYear(InCalendar); } }
+        public int Month { get { return pc.GetMonth(InCalendar); } }
+        public int Day { get { return pc.GetDayOfMonth(InCalendar); } }
+        public int DayOfYear { get { return pc.GetDayOfYear(InCalendar); } }
+        /// <summary>An unfilled DateTime (before the calendar's first day) reads as that first day, 0001/01/01.</summary>
+        private DateTime InCalendar { get { return miladi < pc.MinSupportedDateTime ? pc.MinSupportedDateTime : miladi; } }
         public int DaysInMonth { get { return pc.GetDaysInMonth(Year, Month); } }
         /// <summary>Two-digit year (1402 gives 2).</summary>
         public int YY { get { return Year % 100; } }
