@@ -78,6 +78,8 @@ namespace SqlServerStandIn
     /// USP_ORG_SAVE_PERSONNEL is SAVE on table ORG_PERSONNEL. SAVE upserts a row from the parameters (key Id);
     /// LOAD, LOADS, SEARCH, RPT return the rows whose columns equal every non-null input parameter that names
     /// a column; DEL deletes those rows. Any other procedure answers nothing. Callers lock the instance.
+    /// A LOAD (not a SAVE or DEL) whose subject names no table uses the longest table name its subject starts with
+    /// (ACC_DOCBYID -> ACC_DOC), and a parameter of -100 (the BL cache's "any") filters nothing.
     /// </summary>
     class Database
     {
@@ -103,7 +105,12 @@ namespace SqlServerStandIn
             {
                 return new ProcResult();
             }
-            tables.TryGetValue(subject, out Table table);
+            if (!tables.TryGetValue(subject, out Table table) && verb != "SAVE" && verb != "DEL")
+            {
+                // USP_ACC_LOAD_DOCBYID reads ACC_DOC: the longest table name the subject starts with.
+                table = tables.Values.Where(t => subject.StartsWith(t.Name, StringComparison.OrdinalIgnoreCase))
+                    .OrderByDescending(t => t.Name.Length).FirstOrDefault();
+            }
             switch (verb)
             {
                 case "SAVE": return Save(subject, table, ps, undo);
@@ -235,13 +242,13 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// The rows whose columns equal every non-null input parameter that names a column. A value that does not
-        /// convert to its column's type (-100 for a tinyint column, say) equals no row.
+        /// The rows whose columns equal every non-null input parameter that names a column, but for -100 (the BL
+        /// cache's "any"). A value that does not convert to its column's type equals no row.
         /// </summary>
         static IEnumerable<Dictionary<string, object>> Matching(Table table, List<Param> ps)
         {
             var filters = new List<KeyValuePair<string, object>>();
-            foreach (Param p in ps.Where(p => !p.Output && p.Value != null))
+            foreach (Param p in ps.Where(p => !p.Output && p.Value != null && !(IsNumber(p.Value) && Convert.ToDecimal(p.Value) == -100)))
             {
                 Column col = table.Column(p.Column);
                 if (col == null) continue;

@@ -56,6 +56,7 @@ namespace RATES.Tests
         /// <summary>A voucher as the voucher screen fills it: one new row per amount.</summary>
         static AccDoc Voucher(params (string code, double bed, double bes)[] rows)
         {
+            Assert.NotNull(Codes.Value);   // logged in first: a new voucher takes the user's unit
             var doc = new AccDoc { Detail = "سند آزمايشي" };
             foreach (var r in rows)
             {
@@ -93,10 +94,11 @@ namespace RATES.Tests
 
             Assert.True(doc.Id > 0);
             Assert.All(doc.Rows, r => Assert.True(r.Id > 0));
-            DataContainer stored = DALCaller.DoExecute(10301, "usp_ACC_Load_DocRow", new SP_Parameter("@DId", ParamType.BigInt, doc.Id));
-            var rows = stored.AllRows().Where(r => Convert.ToInt32(r["RowNo"].Value) > 0).ToList();
-            Assert.Equal(new[] { 1, 2 }, rows.Select(r => Convert.ToInt32(r["RowNo"].Value)));
-            Assert.Equal(rows.Sum(r => Convert.ToDouble(r["Bed"].Value)), rows.Sum(r => Convert.ToDouble(r["Bes"].Value)));
+            AccDoc loaded = AccDoc.LoadById(doc.Id);
+            Assert.Equal("سند آزمايشي", loaded.Detail);
+            var rows = loaded.RowsLoaded.Where(r => r.RowNo > 0).ToList();
+            Assert.Equal(new[] { (1, 1500.0, 0.0), (2, 0.0, 1500.0) }, rows.Select(r => (r.RowNo, r.Bed, r.Bes)));
+            Assert.Contains(DocListItem.LoadList(T3.GetById(loaded.T3Id), loaded.State, ActiveYear), item => item.Id == doc.Id);
         }
 
         /// <summary>
@@ -174,12 +176,9 @@ namespace RATES.Tests
             Assert.Equal((remainBed, remainBes), (row.RemainBed, row.RemainBes));
         }
 
-        /// <summary>
-        /// A detailed account goes through the APS to usp_ACC_Save_T1. The program finds it again through
-        /// usp_ACC_Load_T1List / _T1ByCode, other subjects in the stand-in, so the stored row is read by its own subject.
-        /// </summary>
+        /// <summary>A detailed account goes through the APS to usp_ACC_Save_T1 and is found again by id and by code.</summary>
         [Fact]
-        public void DetailedAccount_IsSavedThroughApsAndDs()
+        public void DetailedAccount_IsSavedAndFoundAgainThroughApsAndDs()
         {
             Assert.NotNull(Codes.Value);
             var t1 = new T1 { Code = "10001", Name = "بانک ملي" };
@@ -187,8 +186,8 @@ namespace RATES.Tests
             int id = T1.Save(t1, BELDEVAN.Client.IDofLogedUser);
 
             Assert.True(id > 0);
-            DataContainer stored = DALCaller.DoExecute(10301, "usp_ACC_Load_T1", new SP_Parameter("@Id", ParamType.Int, id));
-            Assert.Equal("10001", stored.GetCurrent()["Code"].Value);
+            Assert.Equal("بانک ملي", T1.GetById(id).Name);
+            Assert.Equal(id, T1.LoadByCode(t1.T3Id, "10001").Id);
         }
     }
 }

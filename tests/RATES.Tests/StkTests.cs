@@ -50,6 +50,31 @@ namespace RATES.Tests
             Assert.Equal(new object[] { good.Id, 3.0, 1 }, new object[] { loadedRow.GoodsId, loadedRow.Quantity, loadedRow.RowNo });
         }
 
+        /// <summary>
+        /// A goods receipt goes through the APS to usp_STK_Save_GoodsImport / _GoodsImportRows and is listed again
+        /// for its unit, kind and month (usp_STK_Load_GoodsImport).
+        /// </summary>
+        [Fact]
+        public void GoodsReceipt_IsSavedIntoAStock_AndListedForItsMonth()
+        {
+            var stock = new Stock { Code = "13", Name = "انبار ورودي", T3Id = 1 };
+            Assert.True(stock.Save(1));
+            Articles good = Articles.Save(new Articles(null) { Code = "1002", Name = "خودكار" }, 1, 1);
+            var receipt = new GoodsImport { StockId = stock.Id, T3Id = 1, ImportKindIndex = (byte)ImportKind.Purchase.Index, Description = "خريد ماهانه" };
+            GoodsImportRow row = receipt.GetNewRow();
+            row.GoodsId = good.Id;
+            row.Quantity = 4;
+
+            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+
+            Assert.True(receipt.Save(1, false));
+
+            GoodsImport listed = Assert.Single(GoodsImport.LoadImportsForOneMM(1, stock.Id, receipt.YY, receipt.MM, ImportKind.Purchase),
+                i => i.Id == receipt.Id);
+            Assert.Equal(new object[] { stock.Id, "خريد ماهانه" }, new object[] { listed.StockId, listed.Description });
+        }
+
         [Fact]
         public void Measure_IsFoundById_ThroughMeasureHelper()
         {
