@@ -1,4 +1,4 @@
-// Stands in for the old data access helper that 003 (DUser) calls, from a library not in the tree: a procedure run with positional values.
+// the old data access helper that 003 (DUser) calls, from a library not in the tree: a procedure run with positional values.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Stands in for the defaults of the StorageConnection library (a binary-only DLL): the settings a new data server starts with.
+// the defaults of the StorageConnection library (a binary-only DLL): the settings a new data server starts with.
 using StorageConnection.SQL;
 
 namespace StorageConnection

@@ -1,4 +1,4 @@
-// Stands in for the data layer's connection codes that 029 names (RATES.DAL.Common.Enums.ConnectionType), not in the tree.
+// the data layer's connection codes that 029 names (RATES.DAL.Common.Enums.ConnectionType), not in the tree.
 namespace RATES.DAL.Common.Enums
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.AST.AST_CardRPTBase, one asset card as the card lists show it (written from its callers).
+// RATES.BL.AST.AST_CardRPTBase, one asset card as the card lists show it (written from its callers).
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.AST.AST_CardRPTBaseAmor, a card row of the amortization reports (written from its callers).
+// RATES.BL.AST.AST_CardRPTBaseAmor, a card row of the amortization reports (written from its callers).
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.AST.HistoryTypes, the kind of a card's history row (written from its callers).
+// RATES.BL.AST.HistoryTypes, the kind of a card's history row (written from its callers).
 using System;
 using TELVEVIO.DATA.Types;
 

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.AST.StoredHistory, one stored amortization snapshot of a card (written from its callers).
+// RATES.BL.AST.StoredHistory, one stored amortization snapshot of a card (written from its callers).
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.BGT.BgtPredictState, the stored state of a forecast row (not in the tree); BgtPredict maps PredictState onto it.
+// RATES.BL.BGT.BgtPredictState, the stored state of a forecast row (not in the tree); BgtPredict maps PredictState onto it.
 namespace RATES.BL.BGT
 {
     /// <summary>

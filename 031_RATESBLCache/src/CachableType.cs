@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Cache.CachableType (not in the tree): type ids of cached lists, for clearing them by id.
+// RATES.BL.Cache.CachableType (not in the tree): type ids of cached lists, for clearing them by id.
 namespace RATES.BL.Cache
 {
     /// <summary>The ids that TypeIdCollection gives the cached types.</summary>

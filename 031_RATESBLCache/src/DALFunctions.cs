@@ -1,4 +1,4 @@
-// Stands in for RATES.DALFunctions.DALFunctions, the data layer's request codes that the cache sends (not in the tree).
+// RATES.DALFunctions.DALFunctions, the data layer's request codes that the cache sends (not in the tree).
 namespace RATES.DALFunctions
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Helper.BLCodeHelper (not in the tree): the request codes of the business modules.
+// RATES.BL.Helper.BLCodeHelper (not in the tree): the request codes of the business modules.
 namespace RATES.BL.Helper
 {
     public static class BLCodeHelper

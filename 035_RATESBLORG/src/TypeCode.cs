@@ -1,4 +1,4 @@
-// Stands in for the request codes of the ORG module (RATES.BL.ORG.TypeCode), which no file of the tree holds.
+// the request codes of the ORG module (RATES.BL.ORG.TypeCode), which no file of the tree holds.
 namespace RATES.BL.ORG
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.ACC.IAccCode of the RATES.BL.Interfaces library (not in the tree); RATES.BL.Acc.AccCode implements it.
+// RATES.BL.Interfaces.ACC.IAccCode of the RATES.BL.Interfaces library (not in the tree); RATES.BL.Acc.AccCode implements it.
 namespace RATES.BL.Interfaces.ACC
 {
     /// <summary>

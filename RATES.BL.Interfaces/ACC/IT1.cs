@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.ACC.IT1 of the RATES.BL.Interfaces library (not in the tree); RATES.BL.Acc.T1 implements it.
+// RATES.BL.Interfaces.ACC.IT1 of the RATES.BL.Interfaces library (not in the tree); RATES.BL.Acc.T1 implements it.
 using TELVEVIO.DATA.Interfaces;
 
 namespace RATES.BL.Interfaces.ACC

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.AST.ICard of the RATES.BL.Interfaces library (not in the tree); RATES.BL.AST.Card implements it.
+// RATES.BL.Interfaces.AST.ICard of the RATES.BL.Interfaces library (not in the tree); RATES.BL.AST.Card implements it.
 using TELVEVIO.DATA.Types;
 
 namespace RATES.BL.Interfaces.AST

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.AST.ICardInitiallItems of the RATES.BL.Interfaces library (not in the tree); RATES.BL.AST.CardInitiallItems implements it.
+// RATES.BL.Interfaces.AST.ICardInitiallItems of the RATES.BL.Interfaces library (not in the tree); RATES.BL.AST.CardInitiallItems implements it.
 namespace RATES.BL.Interfaces.AST
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.CRDT.ICreditSource of the RATES.BL.Interfaces library (not in the tree); RATES.BL.CRDT.CreditSource implements it.
+// RATES.BL.Interfaces.CRDT.ICreditSource of the RATES.BL.Interfaces library (not in the tree); RATES.BL.CRDT.CreditSource implements it.
 namespace RATES.BL.Interfaces.CRDT
 {
     /// <summary>

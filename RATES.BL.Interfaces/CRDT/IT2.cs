@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.CRDT.IT2 of the RATES.BL.Interfaces library (not in the tree); RATES.BL.CRDT.T2 implements it.
+// RATES.BL.Interfaces.CRDT.IT2 of the RATES.BL.Interfaces library (not in the tree); RATES.BL.CRDT.T2 implements it.
 namespace RATES.BL.Interfaces.CRDT
 {
     /// <summary>

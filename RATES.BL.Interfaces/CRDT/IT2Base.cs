@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.CRDT.IT2Base of the RATES.BL.Interfaces library (not in the tree); RATES.BL.CRDT.T2Base implements it.
+// RATES.BL.Interfaces.CRDT.IT2Base of the RATES.BL.Interfaces library (not in the tree); RATES.BL.CRDT.T2Base implements it.
 namespace RATES.BL.Interfaces.CRDT
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.ORG.IAccessControl of the RATES.BL.Interfaces library (not in the tree); RATES.BL.ORG.AccessControl implements it.
+// RATES.BL.Interfaces.ORG.IAccessControl of the RATES.BL.Interfaces library (not in the tree); RATES.BL.ORG.AccessControl implements it.
 namespace RATES.BL.Interfaces.ORG
 {
     /// <summary>

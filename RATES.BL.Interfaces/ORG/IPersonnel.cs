@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.ORG.IPersonnel of the RATES.BL.Interfaces library (not in the tree); RATES.BL.ORG.Personnel implements it.
+// RATES.BL.Interfaces.ORG.IPersonnel of the RATES.BL.Interfaces library (not in the tree); RATES.BL.ORG.Personnel implements it.
 namespace RATES.BL.Interfaces.ORG
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.ORG.IT3 of the RATES.BL.Interfaces library (not in the tree); RATES.BL.ORG.T3 implements it.
+// RATES.BL.Interfaces.ORG.IT3 of the RATES.BL.Interfaces library (not in the tree); RATES.BL.ORG.T3 implements it.
 using TELVEVIO.DATA.Interfaces;
 
 namespace RATES.BL.Interfaces.ORG

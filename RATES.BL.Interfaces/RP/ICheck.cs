@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.RP.ICheck of the RATES.BL.Interfaces library (not in the tree); RATES.BL.RP.Check implements it.
+// RATES.BL.Interfaces.RP.ICheck of the RATES.BL.Interfaces library (not in the tree); RATES.BL.RP.Check implements it.
 namespace RATES.BL.Interfaces.RP
 {
     /// <summary>

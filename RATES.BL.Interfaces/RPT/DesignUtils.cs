@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.RPT.DesignUtils of the RATES.BL.Interfaces library (not in the tree); the accounting document reports implement it.
+// RATES.BL.Interfaces.RPT.DesignUtils of the RATES.BL.Interfaces library (not in the tree); the accounting document reports implement it.
 namespace RATES.BL.Interfaces.RPT
 {
     /// <summary>

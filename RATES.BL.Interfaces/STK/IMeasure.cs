@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.STK.IMeasure of the RATES.BL.Interfaces library (not in the tree); RATES.BL.STK.Measure implements it.
+// RATES.BL.Interfaces.STK.IMeasure of the RATES.BL.Interfaces library (not in the tree); RATES.BL.STK.Measure implements it.
 namespace RATES.BL.Interfaces.STK
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Interfaces.STK.I_IEList of the RATES.BL.Interfaces library (not in the tree); RATES.BL.STK.RPT.ImportExportListForPrint implements it.
+// RATES.BL.Interfaces.STK.I_IEList of the RATES.BL.Interfaces library (not in the tree); RATES.BL.STK.RPT.ImportExportListForPrint implements it.
 using System;
 
 namespace RATES.BL.Interfaces.STK

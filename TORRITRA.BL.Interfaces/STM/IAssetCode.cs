@@ -1,4 +1,4 @@
-// Stands in for TORRITRA.BL.Interfaces.STM.IAssetCode of the TORRITRA.BL.Interfaces library (not in the tree); TORRITRA.BL.STM.AssetCode implements it.
+// TORRITRA.BL.Interfaces.STM.IAssetCode of the TORRITRA.BL.Interfaces library (not in the tree); TORRITRA.BL.STM.AssetCode implements it.
 namespace TORRITRA.BL.Interfaces.STM
 {
     /// <summary>

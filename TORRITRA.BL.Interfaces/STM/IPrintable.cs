@@ -1,4 +1,4 @@
-// Stands in for TORRITRA.BL.Interfaces.STM.IPrintable of the TORRITRA.BL.Interfaces library (not in the tree); the stock request, order and import/export documents implement it.
+// TORRITRA.BL.Interfaces.STM.IPrintable of the TORRITRA.BL.Interfaces library (not in the tree); the stock request, order and import/export documents implement it.
 using System.Collections.Generic;
 
 namespace TORRITRA.BL.Interfaces.STM

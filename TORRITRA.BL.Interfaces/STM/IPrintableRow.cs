@@ -1,4 +1,4 @@
-// Stands in for TORRITRA.BL.Interfaces.STM.IPrintableRow of the TORRITRA.BL.Interfaces library (not in the tree); the request and import/export rows implement it.
+// TORRITRA.BL.Interfaces.STM.IPrintableRow of the TORRITRA.BL.Interfaces library (not in the tree); the request and import/export rows implement it.
 namespace TORRITRA.BL.Interfaces.STM
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for TimerForOneTick (not in the tree): runs an action once, after a delay, on a timer thread.
+// TimerForOneTick (not in the tree): runs an action once, after a delay, on a timer thread.
 using System;
 using System.Threading;
 

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Search.IBaseSearchable, which no part of the tree declares; the searchable BL classes implement it.
+// RATES.BL.Search.IBaseSearchable, which no part of the tree declares; the searchable BL classes implement it.
 using System;
 using System.Collections.Generic;
 

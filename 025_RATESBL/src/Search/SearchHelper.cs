@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Search.SearchHelper, which no part of the tree declares.
+// RATES.BL.Search.SearchHelper, which no part of the tree declares.
 using System;
 using System.Collections.Generic;
 using System.Data;

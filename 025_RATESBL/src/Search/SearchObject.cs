@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.Search.SearchObject, which no part of the tree declares.
+// RATES.BL.Search.SearchObject, which no part of the tree declares.
 using System;
 
 namespace RATES.BL.Search

@@ -1,4 +1,4 @@
-// Stands in for the missing RATES.BL.Acc.Enums.ContractState, written from its callers.
+// The missing RATES.BL.Acc.Enums.ContractState, written from its callers.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,4 +1,4 @@
-// Stands in for the missing RATES.BL.Acc.Enums.Nature (the side an account code normally stands on), written from its callers.
+// The missing RATES.BL.Acc.Enums.Nature (the side an account code normally stands on), written from its callers.
 namespace RATES.BL.Acc.Enums
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for the missing RATES.BL.Acc.ExtraEnums.T13 (موضوع بدهي): its codes are those the extra-information screen maps its combo onto (1 to 8, 12 to 20, 22 to 24); no caller tells its item names, so an item is named by the field and its code.
+// The missing RATES.BL.Acc.ExtraEnums.T13 (موضوع بدهي): its codes are those the extra-information screen maps its combo onto (1 to 8, 12 to 20, 22 to 24); no caller tells its item names, so an item is named by the field and its code.
 using System;
 using TELVEVIO.DATA.Types;
 

@@ -1,4 +1,4 @@
-// Stands in for the missing RATES.BL.Acc.ExtraEnums.T17 (خارج شمول/داخل شمول): its two items are the two halves of the field's caption; rows store the item name.
+// The missing RATES.BL.Acc.ExtraEnums.T17 (خارج شمول/داخل شمول): its two items are the two halves of the field's caption; rows store the item name.
 using System;
 using TELVEVIO.DATA.Types;
 

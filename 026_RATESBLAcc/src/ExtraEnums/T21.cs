@@ -1,4 +1,4 @@
-// Stands in for the missing RATES.BL.Acc.ExtraEnums.T21 (نوع تراکنش): no caller tells its codes or item names.
+// The missing RATES.BL.Acc.ExtraEnums.T21 (نوع تراکنش): no caller tells its codes or item names.
 using System;
 using TELVEVIO.DATA.Types;
 

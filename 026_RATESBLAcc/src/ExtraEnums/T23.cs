@@ -1,4 +1,4 @@
-// Stands in for the missing RATES.BL.Acc.ExtraEnums.T23 (موضوع درآمد): its codes are those the extra-information screen lists and drops by year (1 to 8); no caller tells its item names, so an item is named by the field and its code.
+// The missing RATES.BL.Acc.ExtraEnums.T23 (موضوع درآمد): its codes are those the extra-information screen lists and drops by year (1 to 8); no caller tells its item names, so an item is named by the field and its code.
 using System;
 using TELVEVIO.DATA.Types;
 

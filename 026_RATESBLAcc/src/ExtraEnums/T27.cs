@@ -1,4 +1,4 @@
-// Stands in for the missing RATES.BL.Acc.ExtraEnums.T27 (طبقه بندي موجودي ها): no caller tells its codes or item names; rows store the item name.
+// The missing RATES.BL.Acc.ExtraEnums.T27 (طبقه بندي موجودي ها): no caller tells its codes or item names; rows store the item name.
 using System;
 using TELVEVIO.DATA.Types;
 

@@ -1,4 +1,4 @@
-// Stands in for the missing RATES.BL.Acc.ExtraEnums.T29 (ریزفصل دارایی, the finance detail article a row's T29 code names), written like T31 from its callers.
+// The missing RATES.BL.Acc.ExtraEnums.T29 (ریزفصل دارایی, the finance detail article a row's T29 code names), written like T31 from its callers.
 using System;
 using System.Data;
 using TELVEVIO.DATA.Types;

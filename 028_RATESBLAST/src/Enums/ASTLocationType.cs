@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.AST.Enums.ASTLocationType, the kind of an asset location (written from its callers).
+// RATES.BL.AST.Enums.ASTLocationType, the kind of an asset location (written from its callers).
 using System;
 using TELVEVIO.DATA.Types;
 

@@ -1,4 +1,4 @@
-// Stands in for the missing TELVEVIO.DATA.BUS_ClassRegisterAttribute, which only the accounting reports of this part carry.
+// The missing TELVEVIO.DATA.BUS_ClassRegisterAttribute, which only the accounting reports of this part carry.
 using System;
 
 namespace TELVEVIO.DATA

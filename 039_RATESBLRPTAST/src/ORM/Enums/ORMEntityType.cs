@@ -1,4 +1,4 @@
-// Stands in for ORM.Enums.ORMEntityType (the data code the room lists of 039 send with their calls), not in the tree.
+// ORM.Enums.ORMEntityType (the data code the room lists of 039 send with their calls), not in the tree.
 namespace ORM.Enums
 {
     /// <summary>

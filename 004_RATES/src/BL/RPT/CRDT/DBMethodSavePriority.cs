@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.RPT.CRDT.DBMethodSavePriority (the data code CreditBookCreator sends with its calls), not in the tree.
+// RATES.BL.RPT.CRDT.DBMethodSavePriority (the data code CreditBookCreator sends with its calls), not in the tree.
 namespace RATES.BL.RPT.CRDT
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// Stands in for the missing RATES.BL.Acc.MoneyType (a currency of voucher rows), written from its callers.
+// The missing RATES.BL.Acc.MoneyType (a currency of voucher rows), written from its callers.
 using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Types;

@@ -1,4 +1,4 @@
-// Stands in for DALHash, the stock module's request code to the data layer, which no part of the tree declares
+// DALHash, the stock module's request code to the data layer, which no part of the tree declares
 // (the stock files also write it as RA.SAS.Module.STK, DataAccess.ActionTypes.Load, CALLERS.RTLGSTK, BLModuleInfo.STK,
 // SBSystemCodes.stm and StartUp.AppSn).
 namespace RATES.BL.STK

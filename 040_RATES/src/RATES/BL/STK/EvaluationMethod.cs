@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.STK.EvaluationMethod, a stock's valuation method, which no part of the tree declares.
+// RATES.BL.STK.EvaluationMethod, a stock's valuation method, which no part of the tree declares.
 namespace RATES.BL.STK
 {
     /// <summary>

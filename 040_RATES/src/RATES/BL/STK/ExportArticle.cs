@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.STK.ExportArticle, a goods issue, which no part of the tree declares.
+// RATES.BL.STK.ExportArticle, a goods issue, which no part of the tree declares.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.STK.GoodAddress, a place in a stock (lobby, floor, cabinet or box), which no part of the tree declares.
+// RATES.BL.STK.GoodAddress, a place in a stock (lobby, floor, cabinet or box), which no part of the tree declares.
 using System;
 using System.Collections.Generic;
 using System.Data;

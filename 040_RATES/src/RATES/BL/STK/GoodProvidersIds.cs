@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.STK.GoodProvidersIds, a link of a good to a provider, which no part of the tree declares.
+// RATES.BL.STK.GoodProvidersIds, a link of a good to a provider, which no part of the tree declares.
 using System;
 using RATES.BL.Cache;
 using TELVEVIO.DATA.Types;

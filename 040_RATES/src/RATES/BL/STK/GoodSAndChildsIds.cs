@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.STK.GoodSAndChildsIds, a link of a good to a good it is made of, which no part of the tree declares.
+// RATES.BL.STK.GoodSAndChildsIds, a link of a good to a good it is made of, which no part of the tree declares.
 using System;
 using System.Collections.Generic;
 using RATES.BL.Cache;

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.STK.GoodsAndParents, where a good sits in the goods tree, which no part of the tree declares.
+// RATES.BL.STK.GoodsAndParents, where a good sits in the goods tree, which no part of the tree declares.
 using System;
 using System.Data;
 using TELVEVIO.DATA.Types;

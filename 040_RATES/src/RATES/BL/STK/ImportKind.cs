@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.STK.ImportKind, the kinds of goods receipt, which no part of the tree declares.
+// RATES.BL.STK.ImportKind, the kinds of goods receipt, which no part of the tree declares.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,4 +1,4 @@
-// Stands in for RATES.BL.STK.ProvidersActingType, the line of business of a provider, which no part of the tree declares.
+// RATES.BL.STK.ProvidersActingType, the line of business of a provider, which no part of the tree declares.
 using System;
 using System.Data;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Stands in for TORRITRA.BL.STM.PurchaseRequestDetail, one line of a purchase request, which no part of the tree declares.
+// TORRITRA.BL.STM.PurchaseRequestDetail, one line of a purchase request, which no part of the tree declares.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
