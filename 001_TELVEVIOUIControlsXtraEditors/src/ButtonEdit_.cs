@@ -50,7 +50,7 @@ namespace TELVEVIO.UI.Controls.XtraEditors
             if (this.RightToLeft == RightToLeft.Yes)
                 Utils.KeyBoarControl.SetActiveKeyboard(Utils.KeyBoarControl.WhichKeyboardLayout.Farsi);
             else
-                Utils.KeyBoarControl.SetActiveKeyboard(Utils.KeyBoarControl.WhichKeyboardLayout.English);
+                Utils.KeyBoarControl.SetActiveKeyboard(Utils.KeyBoarControl.WhichKeyboardLayout.US);
         }
 
         /// <summary>

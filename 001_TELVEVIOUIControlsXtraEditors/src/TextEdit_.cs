@@ -56,9 +56,9 @@ namespace TELVEVIO.UI.Controls.XtraEditors
             lst = Utils.KeyBoarControl.GetCurrent();
             // Right-to-left editors expect Persian input and the rest expect English.
             if (RightToLeft == RightToLeft.Yes)
-                Utils.KeyBoarControl.SetActiveKeyboard(Utils.KeyBoarControl.WhichKeyboardLayout.Persian);
+                Utils.KeyBoarControl.SetActiveKeyboard(Utils.KeyBoarControl.WhichKeyboardLayout.Farsi);
             else
-                Utils.KeyBoarControl.SetActiveKeyboard(Utils.KeyBoarControl.WhichKeyboardLayout.English);
+                Utils.KeyBoarControl.SetActiveKeyboard(Utils.KeyBoarControl.WhichKeyboardLayout.US);
 
         }
 

@@ -10,7 +10,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Design;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Utils;
-using TELVEVIO.UI.Controls.Base;
 using TELVEVIO.UI.Controls.XtraEditors;
 
 namespace TELVEVIO.UI.Controls.XtraEditors

@@ -1955,7 +1955,7 @@ namespace TELVEVIO.UI
                 System.IO.File.WriteAllBytes(tempFile, template);
                 excel.ExcelFilePath = tempFile;
                 excel.OpenExcel();
-                excel.SheetDriection(TELVEVIO.DATA.Utils.Excel.SheetDurectionEnum.RightToLeft);
+                excel.SheetDriection(TELVEVIO.DATA.Utils.Excel.SheetDurectionEnum.RTL);
 
 
                 int insertRow = startLine;

@@ -6,7 +6,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using TELVEVIO.DATA.Utils;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using System.ComponentModel;
 using TELVEVIO.DATA;
 

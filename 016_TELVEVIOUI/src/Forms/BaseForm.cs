@@ -652,7 +652,7 @@ namespace TELVEVIO.UI.Forms
             // Cursor first, then the overlay through EV_SendBeforeAction, so a subscribed parent
             // can take the overlay over.
             StartWaitCu();
-            EV_SendBeforeAction(this, DATA.Interfaces.UI.Forms.ActionType.WaitFormNead);
+            EV_SendBeforeAction(this, ActionType.WaitFormNead);
         }
         /// <summary>
         /// Set this form to Normal state
@@ -669,7 +669,7 @@ namespace TELVEVIO.UI.Forms
             // Reverse of StartWaitForm. Focus returns to firstControlSelected only when one has
             // been stored.
             StopWaitCu();
-            this.EV_SendAfterAction(this, DATA.Interfaces.UI.Forms.ActionType.WaitFormNead);
+            this.EV_SendAfterAction(this, ActionType.WaitFormNead);
             if (firstControlSelected != null)
             {
                 firstControlSelected.Select();

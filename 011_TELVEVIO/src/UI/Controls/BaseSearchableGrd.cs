@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TELVEVIO.UI.Controls.FactoryObjects;
 using System.ComponentModel.Design;
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.DATA.Utils;

@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using TELVEVIO.DATA.Types;
+using TELVEVIO.UI.Controls.XtraEditors;
+using Xunit;
+
+namespace RATES.Tests
+{
+    // The rules of the project's own controls (001), used as the program's forms use them, on a shown form.
+    public class UIFrameworkTests
+    {
+        class Item : BaseNameCode
+        {
+            public Item(int id, string code, string name) { this.id = id; this.code = code; this.name = name; }
+        }
+
+        static T OnForm<T>(T control) where T : Control
+        {
+            Form form = new Form { RightToLeft = RightToLeft.Yes };
+            form.Controls.Add(control);
+            form.Show();
+            return control;
+        }
+
+        [Fact]
+        public void TextEdit_N_KeepsItsNumberWhenGivenText()
+        {
+            TextEdit_N edit = OnForm(new TextEdit_N());
+            edit.Text = "1250";
+            Assert.Equal(1250L, edit.ValueInt64);
+            edit.Text = "دوازده";
+            Assert.Equal("1250", edit.Text);
+            Assert.Equal(1250, edit.ValueInt32);
+        }
+
+        [Fact]
+        public void CalcEditMoney_TurnsANegativeAmountPositiveUnlessAllowed()
+        {
+            CalcEditMoney_ money = OnForm(new CalcEditMoney_());
+            money.ValueDouble = -1500;
+            Assert.Equal(1500L, money.ValueInt64);
+            money.LessThanZeroSupport = true;
+            money.ValueDouble = -1500;
+            Assert.Equal(-1500L, money.ValueInt64);
+            money.EditValue = null;
+            Assert.Equal(0d, money.ValueDouble);
+        }
+
+        [Fact]
+        public void TextEdit_Date_ReadsASolarHijriDateAndAListenerCanRefuseAChange()
+        {
+            TextEdit_Date date = OnForm(new TextEdit_Date());
+            date.Text = "1403/05/12";
+            Assert.Equal(new System.DateTime(2024, 8, 2), date.ValidatedDate);
+            Assert.Equal(1403, date.YearSH);
+            Assert.Equal(5, date.MonthSH);
+            Assert.Equal(12, date.DaySH);
+
+            date.DateChanging += (s, e) => e.Cancel = true;
+            date.EditValue = "1403/06/01";
+            Assert.Equal("1403/05/12", date.Text);
+        }
+
+        [Fact]
+        public void TextEdit_Date_GivesTheEmptyDateForAWrongOne()
+        {
+            TextEdit_Date date = OnForm(new TextEdit_Date());
+            date.Text = "1403/13/40";
+            Assert.Equal(HSDate.DefaultDateTimeForAPPHS, date.ValidatedDateHS);
+        }
+
+        [Fact]
+        public void LookUpEdit_SelectsTheListItemEqualToTheValue()
+        {
+            LookUpEdit_ lookUp = OnForm(new LookUpEdit_());
+            List<Item> items = new List<Item> { new Item(1, "10", "نقد"), new Item(2, "20", "چک") };
+            lookUp.DataSource = items;
+            lookUp.SelectedItem = new Item(2, "20", "چک");
+            Assert.Same(items[1], lookUp.SelectedItem);
+            lookUp.SelectedItem = new Item(3, "30", "سفته");
+            Assert.Null(lookUp.SelectedItem);
+        }
+    }
+}
