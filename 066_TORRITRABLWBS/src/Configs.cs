@@ -9,7 +9,7 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TELVEVIO.IO.Helper;
-using TELVEVIO.IO.Helper.Compressors;
+using static TELVEVIO.IO.Helper.Compressors;
 using System.Reflection;
 
 namespace TORRITRA.BL.WBS

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.IO.Helper;
-using TELVEVIO.IO.Helper.Compressors;
+using static TELVEVIO.IO.Helper.Compressors;
 using RATES.BL.Helper;
 using RATES.DAL.Helper;
 using Newtonsoft.Json;

@@ -1,7 +1,10 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using TELVEVIO.DATA.Types;
+using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraEditors;
+using TELVEVIO.UI.Forms;
 using Xunit;
 
 namespace RATES.Tests
@@ -79,6 +82,32 @@ namespace RATES.Tests
             Assert.Same(items[1], lookUp.SelectedItem);
             lookUp.SelectedItem = new Item(3, "30", "سفته");
             Assert.Null(lookUp.SelectedItem);
+        }
+        [Fact]
+        public void BaseSearchableGrd_FiltersItsRowsByTheTextAnywhereOrAtTheStart()
+        {
+            BaseSearchableGrd grd = OnForm(new BaseSearchableGrd());
+            DataTable table = new DataTable();
+            table.Columns.Add("Name");
+            table.Rows.Add("رضا احمدی");
+            table.Rows.Add("علی رضایی");
+            table.Rows.Add("حسن کریمی");
+            grd.Grd_Main.DataSource = table;
+            DevExpress.XtraGrid.Columns.GridColumn name = grd.Grv_Main.Columns.AddField("Name");
+            grd.baseSB_SetFilter("رضا", name, false);
+            Assert.Equal(2, grd.Grv_Main.RowCount);
+            grd.baseSB_SetFilter("رضا", name, true);
+            Assert.Equal(1, grd.Grv_Main.RowCount);
+            grd.baseSB_SetFilter("", name, true);
+            Assert.Equal(3, grd.Grv_Main.RowCount);
+        }
+
+        [Fact]
+        public void PersianMB_ReturnsTheButtonPressed()
+        {
+            PersianMB box = new PersianMB("ادامه می دهید؟", "توجه", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            box.Shown += (s, e) => ((IButtonControl)box.Controls.Find("btn2", true)[0]).PerformClick();
+            Assert.Equal(DialogResult.No, box.ShowDialog());
         }
     }
 }

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="S2KSRV_VB.WebApiApplication" Language="C#" %>
