@@ -80,8 +80,9 @@ namespace SqlServerStandIn
     /// a column; DEL deletes those rows. Any other procedure answers nothing. Callers lock the instance.
     /// A LOAD (not a SAVE or DEL) whose subject names no table uses the longest table name its subject starts with
     /// (ACC_DOCBYID -> ACC_DOC), and a parameter of -100 (the BL cache's "any") filters nothing.
+    /// A procedure whose work is more than that is written out in a Procedures.*.cs file.
     /// </summary>
-    class Database
+    partial class Database
     {
         static readonly Dictionary<string, Type> TypeNames = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
         {
@@ -101,6 +102,10 @@ namespace SqlServerStandIn
         /// </summary>
         public ProcResult Run(string procedure, List<Param> ps, List<Action> undo)
         {
+            if (procedure != null && Procedures.TryGetValue(procedure.Split('.').Last().Trim('[', ']', ' '), out var written))
+            {
+                return (ProcResult)written.Invoke(this, new object[] { ps, undo });
+            }
             if (procedure == null || !Split(procedure, out string verb, out string subject))
             {
                 return new ProcResult();

@@ -1,7 +1,12 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using RATES.BL.BGT;
 using RATES.BL.BGT.BGTV4;
+using RATES.BL.Helper;
+using RATES.BL.ORG;
+using RATES.BL.RP;
+using RATES.DAL.Helper;
 using TELVEVIO.DATA.Types;
 using Xunit;
 
@@ -17,7 +22,7 @@ namespace RATES.Tests
         [Fact]
         public void BudgetLine_SavedThroughAps_IsLoadedBackForItsUnitAndYear()
         {
-            Assert.False(RATES.BL.Helper.BELDEVAN.ExecutedIsServer);
+            Assert.False(BELDEVAN.ExecutedIsServer);
             var line = new BGTV4_T4(30301, 1403) { RNatureId = 7, RKindId = 8, CapitalFinancialId = 9 };
 
             Assert.True(line.Save(1));
@@ -31,18 +36,44 @@ namespace RATES.Tests
             Assert.Empty(BGTV4_T4.Load(1, 1404, 30301));
         }
 
+        /// <summary>
+        /// An appropriation (a budget line granted to a unit of the head office) on a base and in a state chosen from
+        /// their lists, a payment recorded against it, and the list loaded back: the payment is there and Remain is
+        /// the approved amount less the payments. The head office's admin is in the personnel table as an install has
+        /// him (the payment's load asks for the appropriation's recording user).
+        /// </summary>
         [Fact]
-        public void Remain_IsApprovedMinusEveryPayment_AndMayGoNegative()
+        public void Appropriation_WithAPayment_IsLoadedBackWithItsRemain()
         {
-            var app = new BgtAppropriation { ApprovedAmount = 1000 };
-            app.Payments.Add(new BgtAppropriationPayment { Amount = 300 });
-            app.Payments.Add(new BgtAppropriationPayment { Amount = 250 });
-            app.Remain = 5;   // not stored: Remain is always computed
+            BELDEVAN.SetThisRunTime();
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
+            DALCaller.DoExecute(10301, "usp_ORG_Save_Personnel", new SP_Parameter("@Id", ParamType.Int, 1),
+                new SP_Parameter("@T3Id", ParamType.Int, 1), new SP_Parameter("@UserName", ParamType.NVarChar, "admin"));
+            BgtAppropriationBase.SaveAppropriationBases(new BgtAppropriationBase { Id = -1, Name = "مصوبه" });
+            BgtAppropriationStates.SaveAppropriationStates(new BgtAppropriationStates("ابلاغ شده", true) { Id = -1 }, 1);
 
-            Assert.Equal(450, app.Remain);
+            var app = new BgtAppropriation
+            {
+                ApplicantT3 = T3.GetById(3), T2 = new RATES.BL.CRDT.T2(3, 1), Date = new DateTime(2024, 5, 1),
+                AppropriationBase = BgtAppropriationBase.LoadAppropriationBases().Single(b => b.Name == "مصوبه"),
+                AppropriationState = BgtAppropriationStates.LoadAppropriationStates().Single(s => s.Name == "ابلاغ شده"),
+                RequestedAmount = 1200, ApprovedAmount = 1000, Detail = "تخصيص", ControlCode = "", Year = 3,
+                UserId = BELDEVAN.Client.IDofLogedUser,
+            };
+            app.Id = BgtAppropriation.SaveAppropriation(app);
+            Assert.True(app.Id > 0);
+            var pay = new BgtAppropriationPayment
+            {
+                Parent = app, AppId = app.Id, Date = app.Date, Amount = 300, Detail = "پرداخت", ControlCode = "",
+                SetadBank = new BankAccounts(), ApplicantBank = new BankAccounts(),
+            };
+            Assert.True(BgtAppropriationPayment.SaveAppropriation(pay) > 0);
 
-            app.Payments.Add(new BgtAppropriationPayment { Amount = 600 });
-            Assert.Equal(-150, app.Remain);
+            BgtAppropriation loaded = Assert.Single(BgtAppropriation.LoadAppropriations(3, BELDEVAN.Client.LogedUserT3Id), a => a.Id == app.Id);
+            Assert.Equal((3, "مصوبه", "ابلاغ شده"), (loaded.ApplicantT3.Id, loaded.AppropriationBase.Name, loaded.AppropriationState.Name));
+            BgtAppropriationPayment loadedPay = Assert.Single(loaded.Payments);
+            Assert.Equal((300d, app.Id), (loadedPay.Amount, loadedPay.Parent.Id));
+            Assert.Equal(700, loaded.Remain);
         }
 
         static BgtPreValueForYearData PreValue(long pastYearValue, short multiVal) =>

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Web.Http;
@@ -33,25 +34,32 @@ namespace RATES.Tests
             }
         }
 
+        static string TokenFor(string userCode, string password) =>
+            Post("api/Token", new Token { UserCode = userCode, Password = password, ActionName = "EC_Single" }).responseMessage;
+
+        /// <summary>A web-service user of Data.json gets a token; EC_Single with it runs a procedure through the APS and DS.</summary>
         [Fact]
-        public void Token_IsIssuedThroughApsAndDataServer()
+        public void EC_Single_WithAToken_RunsAProcedureThroughApsAndDataServer()
         {
             Assert.False(BELDEVAN.ExecutedIsServer);
+            var action = new WBS_Action { SP_Name = "usp_ORG_Load_T3ForList", Params = new System.Collections.Generic.List<TELVEVIO.DATA.Types.SP_Parameter>() };
+            string data = System.Convert.ToBase64String(TELVEVIO.IO.Helper.Serializer.Serialize(action));
 
-            Response r = Post("api/Token", new Token { UserCode = "u1", Password = "p1", ActionName = "EC_Single" });
+            Response r = Post("api/EC_Single", new EC_Single { Token = TokenFor("ws", "1"), Data = data });
 
             Assert.Equal(0, r.responseCode);
-            Assert.False(string.IsNullOrEmpty(r.responseMessage));
-            Assert.DoesNotContain("ER0", r.responseMessage);
+            var result = (System.Collections.Generic.List<TELVEVIO.DATA.Types.DataContainer>)TELVEVIO.IO.Helper.Serializer.DeSeriallize(
+                TELVEVIO.IO.Helper.Compressors.Zip.Extract(System.Convert.FromBase64String(r.responseMessage)));
+            Assert.Equal(new[] { "001", "00", "001001" }, result.Single().Data.Select(row => row[1]));
         }
 
-        [Fact]
-        public void Token_WithoutPassword_IsRefused()
+        /// <summary>The controller's own check of a missing password, and the database's refusal of a wrong one.</summary>
+        [Theory]
+        [InlineData("", "ERCODE: 200511 ER01")]
+        [InlineData("2", "ERCODE: 200511 ER02 ER 81551")]
+        public void Token_WithoutOrWithAWrongPassword_IsRefused(string password, string message)
         {
-            Response r = Post("api/Token", new Token { UserCode = "u1", Password = "", ActionName = "EC_Single" });
-
-            Assert.Equal(1, r.responseCode);
-            Assert.Contains("ERCODE: 200511 ER01", r.responseMessage);
+            Assert.StartsWith(message, TokenFor("ws", password));
         }
 
         [Fact]

@@ -1,0 +1,51 @@
+// Stands in for the database's budget procedures that do more than the one-table rule (see Procedures.cs).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace SqlServerStandIn
+{
+    partial class Database
+    {
+        /// <summary>
+        /// The appropriations (BgtAppropriation). A given @Id answers that row alone (GetById sends 0 as unit and year);
+        /// @Id -1 (LoadAppropriations) answers the rows of year @Year whose applicant unit belongs to the head office of
+        /// unit @T3Id: its code starts with the first three characters of that unit's code, the rule by which the
+        /// appropriation screen lets a unit pick an applicant. Units are read from ORG_T3FORLIST, as T3.GetById does.
+        /// </summary>
+        [Procedure("usp_BGT_Load_Appropriation")]
+        ProcResult LoadAppropriation(List<Param> ps, List<Action> undo)
+        {
+            Table table = TableNamed("BGT_APPROPRIATION");
+            if (Convert.ToInt32(Value(ps, "@Id")) != -1)
+            {
+                return Load(table, ps.Where(p => p.Column.Equals("Id", StringComparison.OrdinalIgnoreCase)).ToList());
+            }
+            var result = new ProcResult();
+            if (table == null) return result;
+            Table units = TableNamed("ORG_T3FORLIST");
+            string office = units?.Rows.Where(u => Same(Get(u, "Id"), Value(ps, "@T3Id"))).Select(u => Get(u, "Code") as string).FirstOrDefault();
+            var rows = new List<Dictionary<string, object>>();
+            if (office != null && office.Length >= 3)
+            {
+                var applicants = new HashSet<int>(units.Rows.Where(u => (Get(u, "Code") as string ?? "").StartsWith(office.Substring(0, 3)))
+                    .Select(u => Convert.ToInt32(Get(u, "Id"))));
+                rows = Matching(table, ps.Where(p => p.Column.Equals("Year", StringComparison.OrdinalIgnoreCase)).ToList())
+                    .Where(r => IsNumber(Get(r, "T3Id")) && applicants.Contains(Convert.ToInt32(Get(r, "T3Id")))).ToList();
+            }
+            result.Sets.Add(table.Select(rows));
+            result.RowCount = rows.Count;
+            return result;
+        }
+
+        /// <summary>The bases and the states of appropriations: @Id -1 (LoadAppropriationBases/States) answers all, another @Id its row.</summary>
+        [Procedure("usp_BGT_Load_AppropriationBase")]
+        ProcResult LoadAppropriationBase(List<Param> ps, List<Action> undo) => LoadByIdOrAll("BGT_APPROPRIATIONBASE", ps);
+
+        [Procedure("usp_BGT_Load_AppropriationState")]
+        ProcResult LoadAppropriationState(List<Param> ps, List<Action> undo) => LoadByIdOrAll("BGT_APPROPRIATIONSTATE", ps);
+
+        ProcResult LoadByIdOrAll(string table, List<Param> ps) =>
+            Load(TableNamed(table), Convert.ToInt32(Value(ps, "@Id")) == -1 ? new List<Param>() : ps);
+    }
+}
