@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
+using System.Threading;
 using BalanceReport;
 using BalanceReport.Reports;
 using RATES.BL.Acc;
@@ -33,7 +33,7 @@ namespace RATES.Tests
             BELDEVAN.SetThisRunTime();
             Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, ActiveYear, "m", 0));
             var ids = new Dictionary<string, int>();
-            foreach (string code in new[] { "1", "11", "1101", "110101", "110102", "9", "91", "9101", "910101" })
+            foreach (string code in new[] { "1", "11", "1101", "110101", "110102", "12", "1201", "120101", "2", "21", "2101", "210101", "9", "91", "9101", "910101" })
             {
                 string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
                 DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
@@ -96,7 +96,7 @@ namespace RATES.Tests
             Assert.All(doc.Rows, r => Assert.True(r.Id > 0));
             AccDoc loaded = AccDoc.LoadById(doc.Id);
             Assert.Equal("سند آزمايشي", loaded.Detail);
-            var rows = loaded.RowsLoaded.Where(r => r.RowNo > 0).ToList();
+            var rows = loaded.RowsLoaded;
             Assert.Equal(new[] { (1, 1500.0, 0.0), (2, 0.0, 1500.0) }, rows.Select(r => (r.RowNo, r.Bed, r.Bes)));
             Assert.Contains(DocListItem.LoadList(T3.GetById(loaded.T3Id), loaded.State, ActiveYear), item => item.Id == doc.Id);
         }
@@ -156,24 +156,29 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// The trial balance row as GetDaftarKol finishes each loaded row (usp_Reports_Trz has no answer in the
-        /// stand-in, so SetCalc is reached directly): the period is the total less the earlier part, the remainder
-        /// sits on the larger side, and the title names the 4, 6 or 8 columns and the level.
+        /// The trial balance of level 1 (كل) through the APS (no screen builds RequestDaftarKol; it is filled with the
+        /// fields GetParams sends): one voucher made before the period and one in it. Each account's totals run to the end of the period, the earlier part is
+        /// taken off for the period, and the period's remainder sits on its larger side (debit for 12, credit for 21).
         /// </summary>
-        [Theory]
-        [InlineData(0, 1, 1000, 300, "تراز چهار ستوني كل", 700, 0)]
-        [InlineData(1, 2, 300, 1000, "تراز شش ستوني معين", 0, 700)]
-        [InlineData(2, 3, 800, 800, "تراز هشت ستوني جزء معين", 0, 0)]
-        public void TrialBalanceRow_PeriodAndRemainder(int reportType, int level, long bed, long bes, string title, long remainBed, long remainBes)
+        [Fact]
+        public void TrialBalance_SumsTheUnitsVouchersPerAccount_AndSplitsOffTheEarlierPart()
         {
-            var row = new RecordDaftarKol { Bed = bed + 200, BeforeBed = 200, Bes = bes + 50, BeforeBes = 50 };
-            MethodInfo setCalc = typeof(RequestDaftarKol).GetMethod("SetCalc", BindingFlags.NonPublic | BindingFlags.Static);
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            Assert.True(Voucher(("120101", 1000, 0), ("210101", 0, 1000)).Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
+            Thread.Sleep(20);
+            DateTime periodStart = DateTime.Now;
+            Thread.Sleep(20);
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            Assert.True(Voucher(("120101", 300, 0), ("210101", 0, 300)).Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
 
-            setCalc.Invoke(null, new object[] { row, level, reportType, "واحد" });
+            var request = new RequestDaftarKol(BELDEVAN.Client.LogedUser.GetT3()) { Clevel = 1, ReportType = 0, FromDate = periodStart, ToDate = DateTime.Now.AddDays(1) };
+            List<RecordDaftarKol> balance = RequestDaftarKol.GetDaftarKol(request).Where(r => r.Code != 11).ToList();   // 11: other tests' vouchers
 
-            Assert.Equal(title, row.HeaderName);
-            Assert.Equal((bed, bes), (row.FinalBed, row.FinalBes));
-            Assert.Equal((remainBed, remainBes), (row.RemainBed, row.RemainBes));
+            Assert.Equal(new[] { 12, 21 }, balance.Select(r => r.Code));
+            Assert.Equal((1300L, 0L, 1000L, 0L), (balance[0].Bed, balance[0].Bes, balance[0].BeforeBed, balance[0].BeforeBes));
+            Assert.Equal((300L, 0L, 300L, 0L), (balance[0].FinalBed, balance[0].FinalBes, balance[0].RemainBed, balance[0].RemainBes));
+            Assert.Equal((0L, 300L, 0L, 300L), (balance[1].FinalBed, balance[1].FinalBes, balance[1].RemainBed, balance[1].RemainBes));
+            Assert.Equal("تراز چهار ستوني كل", balance[0].HeaderName);
         }
 
         /// <summary>A detailed account goes through the APS to usp_ACC_Save_T1 and is found again by id and by code.</summary>

@@ -51,28 +51,37 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// A goods receipt goes through the APS to usp_STK_Save_GoodsImport / _GoodsImportRows and is listed again
-        /// for its unit, kind and month (usp_STK_Load_GoodsImport).
+        /// The stock job as a client does it: a good and a stock are defined, 4 are received (usp_STK_Save_GoodsImport /
+        /// _GoodsImportRows) and the receipt is loaded back with its row and listed for its month, 3 are issued, and the
+        /// stock's quantity report (USP_STK_RPT_GoodsQuantity) holds the issue as pre-issued until it is confirmed.
         /// </summary>
         [Fact]
-        public void GoodsReceipt_IsSavedIntoAStock_AndListedForItsMonth()
+        public void Good_IsReceivedIssuedAndReportedWithItsRemainder()
         {
             var stock = new Stock { Code = "13", Name = "انبار ورودي", T3Id = 1 };
             Assert.True(stock.Save(1));
             Articles good = Articles.Save(new Articles(null) { Code = "1002", Name = "خودكار" }, 1, 1);
-            var receipt = new GoodsImport { StockId = stock.Id, T3Id = 1, ImportKindIndex = (byte)ImportKind.Purchase.Index, Description = "خريد ماهانه" };
-            GoodsImportRow row = receipt.GetNewRow();
-            row.GoodsId = good.Id;
-            row.Quantity = 4;
+            GoodsImport receipt = Receive(stock, good, 4, 2500);
 
-            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            GoodsImport loaded = GoodsImport.LoadById(receipt.Id);
+            GoodsImportRow loadedRow = Assert.Single(loaded.Rows());
+            Assert.Equal(new object[] { stock.Id, "خريد ماهانه", good.Id, 4.0 },
+                new object[] { loaded.StockId, loaded.Description, loadedRow.GoodsId, loadedRow.Quantity });
+            Assert.Contains(GoodsImport.LoadImportsForOneMM(1, stock.Id, receipt.YY, receipt.MM, ImportKind.Purchase), i => i.Id == receipt.Id);
 
-            Assert.True(receipt.Save(1, false));
+            ExportArticle issue = Issue(stock, good, 3, receipt.ImportDate);
 
-            GoodsImport listed = Assert.Single(GoodsImport.LoadImportsForOneMM(1, stock.Id, receipt.YY, receipt.MM, ImportKind.Purchase),
-                i => i.Id == receipt.Id);
-            Assert.Equal(new object[] { stock.Id, "خريد ماهانه" }, new object[] { listed.StockId, listed.Description });
+            // received, issued, pre-issued, remaining
+            Assert.Equal(new[] { 4.0, 0, 3, 4 }, Report());
+            ExportArticle.SaveSetSerial(1, 1, issue.Id);
+            Assert.Equal(new[] { 4.0, 3, 0, 1 }, Report());
+
+            double[] Report()
+            {
+                GoodsQuantity q = Assert.Single(GoodsQuantity.GetGoodsQuantityByStockId(stock.Id, 1, receipt.ImportDate, new DateTime(2000, 1, 1)));
+                Assert.Equal(good.Id, q.GoodsId);
+                return new[] { q.ImportGoodsQuantity, q.ExportGoodsQuantity, q.PreExportGoodsQuantity, q.Remainder };
+            }
         }
 
         [Fact]
@@ -97,38 +106,56 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// The kardexes run from the opening quantity through the movements the report procedure returns: the quantity
-        /// kardex counts an unconfirmed issue (serial 0), the value kardex does not, and stops at a row without a fee.
+        /// The kardexes over a good's receipts and issues (USP_STK_RPT_GoodsProcess): the quantity kardex runs from the
+        /// quantity on hand before its first date and counts an unconfirmed issue; the value kardex skips that issue and
+        /// stops at the confirmed one, which is not priced yet.
         /// </summary>
         [Fact]
         public void Kardex_ComputesStockOnHandAndItsValue()
         {
-            Movement(10, "I", 1, 4, 2500);
-            Movement(null, "E", 0, 2, 2500);
-            Movement(null, "E", 5, 1, 2500);
-            Movement(null, "I", 2, 0, 2500);
-            Movement(null, "I", 3, 2, 0);
-            Movement(null, "I", 4, 6, 1000);
-            DateTime from = new DateTime(2024, 3, 20), to = new DateTime(2025, 3, 20);
+            var stock = new Stock { Code = "14", Name = "انبار كاردكس", T3Id = 1 };
+            Assert.True(stock.Save(1));
+            Articles good = Articles.Save(new Articles(null) { Code = "1003", Name = "مداد" }, 1, 1);
+            DateTime day = Receive(stock, good, 4, 2500).ImportDate, end = day.AddDays(3);
+            Receive(stock, good, 6, 1000);
+            Issue(stock, good, 2, day.AddDays(1));
+            ExportArticle.SaveSetSerial(1, 1, Issue(stock, good, 1, day.AddDays(2)).Id);
 
-            List<RptGoodsProcess> quantities = RptGoodsProcess.GetGoodsProcessByStockIdByGoodsIdByT3Id(71, 72, 1, from, to, from);
-            List<RptCardexWithFee> values = RptCardexWithFee.GetGoodsProcessByStockIdByGoodsIdByT3Id(71, 72, 1, from, to, from);
+            List<RptGoodsProcess> quantities = RptGoodsProcess.GetGoodsProcessByStockIdByGoodsIdByT3Id(stock.Id, good.Id, 1, day, end, day);
+            List<RptGoodsProcess> fromIssues = RptGoodsProcess.GetGoodsProcessByStockIdByGoodsIdByT3Id(stock.Id, good.Id, 1, day.AddDays(1), end, day);
+            List<RptCardexWithFee> values = RptCardexWithFee.GetGoodsProcessByStockIdByGoodsIdByT3Id(stock.Id, good.Id, 1, day, end, day);
 
-            Assert.Equal(new double[] { 14, 12, 11, 13, 19 }, quantities.Select(r => r.SumQuantity));
-            Assert.Equal(new double[] { 14, 13, 15 }, values.Select(r => r.SumQuantity));
-            Assert.Equal(new double[] { 10000, 7500, 7500 }, values.Select(r => r.SumRemainderPrice));
+            Assert.Equal(new double[] { 4, 10, 8, 7 }, quantities.Select(r => r.SumQuantity));
+            Assert.Equal(new double[] { 8, 7 }, fromIssues.Select(r => r.SumQuantity));
+            Assert.Equal(new double[] { 4, 10, 9 }, values.Select(r => r.SumQuantity));
+            Assert.Equal(new double[] { 10000, 16000, 16000 }, values.Select(r => r.SumRemainderPrice));
             Assert.Contains("رديف شماره 3 ", values.Last().AttentionMessage);
         }
 
-        /// <summary>The report procedure's rows, stored through its SAVE name as an install's movements would be there.</summary>
-        static void Movement(double? preSum, string kind, int serial, double quantity, double fee)
+        /// <summary>A purchase receipt of one row into the stock, saved through the APS.</summary>
+        static GoodsImport Receive(Stock stock, Articles good, double quantity, double fee)
         {
-            DALCaller.DoExecute(10301, "usp_STK_Save_GoodsProcess",
-                new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@StockId", ParamType.Int, 71),
-                new SP_Parameter("@GoodsId", ParamType.Int, 72), new SP_Parameter("@T3Id", ParamType.Int, 1),
-                new SP_Parameter("@PreSum", ParamType.Float, preSum), new SP_Parameter("@Kind", ParamType.NVarChar, kind),
-                new SP_Parameter("@Serial", ParamType.Int, serial), new SP_Parameter("@Quantity", ParamType.Float, quantity),
-                new SP_Parameter("@Fee", ParamType.Float, fee));
+            var receipt = new GoodsImport { StockId = stock.Id, T3Id = 1, ImportKindIndex = (byte)ImportKind.Purchase.Index, Description = "خريد ماهانه" };
+            GoodsImportRow row = receipt.GetNewRow();
+            row.GoodsId = good.Id;
+            row.Quantity = quantity;
+            row.Fee = fee;
+            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            Assert.True(receipt.Save(1, false));
+            return receipt;
+        }
+
+        /// <summary>An issue of one row from the stock, saved (not confirmed) through the APS.</summary>
+        static ExportArticle Issue(Stock stock, Articles good, double quantity, DateTime date)
+        {
+            var issue = new ExportArticle(stock) { ExportDate = date };
+            List<ExportArticleRow> rows = null;
+            ExportArticleRow row = ExportArticleRow.GetFreeGoodsExportRow(issue, ref rows);
+            row.Good(good);
+            row.Quantity = quantity;
+            Assert.True(issue.Save(1, false, rows));
+            return issue;
         }
 
         [Fact]
