@@ -5,8 +5,10 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using OfficeOpenXml;
+using RATES.BL.Cache;
 using RATES.BL.RP;
 using RATES.BL.RP.BankCoding;
+using RATES.BL.RP.Enums;
 using RATES.DAL.Helper;
 using TELVEVIO.DATA.Types;
 using Xunit;
@@ -18,32 +20,45 @@ namespace RATES.Tests
     public class RPTests
     {
         [Fact]
-        public void CheckBook_IsSavedAndLoadedBackForItsBank()
+        public void CheckBook_IsSavedAndLoadedBackForItsBank_WithItsLeaves()
         {
             var book = new CheckBook(1, 7) { FromSerial = 1001, SerialText = "A" };
-            book.PagesCount = 25;
+            book.PagesCount = 3;
 
             Assert.True(book.Save(1));
+            Assert.True(new CheckBook(1, 8) { FromSerial = 5001, PagesCount = 2 }.Save(1));   // another bank's book and leaves
 
             CheckBook loaded = CheckBook.LoadAllForBank(1, 7).Single();
             Assert.Equal(book.Id, loaded.Id);
-            Assert.Equal(1025, loaded.ToSerial);
-            Assert.Equal(25, loaded.CheckCounts);
+            Assert.Equal(1003, loaded.ToSerial);
+            Assert.Equal(3, loaded.CheckCounts);
             Assert.Equal("1001A", loaded.FirstCheckSerial);
+            // the leaves the database's save made for the book, listed as the book's cheque list shows them
+            List<Check> leaves = loaded.LoadAllCheks();
+            Assert.Equal(new long[] { 1001, 1002, 1003 }, leaves.Select(c => c.Serial).ToArray());
+            Assert.All(leaves, c => Assert.Equal((book.Id, CheckStates.UnUsed), (c.BookId, c.State)));
         }
 
         [Fact]
-        public void CheckList_Save_SendsOnlyChangedLeaves_AndGivesTheSayadTypeToTheLastOne()
+        public void CheckList_Save_SendsOnlyChangedLeaves_AndTheSayadTypeOfTheLastSpreadsOverTheBook()
         {
-            var unchanged = new Check();
-            var first = new Check { Value = 500000 };
-            var last = new Check { Value = 750000 };
+            var book = new CheckBook(1, 6) { FromSerial = 2001, PagesCount = 3 };
+            Assert.True(book.Save(1));
+            List<Check> leaves = book.LoadAllCheks();
+            leaves[0].Value = 500000;
+            leaves[1].Value = 750000;
+            leaves[1].SayadId = 1234567890123456;
 
-            Assert.True(Check.Save(new List<Check> { first, unchanged, last }, 1, 9));
+            // the unchanged leaf is last in the list: the Sayad type must ride on the last changed one, whose Sayad id
+            // makes the database give the type to every leaf of the book
+            Assert.True(Check.Save(leaves, 1, 9));
 
-            List<DataContainer.DataRow> rows = DALCaller.DoExecute(10301, "usp_RP_Load_UpdateCheck").AllRows();
-            Assert.Equal(new object[] { 500000.0, 750000.0 }, rows.Select(r => r["Value"].Value).ToArray());
-            Assert.Equal(new object[] { -1, 9 }, rows.Select(r => r["SayadT1Id"].Value).ToArray());
+            // the stand-in keeps no cache dates (None_CacheData), so the APS is told to drop its lists as the dates would
+            CacheControl.ClearAllCachedData();
+            List<Check> back = book.LoadAllCheks();
+            Assert.Equal(new[] { 500000.0, 750000.0, 0.0 }, back.Select(c => c.Value).ToArray());
+            Assert.Equal(new[] { 0L, 1234567890123456L, 0L }, back.Select(c => c.SayadId).ToArray());
+            Assert.Equal(new[] { 9, 9, 9 }, back.Select(c => c.SayadT1Id).ToArray());
         }
 
         [Fact]

@@ -1,0 +1,129 @@
+// Stands in for the database's receipts/payments procedures that do more than the one-table rule (see Procedures.cs).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace SqlServerStandIn
+{
+    partial class Database
+    {
+        /// <summary>
+        /// Saves a cheque book (CheckBook.GetSaveParams) and gives it its leaves in RP_CHECK: one unused leaf (State 0)
+        /// for each serial from @fromSerial to @toSerial that the book does not have yet, carrying the book, its unit
+        /// and its bank (T1Id, which Check.GetFirstAvalableForDocRow asks by). Answers the book's row, Id first.
+        /// </summary>
+        [Procedure("usp_RP_Save_CheckBook")]
+        ProcResult SaveCheckBook(List<Param> ps, List<Action> undo)
+        {
+            ProcResult saved = Save("RP_CHECKBOOK", TableNamed("RP_CHECKBOOK"), ps, undo);
+            object bookId = Get(saved.Row, "Id");
+            long from = Convert.ToInt64(Value(ps, "@fromSerial") ?? 0L), to = Convert.ToInt64(Value(ps, "@toSerial") ?? 0L);
+            var had = new HashSet<long>((TableNamed("RP_CHECK")?.Rows ?? new List<Dictionary<string, object>>())
+                .Where(r => LeafHas(r, "BookId", bookId)).Select(r => Convert.ToInt64(Get(r, "Serial"))));
+            for (long serial = from; serial <= to; serial++)
+            {
+                if (had.Contains(serial)) continue;
+                Save("RP_CHECK", TableNamed("RP_CHECK"), new List<Param>
+                {
+                    new Param { Name = "@Id", Type = typeof(int), Value = -1 },
+                    new Param { Name = "@BookId", Type = typeof(int), Value = bookId },
+                    new Param { Name = "@T3Id", Type = typeof(int), Value = Value(ps, "@t3Id") },
+                    new Param { Name = "@T1Id", Type = typeof(int), Value = Value(ps, "@bankId") },
+                    new Param { Name = "@Serial", Type = typeof(long), Value = serial },
+                    new Param { Name = "@State", Type = typeof(byte), Value = (byte)0 },
+                }, undo);
+            }
+            return saved;
+        }
+
+        /// <summary>
+        /// The leaves of a book (@ParentId, from the cache's list load) by serial; or, with @SelectFirstState0, the first
+        /// unused leaf of a bank (@LevelId) of a unit (@T3Id). -100 (the cache's "any") and NULL filter nothing.
+        /// </summary>
+        [Procedure("usp_RP_Load_Check")]
+        ProcResult LoadCheck(List<Param> ps, List<Action> undo)
+        {
+            var result = new ProcResult();
+            Table table = TableNamed("RP_CHECK");
+            if (table == null) return result;
+            var rows = table.Rows.Where(r => LeafHas(r, "BookId", Value(ps, "@ParentId")) && LeafHas(r, "T3Id", Value(ps, "@T3Id"))
+                && LeafHas(r, "T1Id", Value(ps, "@LevelId"))).OrderBy(r => Get(r, "BookId")).ThenBy(r => Get(r, "Serial")).ToList();
+            if (Value(ps, "@SelectFirstState0") as bool? == true)
+            {
+                rows = rows.Where(r => LeafHas(r, "State", 0)).Take(1).ToList();
+            }
+            result.Sets.Add(table.Select(rows));
+            result.RowCount = rows.Count;
+            return result;
+        }
+
+        /// <summary>
+        /// Fills in one unused leaf (State 0) of RP_CHECK from the cheque form or list (Check.Save): amount, date, payee,
+        /// state, national code, Sayad id and Sayad type (@SayadT1Id below 0: none). A leaf dated after today, or one not
+        /// unused, is refused. Row ids other than "-1" are a voucher's rows: the leaf becomes used (State 1) and the first
+        /// row must be stored (its DId answers as DId); linking those rows to the leaf (ACC_AccDocRow and
+        /// usp_ACC_Save_SetCheckForDoc) is not carried out here. Without a voucher, a leaf given a Sayad id and type that
+        /// is still unused after the change spreads the type over all the leaves of its book not used by a voucher row.
+        /// </summary>
+        [Procedure("usp_RP_Save_UpdateCheck")]
+        ProcResult SaveUpdateCheck(List<Param> ps, List<Action> undo)
+        {
+            object sayadT1Id = Convert.ToInt32(Value(ps, "@SayadT1Id") ?? -1) < 0 ? null : Value(ps, "@SayadT1Id");
+            if (Value(ps, "@Date") is DateTime date && date >= DateTime.Today.AddDays(1))
+                throw new SqlError(50000, "تاريخ چک معتبر نيست. تاریخ چک نمی\u200Cتواند برای آینده باشد");
+            object state = Value(ps, "@State"), docId = null;
+            string rowIds = Value(ps, "@RowIds") as string ?? "";
+            if (rowIds != "-1")
+            {
+                state = (byte)1;
+                string first = rowIds.Split(',')[0].Trim();
+                long firstRowId = first.Length > 0 ? Convert.ToInt64(first) : 0;
+                docId = TableNamed("ACC_DOCROW")?.Rows.Where(r => LeafHas(r, "Id", firstRowId)).Select(r => Get(r, "DId")).FirstOrDefault();
+                if (!IsNumber(docId) || Convert.ToInt64(docId) < 1)
+                    throw new SqlError(50000, "SP: سند براي شناسه رديف: " + firstRowId + " شناسايي نشد.");
+            }
+
+            object id = Value(ps, "@Id");
+            Table checks = TableNamed("RP_CHECK");
+            Dictionary<string, object> leaf = checks?.Rows.FirstOrDefault(r => IsNumber(id) && LeafHas(r, "Id", id) && LeafHas(r, "State", 0));
+            if (leaf == null)
+                throw new SqlError(50000, "SP_Code:1152CH چک انتخابي معتبر نيست. Id: " + id);
+            Save("RP_CHECK", checks, new List<Param>
+            {
+                new Param { Name = "@Id", Type = typeof(int), Value = id },
+                new Param { Name = "@Value", Type = typeof(double), Value = Value(ps, "@Value") },
+                new Param { Name = "@Date", Type = typeof(DateTime), Value = Value(ps, "@Date") },
+                new Param { Name = "@Forwho", Type = typeof(string), Value = Value(ps, "@Forwho") },
+                new Param { Name = "@CleareRedirect", Type = typeof(bool), Value = Value(ps, "@CleareRedirect") },
+                new Param { Name = "@State", Type = typeof(byte), Value = state },
+                new Param { Name = "@NationalCode", Type = typeof(string), Value = Value(ps, "@NationalCode") ?? "" },
+                new Param { Name = "@SayadId", Type = typeof(long), Value = Value(ps, "@SayadId") ?? 0L },
+                new Param { Name = "@SayadT1Id", Type = typeof(int), Value = sayadT1Id },
+                new Param { Name = "@SayadEditDate", Type = typeof(DateTime), Value = DateTime.Now },
+            }, undo);
+
+            if (Convert.ToInt64(Value(ps, "@SayadId") ?? 0L) > 0 && docId == null && sayadT1Id != null && LeafHas(leaf, "State", 0))
+            {
+                var usedIds = new HashSet<long>((TableNamed("ACC_DOCROW")?.Rows ?? new List<Dictionary<string, object>>())
+                    .Select(r => Get(r, "CheckId")).Where(IsNumber).Select(Convert.ToInt64));
+                foreach (var other in checks.Rows.Where(r => Same(Get(r, "BookId"), Get(leaf, "BookId")) && !usedIds.Contains(Convert.ToInt64(Get(r, "Id")))).ToList())
+                {
+                    Save("RP_CHECK", checks, new List<Param>
+                    {
+                        new Param { Name = "@Id", Type = typeof(int), Value = Get(other, "Id") },
+                        new Param { Name = "@SayadT1Id", Type = typeof(int), Value = sayadT1Id },
+                    }, undo);
+                }
+            }
+
+            var answer = new ResultSet { Columns = { new Column { Name = "Id", Type = typeof(int) }, new Column { Name = "DId", Type = typeof(long) } } };
+            answer.Rows.Add(new object[] { Convert.ToInt32(id), docId == null ? null : (object)Convert.ToInt64(docId) });
+            return new ProcResult { Sets = { answer }, RowCount = 1 };
+        }
+
+        /// <summary>Whether a row's number column holds the given number (NULL or -100: any).</summary>
+        static bool LeafHas(Dictionary<string, object> row, string column, object value) =>
+            value == null || (IsNumber(value) && Convert.ToInt64(value) == -100)
+            || (IsNumber(Get(row, column)) && IsNumber(value) && Convert.ToInt64(Get(row, column)) == Convert.ToInt64(value));
+    }
+}
