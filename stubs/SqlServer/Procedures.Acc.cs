@@ -46,13 +46,7 @@ namespace SqlServerStandIn
             var kept = ((Value(ps, "@Detail") as string) ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(long.Parse).ToList();
             var gone = rows == null ? new List<Dictionary<string, object>>() :
                 rows.Rows.Where(r => Same(Get(r, "DId"), Value(ps, "@DId")) && !kept.Contains(Convert.ToInt64(Get(r, "Id")))).ToList();
-            foreach (var row in gone)
-            {
-                int index = rows.Rows.IndexOf(row);
-                rows.Rows.RemoveAt(index);
-                undo?.Add(() => rows.Rows.Insert(Math.Min(index, rows.Rows.Count), row));
-            }
-            return new ProcResult { RowCount = gone.Count };
+            return new ProcResult { RowCount = rows == null ? 0 : Remove(rows, gone, undo) };
         }
 
         /// <summary>The rows of one voucher: the BL's row list sends the voucher's id as @ParentId.</summary>

@@ -21,13 +21,8 @@ namespace SqlServerStandIn
             {
                 var kept = ((string)Value(ps, "@RowDescription") ?? "").Split(',').Select(s => s.Trim()).ToList();
                 object importId = Value(ps, "@GoodsImportId");
-                foreach (var row in rows.Rows.Where(r => Same(Get(r, "GoodsImportId"), ConvertTo(importId, rows.Column("GoodsImportId").Type))
-                    && !kept.Contains(Convert.ToString(Get(r, "Id")))).ToList())
-                {
-                    int index = rows.Rows.IndexOf(row);
-                    rows.Rows.RemoveAt(index);
-                    undo?.Add(() => rows.Rows.Insert(Math.Min(index, rows.Rows.Count), row));
-                }
+                Remove(rows, rows.Rows.Where(r => Same(Get(r, "GoodsImportId"), ConvertTo(importId, rows.Column("GoodsImportId").Type))
+                    && !kept.Contains(Convert.ToString(Get(r, "Id")))).ToList(), undo);
             }
             if (id == -400 || id == -500)
             {
@@ -60,17 +55,11 @@ namespace SqlServerStandIn
             {
                 int serial = exports.Rows.Where(r => Same(Get(r, "StockId"), Get(issue, "StockId")) && Same(Get(r, "YY"), Get(issue, "YY"))
                     && Same(Get(r, "GoodsExportKindIndex"), Get(issue, "GoodsExportKindIndex"))).Select(SerialOf).Max() + 1;
-                if (exports.Column("Serial") == null)
+                Save("STK_GoodsExport", exports, new List<Param>
                 {
-                    exports.Columns.Add(new Column { Name = "Serial", Type = typeof(int) });
-                }
-                var old = new Dictionary<string, object>(issue, StringComparer.OrdinalIgnoreCase);
-                undo?.Add(() =>
-                {
-                    issue.Clear();
-                    foreach (var kv in old) issue[kv.Key] = kv.Value;
-                });
-                issue["Serial"] = serial;
+                    new Param { Name = "@Id", Type = exports.Column("Id").Type, Value = Get(issue, "Id") },
+                    new Param { Name = "@Serial", Type = typeof(int), Value = serial },
+                }, undo);
             }
             var result = new ProcResult { RowCount = 1 };
             result.Sets.Add(exports.Select(new[] { issue }));

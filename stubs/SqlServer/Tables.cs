@@ -232,18 +232,19 @@ namespace SqlServerStandIn
 
         ProcResult Delete(Table table, List<Param> ps, List<Action> undo)
         {
-            var result = new ProcResult();
-            if (table != null)
+            return new ProcResult { RowCount = table == null ? 0 : Remove(table, Matching(table, ps).ToList(), undo) };
+        }
+
+        /// <summary>Deletes rows of a table, recording how to put them back; answers how many.</summary>
+        static int Remove(Table table, List<Dictionary<string, object>> rows, List<Action> undo)
+        {
+            foreach (var row in rows)
             {
-                foreach (var row in Matching(table, ps).ToList())
-                {
-                    int index = table.Rows.IndexOf(row);
-                    table.Rows.RemoveAt(index);
-                    undo?.Add(() => table.Rows.Insert(Math.Min(index, table.Rows.Count), row));
-                    result.RowCount++;
-                }
+                int index = table.Rows.IndexOf(row);
+                table.Rows.RemoveAt(index);
+                undo?.Add(() => table.Rows.Insert(Math.Min(index, table.Rows.Count), row));
             }
-            return result;
+            return rows.Count;
         }
 
         /// <summary>
