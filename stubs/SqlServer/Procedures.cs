@@ -27,8 +27,12 @@ namespace SqlServerStandIn
             .SelectMany(m => m.GetCustomAttributes<ProcedureAttribute>().Select(a => new KeyValuePair<string, MethodInfo>(a.Name, m)))
             .ToDictionary(kv => kv.Key, kv => kv.Value, StringComparer.OrdinalIgnoreCase);
 
-        /// <summary>A table by name, or null.</summary>
-        Table TableNamed(string name) => tables.TryGetValue(name, out Table table) ? table : null;
+        /// <summary>A table by name, or null; the procedure running is taken to read it (Procedures.Cache.cs).</summary>
+        Table TableNamed(string name)
+        {
+            touched.Add(name);
+            return tables.TryGetValue(name, out Table table) ? table : null;
+        }
 
         /// <summary>The value of a parameter by name (with or without its '@'), or null.</summary>
         static object Value(List<Param> ps, string name) =>

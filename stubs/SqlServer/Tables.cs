@@ -80,7 +80,8 @@ namespace SqlServerStandIn
     /// a column; DEL deletes those rows. Any other procedure answers nothing. Callers lock the instance.
     /// A LOAD (not a SAVE or DEL) whose subject names no table uses the longest table name its subject starts with
     /// (ACC_DOCBYID -> ACC_DOC), and a parameter of -100 (the BL cache's "any") filters nothing.
-    /// A procedure whose work is more than that is written out in a Procedures.*.cs file.
+    /// A procedure whose work is more than that is written out in a Procedures.*.cs file. A save or delete also marks
+    /// the cached lists its tables fed as changed, for the APS's cache (Procedures.Cache.cs).
     /// </summary>
     partial class Database
     {
@@ -97,10 +98,10 @@ namespace SqlServerStandIn
         readonly Dictionary<string, Table> tables = new Dictionary<string, Table>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
-        /// Runs one procedure. Changes are recorded in undo (when a transaction is open) so that a rollback
-        /// can take them back.
+        /// Runs one procedure (for Run, Procedures.Cache.cs). Changes are recorded in undo (when a transaction is
+        /// open) so that a rollback can take them back.
         /// </summary>
-        public ProcResult Run(string procedure, List<Param> ps, List<Action> undo)
+        ProcResult RunProcedure(string procedure, List<Param> ps, List<Action> undo)
         {
             if (procedure != null && Procedures.TryGetValue(procedure.Split('.').Last().Trim('[', ']', ' '), out var written))
             {
@@ -116,6 +117,7 @@ namespace SqlServerStandIn
                 table = tables.Values.Where(t => subject.StartsWith(t.Name, StringComparison.OrdinalIgnoreCase))
                     .OrderByDescending(t => t.Name.Length).FirstOrDefault();
             }
+            touched.Add(table?.Name ?? subject);
             switch (verb)
             {
                 case "SAVE": return Save(subject, table, ps, undo);
@@ -164,6 +166,7 @@ namespace SqlServerStandIn
                 table = new Table { Name = subject };
                 tables[subject] = table;
             }
+            written.Add(table.Name);
             if (table.Column("Id") == null)
             {
                 Param idParam = ps.FirstOrDefault(p => string.Equals(p.Column, "Id", StringComparison.OrdinalIgnoreCase));
@@ -236,8 +239,9 @@ namespace SqlServerStandIn
         }
 
         /// <summary>Deletes rows of a table, recording how to put them back; answers how many.</summary>
-        static int Remove(Table table, List<Dictionary<string, object>> rows, List<Action> undo)
+        int Remove(Table table, List<Dictionary<string, object>> rows, List<Action> undo)
         {
+            written.Add(table.Name);
             foreach (var row in rows)
             {
                 int index = table.Rows.IndexOf(row);

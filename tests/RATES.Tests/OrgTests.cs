@@ -59,6 +59,21 @@ namespace RATES.Tests
             Assert.Null(T3.GetBy("001009"));
         }
 
+        /// <summary>A unit saved through the APS shows in the next load of its level through the APS's cache, with no clearing.</summary>
+        [Fact]
+        public void OrgUnit_Saved_ShowsInTheNextLoadThroughTheCache()
+        {
+            LogIn("admin", "1", 1);
+            List<int> before = OrganizationUnit.GetByParentId(-1).Select(u => u.Id).ToList();   // the APS caches the top level
+            var unit = new OrganizationUnit();
+            unit.SetDefaults();
+            unit.Name = "Legal";
+
+            Assert.True(unit.Save());
+            Assert.DoesNotContain(unit.Id, before);
+            Assert.Contains(OrganizationUnit.GetByParentId(-1), u => u.Id == unit.Id && u.Name == "Legal");
+        }
+
         /// <summary>A right is an id in the user's comma list; "35" or "3340" grant neither 5 nor 334.</summary>
         [Fact]
         public void DeniedMenus_AreThoseWhoseWholeIdIsNotInTheUsersList()

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using OfficeOpenXml;
-using RATES.BL.Cache;
 using RATES.BL.RP;
 using RATES.BL.RP.BankCoding;
 using RATES.BL.RP.Enums;
@@ -53,8 +52,6 @@ namespace RATES.Tests
             // makes the database give the type to every leaf of the book
             Assert.True(Check.Save(leaves, 1, 9));
 
-            // the stand-in keeps no cache dates (None_CacheData), so the APS is told to drop its lists as the dates would
-            CacheControl.ClearAllCachedData();
             List<Check> back = book.LoadAllCheks();
             Assert.Equal(new[] { 500000.0, 750000.0, 0.0 }, back.Select(c => c.Value).ToArray());
             Assert.Equal(new[] { 0L, 1234567890123456L, 0L }, back.Select(c => c.SayadId).ToArray());
