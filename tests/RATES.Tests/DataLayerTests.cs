@@ -15,6 +15,9 @@ using TELVEVIO.DATA.Types;
 using TELVEVIO.IO.Helper;
 using Xunit;
 
+// Windows are driven from one test at a time: Mono's WinForms deadlocks when two threads drive windows at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RATES.Tests
 {
     /// <summary>
