@@ -3,6 +3,7 @@ using System.IO;
 using System.ServiceProcess;
 using RATES_Dashboard_Fetch_Service.Properties;
 using RATES.DAL.Common;
+using static RATES_Dashboard_Fetch_Service.RATES_Dashboard_Fetch_Service;
 
 namespace RATES_Dashboard_Fetch_Service
 {

@@ -1130,7 +1130,7 @@ END')
 
 END
 ";
-        private TELVEVIO.IO.Helper.LogWriter methodToWriteMessages;
+        private LogWriter methodToWriteMessages;
         int iFullCounter = 0;
         List<CData> _CHsList;
 
