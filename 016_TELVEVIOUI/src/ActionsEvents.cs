@@ -126,6 +126,22 @@ namespace TELVEVIO.UI
         /// یا حذف رکورد
         /// </summary>
         WaitFormNead,
+        /// <summary>
+        /// sender loads an item by its id (a selector given SelectedId)
+        /// </summary>
+        Load,
+        /// <summary>
+        /// sender looks up a code/name item (a selector given SelectedId)
+        /// </summary>
+        NameCodeSelectet,
+        /// <summary>
+        /// sender's user picked the focused item (a list screen's select button)
+        /// </summary>
+        Select,
+        /// <summary>
+        /// sender passes on an action of a control it holds
+        /// </summary>
+        Control,
     }
     public enum MessageType :int
     {
@@ -133,7 +149,11 @@ namespace TELVEVIO.UI
         /// The explicit values fix each member's number, so reordering the members does not change
         /// stored or compared values.
         /// </summary>
-        Message = 0, Question =1, Error = 2, Alert = 3
+        Message = 0, Question =1, Error = 2, Alert = 3,
+        /// <summary>
+        /// The other names the UI parts send: each is shown as the kind it names.
+        /// </summary>
+        None = Message, Critical = Error, ERROR = Error, Quaestion = Question, YesNo = Question
     }
 
     /// <summary>

@@ -43,7 +43,7 @@ namespace TELVEVIO.UI.Controls.XtraGrid
             ((ISupportInitialize)gv).EndInit();
         }
 
-        public static T GetSelectedItem<T>(ColumnView grv)
+        public static T GetSelectedItem<T>(this ColumnView grv)
         {
             // Returns default(T) when there is no focused data row, the row object is null, or the
             // cast fails.
@@ -66,7 +66,7 @@ namespace TELVEVIO.UI.Controls.XtraGrid
             return ret;
         }
 
-        public static List<T> GetSelectedItems<T>(ColumnView grv)
+        public static List<T> GetSelectedItems<T>(this ColumnView grv)
         {
             List<T> rows = new List<T>();
             try
@@ -106,7 +106,7 @@ namespace TELVEVIO.UI.Controls.XtraGrid
             return rows;
         }
 
-        public static bool SelectRow<T>(List<T> Rows, T row, ColumnView grv)
+        public static bool SelectRow<T>(this List<T> Rows, T row, ColumnView grv)
         {
             // Sentinel for "not found"; once a handle is looked up, the final comparison reports
             // whether focus landed.
@@ -136,17 +136,17 @@ namespace TELVEVIO.UI.Controls.XtraGrid
             return grv.FocusedRowHandle == rowHandle;
         }
 
-        public static T GetSelectedItem<T>(GridView grv)
+        public static T GetSelectedItem<T>(this GridView grv)
         {
             return GetSelectedItem<T>((ColumnView)grv);
         }
 
-        public static List<T> GetSelectedItems<T>(GridView grv)
+        public static List<T> GetSelectedItems<T>(this GridView grv)
         {
             return GetSelectedItems<T>((ColumnView)grv);
         }
 
-        public static bool SelectRow<T>(List<T> Rows, T row, GridView grv)
+        public static bool SelectRow<T>(this List<T> Rows, T row, GridView grv)
         {
             return SelectRow<T>(Rows, row, (ColumnView)grv);
         }
@@ -194,7 +194,7 @@ namespace TELVEVIO.UI.Controls.XtraGrid
             col.SummaryItem.DisplayFormat = GrdTotalFormat;
         }
 
-        public static void SetDisplayFormatAndSummeryRLS(DevExpress.XtraGrid.Columns.GridColumn col)
+        public static void SetDisplayFormatAndSummeryRLS(this DevExpress.XtraGrid.Columns.GridColumn col)
         {
             SetDisplayFormat(col);
             col.SummaryItem.DisplayFormat = GrdTotalFormatPlusRLS;

@@ -951,7 +951,10 @@ namespace RATES.BL.AST
 
         internal bool mustCalc = true;
 
-        public enum SendDocType : byte { SendAllAtOneRow = 1, SendEachAtOneRow = 2, SendEachTabAtOneRow = 3, SendEachTabAtOneDoc = 4 }
+        /// <summary>
+        /// C, T3 and AccToPasYears: the kinds the asset screens (046) start their SendDocType fields with.
+        /// </summary>
+        public enum SendDocType : byte { SendAllAtOneRow = 1, SendEachAtOneRow = 2, SendEachTabAtOneRow = 3, SendEachTabAtOneDoc = 4, C = 5, T3 = 6, AccToPasYears = 7 }
 
         /// <summary>
         /// The last states (history TypeIndex) that take a card out of use.

@@ -975,7 +975,7 @@ namespace RATES.BL.AST
                 }
                 if (value == null)
                 {
-                    L2Id = -2;
+                    L2Id = -1;
                 }
                 else
                 {

@@ -213,6 +213,14 @@ namespace RATES.BL.RP
             }
         }
 
+        /// <summary>
+        /// The kinds of account AccountType holds, in the order of the bank editor's list (the stored byte is its position).
+        /// </summary>
+        public enum AccountTypes : byte
+        {
+            Current = 0, Saving = 1, NoCheck = 2, Sarmayeh = 3
+        }
+
         public byte AccountType
         {
             get { return accountType; }

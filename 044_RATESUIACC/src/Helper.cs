@@ -12,6 +12,7 @@ using System.Diagnostics;
 using System.Collections.Generic;
 using TORRITRA.UI;
 using System.Drawing.Printing;
+using ExcelFile = TELVEVIO.DATA.Utils.Excel;
 
 namespace RATES.UI.ACC
 {
@@ -282,7 +283,7 @@ namespace RATES.UI.ACC
         {
             /// <summary>
             /// Returns the chosen path, or "" when the file stays in use after ten warnings; on
-            /// cancel the workbook is closed and the dialog's file name is returned, normally
+            /// cancel the dialog's file name is returned, normally
             /// empty.
             /// </summary>
             private static string SaveFile(TELVEVIO.DATA.Interfaces.UI.Forms.IBaseForm caller, ExcelFile excel)
@@ -306,10 +307,6 @@ namespace RATES.UI.ACC
                     }
                     excel.SaveExcel(savefile.FileName);
                 }
-                else
-                {
-                    excel.CloseExcel();
-                }
                 return savefile.FileName;
             }
             /// <summary>
@@ -330,7 +327,7 @@ namespace RATES.UI.ACC
                     string file = System.IO.Path.GetTempFileName();
                     System.IO.File.WriteAllBytes(file, RATES.UI.ACC.Properties.Resources.AccDocExcel);
                     excel.ExcelFilePath = file;
-                    excel.openExcel();
+                    excel.OpenExcel();
                     DataOutput(doc, excel);
                     // The wait form is stopped before the save dialog so it does not cover the
                     // dialog.
@@ -342,9 +339,6 @@ namespace RATES.UI.ACC
                     try
                     {
                         savepath = "";
-                        // Closing is best effort; an error here must not hide the original
-                        // exception reported below.
-                        if (excel != null) excel.CloseExcel();
                     }
                     catch
                     {
@@ -457,7 +451,7 @@ namespace RATES.UI.ACC
                     string file = System.IO.Path.GetTempFileName();
                     System.IO.File.WriteAllBytes(file, RATES.UI.ACC.Properties.Resources.ImportFile);
                     excel.ExcelFilePath = file;
-                    excel.openExcel();
+                    excel.OpenExcel();
                     DataOutput(doc, excel, withFee);
                     caller.StopWaitForm();
                     savepath = SaveFile(caller, excel);
@@ -467,7 +461,6 @@ namespace RATES.UI.ACC
                     try
                     {
                         savepath = "";
-                        if (excel != null) excel.CloseExcel();
                     }
                     catch
                     {
@@ -496,7 +489,7 @@ namespace RATES.UI.ACC
                     string file = System.IO.Path.GetTempFileName();
                     System.IO.File.WriteAllBytes(file, RATES.UI.ACC.Properties.Resources.ExportFile);
                     excel.ExcelFilePath = file;
-                    excel.openExcel();
+                    excel.OpenExcel();
                     DataOutput(expData, excel, withFee);
                     caller.StopWaitForm();
                     savepath = SaveFile(caller, excel);
@@ -506,7 +499,6 @@ namespace RATES.UI.ACC
                     try
                     {
                         savepath = "";
-                        if (excel != null) excel.CloseExcel();
                     }
                     catch
                     {

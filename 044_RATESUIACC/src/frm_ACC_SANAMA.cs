@@ -8,15 +8,14 @@ using RATES.BL.Acc.SANAMA;
 using RATES.BL.Enums;
 using RATES.BL.Helper;
 using static RATES.BL.Helper.BELDEVAN;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using TELVEVIO.UI.Export;
-using TELVEVIO.UI.Controls.BaseControl;
+using static TELVEVIO.UI.Controls.BaseControl;
 using OfficeOpenXml;
 
 namespace RATES.UI.ACC

@@ -202,8 +202,8 @@ namespace RATES.UI.RP
                 // baAccountStart starts with ValidatedDate 1900-01-01, so an untouched date field
                 // saves that value.
                 BankAccount.CreateAccountDate = baAccountStart.ValidatedDate;
-                BankAccount.AccountType = baAccountType.SelectedIndex.Getbyte();
-                BankAccount.AccrualBankType = cmb_Bank.SelectedIndex.Getbyte();
+                BankAccount.AccountType = Convertors.Getbyte(baAccountType.SelectedIndex);
+                BankAccount.AccrualBankType = Convertors.Getbyte(cmb_Bank.SelectedIndex);
                 BankAccount.Address = baAddress.Text;
                 BankAccount.Branch = baBranch.Text;
                 BankAccount.SHABA = baShabano.Text;

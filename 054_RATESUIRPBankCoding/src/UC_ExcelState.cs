@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using TELVEVIO.UI;
-using RATES.BL.Helper.BankCoding;
 
 namespace RATES.UI.RP.BankCoding
 {

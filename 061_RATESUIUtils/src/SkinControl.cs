@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using TELVEVIO.IO.Helper;
 using System.IO;
 using System.Text;
-using TELVEVIO.UI.Controls.XtraGrid.DataViewHelpers;
 using DevExpress.XtraGrid.Views.Base;
 using TELVEVIO.UI.Controls.XtraGrid;
 

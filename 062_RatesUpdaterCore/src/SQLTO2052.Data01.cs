@@ -1,7 +1,6 @@
 using System;
 using TELVEVIO.DATA.Types;
 using System.Data.SqlClient;
-using TELVEVIO.DATA.SQL;
 
 
 namespace Rates.UpdaterCore

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Const;
 
 namespace Rates.UpdaterCore
 {

@@ -7,7 +7,7 @@ namespace Rates.UpdaterCore
     /// One version step of the database upgrade. Every statement is sent through the supplied Exec
     /// delegate, and each is logged first through AddMessage.
     /// </summary>
-    public static class SQLTO2057
+    public static partial class SQLTO2057
     {
         /// <summary>
         /// Steps run in a fixed order. USP_ACC_RPT_CODEVALUES reads UV_ACC_DRDATA, so the view step

@@ -1,5 +1,5 @@
 using System;
-using Native;
+using static Rates.UpdaterCore.Native;
 using TELVEVIO.DATA.Types;
 
 namespace Rates.UpdaterCore

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Rates.Updater;
 using TELVEVIO.DATA.Types;
 
 namespace Rates.UpdaterCore

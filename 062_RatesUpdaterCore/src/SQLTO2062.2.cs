@@ -1,11 +1,7 @@
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
-using Rates.RASQLData;
-using Native;
-using Rates.RASQLData.Tables.DataViews;
-using Rates.UpdaterCore.Forms;
+using static Rates.UpdaterCore.Native;
 using System.Windows.Forms;
-using Rates.RASQLData.Execution;
 
 namespace Rates.UpdaterCore
 {

@@ -1012,7 +1012,7 @@ BEGIN
 END";
 
             dc = Exec(sCode, strTmpSQL);
-            CodesPatch_01(AddMessage, ref dc, Exec, ref sCode);
+            SQLTO2063.CodesPatch_01(AddMessage, ref dc, Exec, ref sCode);
             CodesPatch_02(AddMessage, ref dc, Exec, ref sCode);
 
             Currentpatch = 2;

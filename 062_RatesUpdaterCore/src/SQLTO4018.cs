@@ -1,5 +1,4 @@
 using TELVEVIO.DATA.Types;
-using RA.Lib;
 
 using System.Windows.Forms;
 

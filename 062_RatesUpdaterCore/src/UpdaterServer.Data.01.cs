@@ -8,12 +8,6 @@ using TELVEVIO.DATA.Types;
 using System.Transactions;
 using TELVEVIO.DATA;
 using System.Security.Cryptography;
-using ComponentObject;
-using RA.WinControl;
-using RA.DataAccessLayer;
-using RA.Uiservices.Services;
-using RA.Uiservices.Manager;
-using RA.Uiservices;
 
 namespace Rates.UpdaterCore
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using RATES.Updates.Resource;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.UI.BaseForm;
 
 namespace Rates.UpdaterCore
 {

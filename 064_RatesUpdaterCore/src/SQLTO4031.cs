@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Rates.DAL.Helper;
-using Rates.BL.Helper;
 
 namespace Rates.UpdaterCore
 {

@@ -7,7 +7,6 @@ using TELVEVIO.IO;
 using RATES.DAL.Helper;
 using TELVEVIO.UI;
 using RATES.BL.Helper;
-using RATES.Updates.Resource;
 using RATES.DAL.Common;
 
 namespace Rates.UpdaterCore

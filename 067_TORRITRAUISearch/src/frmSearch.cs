@@ -6,7 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using TELVEVIO.UI.Forms;
 using TELVEVIO.UI.Controls;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.Helper;
 using RATES.BL.Search;
 using System.Linq;
@@ -17,8 +17,6 @@ using DevExpress.XtraGrid.Columns;
 
 namespace TORRITRA.UI.Search
 {
-    public delegate object delSetAccCode(object dataToFilter);
-
 	public class frmSearch<T> : BaseForm
 	{
 		public event delSetAccCode eventSetAccCode;
@@ -580,12 +578,12 @@ namespace TORRITRA.UI.Search
 
 		public bool LoadFRTPRO()
 		{
-			return FRTPro.LoadData(FRTPro.FileType.DecompressData, grvLstSelected, GrvPropertiesFileFullName);
+			return FRTPro.LoadData(FRTPro.FileType.GridView, grvLstSelected, GrvPropertiesFileFullName);
 		}
 
 		public bool SaveFRTPRO()
 		{
-			return FRTPro.SaveData(FRTPro.FileType.DecompressData, grvLstSelected, GrvPropertiesFileFullName);
+			return FRTPro.SaveData(FRTPro.FileType.GridView, grvLstSelected, GrvPropertiesFileFullName);
 		}
         #endregion
 		#region Form Events

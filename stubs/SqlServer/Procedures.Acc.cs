@@ -129,6 +129,99 @@ namespace SqlServerStandIn
             return result;
         }
 
+        /// <summary>
+        /// The balance of the accounting reports (ACCBalanceCreator.Load, issue 25): one row per account of level @Clevel
+        /// (code, name) with the debit and credit (cash and non-cash together) of the rows of the unit's (@UT3Id)
+        /// vouchers dated in the period (bed, bes: @FDate to @TDate) and before it (bedBefore, besBefore). An account is
+        /// the one of that level whose code starts the row's code. Filters kept: @Code (account code start, its '*'
+        /// dropped), @DocDetail and @RowDetail (contained), @ShowZeroRemain (false: no account whose debit equals its
+        /// credit). The breakdowns (per document, row, detailed account ...) are not written: the plain balance only.
+        /// </summary>
+        [Procedure("USP_ACC_RPT_Balance")]
+        ProcResult AccRptBalance(List<Param> ps, List<Action> undo)
+        {
+            var set = new ResultSet
+            {
+                Columns =
+                {
+                    new Column { Name = "code", Type = typeof(string) }, new Column { Name = "name", Type = typeof(string) },
+                    new Column { Name = "bed", Type = typeof(long) }, new Column { Name = "bes", Type = typeof(long) },
+                    new Column { Name = "bedBefore", Type = typeof(long) }, new Column { Name = "besBefore", Type = typeof(long) },
+                }
+            };
+            var result = new ProcResult { Sets = { set } };
+            Table docs = TableNamed("ACC_DOC"), rows = TableNamed("ACC_DOCROW"), codes = TableNamed("ACC_ACCCODESFULL");
+            if (docs == null || rows == null || codes == null)
+            {
+                return result;
+            }
+            int level = Convert.ToInt32(Value(ps, "@Clevel"));
+            var from = (DateTime)Value(ps, "@FDate");
+            var to = (DateTime)Value(ps, "@TDate");
+            string code = (Value(ps, "@Code") as string ?? "").Replace("*", ""), docDetail = Value(ps, "@DocDetail") as string ?? "", rowDetail = Value(ps, "@RowDetail") as string ?? "";
+            var accounts = codes.Rows.Where(c => Get(c, "Code") is string && IsNumber(Get(c, "Codelevel")) && Convert.ToInt32(Get(c, "Codelevel")) == level).ToList();
+            var dates = docs.Rows
+                .Where(d => Same(Get(d, "T3Id"), Value(ps, "@UT3Id")) && Get(d, "Date") is DateTime date && date <= to && ((Get(d, "Detail") as string) ?? "").Contains(docDetail))
+                .ToDictionary(d => Convert.ToInt64(Get(d, "Id")), d => (DateTime)Get(d, "Date"));
+            var sums = new Dictionary<Dictionary<string, object>, long[]>();
+            foreach (var row in rows.Rows.Where(r => IsNumber(Get(r, "DId")) && dates.ContainsKey(Convert.ToInt64(Get(r, "DId")))))
+            {
+                string rowCode = codes.Rows.Where(c => Same(Get(c, "Id"), ConvertTo(Get(row, "CodeId"), Get(c, "Id").GetType())))
+                    .Select(c => (string)Get(c, "Code")).FirstOrDefault() ?? "";
+                var account = accounts.FirstOrDefault(a => rowCode.StartsWith((string)Get(a, "Code")));
+                if (account == null || !rowCode.StartsWith(code) || !((Get(row, "Detail") as string) ?? "").Contains(rowDetail))
+                {
+                    continue;
+                }
+                long bed = Amount(row, "Bed") + Amount(row, "NBed"), bes = Amount(row, "Bes") + Amount(row, "NBes");
+                int at = dates[Convert.ToInt64(Get(row, "DId"))] < from ? 2 : 0;
+                if (!sums.TryGetValue(account, out long[] s))
+                {
+                    sums[account] = s = new long[4];
+                }
+                s[at] += bed;
+                s[at + 1] += bes;
+            }
+            bool showZero = Value(ps, "@ShowZeroRemain") is bool b && b;
+            foreach (var kv in sums.Where(kv => showZero || kv.Value[0] + kv.Value[2] != kv.Value[1] + kv.Value[3]).OrderBy(kv => (string)Get(kv.Key, "Code")))
+            {
+                set.Rows.Add(new object[] { Get(kv.Key, "Code"), Get(kv.Key, "Name"), kv.Value[0], kv.Value[1], kv.Value[2], kv.Value[3] });
+            }
+            result.RowCount = set.Rows.Count;
+            return result;
+        }
+
+        /// <summary>
+        /// The chart of accounts as the BL's cache reads it, a level at a time: @LevelId is the level (column Codelevel,
+        /// -100: any) and @ParentId the parent (-100: any, as for the first level); the other parameters filter as the
+        /// one-table rule does.
+        /// </summary>
+        [Procedure("usp_ACC_Load_ACCCodesFull")]
+        ProcResult LoadAccCodesFull(List<Param> ps, List<Action> undo) =>
+            Load(TableNamed("ACC_ACCCODESFULL"), ps.Select(p => p.Column.Equals("LevelId", StringComparison.OrdinalIgnoreCase)
+                ? new Param { Name = "@Codelevel", Type = p.Type, Value = p.Value, Output = p.Output } : p).ToList());
+
+        /// <summary>
+        /// Whether unit @T3Id may write account @AccCodeId on a voucher (AccDocRestriction.checkCodeAccess; one row, one
+        /// bit): yes, unless a restriction lists the account (ACC_CODESRESTRICTION: its RestrictionType and AccCode, the
+        /// account's code or one it starts with) and the unit's access row of that restriction (ACC_CODESACCESS, saved
+        /// by usp_ACC_Save_CodesAccess) is not Available.
+        /// </summary>
+        [Procedure("usp_ACC_Load_ChkCodesAccess")]
+        ProcResult LoadChkCodesAccess(List<Param> ps, List<Action> undo)
+        {
+            Table codes = TableNamed("ACC_ACCCODESFULL"), restrictions = TableNamed("ACC_CODESRESTRICTION"), access = TableNamed("ACC_CODESACCESS");
+            string code = codes?.Rows.Where(c => Same(Get(c, "Id"), ConvertTo(Value(ps, "@AccCodeId"), Get(c, "Id")?.GetType() ?? typeof(int))))
+                .Select(c => Get(c, "Code") as string).FirstOrDefault() ?? "";
+            var types = restrictions == null ? new List<object>() : restrictions.Rows
+                .Where(r => Get(r, "AccCode") is string ac && ac != "" && code.StartsWith(ac)).Select(r => Get(r, "RestrictionType")).ToList();
+            bool refused = access != null && access.Rows.Any(a => Same(Get(a, "T3Id"), ConvertTo(Value(ps, "@T3Id"), typeof(int)))
+                && types.Any(t => Same(Convert.ToInt32(Get(a, "RestrictionType")), Convert.ToInt32(t))) && Get(a, "Available") is bool b && !b);
+            var set = new ResultSet { Columns = { new Column { Name = "Access", Type = typeof(bool) } } };
+            set.Rows.Add(new object[] { !refused });
+            return new ProcResult { Sets = { set }, RowCount = 1 };
+        }
+
         /// <summary>An amount of a voucher row in whole units (the report's columns are bigint); NULL is 0.</summary>
         static long Amount(Dictionary<string, object> row, string column) =>
             IsNumber(Get(row, column)) ? (long)Math.Round(Convert.ToDouble(Get(row, column))) : 0;

@@ -47,5 +47,32 @@ namespace SqlServerStandIn
 
         ProcResult LoadByIdOrAll(string table, List<Param> ps) =>
             Load(TableNamed(table), Convert.ToInt32(Value(ps, "@Id")) == -1 ? new List<Param>() : ps);
+
+        /// <summary>
+        /// The budget classification of income, capital and financial assets (BGTV4_CF_CapitalFinancial), a tree: @Id
+        /// above 0 answers that row; otherwise the rows under @ParentId (-1: the first level) of year @YYYY (-1: any
+        /// year, as the children are read). Each row comes with its level (CodeLevel, the saved @LevelCode) and its
+        /// parent's code (ParentCode), as the class reads them.
+        /// </summary>
+        [Procedure("USP_BGTV4_LOAD_CapitalFinancial")]
+        ProcResult LoadCapitalFinancial(List<Param> ps, List<Action> undo)
+        {
+            var result = new ProcResult();
+            Table table = TableNamed("BGTV4_CAPITALFINANCIAL");
+            if (table == null) return result;
+            int id = Convert.ToInt32(Value(ps, "@Id")), year = Convert.ToInt32(Value(ps, "@YYYY"));
+            var rows = table.Rows.Where(r => id > 0 ? Same(Get(r, "Id"), id)
+                : Same(Get(r, "ParentId"), Value(ps, "@ParentId")) && (year == -1 || Same(Get(r, "YYYY"), year))).ToList();
+            var answer = new ResultSet { Columns = table.Columns.Concat(new[] {
+                new Column { Name = "CodeLevel", Type = typeof(byte) }, new Column { Name = "ParentCode", Type = typeof(string) } }).ToList() };
+            foreach (var row in rows)
+            {
+                object parentCode = table.Rows.Where(r => Same(Get(r, "Id"), Get(row, "ParentId"))).Select(r => Get(r, "Code")).FirstOrDefault();
+                answer.Rows.Add(table.Columns.Select(c => Get(row, c.Name)).Concat(new[] { Get(row, "LevelCode"), parentCode ?? "" }).ToArray());
+            }
+            result.Sets.Add(answer);
+            result.RowCount = rows.Count;
+            return result;
+        }
     }
 }

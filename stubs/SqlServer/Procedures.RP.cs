@@ -121,6 +121,46 @@ namespace SqlServerStandIn
             return new ProcResult { Sets = { answer }, RowCount = 1 };
         }
 
+        /// <summary>
+        /// The bank settings of a bank account (BankAccounts.Save): a bank account is a detailed account (ACC_T1), and its
+        /// settings are kept in RP_BANKACCOUNTS, one row per @T1Id. Answers the account's id.
+        /// </summary>
+        [Procedure("usp_RP_Save_BankAccounts")]
+        ProcResult SaveBankAccounts(List<Param> ps, List<Action> undo)
+        {
+            object t1Id = Value(ps, "@T1Id");
+            var row = new List<Param> { new Param { Name = "@Id", Type = typeof(int), Value = t1Id } };
+            row.AddRange(ps.Where(p => !new[] { "Id", "T1Id", "UserId", "ISFromSP", "Code", "Name" }.Contains(p.Column, StringComparer.OrdinalIgnoreCase)));
+            Save("RP_BANKACCOUNTS", TableNamed("RP_BANKACCOUNTS"), row, undo);
+            var answer = new ResultSet { Columns = { new Column { Name = "Id", Type = typeof(int) } } };
+            answer.Rows.Add(new object[] { Convert.ToInt32(t1Id) });
+            return new ProcResult { Sets = { answer }, RowCount = 1 };
+        }
+
+        /// <summary>
+        /// The bank accounts of a unit (@T3Id; -100 or NULL: all): its detailed accounts whose code starts with 1 (the
+        /// bank accounts, as the voucher rows that need a cheque and the reconciliation screen take them), each with
+        /// its settings from RP_BANKACCOUNTS.
+        /// </summary>
+        [Procedure("usp_RP_Load_Banks")]
+        ProcResult LoadBanks(List<Param> ps, List<Action> undo)
+        {
+            var result = new ProcResult();
+            Table t1s = TableNamed("ACC_T1"), settings = TableNamed("RP_BANKACCOUNTS");
+            if (t1s == null) return result;
+            var set = new ResultSet { Columns = t1s.Columns.ToList() };
+            if (settings != null)
+                set.Columns.AddRange(settings.Columns.Where(c => t1s.Column(c.Name) == null));
+            foreach (var t1 in t1s.Rows.Where(r => (Get(r, "Code") as string ?? "").StartsWith("1") && LeafHas(r, "T3Id", Value(ps, "@T3Id"))))
+            {
+                var bank = settings?.Rows.FirstOrDefault(r => Same(Get(r, "Id"), Get(t1, "Id")));
+                set.Rows.Add(set.Columns.Select(c => t1s.Column(c.Name) != null ? Get(t1, c.Name) : bank == null ? null : Get(bank, c.Name)).ToArray());
+            }
+            result.Sets.Add(set);
+            result.RowCount = set.Rows.Count;
+            return result;
+        }
+
         /// <summary>Whether a row's number column holds the given number (NULL or -100: any).</summary>
         static bool LeafHas(Dictionary<string, object> row, string column, object value) =>
             value == null || (IsNumber(value) && Convert.ToInt64(value) == -100)

@@ -175,6 +175,12 @@ namespace TELVEVIO.DATA.Types
             return ToString("YYYY/MM/DD");
         }
 
+        /// <summary>"YYYY/MM/DD", then " HH:mm" with the time and ":ss" with its seconds (045's voucher print stamps).</summary>
+        public string ToString(bool withTime, bool withSeconds)
+        {
+            return ToString("YYYY/MM/DD" + (withTime ? " HH:mm" + (withSeconds ? ":ss" : "") : ""));
+        }
+
         /// <summary>
         /// Tokens: YYYY, MM, DD (Solar Hijri, zero-padded), MF (month name), DF (weekday name),
         /// HH, mm, m (minute unpadded), ss, f.. (fraction of a second); other text is kept.

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using TORRITRA.UI.Search;
 using RATES.BL.Acc;
 using RATES.BL.ORG;
-using RATES.UI.ACC.RPT.Acc;
 using RATES.BL.Search;
 using RATES.BL.Helper;
 using RATES.UI.ACC.Forms;
@@ -402,7 +401,7 @@ namespace RATES.UI.ACC.Controls
                     {
                         // The tree opens on the current selection and is limited to
                         // SelectableLevelForTrv and filterCode.
-                        List<AccCode> articles = RATES.UI.ACC.Forms.frmSelectIndividualAccCode.SelectAccCodeFromRoot(
+                        List<AccCode> articles = RATES.UI.ACC.Forms.frmSelectAccCode.SelectAccCodeFromRoot(
                                                         this.TopLevelControl
                                                         , SelectedItem
                                                         , SelectableLevelForTrv

@@ -213,9 +213,9 @@ namespace RATES.UI.ACC.Controls
                     // If GetById throws, the after action is never sent.
                     try
                     {
-                        EV_SendBeforeAction(this, TELVEVIO.UI.ActionType.GetById);
+                        EV_SendBeforeAction(this, TELVEVIO.UI.ActionType.Load);
                         SelectedItem = BL.Acc.T1.GetById(value);
-                        EV_SendAfterAction(this, TELVEVIO.UI.ActionType.GetById);
+                        EV_SendAfterAction(this, TELVEVIO.UI.ActionType.Load);
                     }
                     catch
                     {

@@ -17,7 +17,7 @@ namespace RATES.UI.ACC.Controls
     using TELVEVIO.UI.Controls.XtraBars;
     using TELVEVIO.UI.Controls.XtraEditors;
     using TELVEVIO.UI.Controls.XtraGrid;
-    using TELVEVIO.UI.Utils;
+    using static TELVEVIO.UI.Utils;
     using RATES.BL.Acc;
     using RATES.BL.Helper;
     using RATES.BL.STK;
@@ -136,7 +136,7 @@ namespace RATES.UI.ACC.Controls
             this.InitializeComponent();
             if (BELDEVAN.RUNTIME)
             {
-                FRTPro.LoadData(FRTPro.FileType.GridBandView, this.grvBandedMaster, this.GrvPropertiesFileFullName);
+                FRTPro.LoadData(FRTPro.FileType.BandedGridView, this.grvBandedMaster, this.GrvPropertiesFileFullName);
                 FRTPro.LoadData(FRTPro.FileType.BarManager, this.barManager_1, this.BarPropertiesFileFullName);
                 base.Enabled = true;
             }
@@ -183,7 +183,7 @@ namespace RATES.UI.ACC.Controls
 
         private void iSaveControlProperty_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FRTPro.SaveData(FRTPro.FileType.GridBandView, this.grvBandedMaster, this.GrvPropertiesFileFullName);
+            FRTPro.SaveData(FRTPro.FileType.BandedGridView, this.grvBandedMaster, this.GrvPropertiesFileFullName);
             FRTPro.SaveData(FRTPro.FileType.BarManager, this.barManager_1, this.BarPropertiesFileFullName);
         }
 

@@ -5,7 +5,6 @@ using TELVEVIO.UI.Controls.XtraEditors;
 using TELVEVIO.UI.Controls.XtraGrid;
 using RATES.BL.Acc;
 using RATES.BL.Acc.ExtraEnums;
-using RATES.BL.CRDT.Docs.MarketDocs;
 using RATES.BL.Cache;
 using RATES.BL.ORG;
 using RATES.BL.Search;
@@ -20,7 +19,7 @@ namespace RATES.UI.ACC.Controls
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using TELVEVIO.UI.Controls;
-    using RATES.BL.Helper.BELDEVAN;
+    using static RATES.BL.Helper.BELDEVAN;
 
     public partial class UC_ACC_AccrualDocRow : TELVEVIO.UI.Controls.BaseControl
     {

@@ -27,6 +27,8 @@ using RATES.BL.CRDT;
 using RATES.BL.Cache;
 using RATES.UI.ACC.Forms;
 using RATES.UI.ACC.RPT;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
+using Application = System.Windows.Forms.Application;
 #endregion
 
 

@@ -23,7 +23,6 @@ using RATES.UI.ACC.RPT;
 using RATES.UI.CRDT.Controls;
 using RATES.UI.Helper;
 using RATES.UI.ORG.Controls.T3;
-using RA;
 
 namespace RATES.UI.ACC.Controls
 {

@@ -23,7 +23,7 @@ using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraBars;
 using TELVEVIO.UI.Controls.XtraEditors;
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.Acc;
 using RATES.BL.Acc.Enums;
 using RATES.BL.CRDT;

@@ -7,7 +7,6 @@ using RATES.BL.Helper;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using RATES.BL.Express;
 using RATES.UI.ORG.Forms;
 using DevExpress.XtraBars;
 using TELVEVIO.DATA.Interfaces;
@@ -16,11 +15,11 @@ using h=RATES.BL.Helper;
 using RATES.BL;
 using TELVEVIO.UI.Controls.XtraBars;
 using RATES.BL.Enums;
-using TELVEVIO.DATA.Exceptions;
 using TELVEVIO.UI.Controls;
 using RATES.BL.Acc.ExtraEnums;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 namespace RATES.UI.ACC.Controls
 {
     public partial class UC_ACC_Extra : BaseControl

@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Columns;
 using RATES.BL;
 using RATES.BL.Acc;
 using RATES.BL.Enums;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI.Controls.XtraGrid;

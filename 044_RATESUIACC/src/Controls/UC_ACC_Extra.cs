@@ -10,9 +10,8 @@ using RATES.UI;
 using RATES.UI.Controls;
 using RATES.BL.Acc.ExtraEnums;
 using DevExpress.XtraEditors.Controls;
-using RATES.BL.ClientServices;
 using TELVEVIO.DATA.Interfaces;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.UI.Helper;
 using TELVEVIO.DATA.Types;
 
@@ -20,6 +19,11 @@ namespace RATES.UI.ACC.Controls
 {
     public partial class UC_ACC_Extra : TELVEVIO.UI.Controls.BaseControl
     {
+        public UC_ACC_Extra()
+        {
+            InitializeComponent();
+        }
+
         #region پر کردن فرم
 
         /// <summary>

@@ -9,14 +9,13 @@ using TELVEVIO.UI.Controls;
 
 using RATES.BL;
 using RATES.BL.Acc;
-using RATES.BL.Acc.DocAccHelper;
 using RATES.BL.Acc.ExtraEnums;
-using RATES.BL.Acc.ExtraObjects;
 using RATES.BL.Enums;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.BL.Search;
 
 using TORRITRA.UI.Search;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 
 namespace RATES.UI.ACC.Controls

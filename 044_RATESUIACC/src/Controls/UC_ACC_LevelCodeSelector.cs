@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TELVEVIO.UI.Controls;
-using TELVEVIO.UI2.Messages;
 using RATES.BL.Acc;
 using RATES.BL.Helper;
 using TELVEVIO.DATA.Types;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 namespace RATES.UI.ACC.Controls
 {
@@ -47,7 +47,7 @@ namespace RATES.UI.ACC.Controls
                 if (levleOfcontrol != value && value >= AccCode.FirstLevel && value <= AccCode.LastLevel)
                 {
                     levleOfcontrol = value;
-                    this.groupBox1.Text = ((Enums.CodeLevels)value).NameFA;
+                    this.groupBox1.Text = ((BL.Acc.Enums.CodeLevels)value).NameFA;
                 }
             }
         }

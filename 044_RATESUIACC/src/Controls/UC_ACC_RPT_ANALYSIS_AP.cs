@@ -68,7 +68,7 @@ namespace RATES.UI.ACC.Controls
 
             }
 
-            string x = BELDEVAN.RUNTIME;
+            bool x = BELDEVAN.RUNTIME;
         }
 
 

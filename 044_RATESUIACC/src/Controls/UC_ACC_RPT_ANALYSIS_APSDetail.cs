@@ -35,7 +35,7 @@ namespace RATES.UI.ACC.Controls
                 this.btnGroupAsnadPre.Enabled = true;
             }
 
-            TELVEVIO.DATA.LoadParams param = BELDEVAN.RUNTIME;
+            bool param = BELDEVAN.RUNTIME;
 
 
 

@@ -1,21 +1,18 @@
 using DevExpress.Utils;
 using RATES.BL.Acc.RPT;
-using RATES.BL.BS.SecurityRole;
 using RATES.BL.CRDT;
 using RATES.BL.ORG;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.UI.Controls.XtraModalForm;
-using TORRITRA.UI.Classes;
 using TORRITRA.UI.Search;
-using RATES.UI.Classes;
 using RATES.UI.ORG.Controls.T3;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
+using RATES.BL.Helper;
 
 namespace RATES.UI.ACC.Controls
 {
@@ -42,7 +39,7 @@ namespace RATES.UI.ACC.Controls
                 btnGroupAsnadFi.Enabled = true;
                 btnGroupAsnadPre.Enabled = true;
             }
-            string reportName = BELDEVAN.RUNTIME;
+            bool reportName = BELDEVAN.RUNTIME;
         }
         #endregion
 

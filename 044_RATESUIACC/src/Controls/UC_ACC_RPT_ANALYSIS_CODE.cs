@@ -7,47 +7,32 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils.Menu;
 using System.Diagnostics;
 using TELVEVIO.DATA;
-using TELVEVIO.DATA.Helpers;
 using TELVEVIO.DATA.Interfaces;
-using TELVEVIO.DATA.Query;
-using TELVEVIO.DATA.Transactions;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraEditors;
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.UI2;
-using TELVEVIO.UI.Utils;
-using TELVEVIO.UI.Windows;
+using static TELVEVIO.UI.Utils;
 using RATES.BL;
 using RATES.BL.Acc.RPT;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 
 using RATES.BL.Cache;
-using RATES.BL.ORG.Helpers;
 using RATES.BL.CRDT;
 using RATES.BL.RP;
-using TELVEVIO.DATA.VALIDATION;
 using RATES.UI;
 using RATES.UI.CRDT;
-using RATES.BL.Provider;
 using RATES.BL.Search;
 
-using TORRITRA.UI.Search.TableVisa;
-using TORRITRA.UI.Search.FormPaging;
-using TORRITRA.UI.Search.TableRow;
-using TORRITRA.UI.Search.XtraEditors;
-using TORRITRA.UI.Search.TablePage;
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.DATA.XtraEditors;
 using RATES.UI.Utils;
-using RA;
-using TELVEVIO.UI.Controls.XtraMessageBox;
 using TELVEVIO.IO.Helper;
 using DevExpress.XtraPrinting;
-using RATES.UI.ACC.RPT.Utility;
 using System.Diagnostics;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 
 
@@ -96,7 +81,7 @@ namespace RATES.UI.ACC.Controls
                 return;
             }
 
-            var YY = Helper.BELDEVAN.Client.CurrenClientYear;
+            var YY = BELDEVAN.Client.CurrenClientYear;
             
 
             // BeginDataUpdate is paired with the EndDataUpdate at the end. Any load error is
@@ -165,7 +150,7 @@ namespace RATES.UI.ACC.Controls
 
         private void btnGroupAsnadFi_Click(object sender, EventArgs e)
         {
-            var YY = Helper.BELDEVAN.Client.CurrenClientYear;
+            var YY = BELDEVAN.Client.CurrenClientYear;
             save();
 
             if (!uC_SMB_DATEANDYEAR1.ValidateDateFromUI())
@@ -197,7 +182,7 @@ namespace RATES.UI.ACC.Controls
 
         private void btnGroupAsnadPre_Click(object sender, EventArgs e)
         {
-            var YY = Helper.BELDEVAN.Client.CurrenClientYear;
+            var YY = BELDEVAN.Client.CurrenClientYear;
             save();
 
             if (!uC_SMB_DATEANDYEAR1.ValidateDateFromUI())

@@ -10,6 +10,7 @@ using RATES.UI.CRDT.Controls;
 using RATES.BL.Acc.RPT;
 using System.IO;
 using System.Diagnostics;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 namespace RATES.UI.ACC.Controls
 {

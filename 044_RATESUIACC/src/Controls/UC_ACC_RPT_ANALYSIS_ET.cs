@@ -21,7 +21,6 @@ using RATES.UI.CRDT.Controls;
 using RATES.UI.ORG.Controls;
 using TELVEVIO.UI.Controls.XtraGrid;
 using RATES.BL.Acc.RPT;
-using TELVEVIO.UI2.DataSchema;
 
 
 

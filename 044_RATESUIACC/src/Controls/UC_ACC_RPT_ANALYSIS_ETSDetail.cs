@@ -14,6 +14,7 @@ using RATES.BL.CRDT;
 using RATES.BL.Helper;
 using TELVEVIO.IO.Helper;
 using System.Windows;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 namespace RATES.UI.ACC.Controls
 {
     /// <summary>

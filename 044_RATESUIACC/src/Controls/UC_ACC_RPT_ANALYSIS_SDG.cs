@@ -3,19 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using TELVEVIO.UI.Controls.XtraGrid;
 using DevExpress.XtraEditors;
-using RATES.BL.Interfaces.Acc.RPT;
-using RA.Controls;
-using RATES.BL.Acc.RPT.Report;
-using RATES.UI.Acc.RPT;
-using RATES.BL.Helper.BELDEVAN.RUNTIME;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using System.IO;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using RATES.BL.Acc.Report;
 using TORRITRA.UI.Search;
-using RATES.BL.Acc.Book;
-using RATES.BL.Interfaces.IFRS;
 using RATES.BL.Interfaces.ORG;
 using RATES.BL;
 using RATES.BL.Acc.RPT;
@@ -45,7 +37,7 @@ namespace RATES.UI.ACC.Controls
                 btnGroupAsnadFi.Enabled = true;
                 btnGroupAsnadPre.Enabled = true;
             }
-            var d = RATES.BL.Helper.BELDEVAN.RUNTIME.SMFSPARAMS.Instance;
+            bool d = RATES.BL.Helper.BELDEVAN.RUNTIME;
 
         }
 

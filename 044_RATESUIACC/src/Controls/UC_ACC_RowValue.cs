@@ -10,6 +10,7 @@ using RATES.BL.Acc;
 using TELVEVIO.DATA;
 using RATES.BL.Helper;
 using RATES.UI.Helper;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 namespace RATES.UI.ACC.Controls
 {

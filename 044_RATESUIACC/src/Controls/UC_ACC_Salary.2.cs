@@ -9,7 +9,7 @@ using RATES.BL;
 using RATES.BL.Enums;
 using RATES.BL.Acc;
 using RATES.BL.AccUse;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 
 namespace RATES.UI.ACC.Controls
 {

@@ -15,6 +15,7 @@ using RATES.BL.Enums;
 using RATES.BL.ORG;
 using RATES.UI.ACC.RPT;
 using RATES.UI.Helper;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 #endregion
 
 namespace RATES.UI.ACC.Controls

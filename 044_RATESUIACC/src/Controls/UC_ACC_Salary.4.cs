@@ -7,7 +7,6 @@ using TELVEVIO.UI.Controls;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Interfaces;
 using System.IO;
-using TELVEVIO.DATA.BusinessObject;
 using RATES.UI;
 using RATES.BL.Helper;
 using RATES.BL.CRDT;

@@ -13,7 +13,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraBars;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
@@ -56,7 +56,7 @@ namespace RATES.UI.ACC.Controls
        /// </summary>
        private void iSaveControlProperty_ItemClick(object sender, ItemClickEventArgs e)
        {
-           TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.FrtAutoFit, this.gridView1, GrvPropertiesFileFullName());
+           TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, this.gridView1, GrvPropertiesFileFullName());
            this.SerializeObject<bool?>(this, FRTPRO_GetGrvAutoFitExtraField(), this.gridView1.OptionsView.ColumnAutoWidth);
        }
        /// <summary>
@@ -105,7 +105,7 @@ namespace RATES.UI.ACC.Controls
            // view but still take part in the save totals.
            gridView1.ActiveFilterString = "[ISN] = True";
            ShowPopSelectDoc(); 
-           TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.FrtAutoFit, this.gridView1, GrvPropertiesFileFullName());
+           TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, this.gridView1, GrvPropertiesFileFullName());
            // A missing flag means auto-width stays on.
            this.chkAutoWithGrv.Checked = this.DeSerializeObject<bool?>(this, FRTPRO_GetGrvAutoFitExtraField()) ?? true;
            this.txtDocIdForLoad.Text = this.DeSerializeObject<string>(this, FRTPRO_GetLstaDocByFormId()) ?? "";

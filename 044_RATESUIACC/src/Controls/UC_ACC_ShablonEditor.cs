@@ -11,20 +11,17 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RATES.BL.Acc;
-using RATES.BL.Acc.Exceptions;
 using RATES.BL.Acc.Enums;
 using RATES.UI;
 using RATES.UI.ACC.Forms;
 using TELVEVIO.UI;
 using RATES.BL.Cache;
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.UI.Controls.XtraTreeList;
 using TELVEVIO.UI.Controls.XtraBars;
-using TELVEVIO.UI.Controls.XtraLayout;
 using TELVEVIO.UI.Controls.XtraEditors;
-using RATES.BL.Acc.Exceptions.DOC.SHABLON;
 using TELVEVIO.UI2;
 using TELVEVIO.IO.Helper;
+using Application = System.Windows.Forms.Application;
 
 namespace RATES.UI.ACC.Controls
 {
@@ -39,8 +36,8 @@ namespace RATES.UI.ACC.Controls
             if (RATES.BL.Helper.BELDEVAN.RUNTIME)
             {
                 TELVEVIO.UI.Controls.XtraGrid.Utils.SetGrvoddedAndEvenRows(grvList);
-                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GRV, grvList, GrvPropertiesFileFullName);
-                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.BAR, barManager_1, BarPropertiesFileFullName);
+                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvList, GrvPropertiesFileFullName);
+                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.BarManager, barManager_1, BarPropertiesFileFullName);
             }
             Enabled = true;
         }
@@ -53,8 +50,8 @@ namespace RATES.UI.ACC.Controls
 
         private void iSaveControlProperty_ItemClick(object sender, ItemClickEventArgs e)
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GRVB, grvList, GrvPropertiesFileFullName);
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.BAR, barManager_1, BarPropertiesFileFullName);
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvList, GrvPropertiesFileFullName);
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.BarManager, barManager_1, BarPropertiesFileFullName);
         }
 
         private void iDeleteProperties_ItemClick(object sender, ItemClickEventArgs e)

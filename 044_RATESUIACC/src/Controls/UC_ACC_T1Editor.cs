@@ -8,7 +8,7 @@ using TELVEVIO.UI.Controls;
 using RATES.BL;
 using RATES.BL.Acc;
 using RATES.BL.Cache;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.UI.ACC.Forms;
 using RATES.UI.Controls;
 using RATES.UI.Utils;

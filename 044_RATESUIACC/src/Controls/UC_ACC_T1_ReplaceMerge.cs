@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using RATES.BL.Acc;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.UI.Controls.XtraEditors;
 using TELVEVIO.UI.Controls.XtraBars;
 using TELVEVIO.UI.Forms;
 using RATES.BL;
-using RATES.BL.Acc.List;
 
 namespace RATES.UI.ACC.Controls
 {

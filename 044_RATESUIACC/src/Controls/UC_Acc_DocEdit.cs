@@ -10,7 +10,7 @@ using TELVEVIO.UI.Controls;
 using RATES.BL.Acc;
 using TELVEVIO.DATA;
 using DevExpress.XtraGrid;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI.Controls.XtraGrid;
 using DevExpress.XtraGrid.Columns;

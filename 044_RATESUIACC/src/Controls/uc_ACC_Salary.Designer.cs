@@ -18,12 +18,9 @@ using RATES.BL.Helper;
 using RATES.BL.Enums;
 using RATES.BL.Acc;
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.UI.Controls.Designer;
 using RATES.BL.Interfaces;
-using TELVEVIO.DATA.FunctionalTypes;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI2;
-using RATES.BL.Interfaces.Search;
 using RATES.UI.Utils;
 
 namespace RATES.UI.ACC.Controls

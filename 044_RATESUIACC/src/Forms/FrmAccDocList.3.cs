@@ -7,7 +7,6 @@ using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.IO.Helper;
 using TELVEVIO.UI.Controls;
-using TELVEVIO.UI.Controls.XtraGrid.Events;
 using TELVEVIO.UI.Forms;
 using RATES.BL.Acc;
 using RATES.BL.Acc.Enums;
@@ -120,7 +119,7 @@ namespace RATES.UI.ACC.Forms
 
                 try
                 {
-                    mustCheckAccess = mustCheckAccess && UserAUDTForT3AccessItems.GetFor(BELDEVAN.Client.LogedUserT3Id, BELDEVAN.Client.IDofLogedUser, out t3CodeUserCanAudit);
+                    mustCheckAccess = mustCheckAccess && UserAUDTForT3AccessItems.GetFor(BELDEVAN.Client.LogedUserT3Id, BELDEVAN.Client.IDofLogedUser, ref t3CodeUserCanAudit);
                 }
                 catch { }
 

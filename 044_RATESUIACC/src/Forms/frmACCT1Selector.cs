@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TELVEVIO.DATA;
 using TELVEVIO.UI.Controls;
-using TELVEVIO.UI.Controls.UC;
-using TELVEVIO.UI.Controls.XtraGrid.Events;
 using TELVEVIO.UI.Forms;
 using RATES.BL.Acc;
 using RATES.BL.Cache;
@@ -241,7 +239,7 @@ namespace RATES.UI.ACC.Forms
                             {
                                 dataT1.ForEach(t1 =>
                                     {
-                                        if (t1.Usable)
+                                        if (t1.Active)
                                         {
                                             data.Add(t1);
                                         }

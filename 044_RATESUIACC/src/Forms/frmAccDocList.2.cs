@@ -12,11 +12,11 @@ namespace RATES.UI.ACC.Forms
     using TELVEVIO.DATA.Utils;
     using TELVEVIO.UI;
     using TELVEVIO.UI.Controls;
-    using TELVEVIO.UI.Controls.BaseControl;
+    using static TELVEVIO.UI.Controls.BaseControl;
     using TELVEVIO.UI.Controls.XtraEditors;
     using TELVEVIO.UI.Controls.XtraGrid;
     using TELVEVIO.UI.Forms;
-    using TELVEVIO.UI.Utils;
+    using static TELVEVIO.UI.Utils;
     using RATES.BL.Acc;
     using RATES.BL.Acc.Enums;
     using RATES.BL.Helper;
@@ -107,8 +107,8 @@ namespace RATES.UI.ACC.Forms
                 this.loadCalled = true;
                 if (BELDEVAN.RUNTIME)
                 {
-                    FRTPro.LoadData(FRTPro.FileType.Grv, this.gridView1, this.GrvPropertiesFileFullName);
-                    FRTPro.LoadData(FRTPro.FileType.Form, this, this.FormPropertiesFileFullName);
+                    FRTPro.LoadData(FRTPro.FileType.GridView, this.gridView1, this.GrvPropertiesFileFullName);
+                    FRTPro.LoadData(FRTPro.FileType.FormState, this, this.FormPropertiesFileFullName);
                     // Substring(1) drops the leading dot, because DefaultExt expects an extension
                     // without it.
                     this.saveFileDialog1.DefaultExt = ".RAD".Substring(1);

@@ -13,20 +13,20 @@ using TELVEVIO.IO.Helper;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraEditors;
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.UI.Controls.XtraGrid.View;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL;
 using RATES.BL.Acc;
 using RATES.BL.Acc.Enums;
 using RATES.BL.Cache;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
-using RATES.UI.ACC.Helper;
+using static RATES.UI.ACC.Helper;
 using RATES.UI.ACC.RPT;
 using RATES.UI.Helper;
 using DevExpress.XtraGrid;
 using Client = RATES.BL.Helper.BELDEVAN.Client;
+using Application = System.Windows.Forms.Application;
 
 namespace RATES.UI.ACC.Forms
 {
@@ -686,7 +686,7 @@ namespace RATES.UI.ACC.Forms
             if (_mustSaveFRTPro)
             {
                 FRTPro.SaveData(FRTPro.FileType.GridView, gridView1, GrvPropertiesFileFullName);
-                FRTPro.SaveData(FRTPro.FileType.Form, this, FormPropertiesFileFullName);
+                FRTPro.SaveData(FRTPro.FileType.FormState, this, FormPropertiesFileFullName);
             }
         }
         /// <summary>

@@ -4,7 +4,7 @@ namespace RATES.UI.ACC.Forms
     using DevExpress.XtraEditors;
     using TELVEVIO.DATA.Utils;
     using TELVEVIO.UI;
-    using TELVEVIO.UI.Controls.BaseControl;
+    using static TELVEVIO.UI.Controls.BaseControl;
     using TELVEVIO.UI.Controls.XtraGrid;
     using TELVEVIO.UI.Forms;
     using RATES.BL.Acc;
@@ -15,6 +15,7 @@ namespace RATES.UI.ACC.Forms
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Windows.Forms;
+    using Utils = TELVEVIO.UI.Controls.XtraGrid.Utils;
 
     public class frmAccDocListForPrint : BaseForm
     {

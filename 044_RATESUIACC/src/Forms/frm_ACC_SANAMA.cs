@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using TELVEVIO.UI.Forms;
 using System.IO;
 using System.Xml;
-using TELVEVIO.UI.Tools;
 using OfficeOpenXml;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;

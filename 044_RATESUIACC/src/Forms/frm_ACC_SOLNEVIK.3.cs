@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL;
 using RATES.BL.ORG;
 using RATES.BL.RP;
@@ -113,7 +113,7 @@ namespace RATES.UI.ACC.Forms
                 xmlwrite.WriteEndElement();
 
                 xmlwrite.WriteStartElement("RepTime");
-                xmlwrite.WriteString(HSDate.Now.ToString("HH:MM"));
+                xmlwrite.WriteString(HSDate.Now.ToString("HH:mm"));
                 xmlwrite.WriteEndElement();
 
                 xmlwrite.WriteStartElement("ProducerName");

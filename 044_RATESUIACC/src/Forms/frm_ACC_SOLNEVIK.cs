@@ -8,7 +8,6 @@ using RATES.BL.Acc.SOLNEVIK;
 
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.UI.Common;
 using TELVEVIO.UI.Controls.XtraEditors;
 using TELVEVIO.UI.Forms;
 using TELVEVIO.UI;

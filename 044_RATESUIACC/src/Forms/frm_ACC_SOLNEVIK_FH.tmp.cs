@@ -150,7 +150,7 @@ namespace RATES.UI.ACC.Forms
             prot.StartDate = startDate.Text;
             prot.EndDate = endDate.Text;
             prot.RepDate = HSDate.Now.ToString();
-            prot.RepTime = HSDate.Now.ToString("HH:MM");
+            prot.RepTime = HSDate.Now.ToString("HH:mm");
             prot.ProducerName = producerName.Text + " " + producerLastName.Text;
             prot.ProducerRole = producerRole.Text;
             prot.Description_ = desc.Text;

@@ -11,12 +11,12 @@ using RATES.BL.Acc;
 using TELVEVIO.DATA.Utils;
 using RATES.BL.Cache;
 using RATES.BL.Helper;
-using TELVEVIO.DATA.Extentions;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA;
 using RATES.UI.Forms;
 using TELVEVIO.IO.Helper;
 using RATES.UI.Helper;
+using Folders = RATES.BL.Folders;
 
 namespace RATES.UI.ACC.Forms
 {
@@ -147,7 +147,7 @@ namespace RATES.UI.ACC.Forms
                     
 
 
-                    case BtnsForGrv.BtnsKind.Delete:
+                    case BtnsForGrv.BtnsKind.Del:
                         if (dashShablon == null)
                             throw new Exception("الگوي صدور سند انتخاب نشده است");
                         if (CallCanDelete(dashShablon.Name))
@@ -225,7 +225,7 @@ namespace RATES.UI.ACC.Forms
             }
         }
 
-        private void uC_FolderDataSelector1_NeedToChangeDataSource(Controls.UC_FolderDataSelector sender, ref object DataList, Folders forFolder, bool forRef)
+        private void uC_FolderDataSelector1_NeedToChangeDataSource(UC_FolderDataSelector sender, ref object DataList, Folders forFolder, bool forRef)
         {
             // Skips data loading outside runtime, such as in the designer.
             if (!BELDEVAN.RUNTIME)
@@ -329,7 +329,7 @@ namespace RATES.UI.ACC.Forms
             {
                 switch (kind)
                 {
-                    case BtnsForGrv.BtnsKind.Customize: uC_FolderDataSelector1.CallSelectKey(); break;
+                    case BtnsForGrv.BtnsKind.Select: uC_FolderDataSelector1.CallSelectKey(); break;
                     case BtnsForGrv.BtnsKind.Refresh: uC_FolderDataSelector1.CallRefreshkey(); break;
                     case BtnsForGrv.BtnsKind.Close: uC_FolderDataSelector1.CallClosekey(); break;
                     // Add, Edit, Delete and DeleteAll go to ChackAndCloseForEditTypes. That method

@@ -10,18 +10,15 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Menu;
 using TELVEVIO.UI;
-using TELVEVIO.UI.Print;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using TELVEVIO.DATA.Types;
 using RATES.UI.ORG;
-using RATES.UI.ORG.Controls.CC;
 using RATES.BL.Enums;
 using RATES.BL.ORG;
 using RATES.BL.AST;
 using RATES.BL.STK;
 using RATES.BL.Acc;
 using RATES.BL.Helper;
-using RATES.UI.AST.Print;
 using RATES.UI.ORG.Controls;
 using RATES.UI.STK.Controls;
 using RATES.BL.CRDT;
@@ -141,7 +138,7 @@ namespace RATES.UI.AST.Controls
             {
                 // A card with an issued document can never be deleted. This return still runs the
                 // finally block, so the wait cursor and the grid update are always closed.
-                if (I.DocId > 0) { EV_SendMessage(this, "براي اين كارت سند صادر شده است و قابل حذف نيست", MessageType.Records); return; }
+                if (I.DocId > 0) { EV_SendMessage(this, "براي اين كارت سند صادر شده است و قابل حذف نيست", MessageType.Alert); return; }
             int LogedUserT3Id = BELDEVAN.Client.LogedUserT3Id;
             // Only cards of the logged-in user's T3Id that are marked Deletable may be removed;
             // anything else fails through the catch below.
@@ -256,7 +253,7 @@ namespace RATES.UI.AST.Controls
             if(SelectedItem!=null)  SelectedItem.Goods2 = item;
             bsCard.ResetBindings(false);
         }
-        private void ccSelector1_SelectedItemChanged(CCSelector control, CostCenter item)
+        private void ccSelector1_SelectedItemChanged(ExtraCCSelector control, CostCenter item)
         {
             if (SelectedItem != null) SelectedItem.CC = item;
         }

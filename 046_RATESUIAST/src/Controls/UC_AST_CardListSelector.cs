@@ -14,7 +14,7 @@ using TORRITRA.UI.Search;
 using RATES.BL;
 using RATES.BL.Search;
 using RATES.BL.Helper;
-using RATES.BL.AST.Card;
+using static RATES.BL.AST.Card;
 using RATES.BL.Interfaces;
 using RATES.BL.Cache;
 using RATES.BL.ORG;

@@ -8,12 +8,12 @@ namespace RATES.UI.AST.Controls
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using TELVEVIO.UI.Controls;
+    using BaseControl = TELVEVIO.UI.Controls.BaseControl;
     using TELVEVIO.UI.Controls.XtraEditors;
     using TELVEVIO.UI.Controls.XtraGrid;
     using RATES.BL.AST;
-    using RATES.BL.AST.Base;
     using RATES.BL.Helper;
-    using RATES.BL.Helper.BELDEVAN;
+    using static RATES.BL.Helper.BELDEVAN;
     using RATES.UI.STK;
     using RATES.UI.STK.RPT;
     using System;

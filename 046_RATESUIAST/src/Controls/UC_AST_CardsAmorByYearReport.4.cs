@@ -7,10 +7,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using TELVEVIO.UI;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.AST;
 using TELVEVIO.DATA.Types;
-using RATES.BL.STK.Search.Computer.UserSearch;
 using RATES.BL.Helper;
 using RATES.BL.Cache;
 using DevExpress.XtraGrid;
@@ -225,7 +224,7 @@ namespace RATES.UI.AST.Controls
         }
         private void SaveFormSettings()
         {
-            FRTPro.SaveData(FRTPro.FileType.Grid, grv, FormPropertiesFileFullName_Grv());
+            FRTPro.SaveData(FRTPro.FileType.GridView, grv, FormPropertiesFileFullName_Grv());
         }
         private void btnSaveFormSettings_Click(object sender, EventArgs e)
         {
@@ -278,7 +277,7 @@ namespace RATES.UI.AST.Controls
 
         private void FRTPRO_LOAD()
         {
-            FRTPro.LoadData(FRTPro.FileType.Grid, grv, FormPropertiesFileFullName_Grv());
+            FRTPro.LoadData(FRTPro.FileType.GridView, grv, FormPropertiesFileFullName_Grv());
         }
         #endregion
 

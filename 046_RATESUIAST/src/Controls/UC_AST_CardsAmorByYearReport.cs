@@ -637,7 +637,7 @@ namespace RATES.UI.AST.Controls
                         , string.Format("تعداد {0:###,###} کارت اموال جهت ارسال سند در اين گزارش وجود دارد."
                             + "{1}آيا تمايل داريد سند حسابداري براي اين اموال صادر شود؟"
                             + "{1}توجه کنيد که سند صرفا براي اقلام موجود در اين گزارش که قابليت صدور سند داشته باشند، صادر خواهد شد نه تمامي اموال."
-                            , r, Environment.NewLine), TELVEVIO.UI.MessageType.YesNo);
+                            , r, Environment.NewLine), TELVEVIO.UI.MessageType.Question);
                     // Any answer other than Yes or OK sets the count to zero, so no document is
                     // sent. For example, 120 eligible cards followed by No sends nothing.
                     if (m != System.Windows.Forms.DialogResult.Yes && m != System.Windows.Forms.DialogResult.OK)

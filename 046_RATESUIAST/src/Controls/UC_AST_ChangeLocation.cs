@@ -5,7 +5,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using TELVEVIO.UI.Controls.XtraBars;
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.AST;
 using RATES.BL.Helper;
 using System.Collections.Generic;
@@ -361,11 +361,11 @@ namespace RATES.UI.AST.Controls
 
         private void FRTPRO_LOAD()
         {
-            FRTPro.LoadData(FRTPro.FileType.GrvLayout, grv, GrvPropertiesFileFullName());
+            FRTPro.LoadData(FRTPro.FileType.GridView, grv, GrvPropertiesFileFullName());
 
             // 0 selects list mode, 1 selects single card, and 2 selects all cards. When nothing is
             // stored it defaults to 0, list mode.
-            int sel = FRTPro.LoadData<int>(this.Name, ChkSelectCardTypeFRT(), FRTPro.FileType.SimpleFile, 0);
+            int sel = FRTPro.LoadData<int>(this.Name, ChkSelectCardTypeFRT(), FRTPro.FileType.ValueType, 0);
             chkSelectedFromList.Checked = sel == 0;
             chkSelectedCard.Checked = sel == 1;
             chkAllCards.Checked = sel == 2;
@@ -373,7 +373,7 @@ namespace RATES.UI.AST.Controls
 
         private void iSaveControlProperty_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FRTPro.SaveData(FRTPro.FileType.GrvLayout, grv, GrvPropertiesFileFullName());
+            FRTPro.SaveData(FRTPro.FileType.GridView, grv, GrvPropertiesFileFullName());
         }
 
         /// <summary>

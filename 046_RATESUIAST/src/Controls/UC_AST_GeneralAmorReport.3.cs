@@ -8,13 +8,14 @@ namespace RATES.UI.AST.Controls
     using DevExpress.XtraGrid.Views.Base;
     using TELVEVIO.DATA.Types;
     using TELVEVIO.UI.Controls;
+    using BaseControl = TELVEVIO.UI.Controls.BaseControl;
     using TELVEVIO.UI.Controls.XtraGrid;
-    using TELVEVIO.UI.Utils;
+    using static TELVEVIO.UI.Utils;
     using RATES.BL;
     using RATES.BL.Acc;
     using RATES.BL.AST;
     using RATES.BL.Enums;
-    using RATES.BL.Helper.BELDEVAN;
+    using static RATES.BL.Helper.BELDEVAN;
     using RATES.UI.AST.Forms;
     using System;
     using System.Diagnostics;
@@ -298,7 +299,7 @@ namespace RATES.UI.AST.Controls
         /// </summary>
         private void iSaveToHTML_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (this.iSaveToHTML.Enabled && base.AllValueReturned)
+            if (this.iSaveToHTML.Enabled && AllValueReturned)
             {
                 this.iSaveToHTML.Enabled = false;
                 this.Export(ExportType.HTML);
@@ -308,7 +309,7 @@ namespace RATES.UI.AST.Controls
 
         private void iSaveToXLS_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (this.iSaveToXLS.Enabled && base.AllValueReturned)
+            if (this.iSaveToXLS.Enabled && AllValueReturned)
             {
                 this.iSaveToXLS.Enabled = false;
                 this.Export(ExportType.Excel);
@@ -318,7 +319,7 @@ namespace RATES.UI.AST.Controls
 
         private void iSaveToXML_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (this.iSaveToXML.Enabled && base.AllValueReturned)
+            if (this.iSaveToXML.Enabled && AllValueReturned)
             {
                 this.iSaveToXML.Enabled = false;
                 this.Export(ExportType.XML);
@@ -328,7 +329,7 @@ namespace RATES.UI.AST.Controls
 
         private void iSaveToTXT_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (this.iSaveToTXT.Enabled && base.AllValueReturned)
+            if (this.iSaveToTXT.Enabled && AllValueReturned)
             {
                 this.iSaveToTXT.Enabled = false;
                 this.Export(ExportType.Text);
@@ -588,7 +589,7 @@ namespace RATES.UI.AST.Controls
         /// </summary>
         private void SaveFormSettings()
         {
-            FRTPro.SaveData(FRTPro.FileType.Ini, this.grv, this.FormPropertiesFileFullName_Grv());
+            FRTPro.SaveData(FRTPro.FileType.GridView, this.grv, this.FormPropertiesFileFullName_Grv());
         }
 
         private void DeleteFormSettings()

@@ -14,13 +14,11 @@ using RATES.BL.CRDT;
 using RATES.BL.ORG;
 using RATES.BL.Acc;
 using RATES.UI.ACC;
-using RATES.BL.CRDT.LoanRestReport;
 
 using DevExpress.XtraBars;
 using RATES.BL.Helper;
-using RATES.BL.CRDT.LoanRestReport.SpreadShit;
 using RATES.BL.Interfaces;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL;
 using RATES.BL.Cache;
 using RATES.BL.AST;
@@ -41,7 +39,7 @@ namespace RATES.UI.AST.Controls
         {
             // Applies the saved layout to grv only; gridView1 keeps its default layout because no
             // saved file is loaded for it here.
-            FRTPro.LoadData(FRTPro.FileType.GRD, grv, FormPropertiesFileFullName_Grv());
+            FRTPro.LoadData(FRTPro.FileType.GridView, grv, FormPropertiesFileFullName_Grv());
         }
 
         void btnSaveFormSettings_Click(object sender, EventArgs e)

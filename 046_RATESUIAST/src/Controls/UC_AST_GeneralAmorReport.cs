@@ -8,13 +8,11 @@ using RATES.BL.ORG;
 using RATES.BL.STK;
 using RATES.BL.AST;
 using RATES.BL.Helper;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.Helper.Interfaces;
-using RATES.BL.Helper.InteropServices;
 using TELVEVIO.UI.Controls;
 using System.IO;
 using TELVEVIO.UI.Interfaces;
-using TELVEVIO.UI.Interfaces.Message;
 using DevExpress.XtraGrid.Columns;
 
 namespace RATES.UI.AST.Controls

@@ -15,7 +15,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using RATES.BL;
 using TELVEVIO.DATA;
-using RATES.BL.DAL;
 
 namespace RATES.UI.AST.Controls
 {
@@ -296,7 +295,7 @@ namespace RATES.UI.AST.Controls
 
         private void SaveFormSettings()
         {
-            Utils.FRTPro.SaveData(Utils.FRTPro.FileType.Layout, this.grv, FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, this.grv, FormPropertiesFileFullName_Grv());
         }
 
         private void DeleteFormSettings()
@@ -306,7 +305,7 @@ namespace RATES.UI.AST.Controls
                 if (File.Exists(FormPropertiesFileFullName_Grv()))
                     File.Delete(FormPropertiesFileFullName_Grv());
 
-                Utils.FRTPro.CleareFiles(this.Name);
+                TELVEVIO.UI.Utils.FRTPro.CleareFiles(this.Name);
                 FRTProDataCleared = true;
 
                 CallSendMessage("اطلاعات مربوط به تنظيمات اين پنجره پاك شد، لطفا اين پنجره را بسته و مجددا باز كنيد.");
@@ -333,7 +332,7 @@ namespace RATES.UI.AST.Controls
         {
             try
             {
-                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.Layout, this.grv, FormPropertiesFileFullName_Grv());
+                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, this.grv, FormPropertiesFileFullName_Grv());
             }
             catch
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using RA.Threads;
 using TELVEVIO.UI.Forms;
 using TELVEVIO.DATA;
 using TELVEVIO.UI.Controls.XtraGrid;
@@ -20,6 +19,7 @@ using TELVEVIO.DATA.Utils;
 using TELVEVIO.DATA.Types;
 
 namespace RATES.UI.AST.Forms {
+    using Messages = TELVEVIO.DATA.Messages;
     public class frm_AST_ASTLocationEditor : BaseForm {
         /// <summary>
         /// Returns null when the dialog is cancelled, when nothing was chosen, or when any
@@ -102,7 +102,7 @@ namespace RATES.UI.AST.Forms {
                     throw new System.Exception("نام وارد شده تكراري است");
             ASTLocation newASTLocation = new ASTLocation(typeOfData, BELDEVAN.Client.LogedUserT3Id, name);
             if (newASTLocation.Save(BELDEVAN.Client.IDofLogedUser)) {
-                EV_SendMessage(this, Messages.DataSaved,TELVEVIO.UI.MessageType.Success);
+                EV_SendMessage(this, Messages.DataSaved,TELVEVIO.UI.MessageType.Message);
                 // The entry is added to the cached list only after a successful save, so a failed
                 // save leaves the grid unchanged.
                 Data().Add(newASTLocation);
@@ -114,7 +114,7 @@ namespace RATES.UI.AST.Forms {
             if (_cn != null)
                 if (EV_SendMessage(this, Messages.DoyouWantToDelete0+ _cn.Name + Messages.DoyouWantToDelete1, TELVEVIO.UI.MessageType.Question) == DialogResult.Yes)
                     if (_cn.Delete(BELDEVAN.Client.IDofLogedUser, BELDEVAN.Client.LogedUserT3Id)) {
-                        EV_SendMessage(this, Messages.DataDeleted,TELVEVIO.UI.MessageType.Success);
+                        EV_SendMessage(this, Messages.DataDeleted,TELVEVIO.UI.MessageType.Message);
                         Data().Remove(_cn);
                         UC_CnAd.RefreshData();
                     }
@@ -136,7 +136,7 @@ namespace RATES.UI.AST.Forms {
                 // The name is set before saving, so it is rolled back to the old text if the save
                 // fails.
                 if (_cn.Save(BELDEVAN.Client.IDofLogedUser)) {
-                    EV_SendMessage(this, Messages.DataSaved,TELVEVIO.UI.MessageType.Success);
+                    EV_SendMessage(this, Messages.DataSaved,TELVEVIO.UI.MessageType.Message);
                     UC_CnAd.RefreshData();
                 } else
                     _cn.Name = oldText;
@@ -186,17 +186,17 @@ namespace RATES.UI.AST.Forms {
         /// </summary>
         private void UC_CnAd_ButtonClickOnBtns(BtnsForGrv control, EditorButton btn, BtnsForGrv.BtnsKind kind) {
             switch (kind) {
-                case BtnsForGrv.BtnsKind.Ins:
-                    control.DoOnControlClick(UC_CnAd, Add);
+                case BtnsForGrv.BtnsKind.Add:
+                    DoOnControlClick(UC_CnAd, Add);
                     break;
                 case BtnsForGrv.BtnsKind.Del:
-                    control.DoOnControlClick(UC_CnAd, Delete);
+                    DoOnControlClick(UC_CnAd, Delete);
                     break;
-                case BtnsForGrv.BtnsKind.Edt:
-                    control.DoOnControlClick(UC_CnAd, Edit);
+                case BtnsForGrv.BtnsKind.Edit:
+                    DoOnControlClick(UC_CnAd, Edit);
                     break;
-                case BtnsForGrv.BtnsKind.Reload:
-                    control.DoOnControlClick(UC_CnAd, UC_CnAd.RefreshData);
+                case BtnsForGrv.BtnsKind.Refresh:
+                    DoOnControlClick(UC_CnAd, UC_CnAd.RefreshData);
                     break;
                 default:
                     break;

@@ -12,7 +12,6 @@ using RATES.BL.Enums;
 using RATES.BL.Acc;
 using RATES.BL.AST;
 using TELVEVIO.DATA;
-using TELVEVIO.UI.Forms.CommonForms;
 using TELVEVIO.UI;
 
 namespace RATES.UI.AST.Forms

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using TELVEVIO.UI.Controls.XtraGrid;
 using DevExpress.XtraBars;
 using RATES.BL.AST;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TELVEVIO.UI.Controls.BaseControl;
+using static TELVEVIO.UI.Controls.BaseControl;
 using RATES.BL.Acc;
 using RATES.BL.AccUse;
 using DevExpress.XtraGrid.Views.Grid;
@@ -29,6 +29,7 @@ using DevExpress.Utils;
 
 namespace RATES.UI.AST.Forms
 {
+    using Utils = TELVEVIO.UI.Controls.XtraGrid.Utils;
     /// <summary>
     /// <b>               نام فرم &#160;&#160;&#160;&#160;&#160;&#160;&#160;اموال - گزارش سوابق دارایی ها</b>
     /// </summary>

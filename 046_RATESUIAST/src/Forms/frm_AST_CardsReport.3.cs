@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using RA.Threads;
 using TELVEVIO.UI.Forms;
 using TELVEVIO.DATA;
 using RATES.BL.AST;
@@ -65,16 +64,6 @@ namespace RATES.UI.AST.Forms {
             Deleted = 64,
             WithDocAndWithoutDoc = 1024,
             T3AndChiledsData = 0x800
-        }
-
-        /// <summary>
-        /// Text is pinned to 3, which keeps it right after Excel in the implicit numbering from 0.
-        /// </summary>
-        private enum ExportType : int {
-            HTML,
-            XML,
-            Excel,
-            Text = 3
         }
     }
 }

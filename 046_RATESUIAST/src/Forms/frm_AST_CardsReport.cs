@@ -4,13 +4,11 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.AST;
 using RATES.BL.ORG;
 using RATES.BL.Helper;
-using TELVEVIO.DATA.Criteria;
 using RATES.BL.AccUse;
-using RATES.BL.Catalog;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA;
 using RATES.UI.STK;
@@ -20,7 +18,6 @@ using RATES.UI.ORG;
 using TELVEVIO.UI2;
 using System.Diagnostics;
 using DevExpress.XtraEditors;
-using RATES.BL.ACC;
 
 namespace RATES.UI.AST.Forms
 {
@@ -125,7 +122,7 @@ namespace RATES.UI.AST.Forms
 
         private void iSaveControlProperty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.Grids, grv, GrvPropertiesFileFullName);
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grv, GrvPropertiesFileFullName);
         }
 
         private void iDeleteProperties_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

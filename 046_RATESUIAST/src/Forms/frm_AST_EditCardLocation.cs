@@ -4,11 +4,10 @@ using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Searching.Assist;
 using RATES.BL.AST;
-using RATES.BL.AST.Card;
-using RATES.BL.Helper.BELDEVAN;
-using RATES.UI.AST.Helper;
+using static RATES.BL.AST.Card;
+using static RATES.BL.Helper.BELDEVAN;
+using static RATES.UI.AST.Helper;
 
 namespace RATES.UI.AST.Forms
 {

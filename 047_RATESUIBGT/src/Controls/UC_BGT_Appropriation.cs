@@ -806,7 +806,7 @@ namespace RATES.UI.BGT.Controls
                         return;
                     }
 
-                    if (EV_SendMessage(this, "آيا از حذف تخصيص مورد نظر اطمينان داريد؟") == DialogResult.Yes)
+                    if (EV_SendMessage(this, "آيا از حذف تخصيص مورد نظر اطمينان داريد؟", TELVEVIO.UI.MessageType.Question) == DialogResult.Yes)
                     {
                         BgtAppropriation.DeleteAppropriation(SelectedAppropriation);
                         Appropriations.Remove(SelectedAppropriation);
@@ -827,7 +827,7 @@ namespace RATES.UI.BGT.Controls
                             return;
                         }
 
-                        if (EV_SendMessage(this, "آيا از حذف رديف پرداخت اطمينان داريد؟") == DialogResult.Yes)
+                        if (EV_SendMessage(this, "آيا از حذف رديف پرداخت اطمينان داريد؟", TELVEVIO.UI.MessageType.Question) == DialogResult.Yes)
                         {
                             BgtAppropriationPayment.DeleteAppropriationPayment(SelectedPayment);
                             SelectedAppropriation.Payments.Remove(SelectedPayment);
@@ -863,7 +863,7 @@ namespace RATES.UI.BGT.Controls
                 {
                     if (SelectedAppropriation.AppropriationState.IsFinalState)
                     {
-                        if (EV_SendMessage(this, "آيا از صدور سند برای تخصيص مورد نظر اطمينان داريد؟") ==
+                        if (EV_SendMessage(this, "آيا از صدور سند برای تخصيص مورد نظر اطمينان داريد؟", TELVEVIO.UI.MessageType.Question) ==
                             DialogResult.Yes)
                         {
                             StartWaitForm();
@@ -973,7 +973,7 @@ namespace RATES.UI.BGT.Controls
             {
                 if (SelectedPayment.DocId <= 0)
                 {
-                    if (EV_SendMessage(this, "آيا از صدور سند برای پرداخت مورد نظر اطمينان داريد؟") == DialogResult.Yes)
+                    if (EV_SendMessage(this, "آيا از صدور سند برای پرداخت مورد نظر اطمينان داريد؟", TELVEVIO.UI.MessageType.Question) == DialogResult.Yes)
                     {
                         StartWaitForm();
                         BgtAppropriationPayment docId = new BgtAppropriationPayment();

@@ -8,12 +8,13 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TELVEVIO.UI.Controls;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using TORRITRA.BL;
 using PRIDALIN.UI.Controls.XtraEditors;
 
 namespace RATES.UI.BGT.Controls
 {
+    using Utils = TELVEVIO.UI.Controls.XtraGrid.Utils;
     public partial class UC_BGT_CreditMemo : BaseControl
     {
         #region CheckProperty
@@ -101,7 +102,7 @@ namespace RATES.UI.BGT.Controls
 
         private void SaveFormSettings()
         {
-            FRTPro.SaveData(FRTPro.FileType.v, ((object)(grvList)), FormPropertiesFileFullName_Grv());
+            FRTPro.SaveData(FRTPro.FileType.GridView, ((object)(grvList)), FormPropertiesFileFullName_Grv());
         }
 
         private void DeleteFormSettings()
@@ -133,7 +134,7 @@ namespace RATES.UI.BGT.Controls
 
         private void FRTPRO_LOAD()
         {
-            FRTPro.LoadData(FRTPro.FileType.v, ((object)(grvList)), FormPropertiesFileFullName_Grv());
+            FRTPro.LoadData(FRTPro.FileType.GridView, ((object)(grvList)), FormPropertiesFileFullName_Grv());
 
         }
         #endregion
@@ -212,7 +213,7 @@ namespace RATES.UI.BGT.Controls
             }
             if (base.CallQuesstion3Type(m) != DialogResult.Yes) return;
 
-            var pr =new TORRITRA.BL.STM.PurchaseRequest(TORRITRA.BL.STM.PurchaseRequest.PurchaseRequestType.Buy);
+            var pr =new TORRITRA.BL.STM.PurchaseRequest(0);
             string s = "درخواست خريد براي ";
             if (list.Count == 1)
                 s = s + "درخواست كالا با شناسه " + list[0].ToString();

@@ -19,6 +19,7 @@ using RATES.BL.Helper;
 
 namespace RATES.UI.BGT.Controls
 {
+    using Utils = TELVEVIO.UI.Controls.XtraGrid.Utils;
     public partial class UC_BGT_ResourcesBudgetLaw : TELVEVIO.UI.Controls.BaseControl
     {
         private TORRITRA.BL.STM.ArticleRequest request = null;
@@ -92,7 +93,7 @@ namespace RATES.UI.BGT.Controls
 
         private void SaveFormSettings()
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.Layout, grvList, this.FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvList, this.FormPropertiesFileFullName_Grv());
         }
 
         private void DeleteFormSettings()
@@ -118,7 +119,7 @@ namespace RATES.UI.BGT.Controls
 
         private void FRTPRO_LOAD()
         {
-            TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.Layout, grvList, this.FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvList, this.FormPropertiesFileFullName_Grv());
         }
 
         private void grvList_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
@@ -185,7 +186,7 @@ namespace RATES.UI.BGT.Controls
 
             if (CallQuesstion3Type(message) != DialogResult.Yes) return;
 
-            PurchaseRequest purchase = new PurchaseRequest((byte)StateType.notEdited);
+            PurchaseRequest purchase = new PurchaseRequest(0);
             string description = "درخواست خريد براي ";
             if (ReadyToOrderIDs.Count == 1)
                 description += "درخواست كالا با شناسه " + ReadyToOrderIDs[0];

@@ -67,7 +67,7 @@ namespace RATES.UI.BGT.Controls
 
         private void SaveFormSettings()
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.DeveloperExpress, grvList, FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
         }
 
         private void DeleteFormSettings()
@@ -107,7 +107,7 @@ namespace RATES.UI.BGT.Controls
 
         private void FRTPRO_LOAD()
         {
-            TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.DeveloperExpress, grvList, FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
         }
 
         private void grvList_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

@@ -4,6 +4,7 @@ using RATES.BL.BGT;
 using RATES.UI.BGT.Forms;
 using DevExpress.XtraEditors.Controls;
 using TELVEVIO.UI.Controls;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 namespace RATES.UI.BGT.Controls
 {
     public partial class UC_BGT_SelectAppropriationBase : BaseControl

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using TORRITRA.BL.STM;
 using RATES.BL.Helper;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using DevExpress.XtraGrid.Columns;
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.UI.Controls.XtraEditors;
@@ -13,6 +13,7 @@ using TELVEVIO.UI.Controls.XtraBars;
 
 namespace RATES.UI.BGT.Controls
 {
+    using Utils = TELVEVIO.UI.Controls.XtraGrid.Utils;
     public partial class UC_BGT_SpecificIncomeUnits : TELVEVIO.UI.Controls.BaseControl
     {
         #region Fields
@@ -76,7 +77,7 @@ namespace RATES.UI.BGT.Controls
 
         private void SaveFormSettings()
         {
-            FRTPro.SaveData(FRTPro.FileType.IniFile, grvList, FormPropertiesFileFullName_Grv());
+            FRTPro.SaveData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
 
         }
 
@@ -113,7 +114,7 @@ namespace RATES.UI.BGT.Controls
 
         private void FRTPRO_LOAD()
         {
-            FRTPro.LoadData(FRTPro.FileType.IniFile, grvList, FormPropertiesFileFullName_Grv());
+            FRTPro.LoadData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
         }
 
         private void grvList_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using TELVEVIO.UI.Controls.XtraBars;
 using TELVEVIO.UI.Controls;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 using RATES.BL.BGT;
 using DevExpress.XtraEditors;
 using TELVEVIO.UI.Controls.XtraGrid;
@@ -43,7 +44,7 @@ namespace RATES.UI.BGT.Controls
             try
             {
                 // Replacing the list means grid rows added before this call are dropped.
-                lstT2 = T2.GetAll(PublicData.UnitT3Id, true);
+                lstT2 = T2.GetAll(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, true);
 
                 grdT2.DataSource = lstT2;
                                 
@@ -71,7 +72,7 @@ namespace RATES.UI.BGT.Controls
                 // An Id of -1 marks a row added on this screen and not yet stored, so only those
                 // rows are saved.
                 if (item.Id == -1)
-                    item.Save(PublicData.UserId);
+                    item.Save(RATES.BL.Helper.BELDEVAN.Client.IDofLogedUser);
             }
 
             foreach (T2 item in lstDeletedT2)
@@ -82,7 +83,7 @@ namespace RATES.UI.BGT.Controls
                 {
                     try
                     {
-                        item.Delete(PublicData.UserId);
+                        item.Delete(RATES.BL.Helper.BELDEVAN.Client.IDofLogedUser);
                     }
                     catch
                     {
@@ -99,7 +100,7 @@ namespace RATES.UI.BGT.Controls
             // The deleted list is cleared and the grid reloaded from storage so that saved rows
             // receive their real Ids and are not inserted again on the next save.
             lstDeletedT2.Clear();
-            lstT2 = T2.GetAll(PublicData.UnitT3Id, true);
+            lstT2 = T2.GetAll(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, true);
             grdT2.DataSource = lstT2;
         }
         
@@ -131,7 +132,7 @@ namespace RATES.UI.BGT.Controls
             newT2.T2FCode = t2BSFasl.SelectedCode[0];
             newT2.T2DCode = t2BSDore.SelectedCode;
             newT2.T2BId = t2BSBarname.SelectedId;
-            newT2.T3Id = PublicData.UnitT3Id;
+            newT2.T3Id = RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id;
 
             // Contains uses T2's equality, so a combination already in the grid is skipped rather
             // than added twice.

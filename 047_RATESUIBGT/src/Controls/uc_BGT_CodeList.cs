@@ -15,6 +15,7 @@ using TELVEVIO.UI.Controls;
 
 namespace RATES.UI.BGT.Controls
 {
+    using Utils = TELVEVIO.UI.Controls.XtraGrid.Utils;
     public partial class uc_BGT_CodeList : TELVEVIO.UI.Controls.BaseControl
     {
         #region CodeChanged

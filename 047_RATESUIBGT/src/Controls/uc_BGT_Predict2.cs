@@ -112,7 +112,7 @@ namespace RATES.UI.BGT.Controls
             try
             {
                 // T2 rows are loaded once here and are never refreshed by ClearLists.
-                lstT2 = T2.GetAll(PublicData.UnitT3Id, true);
+                lstT2 = T2.GetAll(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, true);
                 grdT2.DataSource = lstT2;
             }
             catch (System.Data.SqlClient.SqlException ex)
@@ -235,7 +235,7 @@ namespace RATES.UI.BGT.Controls
                         // and title come from the current selection, not from the row.
                         if (p.T2Id == -1 && p.IsDirty)
                         {
-                            BgtPredict.save(new BgtPredict(p.Predict > -1 ? p.Id : -1, ((BaseObject)t2).Id, PublicData.UnitT3Id, p.Predict, PublicData.DCode, p.BcId, p.AId, mt.Id, -1, p.Percent, false, false, PredictState.Saved));
+                            BgtPredict.save(new BgtPredict(p.Predict > -1 ? p.Id : -1, ((BaseObject)t2).Id, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, p.Predict, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, p.BcId, p.AId, mt.Id, -1, p.Percent, false, false, PredictState.justSave));
                         }
                     }
                     //  بعد  جهت به روز رساني
@@ -542,7 +542,7 @@ namespace RATES.UI.BGT.Controls
             try
             {
                 this.cmbLRepNo.Properties.DataSource = null;
-                lstBgtRep = BgtRep.GetAll(PublicData.UnitT3Id);
+                lstBgtRep = BgtRep.GetAll(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id);
                 // The -1 entry stands for forecasts not yet sent. It is added on every reload, so
                 // the list is never empty.
                 lstBgtRep.Add(new BgtRep() { Id = -1, No = "پیش بینی نشده" });
@@ -583,7 +583,7 @@ namespace RATES.UI.BGT.Controls
                     else
                     {
                         var mtitle = cmbLMapTitle.EditValue as BgtMapTitle;
-                        lstPredict = BgtPredict.GetAll(((BaseObject)code).Id, PublicData.DCode, mtitle.Id, repNo, PublicData.UnitT3Id);
+                        lstPredict = BgtPredict.GetAll(((BaseObject)code).Id, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, mtitle.Id, repNo, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id);
                     }
 
                     if (lstPredict.Count > 0)
@@ -620,7 +620,7 @@ namespace RATES.UI.BGT.Controls
                     // Row 0 is focused before rebinding. The DataSourceChanged handler then loads
                     // the forecast rows of the first heading.
                     this.grvCode.FocusedRowHandle = 0;
-                    lstCode = BgtPredict.GetBgtInPredict(PublicData.DCode, id, repNo, PublicData.UnitT3Id, -100);
+                    lstCode = BgtPredict.GetBgtInPredict(RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, id, repNo, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, -100);
                     if (lstCode.Count > 0)
                     {
                         grdCode.DataSource = lstCode;

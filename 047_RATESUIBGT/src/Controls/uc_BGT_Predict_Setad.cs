@@ -58,7 +58,7 @@ namespace RATES.UI.BGT.Controls
             try
             {
 
-                lstCode = BgtPredict.GetBgtInPredict(PublicData.DCode, mapT.Id, -1, selected.Id, -1); 
+                lstCode = BgtPredict.GetBgtInPredict(RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, mapT.Id, -1, selected.Id, -1); 
                 grdCode.DataSource = lstCode;
      
 
@@ -85,7 +85,7 @@ namespace RATES.UI.BGT.Controls
             {
                 // The rows are filtered by the code's Id and RepId, the session's DCode and
                 // UnitT3Id, and the selected title.
-                lstPredict = BgtPredict.GetAll(selectedCode.Id, PublicData.DCode, mapT.Id,selectedCode.RepId, PublicData.UnitT3Id);
+                lstPredict = BgtPredict.GetAll(selectedCode.Id, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, mapT.Id,selectedCode.RepId, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id);
                 grdPredict.DataSource = lstPredict;
             }
             catch (System.Data.SqlClient.SqlException e)
@@ -102,7 +102,7 @@ namespace RATES.UI.BGT.Controls
             try
             {
                 // This lists the units whose parent is the session's UnitT3Id.
-                List<T3> lstA = T3.GetByParent(PublicData.UnitT3Id);
+                List<T3> lstA = T3.GetByParent(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id);
                 grdUnit.DataSource = lstA;
             }
             catch (System.Data.SqlClient.SqlException e)
@@ -162,7 +162,7 @@ namespace RATES.UI.BGT.Controls
             UpdateCodeList();
             // The lock state comes from the first row of the predict list only. An empty or null
             // list counts as unlocked.
-            bool isLocked = lstPredict != null && lstPredict.Count > 0 && lstPredict[0].State == PredictState.Confirm;
+            bool isLocked = lstPredict != null && lstPredict.Count > 0 && lstPredict[0].State == (int)PredictState.Locked;
             SetLocked(isLocked);
         }
 
@@ -198,10 +198,10 @@ namespace RATES.UI.BGT.Controls
             if (selected == null)
                 return;
 
-            // This is a toggle. Confirm goes back to Unchecked, and any other state (Checked,
-            // Rejected or Unchecked) becomes Confirm.
-            PredictState state = (selected.State == PredictState.Confirm) ?
-                PredictState.Unchecked : PredictState.Confirm;
+            // This is a toggle. Locked goes back to Unlocked, and any other state (Confirmed,
+            // Rejected or Unlocked) becomes Locked.
+            PredictState state = (selected.State == (int)PredictState.Locked) ?
+                PredictState.Unlocked : PredictState.Locked;
             try
             {
 
@@ -215,7 +215,7 @@ namespace RATES.UI.BGT.Controls
                 // The button is set from the state just saved, before the list reloads. When it is
                 // locked it shows image 11 with the "open" text, and otherwise image 10 with the
                 // "lock" text.
-                SetLocked(state == PredictState.Confirm);
+                SetLocked(state == PredictState.Locked);
                 UpdatePredictList();
                 this.CallSendMessage("عملیات با موفقیت انجام شد");
             }
@@ -232,15 +232,15 @@ namespace RATES.UI.BGT.Controls
             if (selected == null)
                 return;
 
-            // A row that is already Checked gets the success message without any call to the
+            // A row that is already Confirmed gets the success message without any call to the
             // server.
-            if (selected.State == PredictState.Checked)
+            if (selected.State == (int)PredictState.Confirmed)
             {
                 this.CallSendMessage("عملیات با موفقیت انجام شد");
                 return;
             }
 
-            PredictState state = PredictState.Checked;
+            PredictState state = PredictState.Confirmed;
             try
             {
 
@@ -249,7 +249,7 @@ namespace RATES.UI.BGT.Controls
 
 
 
-                // After a confirm the row is no longer Confirm, so the button goes back to its
+                // After a confirm the row is no longer Locked, so the button goes back to its
                 // "lock" look. The predict list is not reloaded here.
                 SetLocked(false);
                 this.CallSendMessage("عملیات با موفقیت انجام شد");
@@ -267,7 +267,7 @@ namespace RATES.UI.BGT.Controls
                 return;
 
             // A row that is already Rejected reports success without saving.
-            if (selected.State == PredictState.Rejected)
+            if (selected.State == (int)PredictState.Rejected)
             {
                 this.CallSendMessage("عملیات با موفقیت انجام شد");
                 return;

@@ -15,7 +15,8 @@ using RATES.BL.CRDT;
 using RATES.BL.Acc;
 using RATES.UI.CRDT.Forms;
 using DevExpress.XtraGrid.Views.Base;
-using RATES.BL.Interfaces.BL;
+using Messages = TELVEVIO.DATA.Messages;
+using ExtraEnums = RATES.BL.Acc.ExtraEnums;
 
 namespace RATES.UI.CRDT.Controls
 {
@@ -280,7 +281,7 @@ namespace RATES.UI.CRDT.Controls
                 // is reported and focused.
                 frm.Data1 = frm.Data1.Trim();
                 frm.Data2 = frm.Data2.Trim();
-                if (action == ActionType.OK)
+                if (action == ActionType.OKClick)
                 {
                     if (frm.Data1 == string.Empty)
                     {
@@ -301,7 +302,7 @@ namespace RATES.UI.CRDT.Controls
             {
                 frmold.Data1 = frmold.Data1.Trim();
                 frmold.Data2 = frmold.Data2.Trim();
-                if (action == ActionType.OK)
+                if (action == ActionType.OKClick)
                 {
                     if (frmold.Data1 == string.Empty)
                     {
@@ -342,6 +343,7 @@ namespace RATES.UI.CRDT.Controls
                 using (frmGetDoubleDataIncome dd = new frmGetDoubleDataIncome(GetDataForDoubleDataGetterIncome(null)))
                 {
                     dd.Tag = null;
+                    dd.EV_BeforeAction += frmdd_EV_BeforeAction;
                     if (dd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         saveEditedOrNewT2Base(dd, dd.Data1, dd.Data2, dd.Data3, false);
@@ -353,6 +355,7 @@ namespace RATES.UI.CRDT.Controls
                 using (frmGetDoubleData dd = new frmGetDoubleData(GetDataForDoubleDataGetter(null)))
                 {
                     dd.Tag = null;
+                    dd.EV_BeforeAction += frmdd_EV_BeforeAction;
                     if (dd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         saveEditedOrNewT2Base(dd, dd.Data1, dd.Data2, null, false);
@@ -388,6 +391,7 @@ namespace RATES.UI.CRDT.Controls
                             // Tag carries the row being edited into saveEditedOrNewT2Base. A null
                             // Tag, as set in NewItem, makes it create a new T2Base.
                             dd.Tag = found;
+                            dd.EV_BeforeAction += frmdd_EV_BeforeAction;
                             if (dd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                             {
                                 saveEditedOrNewT2Base(dd, dd.Data1, dd.Data2, dd.Data3, false);
@@ -399,6 +403,7 @@ namespace RATES.UI.CRDT.Controls
                         using (frmGetDoubleData dd = new frmGetDoubleData(GetDataForDoubleDataGetter(found)))
                         {
                             dd.Tag = found;
+                            dd.EV_BeforeAction += frmdd_EV_BeforeAction;
                             if (dd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                             {
                                 saveEditedOrNewT2Base(dd, dd.Data1, dd.Data2, null, false);
@@ -484,7 +489,7 @@ namespace RATES.UI.CRDT.Controls
             }
             catch (Exception ex)
             {
-                EV_SendMessage(this, String.Format("UCETA054SA:{0}{1}", Environment.NewLine, ex.Message), MessageType.Warning);
+                EV_SendMessage(this, String.Format("UCETA054SA:{0}{1}", Environment.NewLine, ex.Message), MessageType.Alert);
             }
         }
 
@@ -506,7 +511,7 @@ namespace RATES.UI.CRDT.Controls
                 if (found.StemFLG == 0)
                 {
                     // Both OK and Yes count as consent. Any other answer cancels the delete.
-                    switch (EV_SendMessage(this, Messages.DoyouWantToDelete0 + found.Name + Messages.DoyouWantToDelete1, MessageType.Ask))
+                    switch (EV_SendMessage(this, Messages.DoyouWantToDelete0 + found.Name + Messages.DoyouWantToDelete1, MessageType.Question))
                     {
                         case DialogResult.OK:
                         case DialogResult.Yes:

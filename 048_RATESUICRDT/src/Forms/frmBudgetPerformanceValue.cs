@@ -104,7 +104,7 @@ namespace RATES.UI.CRDT.Forms
                  // Only a reply of "0" stops here; any other reply is kept and later parsed with
                  // Convert.ToInt32 and sent as the type parameter, so a non-numeric reply ends in
                  // the catch block's connection error.
-                 checkBudgetValue = Encoding.UTF8.GetString(webClient_.DownloadData("http://localhost:46255/Api/Planning/BudgetPerformance/GetOption" + "?connectionString=" + Helper.BELDEVAN.Client.CurrenClientYear4Char + "&financialCenterCode=" + ((IBaseNameCode)RATES.BL.Helper.BELDEVAN.Client.LogedUserT3).Code));
+                 checkBudgetValue = Encoding.UTF8.GetString(webClient_.DownloadData("http://localhost:46255/Api/Planning/BudgetPerformance/GetOption" + "?connectionString=" + RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char + "&financialCenterCode=" + ((IBaseNameCode)RATES.BL.Helper.BELDEVAN.Client.LogedUserT3).Code));
                     if (checkBudgetValue=="0")
                     {
                         this.CallSendError("مبناي مبلغ عملکرد در تنظيمات برنامه ريزي، نظام مالي نيست.");
@@ -120,18 +120,18 @@ namespace RATES.UI.CRDT.Forms
                 }
                 // The period starts on day 1 of the from-month and ends on the last day of the
                 // to-month, both turned into Gregorian dates for the load queries.
-                DateTime FromMonth = new HSDate(Helper.BELDEVAN.Client.CurrenClientYear4Char, cmb_FromMonth.SelectedIndex, 1, true).Miladi;
-                DateTime ToMonth = GetLastDayOfMonth(cmb_ToMonth.SelectedIndex, Helper.BELDEVAN.Client.CurrenClientYear4Char).Miladi;
+                DateTime FromMonth = new HSDate(RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char, cmb_FromMonth.SelectedIndex, 1, true).Miladi;
+                DateTime ToMonth = GetLastDayOfMonth(cmb_ToMonth.SelectedIndex, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char).Miladi;
                 List<BudgetPerformance> budgetPerformances = new List<BudgetPerformance>();
                 // If the reply matches neither Budget nor Cost, the list stays empty and the user
                 // is told no data exists for the chosen months.
                 if (Convert.ToInt32(checkBudgetValue)==(int)RATES.BL.CRDT.RatesPlus.Enum.Budget.Index )
                 {
-                    budgetPerformances = BudgetPerformance.Load(Helper.BELDEVAN.Client.LogedUserT3Id, (int)Helper.BELDEVAN.Client.CurrenClientYear, FromMonth, ToMonth);
+                    budgetPerformances = BudgetPerformance.Load(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, (int)RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, FromMonth, ToMonth);
                 }
                 else if (Convert.ToInt32(checkBudgetValue) == (int)RATES.BL.CRDT.RatesPlus.Enum.Cost.Index)
                 {
-                    budgetPerformances = BudgetPerformance.LoadCost(Helper.BELDEVAN.Client.LogedUserT3Id, (int)Helper.BELDEVAN.Client.CurrenClientYear, FromMonth, ToMonth);
+                    budgetPerformances = BudgetPerformance.LoadCost(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, (int)RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, FromMonth, ToMonth);
                 }
                 if (budgetPerformances.Count>0)
                 {
@@ -144,7 +144,7 @@ namespace RATES.UI.CRDT.Forms
                             // added, others 1300, so 3 becomes 1403 and 98 becomes 1398. The month
                             // bounds are the combo indexes, which equal month numbers because
                             // index 0 is the placeholder.
-                            string results = Encoding.UTF8.GetString(webClient.DownloadData("http://localhost:46255/Api/Planning/BudgetPerformance/AddFromRates" + "?connectionString=" + Helper.BELDEVAN.Client.CurrenClientYear4Char + "&fromMonth=" + cmb_FromMonth.SelectedIndex + "&toMonth=" + cmb_ToMonth.SelectedIndex + "&budgetRowCode=" + item.BudgetRowCode + "&financialCenterCode=" + item.FinancialCenterCode + "&sourceType=" + item.SourceType + "&activityCode=" + item.ActivityCode + "&duration=" + (item.Duration<75 ? 1400+item.Duration : 1300+item.Duration) + "&value=" + item.Value + "&type="+ checkBudgetValue));
+                            string results = Encoding.UTF8.GetString(webClient.DownloadData("http://localhost:46255/Api/Planning/BudgetPerformance/AddFromRates" + "?connectionString=" + RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char + "&fromMonth=" + cmb_FromMonth.SelectedIndex + "&toMonth=" + cmb_ToMonth.SelectedIndex + "&budgetRowCode=" + item.BudgetRowCode + "&financialCenterCode=" + item.FinancialCenterCode + "&sourceType=" + item.SourceType + "&activityCode=" + item.ActivityCode + "&duration=" + (item.Duration<75 ? 1400+item.Duration : 1300+item.Duration) + "&value=" + item.Value + "&type="+ checkBudgetValue));
                             // The service replies with a JSON string, so codes are compared with
                             // their quotes. The first "1", "2" or "3" stops the loop, and rows
                             // already sent before it are not rolled back.
@@ -202,7 +202,7 @@ namespace RATES.UI.CRDT.Forms
         {
             // The settings are loaded for the logged-in user once, when the form is built; the
             // server address is read from them on each send.
-            Data = RatesPlusSettings.Load(((IBaseObject)Helper.BELDEVAN.Client.LogedUser).Id);
+            Data = RatesPlusSettings.Load(((IBaseObject)RATES.BL.Helper.BELDEVAN.Client.LogedUser).Id);
         }
 
         #endregion Methode

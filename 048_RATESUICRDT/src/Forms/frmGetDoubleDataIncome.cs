@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 
 namespace RATES.UI.CRDT.Forms
 {
@@ -417,9 +417,9 @@ namespace RATES.UI.CRDT.Forms
         {
             // A true result from the before-action event blocks closing; the after-action event
             // and the OK result are sent only when nothing blocked it.
-            if (!this.EV_SendBeforeAction(this, TELVEVIO.UI.ActionType.DialogOK))
+            if (!this.EV_SendBeforeAction(this, TELVEVIO.UI.ActionType.OKClick))
             {
-                this.EV_SendAfterAction(this, TELVEVIO.UI.ActionType.DialogOK);
+                this.EV_SendAfterAction(this, TELVEVIO.UI.ActionType.OKClick);
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             }
@@ -434,9 +434,9 @@ namespace RATES.UI.CRDT.Forms
         private void btnCancel_Click(object sender, EventArgs e)
         {
             // Cancel follows the same rule: a handler returning true keeps the dialog open.
-            if (!this.EV_SendBeforeAction(this, TELVEVIO.UI.ActionType.DialogCancel))
+            if (!this.EV_SendBeforeAction(this, TELVEVIO.UI.ActionType.CancelClick))
             {
-                this.EV_SendAfterAction(this, TELVEVIO.UI.ActionType.DialogCancel);
+                this.EV_SendAfterAction(this, TELVEVIO.UI.ActionType.CancelClick);
                 this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 this.Close();
             }

@@ -6,9 +6,10 @@ using TELVEVIO.UI;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraGrid;
 using RATES.BL.CRDT;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.BL.Interfaces.ACC;
 using ba = RATES.BL.Acc;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 namespace RATES.UI.CRDT.Controls
 {
@@ -271,21 +272,21 @@ namespace RATES.UI.CRDT.Controls
                 // txtCode at 2 characters, so a T2MLen above 2 could never be met by typing.
                 if (txtCode.Text.Trim().Length != T2MLen)
                 {
-                    EV_SendMessage(this, "تعداد ارقام كد صحيح نيست", MessageType.Validation );
+                    EV_SendMessage(this, "تعداد ارقام كد صحيح نيست", MessageType.Alert );
                     txtCode.Select();
                     return ;
                 }
-                if (txtName.Text.Trim().Length < 1) { EV_SendMessage(this, "نام وارد نشده است", MessageType.Validation ); txtName.Select() ; return ; }
+                if (txtName.Text.Trim().Length < 1) { EV_SendMessage(this, "نام وارد نشده است", MessageType.Alert ); txtName.Select() ; return ; }
                 // The six account selectors are required only while their panel is shown. The
                 // first empty one stops the save and takes focus.
                 if (layMoeinsCode.Visible)
                 {
-                    if (txtMCodeEM.EditValue == null) { EV_SendMessage(this, txtMCodeEM.LableText + " معتبر نيست", MessageType.Validation); this.txtMCodeEM.Select(); return; }
-                    if (txtMCodeDE.EditValue == null) { EV_SendMessage(this, txtMCodeDE.LableText + " معتبر نيست", MessageType.Validation); this.txtMCodeDE.Select(); return; }
-                    if (txtMCodeTE.EditValue == null) { EV_SendMessage(this, txtMCodeTE.LableText + " معتبر نيست", MessageType.Validation); this.txtMCodeTE.Select(); return; }
-                    if (txtMCodeDV.EditValue == null) { EV_SendMessage(this, txtMCodeDV.LableText + " معتبر نيست", MessageType.Validation); this.txtMCodeDV.Select(); return; }
-                    if (txtMCodeKT.EditValue == null) { EV_SendMessage(this, txtMCodeKT.LableText + " معتبر نيست", MessageType.Validation); this.txtMCodeKT.Select(); return; }
-                    if (txtMCodeKD.EditValue == null) { EV_SendMessage(this, txtMCodeKD.LableText + " معتبر نيست", MessageType.Validation); this.txtMCodeKD.Select(); return; }
+                    if (txtMCodeEM.EditValue == null) { EV_SendMessage(this, txtMCodeEM.LableText + " معتبر نيست", MessageType.Alert); this.txtMCodeEM.Select(); return; }
+                    if (txtMCodeDE.EditValue == null) { EV_SendMessage(this, txtMCodeDE.LableText + " معتبر نيست", MessageType.Alert); this.txtMCodeDE.Select(); return; }
+                    if (txtMCodeTE.EditValue == null) { EV_SendMessage(this, txtMCodeTE.LableText + " معتبر نيست", MessageType.Alert); this.txtMCodeTE.Select(); return; }
+                    if (txtMCodeDV.EditValue == null) { EV_SendMessage(this, txtMCodeDV.LableText + " معتبر نيست", MessageType.Alert); this.txtMCodeDV.Select(); return; }
+                    if (txtMCodeKT.EditValue == null) { EV_SendMessage(this, txtMCodeKT.LableText + " معتبر نيست", MessageType.Alert); this.txtMCodeKT.Select(); return; }
+                    if (txtMCodeKD.EditValue == null) { EV_SendMessage(this, txtMCodeKD.LableText + " معتبر نيست", MessageType.Alert); this.txtMCodeKD.Select(); return; }
                 }
 
                 // pnlEdit.Tag and btnSave.Tag must agree. A null Tag is valid only for "New", and
@@ -306,8 +307,8 @@ namespace RATES.UI.CRDT.Controls
                 {
                     if (m.Id != t2.Id)
                     {
-                        if (m.Code.ToLower() == this.txtCode.Text.Trim().ToLower()) { EV_SendMessage(this, "كد تكراري است", MessageType.Validation ); this.txtCode.Select(); return ; }
-                        if (m.Name.ToLower() == this.txtName.Text.Trim().ToLower()) { EV_SendMessage(this, "نام تكراري است", MessageType.Validation ); this.txtName.Select(); return ; }
+                        if (m.Code.ToLower() == this.txtCode.Text.Trim().ToLower()) { EV_SendMessage(this, "كد تكراري است", MessageType.Alert ); this.txtCode.Select(); return ; }
+                        if (m.Name.ToLower() == this.txtName.Text.Trim().ToLower()) { EV_SendMessage(this, "نام تكراري است", MessageType.Alert ); this.txtName.Select(); return ; }
                     }
                 }
 

@@ -9,19 +9,11 @@ using TELVEVIO.DATA;
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraBars;
-using TELVEVIO.UI.Helper.Search;
-using TELVEVIO.UI.Helper.XtraGrid;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.Acc;
-using RATES.BL.Acc.AD;
-using RATES.BL.Helper.Enum;
-using RATES.BL.Helper.Help;
-using RATES.BL.Helper.BELDEVAN;
-using RATES.BL.Helper.Utils;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.BL.RP;
-using RATES.BL.RP.Search;
 using RATES.BL.Search;
-using TORRITRA.UI.Search.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -32,7 +24,7 @@ namespace RATES.UI.RP.Controls
 	/// Lets staff assign a transfer number and date to each row of a document flagged as needing a
 	/// bank transfer, then save and forward it or return it to audit.
 	/// </summary>
-	public class UC_AssignBankTransferToDocRow : BaseControl
+	public partial class UC_AssignBankTransferToDocRow : BaseControl
 	{
 
 		#region Variables
@@ -248,7 +240,7 @@ namespace RATES.UI.RP.Controls
 
 			// The national code is asked only after all rows pass validation and the user
 			// confirms.
-			string code = UI.Utils.Forms.frmGetNatioanlCode.getNationalCode();
+			string code = TELVEVIO.UI.Forms.frmGetSingleData.GetData(TopLevelControl, "كد ملي خود را وارد کنيد", "", "[0-9]*", false);
 
 			if (string.IsNullOrEmpty(code))
 			{
@@ -378,7 +370,7 @@ namespace RATES.UI.RP.Controls
 		{
 			// Skipped outside runtime so the designer does not load saved layouts or touch the
 			// date.
-			if (!Client.RUNTIME)
+			if (!RUNTIME)
 			{
 				return;
 			}

@@ -21,15 +21,14 @@ namespace RATES.UI.RP.Controls
     using TELVEVIO.UI.Controls;
     using TELVEVIO.UI.Controls.XtraEditors;
     using TELVEVIO.UI.Controls.XtraGrid;
-    using TELVEVIO.UI.Controls.XtraGrid.FormatConditionHelpers;
     using RATES.BL.Acc;
-    using RATES.BL.Helper.PrintReportHelper;
     using RATES.BL.ORG;
     using RATES.BL.RP;
     using RATES.BL.RP.Enums;
-    using RATES.BL.Helper.BELDEVAN;
+    using static RATES.BL.Helper.BELDEVAN;
     using RATES.UI.ACC.Controls;
     using RATES.UI.RP.RPTDesign;
+    using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
     public partial class UC_AssignCheckToDocRow : BaseControl
     {

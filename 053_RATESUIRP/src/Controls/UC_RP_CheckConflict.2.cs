@@ -17,11 +17,9 @@ using RATES.BL.Helper;
 using RATES.BL.RP.Enums;
 using RATES.BL.RP;
 using RATES.BL.Search;
-using RATES.BL.Search.BankCoding;
 using RATES.BL.AccUse;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using DevExpress.Data;
-using RATES.BL.Cache.Acc;
 using RATES.UI.Controls;
 
 
@@ -119,11 +117,11 @@ namespace RATES.UI.RP.Controls
             {
                 if (CHConflict.Save(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, SelectedT1().Id, MasterBankData(), MasterDocData(), ActiceYears.ActiveYear, fromDate, toDate, BankInvent, DocInvent, (byte)GetDateType()))
                 {
-                    // Both cached lists are marked stale so LoadData reloads them from the store
+                    // Both cached lists are marked stale so LoadDocData reloads them from the store
                     // and the grids show the saved state.
                     masterDocDataIsValid = false;
                     masterBankDataIsValid = false;
-                    LoadData();
+                    LoadDocData();
                     CallObjectSaved();
                 }
             }
@@ -205,9 +203,9 @@ namespace RATES.UI.RP.Controls
                 txtMonth.Properties.Items.Add(HSDate.FarsiMonth(i));
             }
             txtMonth.SelectedIndex = 0;
-            Utils.SetDisplayFormatAndSummeryRLS(colValueB);
-            Utils.SetDisplayFormatAndSummeryRLS(colValueD);
-            Utils.SetDisplayFormatAndSummeryRLS(colCodeD);
+            TELVEVIO.UI.Controls.XtraGrid.Utils.SetDisplayFormatAndSummeryRLS(colValueB);
+            TELVEVIO.UI.Controls.XtraGrid.Utils.SetDisplayFormatAndSummeryRLS(colValueD);
+            TELVEVIO.UI.Controls.XtraGrid.Utils.SetDisplayFormatAndSummeryRLS(colCodeD);
             // Ctrl+Enter in the code editors moves to the next row; see the KeyPress handlers.
             colCodeD.RealColumnEdit.KeyUp += new KeyEventHandler(grvDocs_ColumnEdit_KeyPress);
             colDateB.RealColumnEdit.KeyUp += new KeyEventHandler(grvBank_ColumnEdit_KeyPress);

@@ -12,7 +12,6 @@ using TELVEVIO.UI.Controls.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using TELVEVIO.DATA.Interfaces;
-using TELVEVIO.UI.Controls.Utils;
 using RATES.BL.Acc;
 using RATES.UI.Helper;
 
@@ -500,7 +499,7 @@ namespace RATES.UI.RP.Controls
 				return BL.RP.CHConflict.DateType.DocDate;
 			if (chkDateTypeUserDate.Checked)
 				return BL.RP.CHConflict.DateType.UserDate;
-			return BL.RP.CHConflict.DateType.Both;
+			return BL.RP.CHConflict.DateType.CheckDate;
 		}
 
 		private void LoadDocData()

@@ -20,7 +20,7 @@ using TELVEVIO.UI;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraEditors;
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL;
 using RATES.BL.Acc;
 using RATES.BL.Enums;
@@ -30,8 +30,8 @@ using RATES.UI.ACC.RPT;
 using RATES.UI.RP;
 using RATES.UI.RP.BankCoding;
 using TORRITRA.UI.Search;
-using TORRITRA.UI.Search.Search;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 #endregion
 
@@ -139,11 +139,11 @@ namespace RATES.UI.RP.Controls
             {
                 // The log entry is written only when error logging is enabled for this user and
                 // year; the message is shown to the user either way.
-                if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", LogOperationType.Error))
+                if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                 {
                     string exMessage = "پنجره تهيه صورت مغايرت:" + ex.Message;
                     string exMessageXML = LogSetting.GetXMLFromObject(exMessage);
-                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, LogOperationType.Error, exMessageXML, Client.LogedUser.Id, Client.LogedUser.T3Id, exMessage);
+                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, exMessageXML, Client.LogedUser.Id, Client.LogedUser.T3Id, exMessage);
                 }
                 CallSendError(ex.Message);
                 return 0;
@@ -196,11 +196,11 @@ namespace RATES.UI.RP.Controls
             }
             catch (Exception ex)
             {
-                if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", LogOperationType.Error))
+                if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                 {
                     string exMessage = "پنجره تهيه صورت مغايرت:" + ex.Message;
                     string exMessageXML = LogSetting.GetXMLFromObject(exMessage);
-                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors",false, LogOperationType.Error, exMessageXML, Client.LogedUser.Id, Client.LogedUser.T3Id, exMessage);
+                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors",false, (byte)LogOperationType.Error, exMessageXML, Client.LogedUser.Id, Client.LogedUser.T3Id, exMessage);
                 }
                 CallSendError(ex.Message);
             }
@@ -287,7 +287,7 @@ namespace RATES.UI.RP.Controls
                             else if (ddr != DialogResult.No)
                                 return;
                         }
-                        FindBankCodingRules = Helper.GetBanKFileData(TopLevelControl);
+                        FindBankCodingRules = BankCoding.Helper.GetBanKFileData(TopLevelControl);
                     }
                     else
                     {
@@ -365,11 +365,11 @@ namespace RATES.UI.RP.Controls
             }
             catch (Exception ex)
             {
-                if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", LogOperationType.Error))
+                if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                 {
                     string exMessage = "پنجره تهيه صورت مغايرت:" + ex.Message;
                     string exMessageXML = LogSetting.GetXMLFromObject(exMessage);
-                    LogSetting.SaveLog(Client.CurrenClientYear4Char,"Errors", false, LogOperationType.Error, exMessageXML, Client.LogedUser.Id, Client.LogedUser.T3Id, exMessage);
+                    LogSetting.SaveLog(Client.CurrenClientYear4Char,"Errors", false, (byte)LogOperationType.Error, exMessageXML, Client.LogedUser.Id, Client.LogedUser.T3Id, exMessage);
                 }
                 CallSendError(ex.Message);
             }
@@ -855,11 +855,11 @@ namespace RATES.UI.RP.Controls
             }
             catch (Exception ex)
             {
-                if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", LogOperationType.Error))
+                if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                 {
                     string exMessage = "پنجره تهيه صورت مغايرت:" + ex.Message;
                     string exMessageXML = LogSetting.GetXMLFromObject(exMessage);
-                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, LogOperationType.Error, exMessageXML, Client.LogedUser.Id, Client.LogedUser.T3Id, exMessage);
+                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, exMessageXML, Client.LogedUser.Id, Client.LogedUser.T3Id, exMessage);
                 }
                 CallSendError(ex.Message);
             }

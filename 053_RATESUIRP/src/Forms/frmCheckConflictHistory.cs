@@ -8,7 +8,6 @@ using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.DATA.Types;
 using RATES.BL.RP;
 using RATES.UI.RP.RPTDesign;
-using RATES.UI.ACC.RPT.NewDesign;
 using RATES.BL.Helper;
 
 namespace RATES.UI.RP.Forms

@@ -21,7 +21,7 @@ using DevExpress.Utils;
 
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.UI.Controls;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 
 using RATES.BL.Search;
 using RATES.BL.STK;

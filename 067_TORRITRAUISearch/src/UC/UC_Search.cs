@@ -1,5 +1,5 @@
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.Helper;
 using System;
 using System.Collections.Generic;
@@ -102,7 +102,7 @@ namespace TORRITRA.UI.Search.UC
         }
         public bool SaveFRTPRO()
         {
-            return FRTPro.SaveData(FRTPro.FileType.Grd, grv, GrvPropertiesFileFullName);
+            return FRTPro.SaveData(FRTPro.FileType.GridView, grv, GrvPropertiesFileFullName);
         }
 
         public void DeleteFRTProFiles()
@@ -426,7 +426,7 @@ namespace TORRITRA.UI.Search.UC
 
             // The saved layout may carry a column filter. Clearing it afterward makes every load
             // start unfiltered.
-            FRTPro.LoadData(FRTPro.FileType.Grd, grv, GrvPropertiesFileFullName);
+            FRTPro.LoadData(FRTPro.FileType.GridView, grv, GrvPropertiesFileFullName);
             this.grv.ClearColumnsFilter();
             object dataObject = null;
             DateTime dateTime = DateTime.Now;

@@ -62,6 +62,9 @@ namespace DevExpress.Utils
             set { gradientMode = value; OnChanged(); }
         }
 
+        // An image shown with the element (a bar's caption image).
+        public Image Image { get; set; }
+
         public Color BorderColor
         {
             get { return borderColor; }

@@ -15,6 +15,7 @@ namespace DevExpress.Utils
         public bool UseBackColor { get { return useBackColor; } set { useBackColor = value; Changed?.Invoke(); } }
         public bool UseForeColor { get { return useForeColor; } set { useForeColor = value; Changed?.Invoke(); } }
         public bool UseBorderColor { get { return useBorderColor; } set { useBorderColor = value; Changed?.Invoke(); } }
+        public bool UseImage { get; set; }
 
         // Set by the AppearanceObject's own setters, which raise Changed themselves.
         internal void SetUseFont(bool value) { useFont = value; }

@@ -15,6 +15,7 @@ namespace DevExpress.XtraBars
         string caption, hint, shortcutKeyDisplayString;
         bool enabled = true;
         int imageIndex = -1;
+        Image glyph;
         BarShortcut itemShortcut;
         BarItemVisibility visibility = BarItemVisibility.Always;
         BarItemLinkAlignment alignment;
@@ -42,6 +43,8 @@ namespace DevExpress.XtraBars
             }
         }
         public int ImageIndex { get { return imageIndex; } set { imageIndex = value; UpdateViews(); } }
+        // The item's own image, shown when it has no image of the image list.
+        public Image Glyph { get { return glyph; } set { glyph = value; UpdateViews(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; UpdateViews(); } }
         public string Hint { get { return hint; } set { hint = value; UpdateViews(); } }
         public BarShortcut ItemShortcut { get { return itemShortcut; } set { itemShortcut = value; UpdateViews(); } }
@@ -99,7 +102,7 @@ namespace DevExpress.XtraBars
             if (!(view is ToolStripControlHost))
             {
                 view.Text = Caption;
-                view.Image = BarImages.Get(Images, ImageIndex);
+                view.Image = BarImages.Get(Images, ImageIndex) ?? Glyph;
                 view.DisplayStyle = view.Image != null ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Text;
             }
             string keys = ShortcutText();

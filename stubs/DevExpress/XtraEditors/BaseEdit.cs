@@ -61,8 +61,8 @@ namespace DevExpress.XtraEditors
         internal virtual void ApplyAppearance()
         {
             Control target = FocusTarget ?? this;
-            properties.Appearance.ApplyTo(this);
-            if (target != this) properties.Appearance.ApplyTo(target);
+            Properties.Appearance.ApplyTo(this);
+            if (target != this) Properties.Appearance.ApplyTo(target);
         }
 
         [Bindable(true)]
@@ -194,6 +194,12 @@ namespace DevExpress.XtraEditors
         {
             base.OnClick(e);
             Properties.RaiseClick(this, e);
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            base.OnKeyUp(e);
+            Properties.RaiseKeyUp(this, e);
         }
 
         protected override void OnEnabledChanged(EventArgs e)

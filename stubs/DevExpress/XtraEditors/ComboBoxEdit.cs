@@ -48,7 +48,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnSelectedIndexChanged(EventArgs e) { SelectedIndexChanged?.Invoke(this, e); }
 
-        protected virtual void OnSelectedValueChanged(EventArgs e) { SelectedValueChanged?.Invoke(this, e); }
+        protected virtual void OnSelectedValueChanged(EventArgs e) { SelectedValueChanged?.Invoke(this, e); Properties.OnSelectedValueChanged(this, e); }
 
         internal override Control CreatePopupControl()
         {

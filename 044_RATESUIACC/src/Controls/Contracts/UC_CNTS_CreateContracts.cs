@@ -3,7 +3,7 @@ using TELVEVIO.UI;
 using TELVEVIO.UI.Controls;
 using RATES.BL.Acc.Contracts;
 using RATES.BL.Acc.Enums;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.BL.ORG;
 using RATES.UI.ACC.Forms.Contracts;
 using RATES.UI.Forms;

@@ -3,9 +3,8 @@ using DevExpress.XtraEditors;
 using TELVEVIO.UI.Controls;
 using DevExpress.XtraEditors.Controls;
 using RATES.BL.Acc.Contracts;
-using RATES.BL.Acc.Items;
-using RATES.UI.ACC.Forms.Items;
 using RATES.UI.ACC.Forms.Contracts;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 namespace RATES.UI.ACC.Controls.Contracts
 {

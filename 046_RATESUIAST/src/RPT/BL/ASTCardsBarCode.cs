@@ -176,10 +176,10 @@ namespace RATES.UI.AST.RPT.BL
 		{
 			switch (kind)
 			{
-				case SerialKind.Setad: return cb.SETADSERIALSTR;
-				case SerialKind.L0: return cb.L0SERIALSTR;
-				case SerialKind.Custom: return cb.NewCardCodeForSort;
-				case SerialKind.Auto: return cb.Serial.ToString();
+				case SerialKind.SETADSERIALSTR: return cb.SETADSERIALSTR;
+				case SerialKind.L0SERIALSTR: return cb.L0SERIALSTR;
+				case SerialKind.NewCardCodeForSort: return cb.NewCardCodeForSort.ToString();
+				case SerialKind.Serial: return cb.Serial.ToString();
 				case SerialKind.Id: return cb.Id.ToString();
 				default: return "0";
 			}

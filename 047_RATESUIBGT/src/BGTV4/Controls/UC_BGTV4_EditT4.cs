@@ -140,7 +140,7 @@ namespace RATES.UI.BGT.BGTV4.Controls {
                     Data().Add(selected);
                 grv.RefreshData();
                 CallObjectSaved();
-                EV_SendMessage(this, TELVEVIO.DATA.Messages.DataSaved);
+                EV_SendMessage(this, TELVEVIO.DATA.Messages.DataSaved, TELVEVIO.UI.MessageType.Message);
                 // If the saved Id is below 1 or not found, the form is refilled from the focused
                 // row instead.
                 if(!SelectOnData(selected.Id))

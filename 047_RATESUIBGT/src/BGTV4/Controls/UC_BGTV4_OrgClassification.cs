@@ -4,7 +4,7 @@ using TELVEVIO.UI.Controls;
 using RATES.BL.BGT.BGTV4;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
-using RATES.BL.ORG.T3;
+using static RATES.BL.ORG.T3;
 using RATES.UI.BGT.BGTV4.Forms;
 using System;
 using System.Collections.Generic;
@@ -13,6 +13,7 @@ using System.Windows.Forms;
 
 namespace RATES.UI.BGT.BGTV4.Controls
 {
+    using Utils = TELVEVIO.UI.Controls.XtraGrid.Utils;
     public partial class UC_BGTV4_OrgClassification : BaseControl
     {
         #region Local Varibales

@@ -53,7 +53,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
         private TextEdit_Date r_txtDate;
         private LabelControl_ r_lblCurrentDate;
         private TextEdit_Date r_txtCurrentDate;
-        private ORG.Controls.CC.CCSelector r_CostCenterSelector;
+        private ORG.Controls.ExtraCCSelector r_CostCenterSelector;
         private Panel panel1;
         private SimpleButton_ btn_ShowReport;
         private SimpleButton_ btn_Cancel;
@@ -113,7 +113,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
             this.r_lblDate = new TELVEVIO.UI.Controls.XtraEditors.LabelControl_();
             this.r_txtDate = new TELVEVIO.UI.Controls.XtraEditors.TextEdit_Date();
             this.r_txtCurrentDate = new TELVEVIO.UI.Controls.XtraEditors.TextEdit_Date();
-            this.r_CostCenterSelector = new RATES.UI.ORG.Controls.CC.CCSelector();
+            this.r_CostCenterSelector = new RATES.UI.ORG.Controls.ExtraCCSelector();
             this.r_lblCurrentDate = new TELVEVIO.UI.Controls.XtraEditors.LabelControl_();
             this.panel1 = new System.Windows.Forms.Panel();
             this.btn_ShowReport = new TELVEVIO.UI.Controls.XtraEditors.SimpleButton_();

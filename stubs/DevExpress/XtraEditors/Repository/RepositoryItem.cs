@@ -42,6 +42,7 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Click;
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
+        public event KeyEventHandler KeyUp;
 
         public virtual void BeginInit() { initCount++; }
 
@@ -63,6 +64,7 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseEditValueChanged(object sender, EventArgs e) { EditValueChanged?.Invoke(sender, e); }
         internal void RaiseEnter(object sender, EventArgs e) { Enter?.Invoke(sender, e); }
         internal void RaiseClick(object sender, EventArgs e) { Click?.Invoke(sender, e); }
+        internal void RaiseKeyUp(object sender, KeyEventArgs e) { KeyUp?.Invoke(sender, e); }
 
         // A new edit of the matching kind whose Properties are this item (so its events and settings are this item's).
         internal virtual BaseEdit CreateEditor()

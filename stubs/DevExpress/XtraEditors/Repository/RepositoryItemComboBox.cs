@@ -10,6 +10,11 @@ namespace DevExpress.XtraEditors.Repository
 
         public ComboBoxItemCollection Items { get { return ItemList; } }
 
+        // Raised by an editor made from these settings when its selected value changes (sender: the editor).
+        public event System.EventHandler SelectedValueChanged;
+
+        internal void OnSelectedValueChanged(object editor, System.EventArgs e) { SelectedValueChanged?.Invoke(editor, e); }
+
         // The item list; an image combo box has its own kind.
         internal virtual ComboBoxItemCollection ItemList { get; } = new ComboBoxItemCollection();
 

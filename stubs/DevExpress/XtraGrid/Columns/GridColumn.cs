@@ -65,6 +65,13 @@ namespace DevExpress.XtraGrid.Columns
             set { columnEdit = value; View?.OnColumnChanged(this, false); }
         }
 
+        RepositoryItem defaultEdit;
+        // The editor the column edits with: ColumnEdit, else a text editor item of the column's own.
+        public RepositoryItem RealColumnEdit
+        {
+            get { return columnEdit ?? (defaultEdit ?? (defaultEdit = new RepositoryItemTextEdit())); }
+        }
+
         public int Width
         {
             get { return width; }

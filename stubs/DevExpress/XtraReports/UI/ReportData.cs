@@ -29,6 +29,30 @@ namespace DevExpress.XtraReports.UI
             return new ArrayList { dataSource };
         }
 
+        /// <summary>
+        /// The rows of a data source's member: a DataSet's table of that name, or, for a list, the lists the member
+        /// names in each of its rows one after another (every row's children, not only the first row's).
+        /// </summary>
+        internal static IList GetRows(object dataSource, string dataMember)
+        {
+            if (string.IsNullOrEmpty(dataMember))
+                return GetRows(dataSource);
+            var dataSet = dataSource as DataSet;
+            if (dataSet != null)
+                return dataSet.Tables.Contains(dataMember) ? dataSet.Tables[dataMember].DefaultView : (IList)new ArrayList();
+            IList parents = GetRows(dataSource);
+            if (parents == null)
+                return null;
+            var rows = new ArrayList();
+            foreach (object parent in parents)
+            {
+                IList children = GetRows(GetValue(parent, dataMember));
+                if (children != null)
+                    rows.AddRange(children);
+            }
+            return rows;
+        }
+
         /// <summary>The value of a field ("Name" or "Table.Name") of a row object, DataRowView or DataRow.</summary>
         internal static object GetValue(object row, string member)
         {

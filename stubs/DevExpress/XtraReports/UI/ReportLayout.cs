@@ -76,7 +76,7 @@ namespace DevExpress.XtraReports.UI
         private void Run()
         {
             CollectBands();
-            rows = ReportData.GetRows(report.DataSource);
+            rows = ReportData.GetRows(report.DataSource, report.DataMember);
             report.Rows = rows;
             report.CurrentRowIndex = -1;
             foreach (SummaryState summary in summaries)

@@ -59,6 +59,16 @@ namespace DevExpress.XtraReports.UI
             get { return controls; }
         }
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
+
+        /// <summary>Puts the control last among its parent's controls, so it prints over the others (a report has no parent).</summary>
+        public void BringToFront()
+        {
+            XRControl parent = Parent;
+            if (parent == null)
+                return;
+            parent.Controls.Remove(this);
+            parent.Controls.Add(this);
+        }
         public StyleUsing ParentStyleUsing { get; } = new StyleUsing();
         public StylePriority StylePriority { get; } = new StylePriority();
         public string EvenStyleName { get; set; }

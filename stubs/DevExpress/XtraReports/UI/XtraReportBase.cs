@@ -14,6 +14,8 @@ namespace DevExpress.XtraReports.UI
 
         /// <summary>A list of objects, a DataTable/DataView, a BindingSource...; null: the detail prints once.</summary>
         public object DataSource { get; set; }
+        /// <summary>The list of the data source the detail prints: a DataSet's table, or a list property of its rows.</summary>
+        public string DataMember { get; set; }
         public BandCollection Bands { get; }
 
         /// <summary>The index in the data source of the row being printed (-1: none).</summary>

@@ -2776,6 +2776,19 @@ namespace RATES.BL.STK
             return (ConvertFromSearchResult(T3Id, dc, isAccrual));
         }
 
+        /// <summary>
+        /// The same search, in accrual mode when isAccrual is true (the search screen's IsAccrual).
+        /// </summary>
+        public static object DoSearch(RATES.BL.Search.SearchObject FieldObject, string SP_Name, int T3Id, bool isAccrual)
+        {
+            if (FieldObject == null)
+                return new List<Articles>();
+            DataContainer dc = RATES.BL.Search.SearchHelper.DoSearch(FieldObject, SP_Name, T3Id, FieldObject.LevelCanSelect == "" ? GetUseableLevels : FieldObject.LevelCanSelect);
+            if (dc == null || dc.Data.Count == 0)
+                return new List<Articles>();
+            return ConvertFromSearchResult(T3Id, dc, isAccrual);
+        }
+
         protected static string GetUseableLevels
         {
             get

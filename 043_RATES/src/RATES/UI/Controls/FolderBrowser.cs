@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.UI;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 
 using RATES.BL;
 using RATES.BL.Helper;
@@ -367,6 +367,9 @@ namespace RATES.UI.Controls
                     newNode.ToolTipText = dat.Name;
                     childs.Add(newNode);
                 }
+                // Raised while appendigMode is still set, so a handler that selects one of the new
+                // folders starts no load of its own.
+                OnFoldareAppended(data);
             }
             catch (Exception ex) { CallSendError(String.Format("FB5244Ln331:{0}{1}", Environment.NewLine, ex.Message)); }
             finally { StopWaitCu(); appendigMode = false; }

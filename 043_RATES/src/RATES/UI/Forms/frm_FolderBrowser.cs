@@ -6,12 +6,10 @@ using System.Windows.Forms;
 
 
 using DevExpress.XtraEditors;
-using RA.Data;
 using TELVEVIO.UI.Forms;
 using RATES.BL;
 using RATES.UI.Helper;
 using DevExpress.XtraEditors.Controls;
-using RATES.BL.Interfaces.Modularity;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraEditors;
 using TELVEVIO.UI.Controls.XtraGrid;

@@ -456,6 +456,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void MakeRowVisible(int rowHandle) { }
 
+        // Whether the focused row is the last shown row.
+        public bool IsLastRow { get { EnsureData(); return rows.Count > 0 && focusedHandle == rows.Count - 1; } }
+
         public void MoveNext() { MoveBy(1); }
         public void MovePrev() { MoveBy(-1); }
         public void MoveFirst() { FocusedRowHandle = FirstRowHandle(); }

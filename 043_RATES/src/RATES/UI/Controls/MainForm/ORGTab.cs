@@ -1,21 +1,11 @@
 using System.Windows.Forms;
 using TELVEVIO.UI;
-using TELVEVIO.UI.RA_UI;
 using RATES.BL;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using RATES.UI.Forms.Accounting;
 using RATES.UI.Forms;
-using RATES.UI.Controls.Accounting;
 using TELVEVIO.UI.Controls;
 using System.Windows;
-using TELVEVIO.UI.RA_MessageBox;
-using RATES.UI.Controls.Levies;
-using RATES.UI.Controls.OLAP;
-using RATES.UI.Controls.Approve;
-using TELVEVIO.UI.Controls.RA_LookUpEditor;
-using RATES.UI.Controls.Pardakht;
-using TELVEVIO.UI.Controls.RA_TextBox;
 using DevExpress.XtraBars;
 namespace RATES.UI.Controls.MainForm
 {

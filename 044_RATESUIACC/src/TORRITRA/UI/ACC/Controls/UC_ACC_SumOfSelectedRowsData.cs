@@ -9,12 +9,12 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
 using TELVEVIO.UI.Controls.XtraGrid;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL;
 using RATES.BL.Acc;
 using RATES.BL.ORG;
 using RATES.BL.RPT.ACC;
-using RATES.UI.ACC.Helper;
+using static RATES.UI.ACC.Helper;
 using RATES.UI.ACC.RPT;
 using RATES.UI.ACC.RPT.Design;
 using DevExpress.XtraGrid.Views.Grid;
@@ -22,12 +22,11 @@ using DevExpress.XtraGrid.Views.Base;
 using RATES.UI.Utils;
 using TELVEVIO.UI.Forms;
 using TELVEVIO.UI.Controls;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using TELVEVIO.DATA.Interfaces.UI.Forms;
 using RATES.BL.RP;
-using RATES.UI.ACC.RPT.PrintReports;
-using RATES.UI.ACC.RPT.Utilitys;
 using TELVEVIO.UI;
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 namespace TORRITRA.UI.ACC.Controls
 {

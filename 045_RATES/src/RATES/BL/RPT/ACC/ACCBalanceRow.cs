@@ -215,7 +215,7 @@ namespace RATES.BL.RPT.ACC
         public string T1Code { get { return t1Code; } }
         public string T1Name { get { return t1Name; } }
 
-        private CRDT.T2 _T2 = null;
+        private RATES.BL.CRDT.T2 _T2 = null;
         /// <summary>
         /// Reloads only when the cached item is missing or its Id differs from t2Id. A non-positive
         /// t2Id never triggers a load and leaves any earlier cache in place. A load error clears
@@ -1456,7 +1456,7 @@ namespace RATES.BL.RPT.ACC
 
                         if (T2DCode.Replace("-", "").Trim().Length > 0)
                         {
-                            _GetDetailedName = string.Format("{0}{1}{2}دوره: {3}   {4}", _GetDetailedName, Environment.NewLine, space, this.T2DCode, CRDT.T2.GetYearName(this.T2DCode, _BalanceCreator.ActYear));
+                            _GetDetailedName = string.Format("{0}{1}{2}دوره: {3}   {4}", _GetDetailedName, Environment.NewLine, space, this.T2DCode, RATES.BL.CRDT.T2.GetYearName(this.T2DCode, _BalanceCreator.ActYear));
                         }
 
                         if (!_BalanceCreator.IsMergedT2RDetaildMode && T2RCode.Replace("-", "").Trim().Length > 0)
@@ -1637,9 +1637,9 @@ namespace RATES.BL.RPT.ACC
                         {
                             return false;
                         }
-                        if (_realCodeData.Nature == (byte)AccCode.NatureEN.Bed && BesRemain > 0)
+                        if (_realCodeData.Nature == (byte)RATES.BL.Acc.Enums.Nature.Bed && BesRemain > 0)
                             return true;
-                        if (_realCodeData.Nature == (byte)AccCode.NatureEN.Bes && BedRemain > 0)
+                        if (_realCodeData.Nature == (byte)RATES.BL.Acc.Enums.Nature.Bes && BedRemain > 0)
                             return true;
                     }
                 }

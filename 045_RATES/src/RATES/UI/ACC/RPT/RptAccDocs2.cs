@@ -2,20 +2,16 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TELVEVIO.DATA.Utils.Convertors;
+using static TELVEVIO.DATA.Utils.Convertors;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
 using RATES.BL.Interfaces.RPT;
-using RA.Interfaces.ModuleUtils;
-using TELVEVIO.DATA.Utils.DataManager;
 using RATES.BL;
 using RATES.BL.Helper;
 using TELVEVIO.UI.Forms;
 using TELVEVIO.DATA;
-using RATES.BL.Acc.StateLess;
-using TELVEVIO.DATA.Utils.DataManager.Adapters;
 using RATES.BL.Interfaces;
 
 namespace RATES.UI.ACC.RPT

@@ -197,6 +197,10 @@ namespace RATES.UI.ORG.Controls
             set {this.groupBox1.Text=value; }
         }
 
+        /// <summary>Kept for the designers that set it, as T3Selector's.</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public byte CodeLenPercentOfNameLen { get; set; }
+
         /// <summary>
         /// Returns -1 when nothing is selected.
         /// </summary>

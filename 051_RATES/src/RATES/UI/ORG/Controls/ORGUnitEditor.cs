@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Utils.ValidationRules;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI;
 using RATES.BL.ORG;

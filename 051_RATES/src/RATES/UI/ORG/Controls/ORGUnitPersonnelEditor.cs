@@ -38,6 +38,7 @@ namespace RATES.UI.ORG.Controls
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
+    using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
     public class ORGUnitPersonnelEditor : BaseControl
     {
@@ -1293,7 +1294,7 @@ namespace RATES.UI.ORG.Controls
                             ((BaseNameCode) t).Code = str;
                             // A new record with no previous one gets FolderId -1. Otherwise it
                             // keeps the folder of the record it replaces.
-                            t.FolderId = (selectedObject == null) ? -1L : selectedObject.FolderId;
+                            t.FolderId = (selectedObject == null) ? -1 : selectedObject.FolderId;
                             t.T3Id = BELDEVAN.Client.LogedUserT3Id;
                         }
                     }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 
@@ -185,7 +185,7 @@ namespace RATES.UI.ORG.Controls
         {
             // The grid layout is written before the base close runs, and Load reads it back from
             // the same file.
-            FRTPro.SaveData(FRTPro.FileType.CustomizationLayout, grv, GrvPropertiesFileFullName());
+            FRTPro.SaveData(FRTPro.FileType.GridView, grv, GrvPropertiesFileFullName());
             return base.Close();
         }
         public override void DoDefaultSelection()
@@ -219,7 +219,7 @@ namespace RATES.UI.ORG.Controls
                 }
             }
             catch { }
-            FRTPro.LoadData(FRTPro.FileType.CustomizationLayout, grv, GrvPropertiesFileFullName());
+            FRTPro.LoadData(FRTPro.FileType.GridView, grv, GrvPropertiesFileFullName());
 
             
         }

@@ -291,7 +291,7 @@ namespace RATES.UI.ORG.Controls
                             catch (Exception ex)
                             {
                                 TELVEVIO.DATA.Utils.ErrorReporter.SaveError(ex);
-                                EV_SendMessage(this, ex.Message, MessageType.ErrorWarning);
+                                EV_SendMessage(this, ex.Message, MessageType.Error);
                             }
 
                             // The children are rebuilt every time the node gains focus, so nodes

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TELVEVIO.UI.Interfaces;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.FormHelper;
 
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Interfaces;
@@ -18,10 +17,7 @@ using RATES.BL.Cache;
 using RATES.BL.Search;
 
 using RATES.UI;
-using TORRITRA.UI.Search.Forms;
 
-using TELVEVIO.UI.Strings;
-using RATES.UI.Strings;
 
 namespace RATES.UI.ORG.Forms
 {

@@ -12,16 +12,11 @@ using TELVEVIO.UI.Controls;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.BL.Search;
-using TELVEVIO.DATA.Enums;
 using TELVEVIO.UI.Forms;
 using TELVEVIO.UI.Interfaces;
-using TELVEVIO.UI.FormHelper;
-
-using TORRITRA.UI.Search.Forms;
 
 
-using TELVEVIO.UI.Strings;
-using RATES.UI.Strings;
+
 
 namespace RATES.UI.PYRL.Controls
 {

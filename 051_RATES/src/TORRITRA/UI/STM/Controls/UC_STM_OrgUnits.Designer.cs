@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using TELVEVIO.UI.Controls.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using TELVEVIO.UI;
-using TORRITRA.UI.STM.Managers;
 
 #endregion
 namespace TORRITRA.UI.STM.Controls 
@@ -38,7 +37,7 @@ namespace TORRITRA.UI.STM.Controls
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancle = new DevExpress.XtraEditors.SimpleButton();
             this.orG_PersonnelSelector1 = new RATES.UI.ORG.Controls.ORG_PersonnelSelector();
-            this.uC_Trv1 = new TORRITRA.UI.STM.Managers.UC_STM_OrganizationUnitManagerTrv();
+            this.uC_Trv1 = new TORRITRA.UI.STM.Controls.UC_STM_OrganizationUnitManagerTrv();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.panel1 = new System.Windows.Forms.Panel();
             this.orG_PersonnelSelector2 = new RATES.UI.ORG.Controls.ORG_PersonnelSelector();
@@ -121,7 +120,7 @@ namespace TORRITRA.UI.STM.Controls
             this.uC_Trv1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.uC_Trv1.Size = new System.Drawing.Size(751, 283);
             this.uC_Trv1.TabIndex = 0;
-            this.uC_Trv1.SelectedItemChanged += new TORRITRA.UI.STM.Managers.UC_STM_OrganizationUnitManagerTrv.ItemChangeEventHandler(this.uC_Trv1_SelectedItemChanged);
+            this.uC_Trv1.SelectedItemChanged += new TORRITRA.UI.STM.Controls.UC_STM_OrganizationUnitManagerTrv.ItemChangeEventHandler(this.uC_Trv1_SelectedItemChanged);
             // 
             // panelControl1
             // 

@@ -2,7 +2,6 @@
 using System;
 using System.Windows.Forms;
 
-using TORRITRA.UI.STM.Managers;
 #endregion
 namespace TORRITRA.UI.STM.Controls
 {

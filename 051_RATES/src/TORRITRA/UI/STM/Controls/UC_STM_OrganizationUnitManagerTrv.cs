@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraGrid;
 using DevExpress.XtraEditors.Controls;
-using RA.Widgets;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -15,10 +14,7 @@ using DevExpress.XtraLayout.Utils;
 
 using RATES.BL.Helper;
 using RATES.BL.STK;
-using RATES.BL.STK.Templates;
 using RATES.BL.ORG;
-using TORRITRA.UI.STM.Forms.Personel;
-using TORRITRA.UI.STM.Forms.Reg;
 using TELVEVIO.UI.Controls.XtraEditors;
 
 using RATES.BL.PYRL;

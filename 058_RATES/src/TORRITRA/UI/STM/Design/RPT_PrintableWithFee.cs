@@ -8,6 +8,7 @@ using DevExpress.XtraPrinting;
 using TELVEVIO.UI.Forms;
 using DevExpress.XtraReports.UI;
 using TORRITRA.BL.Interfaces.STM;
+using IPrintable = TORRITRA.BL.Interfaces.STM.IPrintable;
 using RATES.BL.Helper;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Utils.Convertors;

@@ -8,21 +8,15 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using RA.Classes;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraEditors;
 using TORRITRA.UI.Search;
 using DevExpress.XtraEditors.Repository;
-using RATES.BL.ORG.Helper;
 using RATES.BL.CRDT;
 using RATES.BL;
 using RATES.BL.Acc;
-using RATES.BL.Acc.Utility.PanelControl;
 using RATES.BL.Helper;
 using RATES.BL.Cache;
-using RATES.BL.Entities.BL;
-using RATES.UI.ACC.AccPanel;
-using RATES.UI.ACC.BalanceCreator;
 
 #endregion
 

@@ -10,7 +10,7 @@ using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.DATA.Types;
 using RATES.BL.Interfaces;
 using TORRITRA.UI.Search;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.BL.Enums;
 using TELVEVIO.IO.Helper;
 using OfficeOpenXml;

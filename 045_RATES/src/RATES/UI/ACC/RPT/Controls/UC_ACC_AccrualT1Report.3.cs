@@ -7,16 +7,14 @@ using OfficeOpenXml.Style;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI.Controls;
 using RATES.BL;
-using RATES.BL.Acc.Query;
 using RATES.BL.Acc.RPT;
-using RATES.BL.BasicInfo;
 using RATES.BL.Cache;
-using RATES.BL.Helper.Acc;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.BL.ORG;
-using RATES.BL.PostSys.RPT;
 using RATES.BL.Search;
 using RATES.UI.Helper;
+
+using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
 namespace RATES.UI.ACC.RPT.Controls
 {
@@ -786,13 +784,13 @@ namespace RATES.UI.ACC.RPT.Controls
                     p.Save();
                     // Logging happens only after p.Save() succeeds. The success flag passed is
                     // true, while the catch block logs the same description with false.
-                    if (LogSetting.IsLoggable(Client.LogedUserT3Id, Client.CurrenClientYear4Char, "EXOutput", (byte)Enums.LogOperationType.EXOutput))
+                    if (LogSetting.IsLoggable(Client.LogedUserT3Id, Client.CurrenClientYear4Char, "EXOutput", (byte)RATES.BL.Enums.LogOperationType.EXOutput))
                     {
                         // The description pairs the saved file name (fileName2) with path, which
                         // was built from fileName rather than fileName2.
                         string Description = @"Name=" + fileName2 + ",Path=" + path;
                         var xml = LogSetting.GetXMLFromObject(Description);
-                        LogSetting.SaveLog(Client.CurrenClientYear4Char, "EXOutput", true, (byte)Enums.LogOperationType.EXOutput, xml, Client.LogedUser.Id, Client.LogedUser.T3Id, Description);
+                        LogSetting.SaveLog(Client.CurrenClientYear4Char, "EXOutput", true, (byte)RATES.BL.Enums.LogOperationType.EXOutput, xml, Client.LogedUser.Id, Client.LogedUser.T3Id, Description);
                     }
 
                     // The wait form is stopped before the success message so the message is not
@@ -803,11 +801,11 @@ namespace RATES.UI.ACC.RPT.Controls
             }
             catch (Exception ex)
             {
-                if (LogSetting.IsLoggable(Client.LogedUserT3Id, Client.CurrenClientYear4Char, "EXOutput", (byte)Enums.LogOperationType.EXOutput))
+                if (LogSetting.IsLoggable(Client.LogedUserT3Id, Client.CurrenClientYear4Char, "EXOutput", (byte)RATES.BL.Enums.LogOperationType.EXOutput))
                 {
                     string Description = @"Name=" + fileName2 + ",Path=" + path;
                     var xml = LogSetting.GetXMLFromObject(Description);
-                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "EXOutput", false, (byte)Enums.LogOperationType.EXOutput, xml, Client.LogedUser.Id, Client.LogedUser.T3Id, Description);
+                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "EXOutput", false, (byte)RATES.BL.Enums.LogOperationType.EXOutput, xml, Client.LogedUser.Id, Client.LogedUser.T3Id, Description);
                 }
                 CallSendError(ex.Message);
                 StopWaitForm();

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using RATES.BL.Acc.RPT;
 using System.IO;
 using OfficeOpenXml;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using TELVEVIO.DATA.Types;
 
 namespace RATES.UI.ACC.RPT.Controls
@@ -519,13 +519,13 @@ namespace RATES.UI.ACC.RPT.Controls
                     excel.Save();
                     // The success entry is logged only after Save returns, and only when the
                     // logging settings enable export logging for this user and year.
-                    if (BL.LogSetting.IsLoggable(Client.LogedUserT3Id, Client.CurrenClientYear4Char, "EXOutput", (byte)BL.Enums.LogOperationType.EXOutput))
+                    if (RATES.BL.LogSetting.IsLoggable(Client.LogedUserT3Id, Client.CurrenClientYear4Char, "EXOutput", (byte)RATES.BL.Enums.LogOperationType.EXOutput))
                     {
                         // The log records the file name and full path, the same values used in the
                         // failure entry below.
                         string arguments2 = "Name=" + fileExcelName + ",Path=" + filePathName;
                         string XMLargoments2 = RATES.BL.LogSetting.GetXMLFromObject(arguments2);
-                        BL.LogSetting.SaveLog(Client.CurrenClientYear4Char, "EXOutput", true, (byte)BL.Enums.LogOperationType.EXOutput, XMLargoments2, Client.LogedUser.Id, Client.LogedUser.T3Id, arguments2);
+                        RATES.BL.LogSetting.SaveLog(Client.CurrenClientYear4Char, "EXOutput", true, (byte)RATES.BL.Enums.LogOperationType.EXOutput, XMLargoments2, Client.LogedUser.Id, Client.LogedUser.T3Id, arguments2);
                     }
                 }
             }
@@ -533,11 +533,11 @@ namespace RATES.UI.ACC.RPT.Controls
             {
                 // The failure entry uses the same operation type and arguments as the success
                 // entry, with the success flag set to false.
-                if (BL.LogSetting.IsLoggable(Client.LogedUserT3Id, Client.CurrenClientYear4Char, "EXOutput", (byte)BL.Enums.LogOperationType.EXOutput))
+                if (RATES.BL.LogSetting.IsLoggable(Client.LogedUserT3Id, Client.CurrenClientYear4Char, "EXOutput", (byte)RATES.BL.Enums.LogOperationType.EXOutput))
                 {
                     string arguments2 = "Name=" + fileExcelName + ",Path=" + filePathName;
                     string XMLargoments2 = RATES.BL.LogSetting.GetXMLFromObject(arguments2);
-                    BL.LogSetting.SaveLog(Client.CurrenClientYear4Char, "EXOutput", false, (byte)BL.Enums.LogOperationType.EXOutput, XMLargoments2, Client.LogedUser.Id, Client.LogedUser.T3Id, arguments2);
+                    RATES.BL.LogSetting.SaveLog(Client.CurrenClientYear4Char, "EXOutput", false, (byte)RATES.BL.Enums.LogOperationType.EXOutput, XMLargoments2, Client.LogedUser.Id, Client.LogedUser.T3Id, arguments2);
                 }
                  // The exception message is passed on to the user as is.
                  CallSendError(e1.Message);

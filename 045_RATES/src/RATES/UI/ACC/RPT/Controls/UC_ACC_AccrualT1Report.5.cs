@@ -7,9 +7,7 @@ using System.IO;
 
 using TELVEVIO.UI.Controls;
 using TELVEVIO.DATA.Interfaces;
-using TELVEVIO.DATA.Resources;
 using TELVEVIO.UI;
-using Torritra.UI.Search;
 
 using TELVEVIO.DATA.Types;
 

@@ -128,10 +128,10 @@ namespace RATES.UI.ACC.RPT.Controls
         /// <summary>
         /// Returns null when no row is selected. ShowDoc relies on that null return.
         /// </summary>
-        BL.Acc.RPT.T1ANDCheckRows SelectedRow()
+        RATES.BL.Acc.RPT.T1ANDCheckRows SelectedRow()
         {
 
-            return grvData.GetSelectedItem<BL.Acc.RPT.T1ANDCheckRows>();
+            return grvData.GetSelectedItem<RATES.BL.Acc.RPT.T1ANDCheckRows>();
         }
         /// <summary>
         /// NMode is false for the document-number button and true for the cash-document button. A
@@ -156,7 +156,7 @@ namespace RATES.UI.ACC.RPT.Controls
                 // Setting SelectedItem on the two selectors below can raise their change events,
                 // which call back into this setter. This early return on an equal code ends that
                 // round trip and keeps both selectors showing the same code.
-                if (BL.Acc.AccCode.ISEqualByCompare(_SelectedCode, value)) return;
+                if (RATES.BL.Acc.AccCode.ISEqualByCompare(_SelectedCode, value)) return;
                 _SelectedCode = value;
                 // Both selectors are updated, so picking a code in either one also shows it in the
                 // other.
@@ -184,7 +184,7 @@ namespace RATES.UI.ACC.RPT.Controls
             if (_ReportHeaderOnForm == null)
             {
 
-                _ReportHeaderOnForm = new BL.Acc.RPT.T1ANDCheck(t3, _year, R_FromDate.ValidatedDate, R_TODate.ValidatedDate, false, chkPreDocs.Checked, _SelectedT1, _SelectedCode);
+                _ReportHeaderOnForm = new RATES.BL.Acc.RPT.T1ANDCheck(t3, _year, R_FromDate.ValidatedDate, R_TODate.ValidatedDate, false, chkPreDocs.Checked, _SelectedT1, _SelectedCode);
 
 
 
@@ -196,7 +196,7 @@ namespace RATES.UI.ACC.RPT.Controls
                       !T1.ISEqualByCompare(_ReportHeaderOnForm.T1, _SelectedT1) ||
                       !AccCode.ISEqualByCompare(_ReportHeaderOnForm.AccCode, _SelectedCode))
             {
-                _ReportHeaderOnForm = new BL.Acc.RPT.T1ANDCheck(t3, _year, R_FromDate.ValidatedDate, R_TODate.ValidatedDate, false, chkPreDocs.Checked, _SelectedT1, _SelectedCode);
+                _ReportHeaderOnForm = new RATES.BL.Acc.RPT.T1ANDCheck(t3, _year, R_FromDate.ValidatedDate, R_TODate.ValidatedDate, false, chkPreDocs.Checked, _SelectedT1, _SelectedCode);
             }
             return _ReportHeaderOnForm;
         }

@@ -7,7 +7,6 @@ using RATES.BL.Helper;
 using RATES.DAL;
 using RATES.DAL.Helper;
 using RATES.UI.Helper;
-using RATES.UI.Resources;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Interfaces;
 using TELVEVIO.UI.Controls;

@@ -5,7 +5,7 @@ using System.Linq;
 using RATES.BL.CRDT;
 using RATES.BL.AccUse;
 using RATES.BL.Acc.RPT;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using DevExpress.XtraGrid.Columns;
 
 namespace RATES.UI.ACC.RPT.Controls
@@ -32,7 +32,7 @@ namespace RATES.UI.ACC.RPT.Controls
             // is selected, and the range check always runs. A selected or typed year must lie
             // between 1388 and the client's current year.
             if (ReqYear == -1 && !int.TryParse(cmbYears.Text, out ReqYear)
-                || ReqYear < 1388 || ReqYear > BL.Helper.BELDEVAN.Client.CurrenClientYear4Char)
+                || ReqYear < 1388 || ReqYear > RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char)
             {
                 CallSendMessage("لطفا سال مالي معتبر انتخاب بفرماييد.");
                 cmbYears.SelectAll();
@@ -45,7 +45,7 @@ namespace RATES.UI.ACC.RPT.Controls
             {
                 StartWaitForm();
                 _ListData = ACC_RPT_CompairT3RelationalCodeValue.LoadReport(
-                    BL.Helper.BELDEVAN.Client.IDofLogedUser, BL.Helper.BELDEVAN.Client.LogedUserT3Id
+                    RATES.BL.Helper.BELDEVAN.Client.IDofLogedUser, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id
                     , chkWithPreDocs.Checked, chkDiviByT2Id.Checked, ReqYear
                     );
 
@@ -77,12 +77,12 @@ namespace RATES.UI.ACC.RPT.Controls
                 cmbYears.Properties.Items.Clear();
                 // Years are listed newest first, from the client's current year down to 1388,
                 // matching the range LoadData accepts.
-                for (int i = BL.Helper.BELDEVAN.Client.CurrenClientYear4Char; i >= 1388; i--)
+                for (int i = RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char; i >= 1388; i--)
                 {
                     cmbYears.Properties.Items.Add(i);
                 }
-                cmbYears.SelectedItem = BL.Helper.BELDEVAN.Client.CurrenClientYear4Char;
-                cmbYears.Text = BL.Helper.BELDEVAN.Client.CurrenClientYear4Char.ToString();
+                cmbYears.SelectedItem = RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char;
+                cmbYears.Text = RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char.ToString();
             }
             catch
             {
@@ -105,7 +105,7 @@ namespace RATES.UI.ACC.RPT.Controls
 
         private void SaveFormSettings()
         {
-            FRTPro.SaveData(FRTPro.FileType.Grid, grv,
+            FRTPro.SaveData(FRTPro.FileType.GridView, grv,
                 FormPropertiesFileFullName_Grv());
         }
 
@@ -141,7 +141,7 @@ namespace RATES.UI.ACC.RPT.Controls
         {
             try
             {
-                FRTPro.LoadData(FRTPro.FileType.Grid, grv,
+                FRTPro.LoadData(FRTPro.FileType.GridView, grv,
                 FormPropertiesFileFullName_Grv());
             }
             catch { }

@@ -152,7 +152,7 @@ public partial class RptAccControling : DevExpress.XtraReports.UI.XtraReport
 			
 				// The main form's wait form is started and hooked up only when BELDEVAN.RUNTIME is
 				// true.
-				if (BL.Helper.BELDEVAN.RUNTIME)
+				if (RATES.BL.Helper.BELDEVAN.RUNTIME)
 				{
 					BELDEVAN.Client.MainForm.StartWaitForm();
 					// Stops the main form's wait form once the form returned by GetForm() is

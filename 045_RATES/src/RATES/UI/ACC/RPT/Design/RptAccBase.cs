@@ -34,7 +34,8 @@ namespace RATES.UI.ACC.RPT.Design
         {
             T4Cell = 0,
             T6Cell = 1,
-            T8Cell = 2
+            T8Cell = 2,
+            BookCell = 3
         }
 
         public RptAccBase()

@@ -4,7 +4,7 @@ using DevExpress.XtraReports.UI;
 
 namespace RATES.UI.ACC.RPT.Design
 {
-    partial class RptAccBooks_01
+    partial class RptAccBooks
     {
         private System.ComponentModel.IContainer components;
 

@@ -20,7 +20,8 @@ namespace RATES.UI.ACC.RPT.Design
      * TotalForPage (صفحه TotalForPage جمع)
      * TotalForRptSet (جمع كل TotalForRptSet)
      */
-    public partial class RptAccBooks_01 : DevExpress.XtraReports.UI.XtraReport
+    /// <summary>The ledger (books) design RptBalanceHelper prints (RptAccBooks).</summary>
+    public partial class RptAccBooks : RptAccBase
     {
         #region 4 SummPage
 
@@ -144,14 +145,10 @@ namespace RATES.UI.ACC.RPT.Design
         {
         }
 
-        internal List<ACCBalanceRow> _data;
-        internal ACCBalanceCreator _cbc;
-        internal TELVEVIO.UI.Forms.BaseForm _frmOwner;
-
         string detector = "";
         string Gdetector = "";
 
-        internal RptAccBooks_01()
+        internal RptAccBooks()
         {
             InitializeComponent();
 
@@ -172,7 +169,7 @@ namespace RATES.UI.ACC.RPT.Design
             }
         }
 
-        public enum DesignTypes : byte
+        public new enum DesignTypes : byte
         {
             T4Cell, T6Cell, T8Cell
         }
@@ -180,7 +177,7 @@ namespace RATES.UI.ACC.RPT.Design
         {
         }
 
-        internal void rpt_BeforePrint(object sender, PrintEventArgs e)
+        internal override void rpt_BeforePrint(object sender, PrintEventArgs e)
         {
             // The identification code is the current tick count followed by this instance's hash
             // code left-padded with zeros to 10 digits, so two prints of the same report get

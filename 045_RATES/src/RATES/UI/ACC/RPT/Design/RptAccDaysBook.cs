@@ -39,7 +39,7 @@ namespace RATES.UI.ACC.RPT.Design
             // The identifier is the current tick count followed by this instance's hash code,
             // padded to 10 digits.
             lFooterData.Text = "كد شناسائي: " + DateTime.Now.Ticks + this.GetHashCode().ToString().PadLeft(10, '0');
-            CurrentDateStr.Text = new TELVEVIO.DATA.Types.HSDate(BL.Helper.BELDEVAN.DSRealDate).ToString("DF DD MF YYYY  HH:mm:ss");
+            CurrentDateStr.Text = new TELVEVIO.DATA.Types.HSDate(RATES.BL.Helper.BELDEVAN.DSRealDate).ToString("DF DD MF YYYY  HH:mm:ss");
 
             if (this._cbc != null && this._cbc.T3 != null)
             {

@@ -6,16 +6,14 @@ namespace RATES.UI.ACC.RPT.Design
     using System.ComponentModel;
     using DevExpress.XtraReports;
     using DevExpress.XtraReports.UI;
-    using TELVEVIO.DATA.Helper;
     using TELVEVIO.DATA.Types;
-    using TELVEVIO.DATA.Extention;
     using RATES.BL.Helper;
     using RATES.BL.Interfaces;
     using TELVEVIO.UI.Controls.XtraEditors;
     using RATES.BL.RPT.ACC;
     using RATES.BL.RPT;
 
-    public class RptAccSharedT1 : RATES.UI.ACC.RPT.RptAccBase
+    public class RptAccSharedT1 : RptAccBase
     {
         long GroupBedSum;
         long GroupBesSum;

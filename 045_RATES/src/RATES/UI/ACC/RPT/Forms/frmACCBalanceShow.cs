@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RATES.BL.RPT.ACC;
-using RATES.UI.ACC.RPT.Reports;
 using RATES.BL.Acc;
 using DevExpress.XtraEditors;
 using RATES.UI.ACC;
 using RATES.UI.Helper;
 using DevExpress.XtraEditors.Repository;
 using RATES.BL.CRDT;
-using RATES.BL.RPT.CRDT.CrdtCreator;
-using RATES.BL.Report.CRDT;
 using RATES.UI.RPT.CRDT.Forms;
 
 namespace RATES.UI.ACC.RPT.Forms

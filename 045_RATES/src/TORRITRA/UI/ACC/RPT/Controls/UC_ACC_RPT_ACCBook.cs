@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.Helper;
 using RATES.BL.RPT.ACC;
 using RATES.UI.ACC;
@@ -208,7 +208,7 @@ namespace TORRITRA.UI.ACC.RPT.Controls
             if (reportCreator != null)
             {
                 uC_ACC_SumOfSelectedRowsData1.SetCreatorOwner(reportCreator, baseFormOwner);
-                uC_ACC_SumOfSelectedRowsData1.SetRows(grv, RPT_ExcelSourceFileTypes.ACC_BalanceCreatorReport);
+                uC_ACC_SumOfSelectedRowsData1.SetRows(grv, RPT_ExcelSourceFileTypes._1_UC_ACC_RPT_ACCBook);
             }
         }
 

@@ -617,11 +617,11 @@ namespace TORRITRA.UI.ACC.RPT.Controls
         {
             if (this.reportCreator != null)
             {
-                // Maps the report type to the matching source type for the selected-rows summary.
-                // Any type that is neither EachT6Cell nor Book falls back to Balance.
-                RPT_ExcelSourceFileTypes DTYpe = reportCreator.ReportType == RptBalance.RptTypes.EachT6Cell ?
-                    RPT_ExcelSourceFileTypes.Balance6Cell : reportCreator.ReportType == RptBalance.RptTypes.Book ?
-                    RPT_ExcelSourceFileTypes.Book : RPT_ExcelSourceFileTypes.Balance;
+                // Maps the report type (its column count) to the matching source type for the
+                // selected-rows summary. Any count that is neither 6 nor 8 falls back to 4 columns.
+                RPT_ExcelSourceFileTypes DTYpe = reportCreator.ReportType == 6 ?
+                    RPT_ExcelSourceFileTypes._6_UC_ACC_RPT_Balance_6Cols : reportCreator.ReportType == 8 ?
+                    RPT_ExcelSourceFileTypes._8_UC_ACC_RPT_Balance_8cols : RPT_ExcelSourceFileTypes._4_UC_ACC_RPT_Balance_4Cols;
 
                 this.uC_ACC_SumOfSelectedRowsData1.SetCreatorOwner(reportCreator, this.baseFormOwner);
                 this.uC_ACC_SumOfSelectedRowsData1.SetRows(grv, DTYpe);

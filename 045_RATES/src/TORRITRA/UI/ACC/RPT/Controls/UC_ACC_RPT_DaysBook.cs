@@ -11,9 +11,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using RATES.BL.Acc;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.BL.RPT.ACC;
 using RATES.UI;
 using RATES.UI.ACC;
@@ -174,7 +174,7 @@ namespace TORRITRA.UI.ACC.RPT.Controls
             {
                 // The source type must follow IsMonthDocReport, like the column layout in the
                 // constructor, so the totals use the same monthly or daily shape as the grid.
-                RPT_ExcelSourceFileTypes  CType = reportCreator.IsMonthDocReport ? RPT_ExcelSourceFileTypes.DaysBookMonthly : RPT_ExcelSourceFileTypes.DaysBook;
+                RPT_ExcelSourceFileTypes  CType = reportCreator.IsMonthDocReport ? RPT_ExcelSourceFileTypes._3_UC_ACC_RPT_DaysBook_Month : RPT_ExcelSourceFileTypes._2_UC_ACC_RPT_DaysBook;
                      
                 uC_ACC_SumOfSelectedRowsData1.SetCreatorOwner(reportCreator, baseFormOwner);
                 uC_ACC_SumOfSelectedRowsData1.SetRows(bandedGridView, CType);

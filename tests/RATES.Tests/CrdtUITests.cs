@@ -1,0 +1,268 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using RATES.BL.CRDT;
+using RATES.BL.Helper;
+using RATES.BL.ORG;
+using RATES.UI.CRDT.Controls;
+using RATES.UI.RPT.CRDT.Forms;
+using TELVEVIO.UI;
+using TELVEVIO.UI.Forms;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// The credit screens (048, 049, 004's UI) in client mode, created as the main form creates them and driven through
+    /// their own controls: the credit-code part picker over the stand-in's rows, the T2 editor's save and its refusal
+    /// of an empty code, and the credit balance report over a credit document saved through the credit editor.
+    /// </summary>
+    [Collection("Data server")]
+    public class CrdtUITests : IDisposable
+    {
+        /// <summary>The windows a test shows, closed when it ends.</summary>
+        static readonly List<Form> Shown = new List<Form>();
+
+        public void Dispose()
+        {
+            Shown.ForEach(f => f.Dispose());
+            Shown.Clear();
+        }
+
+        static void LogIn(string user, int t3Id)
+        {
+            BELDEVAN.SetThisRunTime();
+            Personnel.SetLogedUser(Personnel.Load(user, "1", TELVEVIO.IO.Helper.Application.Version, t3Id, 3, "m", 0));
+        }
+
+        static T OnForm<T>(T control) where T : Control
+        {
+            var form = new Form { RightToLeft = RightToLeft.Yes, Width = 900, Height = 600 };
+            control.Dock = DockStyle.Fill;
+            form.Controls.Add(control);
+            Shown.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return control;
+        }
+
+        static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        static void Click(Control root, string button) => All(root).OfType<SimpleButton>().Single(b => b.Name == button).PerformClick();
+
+        /// <summary>Clicks a bar item of a screen by its caption, as the user does on the screen's toolbar.</summary>
+        static void ClickBarItem(Control root, string caption) =>
+            All(root).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+
+        static void Pick(Control picker, Func<object, bool> row)
+        {
+            var lookUp = All(picker).OfType<LookUpEdit>().Single();
+            lookUp.EditValue = ((IEnumerable)lookUp.Properties.DataSource).Cast<object>().First(row);
+        }
+
+        /// <summary>
+        /// Runs act (which opens modal windows) while a timer plays the user's part: each step is tried on every tick
+        /// until it acts (answers true), then the next one; all must have acted.
+        /// </summary>
+        static void WithUser(Action act, params Func<bool>[] steps)
+        {
+            int next = 0;
+            var stuck = new List<string>();
+            DateTime until = DateTime.Now.AddSeconds(30);
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                if (next < steps.Length && steps[next]())
+                    next++;
+                else if (DateTime.Now > until)
+                {
+                    // A window the steps do not expect: say which, and close it so the test ends.
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        stuck.Add(f.Text + ": " + string.Join(" ", All(f).Select(c => c.Text)));
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                act();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Assert.True(steps.Length == next && stuck.Count == 0, "steps done: " + next + "; windows left: " + string.Join(" | ", stuck));
+        }
+
+        static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+
+        static List<string> Messages(TELVEVIO.UI.Controls.BaseControl screen)
+        {
+            var messages = new List<string>();
+            screen.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
+            return messages;
+        }
+
+        /// <summary>The T2 editor on the page of a level, as the main form opens it (UC_ETAllLevelEditorParent).</summary>
+        static UC_ETAllLevelEditor Editor(byte level) =>
+            All(OnForm(new UC_ETAllLevelEditorParent(level))).OfType<UC_ETAllLevelEditor>().Single();
+
+        static T2Base Part(byte level, string code, string name, int t3Id)
+        {
+            var part = new T2Base { Level = level, Code = code, Name = name, T3Id = t3Id };
+            Assert.True(part.Save(1));
+            return part;
+        }
+
+        [Fact]
+        public void T2BaseSelector_PicksACreditCodePartOfItsLevelFromTheStandInsRows()
+        {
+            LogIn("admin", 1);
+            Part(2, "7701", "رديف آزمون يك", 1);
+            T2Base second = Part(2, "7702", "رديف آزمون دو", 1);
+            Part(3, "7703", "برنامه آزمون", 1);
+
+            var picker = OnForm(new T2BaseSelector { Level = 2 });
+            T2Base changed = null;
+            picker.SelectedItemChanged += (c, item) => changed = item;
+            Pick(picker, r => ((T2Base)r).Code == "7702");
+
+            Assert.Equal(("7702", "رديف آزمون دو", second.Id), (changed.Code, changed.Name, picker.SelectedId));
+            Assert.Equal("7702", picker.SelectedCode);
+            Assert.Contains(picker.Data(), p => p.Code == "7701");
+            Assert.DoesNotContain(picker.Data(), p => p.Code == "7703");   // another level's part
+            picker.SelectedCode = "7703";
+            Assert.Null(picker.SelectedItem);
+            Assert.Equal(-1, picker.SelectedId);
+        }
+
+        [Fact]
+        public void T2Editor_SavesACreditCodePart_AndThePickerFindsIt()
+        {
+            LogIn("admin", 1);
+            var editor = Editor(4);
+            List<string> messages = Messages(editor);
+
+            WithUser(() => ClickBarItem(editor, "جديد"), () =>
+            {
+                var dialog = Open<frmGetDoubleData>();
+                if (dialog == null) return false;
+                dialog.Data1 = "ابلاغ آزمون";
+                dialog.Data2 = "4471";
+                Click(dialog, "btnOK");
+                return true;
+            });
+
+            Assert.Equal(new[] { "اطلاعات مورد نظر ذخيره شد." }, messages);
+            var picker = OnForm(new T2BaseSelector { Level = 4 });
+            picker.SelectedCode = "4471";
+            Assert.Equal("ابلاغ آزمون", picker.SelectedItem.Name);
+            Assert.Contains(T2Base.GetAll(1, 4), p => p.Code == "4471");
+        }
+
+        [Fact]
+        public void T2Editor_RefusesAnEmptyCode_WithItsOwnMessage_AndSavesNothing()
+        {
+            LogIn("admin", 1);
+            var editor = Editor(4);
+            List<string> messages = Messages(editor);
+            bool stayedOpen = false;
+
+            WithUser(() => ClickBarItem(editor, "جديد"), () =>
+            {
+                var dialog = Open<frmGetDoubleData>();
+                if (dialog == null) return false;
+                dialog.Data1 = "ابلاغ بدون كد";
+                dialog.Data2 = "  ";
+                Click(dialog, "btnOK");
+                return true;
+            }, () =>
+            {
+                var dialog = Open<frmGetDoubleData>();
+                stayedOpen = dialog != null;
+                Click(dialog, "btnCancel");
+                return true;
+            });
+
+            Assert.True(stayedOpen);
+            Assert.Contains(messages, m => m.EndsWith("كد وارد نشده است "));
+            Assert.DoesNotContain(T2Base.GetAll(1, 4), p => p.Name == "ابلاغ بدون كد");
+        }
+
+        /// <summary>
+        /// An allocation of 250,000 on a credit code is saved through the credit editor; the balance the main form shows
+        /// (its criteria dialog, then the report's preview) has the amount as the assigned credit of the code's source.
+        /// The clerk's unit is used so that other tests' balances of the head office stay as they are.
+        /// </summary>
+        [Fact]
+        public void CreditBalanceReport_ShowsTheAmountOfASavedCreditDocument()
+        {
+            LogIn("clerk", 3);
+            try
+            {
+                T2Base source = Part(0, "64", "منبع تراز آزمون", 3), row = Part(2, "6401", "رديف تراز آزمون", 3);
+                var code = new T2(3, 3) { T2MId = source.Id, T2RId = row.Id };
+                Assert.True(code.Save(1));
+
+                var editor = OnForm(new UC_CRDT_CreditEditor(1));
+                List<string> editorMessages = Messages(editor);
+                Pick(editor, r => ((T2)r).Id == code.Id);
+                All(editor).OfType<TextEdit>().Single(t => t.Name == "txtValue").Text = "250000";
+                All(editor).OfType<CheckEdit>().Single(c => c.Name == "chkIsBed").Checked = true;
+                Click(editor, "btnAddRow");
+                Click(editor, "btnSave");
+                Assert.Contains(editorMessages, m => m.StartsWith("تامين اعتبار با شماره"));
+
+                var owner = new BaseForm();
+                Shown.Add(owner);
+                owner.Show();
+                List<string> page = null;
+                WithUser(() => frmCRDTBalance.CreateBalnaceReport(owner), () =>
+                {
+                    var criteria = Open<frmCRDTBalance>();
+                    if (criteria == null) return false;
+                    Click(criteria, "btnOK");
+                    return true;
+                }, () =>
+                {
+                    Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Print Preview" && f.Visible);
+                    if (preview == null) return false;
+                    page = PageTexts(preview);
+                    preview.Close();
+                    return true;
+                }, () =>
+                {
+                    var criteria = Open<frmCRDTBalance>();
+                    if (criteria == null) return false;
+                    Click(criteria, "btnCancel");
+                    return true;
+                });
+
+                int line = page.FindIndex(t => t.StartsWith("منبع: 64 - منبع تراز آزمون"));
+                Assert.True(line >= 0, string.Join(" | ", page));
+                Assert.Contains("250,000", page.Skip(line - 3).Take(12));
+            }
+            finally
+            {
+                LogIn("admin", 1);
+            }
+        }
+
+        /// <summary>The texts printed on the first page the preview shows, in printing order.</summary>
+        static List<string> PageTexts(Form preview)
+        {
+            const BindingFlags any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            object printing = preview.GetType().GetField("printingSystem", any).GetValue(preview);
+            object first = ((IEnumerable)printing.GetType().GetProperty("Pages", any).GetValue(printing)).Cast<object>().First();
+            return ((IEnumerable)first.GetType().GetProperty("Bricks", any).GetValue(first)).Cast<object>()
+                .Select(b => b.GetType().GetProperty("Text", any)?.GetValue(b) as string).Where(t => t != null).ToList();
+        }
+    }
+}

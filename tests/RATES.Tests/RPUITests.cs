@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using RATES.BL.Acc;
+using RATES.BL.Helper;
+using RATES.BL.ORG;
+using RATES.BL.RP;
+using RATES.BL.RP.Enums;
+using RATES.UI.RP.Controls;
+using RATES.UI.RP.Forms;
+using RATES.DAL.Helper;
+using TELVEVIO.DATA.Types;
+using TELVEVIO.UI;
+using TELVEVIO.UI.Controls.XtraEditors;
+using TELVEVIO.UI.Forms;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// The receipts-and-payments screens (053) in client mode: the bank editor, the cheque-book editor and the cheque
+    /// of a voucher row, created as the main form creates them, driven through their own controls and checked through
+    /// the RP business layer. Their messages and questions reach the window they are on, where the tests read and answer
+    /// them.
+    /// </summary>
+    [Collection("Data server")]
+    public class RPUITests
+    {
+        const byte ActiveYear = 3;
+        /// <summary>A bank account of the unit: a detailed account whose code starts with 1.</summary>
+        static readonly Lazy<int> Bank = new Lazy<int>(() =>
+            T1.Save(new T1 { Code = "10201", Name = "بانک تجارت", T3Id = BELDEVAN.Client.LogedUserT3Id }, BELDEVAN.Client.IDofLogedUser));
+
+        /// <summary>The user logs in as frmLogin does.</summary>
+        public RPUITests()
+        {
+            BELDEVAN.SetThisRunTime();
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, ActiveYear, "m", 0));
+        }
+
+        /// <summary>What a window told the user, and the answers it was given (by the question's text; else No).</summary>
+        class Said : List<(MessageType Type, string Text)>
+        {
+            public Func<string, DialogResult> Answer = q => DialogResult.No;
+
+            public Said(BaseForm form)
+            {
+                form.EV_MessageReporter += (Control c, object s, string text, MessageType type, ref DialogResult result) =>
+                {
+                    Add((type, text));
+                    if (type == MessageType.Question)
+                        result = Answer(text);
+                };
+            }
+        }
+
+        /// <summary>A screen on a shown window, as the main form's controller hosts it.</summary>
+        static T OnScreen<T>(T screen, out Said said) where T : Control
+        {
+            var form = new BaseForm { Size = new System.Drawing.Size(900, 600) };
+            said = new Said(form);
+            screen.Dock = DockStyle.Fill;
+            form.Controls.Add(screen);
+            form.Show();
+            return screen;
+        }
+
+        static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true).Single();
+        }
+
+        static void Click(Control owner, string button)
+        {
+            Find<SimpleButton_>(owner, button).PerformClick();
+        }
+
+        [Fact]
+        public void BankEditor_SavesTheChosenAccountsBankSettings()
+        {
+            int bankId = Bank.Value;
+            using (var form = new frm_RP_BankEditor())
+            {
+                var said = new Said(form);
+                form.Show();
+                Find<BankSelector>(form, "bankSelector1").SelectedId = bankId;
+                Find<TextEdit_>(form, "baAccountNo").Text = "0101-22-333";
+                Find<TextEdit_>(form, "baBranch").Text = "شعبه مرکزي";
+                Find<DevExpress.XtraEditors.ComboBoxEdit>(form, "baAccountType").SelectedIndex = (int)BankAccounts.AccountTypes.Saving;
+
+                Click(form, "btnSave");
+
+                Assert.Contains(said, m => m.Text.Contains(TELVEVIO.DATA.Messages.DataSaved));
+            }
+            BankAccounts saved = BankAccounts.GetById(bankId, BELDEVAN.Client.LogedUserT3Id);
+            Assert.Equal(("10201", "0101-22-333", "شعبه مرکزي", (byte)BankAccounts.AccountTypes.Saving),
+                (saved.Code, saved.AccountNo, saved.Branch, saved.AccountType));
+        }
+
+        [Fact]
+        public void CheckBookEditor_SavesABookOfFiveSerials_AndListsItsFiveUnusedCheques()
+        {
+            int bankId = Bank.Value;
+            UC_CheckBookEditor screen = OnScreen(new UC_CheckBookEditor(), out Said said);
+            Find<BankSelector>(screen, "bankSelector1").SelectedId = bankId;
+            Find<TextEdit_N>(screen, "txtFromSerial").Text = "3001";
+            Find<TextEdit_N>(screen, "txtToSerial").Text = "3005";
+            Find<TextEdit_>(screen, "txtSerialText").Text = "الف";
+
+            Click(screen, "btnSave");
+
+            Assert.Contains(said, m => m.Text.Contains(TELVEVIO.DATA.Messages.DataSaved));
+            CheckBook book = Find<UC_BankCheckBookList>(screen, "uC_CheckBooks").SelectedItem;
+            Assert.Equal(("3001الف", "3005الف", bankId), (book.FirstCheckSerial, book.LastCheckSerial, book.BankId));
+            List<Check> cheques = Find<UC_CheckBookChecks>(screen, "uC_Checks").ChecksOfCheckBook;
+            Assert.Equal(new long[] { 3001, 3002, 3003, 3004, 3005 }, cheques.Select(c => c.Serial));
+            Assert.All(cheques, c => Assert.Equal((book.Id, CheckStates.UnUsed), (c.BookId, c.State)));
+            screen.TopLevelControl.Dispose();
+        }
+
+
+        [Fact]
+        public void CheckBookEditor_RefusesABookWhoseLastSerialIsBelowItsFirst()
+        {
+            int bankId = Bank.Value;
+            UC_CheckBookEditor screen = OnScreen(new UC_CheckBookEditor(), out Said said);
+            Find<BankSelector>(screen, "bankSelector1").SelectedId = bankId;
+            Find<TextEdit_N>(screen, "txtFromSerial").Text = "4010";
+            Find<TextEdit_N>(screen, "txtToSerial").Text = "4008";
+
+            Click(screen, "btnSave");
+
+            var error = Assert.Single(said);
+            Assert.Equal(MessageType.Error, error.Type);
+            Assert.Contains("سريال آخر دسته چک نمي\u200Cتواند کمتر از سريال اول آن باشد", error.Text);
+            Assert.DoesNotContain(CheckBook.LoadAllForBank(BELDEVAN.Client.LogedUserT3Id, bankId), b => b.FromSerial == 4010);
+            screen.TopLevelControl.Dispose();
+        }
+        /// <summary>
+        /// A voucher whose credit row pays from a bank account by cheque (an account with cheques, the bank as its
+        /// detailed account, a cash credit), with a two-cheque book of that bank whose cheque layout is set. The
+        /// accounts are put in as an install has them; the book and layout as their editors save them.
+        /// </summary>
+        static (AccDoc doc, CheckBook book) VoucherPayingByCheque()
+        {
+            int userId = BELDEVAN.Client.IDofLogedUser, t3Id = BELDEVAN.Client.LogedUserT3Id;
+            var ids = new Dictionary<string, int>();
+            foreach (string code in new[] { "5", "51", "5101", "510101", "510102" })
+            {
+                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
+                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
+                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
+                    new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
+                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
+                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]),
+                    new SP_Parameter("@HT1", ParamType.Bit, code == "510101"), new SP_Parameter("@HasCheck", ParamType.Bit, code == "510101"));
+                ids[code] = (int)saved.GetCurrent()["Id"].Value;
+            }
+            int bankId = T1.Save(new T1 { Code = "10202", Name = "بانک صادرات", T3Id = t3Id }, userId);
+            var layout = new CheckPicAndSets(t3Id) { DateNoLocX = 400, DateNoLocY = 40, DateNoWidth = 90, DateNoH = 20, DateNoFontName = "Tahoma", DateNoFontSize = 10 };
+            Assert.True(layout.Save(userId));
+            var book = new CheckBook(t3Id, bankId) { FromSerial = 6001, PagesCount = 2, CpsId = layout.Id };
+            Assert.True(book.Save(userId));
+
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            var doc = new AccDoc { Detail = "پرداخت با چک" };
+            AccDocRow cost = doc.GetNewAddedRow();
+            cost.ACCCode = AccCode.LoadByCode("510102");
+            cost.NBed = 1200000;
+            AccDocRow bank = doc.GetNewAddedRow();
+            bank.ACCCode = AccCode.LoadByCode("510101");
+            bank.T1Id = bankId;
+            bank.NBes = 1200000;
+            Assert.True(doc.Save(userId, ActiveYear));
+            return (AccDoc.LoadById(doc.Id), book);
+        }
+
+        /// <summary>
+        /// The cheque of a voucher row: the screen takes the bank's first unused cheque for the row; once it is printed
+        /// and confirmed as issued it is saved as used, with the row's amount, while the book's other cheque stays unused.
+        /// </summary>
+        [Fact]
+        public void AssignCheckToDocRow_GivesTheRowTheBanksFirstUnusedCheque_AndMarksItUsed()
+        {
+            (AccDoc doc, CheckBook book) = VoucherPayingByCheque();
+            UC_AssignCheckToDocRow screen = OnScreen(new UC_AssignCheckToDocRow(doc), out Said said);
+            said.Answer = q => q.Contains("به درستي صادر شده") ? DialogResult.Yes : DialogResult.No;
+            screen.CallOnLoad();
+            Assert.Equal("6001", Find<TextEdit_>(screen, "a_txtCheckNo").Text);
+            // the cheque is dated today (the stand-in's server date is its version row's fixed date)
+            Find<TextEdit_Date>(screen, "a_txtDate").Text = HSDate.Now.ToString();
+
+            // the windows printing opens: the cheque's print window (no printer here: it is closed as a sent print
+            // closes it), the confirmation letter's and the voucher's print previews (closed)
+            using (var windows = new Timer { Interval = 50 })
+            {
+                windows.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        if (open is frm_PR_ShowCheck) open.DialogResult = DialogResult.OK;
+                        else open.Close();
+                };
+                windows.Start();
+                Click(screen, "btnCheckPrint");
+            }
+
+            Assert.DoesNotContain(said, m => m.Type == MessageType.Error);
+            Assert.Contains(said, m => m.Text.Contains(TELVEVIO.DATA.Messages.DataSaved));
+            List<Check> cheques = Check.LoadAllForCheckBook(book.Id);
+            Assert.Equal(new[] { (6001L, CheckStates.Used), (6002L, CheckStates.UnUsed) }, cheques.Select(c => (c.Serial, c.State)));
+            Assert.Equal(1200000, cheques[0].Value);
+            screen.TopLevelControl.Dispose();
+        }
+    }
+}
