@@ -49,6 +49,13 @@ namespace SqlServerStandIn
             Load(TableNamed(table), Convert.ToInt32(Value(ps, "@Id")) == -1 ? new List<Param>() : ps);
 
         /// <summary>
+        /// The payments of appropriation @AppId (BgtAppropriationPayment): none before the first payment is saved, not
+        /// the appropriations whose table name the one-table rule would fall back to.
+        /// </summary>
+        [Procedure("usp_BGT_Load_AppropriationHistory")]
+        ProcResult LoadAppropriationHistory(List<Param> ps, List<Action> undo) => Load(TableNamed("BGT_APPROPRIATIONHISTORY"), ps);
+
+        /// <summary>
         /// The budget classification of income, capital and financial assets (BGTV4_CF_CapitalFinancial), a tree: @Id
         /// above 0 answers that row; otherwise the rows under @ParentId (-1: the first level) of year @YYYY (-1: any
         /// year, as the children are read). Each row comes with its level (CodeLevel, the saved @LevelCode) and its
