@@ -75,7 +75,8 @@ namespace DevExpress.XtraEditors
 
         protected override void UpdateDisplay()
         {
-            bool editing = Box.Focused && TextEditable;
+            // A password box holds the text itself (its TextBox masks it), so Text stays the value.
+            bool editing = Box.Focused && TextEditable || Properties.PasswordChar != '\0';
             SetBoxText(editing ? Properties.GetEditText(StoredValue) : Properties.GetDisplayText(StoredValue));
         }
 
