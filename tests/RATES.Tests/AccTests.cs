@@ -21,7 +21,7 @@ namespace RATES.Tests
     [Collection("Data server")]
     public class AccTests
     {
-        const byte ActiveYear = 3;
+        internal const byte ActiveYear = 3;
         static readonly Lazy<Dictionary<string, int>> Codes = new Lazy<Dictionary<string, int>>(LogInAndSeedCodes);
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace RATES.Tests
         }
 
         /// <summary>A voucher as the voucher screen fills it: one new row per amount.</summary>
-        static AccDoc Voucher(params (string code, double bed, double bes)[] rows)
+        internal static AccDoc Voucher(params (string code, double bed, double bes)[] rows)
         {
             Assert.NotNull(Codes.Value);   // logged in first: a new voucher takes the user's unit
             var doc = new AccDoc { Detail = "سند آزمايشي" };

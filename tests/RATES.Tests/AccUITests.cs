@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using RATES.BL.Acc;
+using RATES.BL.Acc.Enums;
+using RATES.BL.Cache;
+using RATES.BL.Helper;
+using RATES.BL.ORG;
+using RATES.DAL.Helper;
+using RATES.UI.ACC.Controls;
+using RATES.UI.ACC.Forms;
+using TELVEVIO.DATA.Types;
+using TELVEVIO.UI;
+using TELVEVIO.UI.Forms;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// The accounting screens (044) in client mode, created as the main form creates them and driven through their own
+    /// controls: a voucher of two balanced rows entered in the voucher editor and saved by its own save, then found in
+    /// the voucher list screen; an unbalanced one refused with the editor's own message; the chart of accounts' tree
+    /// over the stand-in's accounts. Each voucher debits and credits one account alike, so no account's balance moves.
+    /// </summary>
+    [Collection("Data server")]
+    public class AccUITests : IDisposable
+    {
+        static readonly Lazy<Dictionary<string, int>> Codes = new Lazy<Dictionary<string, int>>(SeedCodes);
+
+        /// <summary>A group of the chart of accounts as an install has it, down to its last level.</summary>
+        static Dictionary<string, int> SeedCodes()
+        {
+            var ids = new Dictionary<string, int>();
+            foreach (string code in new[] { "8", "81", "8101", "810101", "810102" })
+            {
+                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
+                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
+                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
+                    new SP_Parameter("@Name", ParamType.NVarChar, "هزينه " + code),
+                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
+                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]));
+                ids[code] = (int)saved.GetCurrent()["Id"].Value;
+            }
+            return ids;
+        }
+
+        /// <summary>Closes the message boxes the screens' host window shows (the tests read the screens' messages from the screens).</summary>
+        readonly Timer watchdog = new Timer { Interval = 100 };
+
+        public AccUITests()
+        {
+            watchdog.Tick += (s, e) =>
+            {
+                foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !(f is frmSelectAccCode)).ToList())
+                    modal.Close();
+            };
+            watchdog.Start();
+            BELDEVAN.SetThisRunTime();
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
+            BELDEVAN.Client.CurrenClientYear = 3;   // the working year the log-in form sets
+            var main = new BaseForm { Text = "main" };
+            main.Show();
+            BELDEVAN.Client.MainForm = main;        // the screens' wait window and owner
+            Assert.NotNull(Codes.Value);
+            // No unfinished voucher of an earlier run for the editor to offer back.
+            System.IO.File.Delete(TELVEVIO.IO.Helper.Folders.ProgramFolderPerUser + BELDEVAN.Client.IDofLogedUser + @"\tmpDoc.RAD");
+            CacheControl.ClearAllCachedData();      // the APS reads the chart with the accounts just added
+        }
+
+        /// <summary>The APS's cached accounts are dropped again, so other tests read the chart as they left it.</summary>
+        public void Dispose()
+        {
+            watchdog.Dispose();
+            CacheControl.ClearAllCachedData();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+
+        /// <summary>A shown form holding the screen, as the main form hosts one.</summary>
+        static T OnForm<T>(T control) where T : Control
+        {
+            var form = new BaseForm { RightToLeft = RightToLeft.Yes, Width = 1000, Height = 720 };
+            control.Dock = DockStyle.Fill;
+            form.Controls.Add(control);
+            form.Show();
+            Application.DoEvents();
+            return control;
+        }
+
+        static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        static T Named<T>(Control root, string name) where T : Control => All(root).OfType<T>().Single(c => c.Name == name);
+
+        static void ClickBarItem(Control root, string caption) =>
+            All(root).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Text == caption).PerformClick();
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) =>
+            items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+
+        /// <summary>The messages the screen sends; its questions are answered yes, as the user does.</summary>
+        static List<string> Messages(TELVEVIO.UI.Controls.BaseControl screen)
+        {
+            var messages = new List<string>();
+            screen.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) =>
+            {
+                messages.Add(m);
+                if (t == MessageType.Question) r = DialogResult.Yes;
+            };
+            return messages;
+        }
+
+        /// <summary>One row as the user enters it: the account's code typed, the amount and its side.</summary>
+        static void EnterRow(UC_ACC_DocCreator editor, string code, double amount, bool debit)
+        {
+            Named<ButtonEdit>(Named<ExtraCodeSelector>(editor, "R_Code"), "btns").Text = code;
+            var value = Named<UC_ACC_RowValueANDBedBes>(editor, "R_ValuAndBedBes");
+            Named<ComboBoxEdit>(value, "cmbBedBes").SelectedIndex = debit ? 0 : 1;
+            Named<CalcEdit>(value, "drMoneyValue").EditValue = amount;
+            Application.DoEvents();
+        }
+
+        static UC_ACC_DocCreator NewVoucher(string detail)
+        {
+            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            UC_ACC_DocCreator editor = OnForm(UC_ACC_DocCreator.Get(new AccDoc()));
+            Named<TextEdit>(editor, "D_TxtDocDetail").Text = detail;
+            return editor;
+        }
+
+        static List<DocListItem> Drafts() =>
+            DocListItem.LoadList(T3.GetById(1), DocStateTypes.NeedToConfirmByAccManager, 3);
+
+        [Fact]
+        public void VoucherEditor_SavesTwoBalancedRows_AndTheVoucherListShowsIt()
+        {
+            UC_ACC_DocCreator editor = NewVoucher("سند آزمون صفحه");
+            List<string> messages = Messages(editor);
+
+            EnterRow(editor, "810101", 2500, true);
+            ClickBarItem(editor, "رديف جديد");
+            EnterRow(editor, "810101", 2500, false);
+            ClickBarItem(editor, "ذخيره");
+
+            Assert.DoesNotContain(messages, m => m.Contains("خطا") || m.Contains("نيست"));
+            Assert.Contains(messages, m => m.Contains("تاريخ کاربر وارد نشده است"));   // answered yes: the voucher takes today
+            Assert.Contains(messages, m => m.Contains("ذخيره شد"));
+            DocListItem saved = Assert.Single(Drafts(), d => d.Detail == "سند آزمون صفحه");
+            AccDoc doc = AccDoc.LoadById(saved.Id);
+            Assert.Equal(new[] { (Codes.Value["810101"], 2500.0, 0.0), (Codes.Value["810101"], 0.0, 2500.0) },
+                doc.RowsLoaded.Select(r => (r.CodeId, r.TotalBed, r.TotalBes)));
+
+            var list = new frmAccDocList(DocStateTypes.NeedToConfirmByAccManager, frmAccDocList.DoclistItemsT3.All);
+            list.Show();
+            Application.DoEvents();
+            ColumnView rows = All(list).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<ColumnView>().First();
+            var shown = Enumerable.Range(0, rows.DataRowCount).Select(i => (DocListItem)rows.GetRow(i)).ToList();
+            Assert.Contains(shown, d => d.Id == saved.Id && d.Detail == "سند آزمون صفحه");
+        }
+
+        [Fact]
+        public void VoucherEditor_RefusesAnUnbalancedVoucher_WithItsOwnMessage()
+        {
+            UC_ACC_DocCreator editor = NewVoucher("سند ناتراز صفحه");
+            List<string> messages = Messages(editor);
+
+            EnterRow(editor, "810101", 2500, true);
+            ClickBarItem(editor, "رديف جديد");
+            EnterRow(editor, "810101", 2400, false);
+            ClickBarItem(editor, "ذخيره");
+
+            string refusal = Assert.Single(messages, m => m.Contains("اين سند تراز نيست"));
+            Assert.Contains("اختلاف", refusal);
+            Assert.DoesNotContain(Drafts(), d => d.Detail == "سند ناتراز صفحه");
+            Assert.True(editor.DocInForm.Id < 1);
+        }
+
+        [Fact]
+        public void ChartOfAccounts_OpensOnTheCurrentAccount_AndGivesTheChosenOnesPath()
+        {
+            var owner = OnForm(new TELVEVIO.UI.Controls.BaseControl()).FindForm();
+            List<string> groups = null, path = null, siblings = null;
+            var timer = new Timer { Interval = 100 };
+            int ticks = 0;
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<frmSelectAccCode>().FirstOrDefault(f => f.Visible);
+                TreeList tree = form == null ? null : All(form).OfType<TreeList>().FirstOrDefault();
+                if (tree?.FocusedNode == null && ++ticks < 50) return;
+                timer.Stop();
+                if (tree?.FocusedNode == null) { form?.Close(); return; }   // never opened on the account: the asserts say so
+                groups = tree.Nodes.Cast<TreeListNode>().Select(n => ((AccCode)n.Tag).Code).ToList();
+                path = new List<string>();
+                for (TreeListNode n = tree.FocusedNode; n != null; n = n.ParentNode) path.Insert(0, ((AccCode)n.Tag).Code);
+                TreeListNode parent = tree.FocusedNode.ParentNode;
+                siblings = parent.Nodes.Cast<TreeListNode>().Select(n => ((AccCode)n.Tag).Name).ToList();
+                tree.FocusedNode = parent.Nodes.Cast<TreeListNode>().Single(n => ((AccCode)n.Tag).Code == "810102");
+                Named<SimpleButton>(form, "btnOk").PerformClick();
+            };
+            timer.Start();
+            List<AccCode> chosen = frmSelectAccCode.SelectAccCodeFromRoot(owner, AccCode.LoadByCode("810101"));
+            timer.Dispose();
+
+            Assert.Contains("8", groups);
+            Assert.DoesNotContain("81", groups);
+            Assert.Equal(new[] { "8", "81", "8101", "810101" }, path);
+            Assert.Equal(new[] { "هزينه 810101", "هزينه 810102" }, siblings);
+            Assert.Equal(new[] { "8", "81", "8101", "810102" }, chosen.Select(c => c.Code));
+        }
+    }
+}
