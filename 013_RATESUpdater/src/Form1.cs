@@ -146,7 +146,8 @@ namespace RATES.Updater
                             // The form cannot return until the expander exits. Polling with a 100
                             // ms sleep and DoEvents keeps the label animating and the window
                             // responsive while it waits.
-                            Process expandResourceProcess = Process.Start(inputPath + "RATES.Updates.Resource.exe");
+                            // Process.Start takes the path in the system's own form (MONO_IOMAP maps file access only).
+                            Process expandResourceProcess = Process.Start((inputPath + "RATES.Updates.Resource.exe").Replace('\\', Path.DirectorySeparatorChar));
                             Application.DoEvents();
                             System.Threading.Thread.Sleep(100);
                             while (!expandResourceProcess.HasExited)
@@ -181,7 +182,7 @@ namespace RATES.Updater
                             // This runs even if writing the core file failed above. A failure to
                             // start it falls to the catch below, which reports error 101 and
                             // closes.
-                            Process updateProcess = Process.Start(new ProcessStartInfo(inputPath + Form1.CoreFileName));
+                            Process updateProcess = Process.Start(new ProcessStartInfo((inputPath + Form1.CoreFileName).Replace('\\', Path.DirectorySeparatorChar)));
                             Application.DoEvents();
                             while (!updateProcess.HasExited)
                             {
@@ -308,7 +309,9 @@ namespace RATES.Updater
                 this.tick = 21;
             }
 
-            Application.DoEvents();
+            // Once Start has closed the form, Mono's DoEvents would keep Application.Run from ending.
+            if (!this.IsDisposed)
+                Application.DoEvents();
         }
 
         /// <summary>
