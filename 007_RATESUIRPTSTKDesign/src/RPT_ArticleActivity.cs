@@ -1,8 +1,5 @@
-using TELVEVIO.DATA.Generics;
 using TELVEVIO.UI.Forms;
 using TELVEVIO.DATA;
-using RATES.BL.BELDEVAN.RPT;
-using RATES.BL.BELDEVAN;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -15,7 +12,6 @@ using RATES.BL.Helper;
 using RATES.BL.Acc;
 using TELVEVIO.UI;
 using DevExpress.XtraPrinting;
-using RATES.BL.BELDEVAN.RPT.Acc;
 using RATES.BL.Interfaces.ORG;
 using System.ComponentModel;
 
@@ -443,7 +439,7 @@ namespace RATES.UI.RPT.STK.Design
         #endregion
         private string CreatelblDataText()
         {
-            return Helper.CreatelblDataText(this);
+            return TORRITRA.UI.STM.Design.Helper.CreatelblDataText(this);
         } 
         /// <summary>
         /// The label text is rebuilt at each print start, so it follows the report as it is printed

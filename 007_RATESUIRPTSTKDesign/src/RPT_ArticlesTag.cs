@@ -7,13 +7,9 @@ using DevExpress.XtraReports.UI;
 using TELVEVIO.DATA.Interfaces.UI.Forms;
 using TELVEVIO.DATA.Types;
 using RATES.BL.STK;
-using RATES.BL.STK.DL;
 using RATES.BL.STK.RPT;
-using TELVEVIO.UI.Controls.User;
-using TELVEVIO.UI.Controls.Local.Base;
 using RATES.BL.Helper;
 using RATES.BL.Acc;
-using RATES.BL.Acc.DL;
 using System.Linq.Expressions;
 
 namespace RATES.UI.RPT.STK.Design
@@ -402,7 +398,7 @@ namespace RATES.UI.RPT.STK.Design
                 cellDate01.Text = cellDate02.Text = cellDate03.Text = cellDate04.Text = cellDate05.Text = cellDate06.Text = date.ToString();
                 // The footer text is built from this report after InitializeComponent, so the
                 // label already exists when it is assigned.
-                lblBtnData.Text = RPT.STK.Helper.CreatelblDataText(this);
+                lblBtnData.Text = TORRITRA.UI.STM.Design.Helper.CreatelblDataText(this);
             }
         }
 

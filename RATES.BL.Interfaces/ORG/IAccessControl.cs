@@ -22,6 +22,7 @@ namespace RATES.BL.Interfaces.ORG
         bool GET_AUD_MERGE_ACCDOCS { get; }
         bool GET_AUD_RETURN_AST_DOC { get; }
         bool GET_STK_ArticleActivityRLS { get; }
+        bool GET_STK_CreateProvidersT1 { get; }
         bool GET_STK_STKREP_PRINTIMPEXP { get; }
         bool GET_STK_STKREP_PRINTIMPEXPWOUTFEE { get; }
         bool ng_RP_BankTransfer { get; }

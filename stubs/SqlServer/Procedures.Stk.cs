@@ -41,6 +41,8 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// Confirms an issue: the next serial of its stock, year and kind, unless it has one already; answers the issue.
+        /// A confirmation that leaves a good of the issue below zero in its stock is refused as the database's check
+        /// constraint on the stock's remainder refuses it (CheckRemainAfterIssue).
         /// </summary>
         [Procedure("USP_STK_SAVE_SET_EXPSerial")]
         ProcResult SaveSetExportSerial(List<Param> ps, List<Action> undo)
@@ -53,6 +55,7 @@ namespace SqlServerStandIn
             }
             if (SerialOf(issue) < 1)
             {
+                CheckRemainAfterIssue(issue);
                 int serial = exports.Rows.Where(r => Same(Get(r, "StockId"), Get(issue, "StockId")) && Same(Get(r, "YY"), Get(issue, "YY"))
                     && Same(Get(r, "GoodsExportKindIndex"), Get(issue, "GoodsExportKindIndex"))).Select(SerialOf).Max() + 1;
                 Save("STK_GoodsExport", exports, new List<Param>
@@ -64,6 +67,31 @@ namespace SqlServerStandIn
             var result = new ProcResult { RowCount = 1 };
             result.Sets.Add(exports.Select(new[] { issue }));
             return result;
+        }
+
+        /// <summary>
+        /// Fails, as the check constraint CHK_STK_RemainArticles_LowActivity does (error 547), when a good of the issue
+        /// would have less than nothing left in the issue's stock and T3: its receipts less its confirmed issues and
+        /// this issue's quantity.
+        /// </summary>
+        void CheckRemainAfterIssue(Dictionary<string, object> issue)
+        {
+            var where = new List<Param>
+            {
+                new Param { Name = "@StockId", Type = typeof(int), Value = Get(issue, "StockId") },
+                new Param { Name = "@T3Id", Type = typeof(int), Value = Get(issue, "T3Id") },
+            };
+            var moves = Movements(where).ToList();
+            foreach (var good in moves.Where(m => m.kind == "E" && Same(Get(m.header, "Id"), Get(issue, "Id"))).GroupBy(m => Convert.ToString(Get(m.row, "GoodsId"))))
+            {
+                double remain = moves.Where(m => Convert.ToString(Get(m.row, "GoodsId")) == good.Key && (m.kind == "I" || m.serial > 0))
+                    .Sum(m => m.kind == "I" ? m.quantity : -m.quantity) - good.Sum(m => m.quantity);
+                if (remain < 0)
+                {
+                    throw new SqlError(547, "The UPDATE statement conflicted with the CHECK constraint \"CHK_STK_RemainArticles_LowActivity\". "
+                        + "The conflict occurred in database \"RATES\", table \"dbo.STK_RemainArticles\", column 'Activity'.");
+                }
+            }
         }
 
         static int SerialOf(Dictionary<string, object> row) => Get(row, "Serial") is object s ? Convert.ToInt32(s) : 0;
@@ -103,6 +131,60 @@ namespace SqlServerStandIn
             {
                 set.Rows.Add(new object[] { Get(m.header, "StockId"), Get(m.row, "GoodsId"), m.kind, Convert.ToInt32(m.kindIndex), m.serial,
                     m.date, m.quantity, Convert.ToDouble(Get(m.row, "Fee") ?? 0.0), preSum });
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// The goods turnover of a stock and T3 (ArticleActivity.LoadRPTData), a row per good by code: the quantity on
+        /// hand before @FromDate (Pre), the receipts (Import) and the confirmed issues (Export, an issue counts once it
+        /// has a serial: USP_STK_SAVE_SET_EXPSerial) from @FromDate until before @ToDate, and their values at the rows'
+        /// fees.
+        /// </summary>
+        [Procedure("USP_STK_RPT_ArticleActivity")]
+        ProcResult RptArticleActivity(List<Param> ps, List<Action> undo)
+        {
+            DateTime from = Convert.ToDateTime(Value(ps, "@FromDate")), to = Convert.ToDateTime(Value(ps, "@ToDate"));
+            Table goods = TableNamed("STK_Goods");
+            var moves = Movements(ps.Where(p => p.Column == "StockId" || p.Column == "T3Id").ToList())
+                .Where(m => (m.kind == "I" || m.serial > 0) && m.date < to).ToList();
+            var set = NewSet(("Code", typeof(string)), ("Pre", typeof(double)), ("Import", typeof(double)), ("Export", typeof(double)),
+                ("PreTOTALVAL", typeof(double)), ("ImportTOTALVAL", typeof(double)), ("ExportTOTALVAL", typeof(double)));
+            double Signed((string kind, Dictionary<string, object> header, Dictionary<string, object> row, DateTime date, double quantity, int serial, object kindIndex) m) =>
+                m.kind == "I" ? m.quantity : -m.quantity;
+            double Worth((string kind, Dictionary<string, object> header, Dictionary<string, object> row, DateTime date, double quantity, int serial, object kindIndex) m) =>
+                m.quantity * Convert.ToDouble(Get(m.row, "Fee") ?? 0.0);
+            foreach (var good in moves.GroupBy(m => Convert.ToString(goods?.Rows.FirstOrDefault(g => Same(Get(g, "Id"), Get(m.row, "GoodsId"))) is Dictionary<string, object> g2 ? Get(g2, "Code") : Get(m.row, "GoodsId")))
+                .OrderBy(g => g.Key))
+            {
+                var before = good.Where(m => m.date < from).ToList();
+                var within = good.Where(m => m.date >= from).ToList();
+                set.Rows.Add(new object[] { good.Key, before.Sum(Signed), within.Where(m => m.kind == "I").Sum(m => m.quantity),
+                    within.Where(m => m.kind == "E").Sum(m => m.quantity), before.Sum(m => m.kind == "I" ? Worth(m) : -Worth(m)),
+                    within.Where(m => m.kind == "I").Sum(Worth), within.Where(m => m.kind == "E").Sum(Worth) });
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// The unconfirmed receipts (@ParentId 10000 + year) or issues (11000 + year) of a stock (@LevelId) and T3 that
+        /// the receipt/issue list confirms (PRE_ImportExportList, a list of the BL cache): those without a serial.
+        /// </summary>
+        [Procedure("USP_STK_Load_PreIorE_List")]
+        ProcResult LoadPreImportsOrExports(List<Param> ps, List<Action> undo)
+        {
+            bool issues = Convert.ToInt32(Value(ps, "@ParentId")) >= 11000;
+            Table headers = TableNamed(issues ? "STK_GoodsExport" : "STK_GoodsImport"), stocks = TableNamed("STK_Stock");
+            var set = NewSet(("Id", typeof(int)), ("RptType", typeof(byte)), ("Serial", typeof(int)), ("Date", typeof(DateTime)),
+                ("Description", typeof(string)), ("Kind", typeof(byte)), ("StokeName", typeof(string)), ("StokeCode", typeof(string)));
+            foreach (var header in headers?.Rows.Where(h => Same(Get(h, "StockId"), Value(ps, "@LevelId")) && Same(Get(h, "T3Id"), Value(ps, "@T3Id"))
+                && SerialOf(h) < 1) ?? Enumerable.Empty<Dictionary<string, object>>())
+            {
+                var stock = stocks?.Rows.FirstOrDefault(r => Same(Get(r, "Id"), Get(header, "StockId")));
+                set.Rows.Add(new object[] { Convert.ToInt32(Get(header, "Id")), (byte)(issues ? 1 : 0), 0,
+                    Get(header, issues ? "ExportDate" : "UserDate"), Get(header, issues ? "Descript" : "Description"),
+                    Convert.ToByte(Get(header, issues ? "GoodsExportKindIndex" : "ImportKindIndex") ?? 0),
+                    stock == null ? null : Get(stock, "Name"), stock == null ? null : Get(stock, "Code") });
             }
             return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
         }

@@ -36,12 +36,15 @@ namespace RATES.Tests
             foreach (string code in new[] { "1", "11", "1101", "110101", "110102", "12", "1201", "120101", "2", "21", "2101", "210101", "9", "91", "9101", "910101" })
             {
                 string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
-                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
-                    new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
-                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
-                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]),
-                    new SP_Parameter("@HT1", ParamType.Bit, code == "110102"));
+                // A group another test put in already is the install's one.
+                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Load_ACCCodesFull", new SP_Parameter("@Code", ParamType.NVarChar, code));
+                if (saved.Data.Count == 0)
+                    saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
+                        new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
+                        new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
+                        new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
+                        new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]),
+                        new SP_Parameter("@HT1", ParamType.Bit, code == "110102"));
                 ids[code] = (int)saved.GetCurrent()["Id"].Value;
             }
             return ids;

@@ -147,6 +147,8 @@ namespace TELVEVIO.UI.Controls
 
             //Initilize Timer And Set Default Interval
             timer = new System.Timers.Timer(timerinterval);
+            // Ticks on the control's own thread: a window is drawn only from the thread that made it.
+            timer.SynchronizingObject = this;
             //Set Event Handler
             timer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);
             timer.Start();

@@ -590,7 +590,9 @@ namespace RATES.UI.ACC.Forms
             /// Values start at 0 and increase by one in this order; the byte backing type and
             /// numeric values may be relied on wherever the enum is stored or cast.
             /// </summary>
-            Setad = 0, VahedWithoutMoavenat, vahedHa, moavenatha, All
+            Setad = 0, VahedWithoutMoavenat, vahedHa, moavenatha, All,
+            // The credit and cheque lists of the main form (020): no filter by unit, like All.
+            ForCreditOnly
         };
 
 

@@ -80,9 +80,9 @@ namespace RATES.UI.RPT.STK.Controls
             {
                 // NoLimit also re-enables the no-date option so the stored choice can be shown as
                 // checked.
-                case RATES.BL.STK.Enums.ArticleReportDateTypes.NoLimit: this.chkNoDate.Enabled = true; chkNoDate.Checked = true; break;
-                case RATES.BL.STK.Enums.ArticleReportDateTypes.UserInputDate: chkByUserDate.Checked = true; break;
-                case RATES.BL.STK.Enums.ArticleReportDateTypes.CurrentDate: chkByCreateDate.Checked = true; break;
+                case RATES.BL.STK.Enums.ArticleReportDateTypes.WithoutDate: this.chkNoDate.Enabled = true; chkNoDate.Checked = true; break;
+                case RATES.BL.STK.Enums.ArticleReportDateTypes.UserDate: chkByUserDate.Checked = true; break;
+                case RATES.BL.STK.Enums.ArticleReportDateTypes.CreateDate: chkByCreateDate.Checked = true; break;
             }
             this.R_FromDate.ValidatedDate = _ArticleExportReportCreator.FromDate;
             R_TODate.ValidatedDate = _ArticleExportReportCreator.ToDate;
@@ -137,11 +137,11 @@ namespace RATES.UI.RPT.STK.Controls
             _ArticleExportReportCreator.ArtName = this.sArticleName.Text.Trim();
             // Registration date wins over user date. If neither radio is set, the search has no
             // date limit.
-            if (this.chkByCreateDate.Checked) _ArticleExportReportCreator.DateType = RATES.BL.STK.Enums.ArticleReportDateTypes.CurrentDate;
+            if (this.chkByCreateDate.Checked) _ArticleExportReportCreator.DateType = RATES.BL.STK.Enums.ArticleReportDateTypes.CreateDate;
 
-            else if (this.chkByUserDate.Checked) _ArticleExportReportCreator.DateType = RATES.BL.STK.Enums.ArticleReportDateTypes.UserInputDate;
+            else if (this.chkByUserDate.Checked) _ArticleExportReportCreator.DateType = RATES.BL.STK.Enums.ArticleReportDateTypes.UserDate;
 
-            else  _ArticleExportReportCreator.DateType = RATES.BL.STK.Enums.ArticleReportDateTypes.NoLimit;
+            else  _ArticleExportReportCreator.DateType = RATES.BL.STK.Enums.ArticleReportDateTypes.WithoutDate;
 
             _ArticleExportReportCreator.FromDate = this.R_FromDate.ValidatedDate;
             _ArticleExportReportCreator.ToDate = R_TODate.ValidatedDate;

@@ -10,10 +10,9 @@ using RATES.BL.Acc;
 using System.Windows.Forms;
 using TELVEVIO.UI.Controls.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using TORRITRA.BL.Search;
 using RATES.UI.RPT.STK.Design;
 using RATES.UI.ACC.RPT;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using System.IO;
 using TELVEVIO.UI.Forms;
 using DevExpress.XtraBars;
@@ -51,7 +50,7 @@ namespace RATES.UI.RPT.STK.Controls
 
         void iSaveControlProperty_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FRTPro.SaveData(FRTPro.FileType.Grv, grv, GrvPropertiesFileFullName);
+            FRTPro.SaveData(FRTPro.FileType.GridView, grv, GrvPropertiesFileFullName);
             // Stored separately from the grid layout under the key from ChkBestFitStateExtraName.
             SerializeObject<bool>(this, ChkBestFitStateExtraName(), chkAutoFit.Checked);
         }
@@ -143,7 +142,7 @@ namespace RATES.UI.RPT.STK.Controls
         {
             base.DoDefaultSelection();
 
-            FRTPro.LoadData(FRTPro.FileType.Grv, grv, GrvPropertiesFileFullName);
+            FRTPro.LoadData(FRTPro.FileType.GridView, grv, GrvPropertiesFileFullName);
             // Reading the choice must follow the layout load, since the saved layout also stores
             // ColumnAutoWidth; the handler call then lets the checkbox win even when its value did
             // not change and no event fired.

@@ -233,7 +233,7 @@ namespace RATES.UI.RPT.STK.Controls
 
         private ArticleRecycle SelectedRow()
         {
-            return Utils.GetSelectedItem<ArticleRecycle>(grvData);
+            return TELVEVIO.UI.Controls.XtraGrid.Utils.GetSelectedItem<ArticleRecycle>(grvData);
         }
 
 

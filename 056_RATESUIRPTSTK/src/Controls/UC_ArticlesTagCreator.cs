@@ -12,6 +12,7 @@ namespace RATES.UI.RPT.STK.Controls
     using System.Drawing;
     using System.Windows.Forms;
     using TELVEVIO.UI.Controls.XtraEditors;
+    using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
     /// <summary>
     /// Settings dialog for the stock-count tag report; callers read SelectedStock, SelectedDateHs,
@@ -93,11 +94,11 @@ namespace RATES.UI.RPT.STK.Controls
             // The three scope boxes share RadioGroupIndex 1, so at most one is checked; All wins,
             // then Recycle, and anything else (including none checked) falls back to Remained.
             if (this.chk_AllArticles.Checked)
-                this._ReportType = ArticlesTagDataType.All;
+                this._ReportType = ArticlesTagDataType.AllArticles;
             else if (this.chk_Recycle.Checked)
-                this._ReportType = ArticlesTagDataType.Recyclic;
+                this._ReportType = ArticlesTagDataType.RecyCledArticles;
             else
-                this._ReportType = ArticlesTagDataType.Remained;
+                this._ReportType = ArticlesTagDataType.RemainsArticles;
 
             // Date and report type are stored before this check, so a rejected OK still leaves
             // them updated; only the stock decides whether the dialog closes.

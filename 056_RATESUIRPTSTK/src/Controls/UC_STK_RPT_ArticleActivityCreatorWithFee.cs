@@ -24,7 +24,6 @@ using DevExpress.Data;
 
 using RATES.BL.CRDT;
 using RATES.UI.STK.Controls;
-using RATES.BL.STK.Documents;
 using DevExpress.XtraBars;
 namespace RATES.UI.RPT.STK.Controls
 {
@@ -229,37 +228,15 @@ namespace RATES.UI.RPT.STK.Controls
 
         }
 
+        // The issue and receipt kinds offered as filters: the kinds of the stock BL (ExportKind, ImportKind).
         private List<ExportKind> GetExportTypeList()
         {
-            return new List<ExportKind>()
-            {
-               ExportKind.EDKish,
-                ExportKind.EDOus,
-                ExportKind.EDShami,
-                ExportKind.ND_From_Deficit,
-                ExportKind.ND_From_SurpT1,
-                ExportKind.ND_From_Test,
-                ExportKind.ND_From_SurpT2,
-
-            };
+            return new List<ExportKind>(ExportKind.AllTypes);
         }
 
         private List<ImportKind> GetImportTypeList()
         {
-            return new List<ImportKind>()
-            {
-                     ImportKind.IDKish,
-                ImportKind.IDOus,
-                ImportKind.IDShami,
-                ImportKind.ND_From_Co_Issue,
-                ImportKind.ND_From_Co_Score,
-                ImportKind.ND_From_Other_Stock,
-                ImportKind.ND_From_Reval,
-                ImportKind.ND_From_Test,
-                ImportKind.ND_From_Way,
-                ImportKind.ND_From_Yarmohi_Balance,
-
-            };
+            return new List<ImportKind>(ImportKind.AllTypes);
         }
 
 

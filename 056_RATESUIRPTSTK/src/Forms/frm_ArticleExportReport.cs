@@ -6,7 +6,6 @@ using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA.Interfaces.UI.Forms;
 using TELVEVIO.DATA.Interfaces.UI;
 using TELVEVIO.UI;
-using TELVEVIO.DATA.Prototype;
 
 namespace RATES.UI.RPT.STK.Forms
 {

@@ -9,8 +9,7 @@ using RATES.BL.STK.RPT;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraEditors;
-using TELVEVIO.UI.Utility;
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.UI.STK.Controls;
 
 namespace RATES.UI.STK.RPT.UI.Controls
@@ -32,7 +31,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
         private LabelControl_ r_lblRptType;
         private ComboBox r_CmbBoxRptType;
         private TableLayoutPanel tableLayoutPanel3;
-        private STK_GoodsSelector r_GoodsSelector;
+        private UC_STK_ArticlesSelector r_GoodsSelector;
         private LabelControl_ r_lblRptSerial;
         /// <summary>
         /// Masked to digits only and starts at "0", so int.Parse later only sees digit strings. A
@@ -68,7 +67,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
         /// Its SelectedStockId starts at -1, so the "&lt; 1" checks below treat the untouched
         /// selector as "no warehouse chosen".
         /// </summary>
-        private STK_StockSelector r_StockSelector;
+        private UC_STK_StockSelectorByGoods r_StockSelector;
 
         /// <summary> 
         /// Clean up any resources being used.
@@ -101,10 +100,10 @@ namespace RATES.UI.STK.RPT.UI.Controls
             this.r_lblRptType = new TELVEVIO.UI.Controls.XtraEditors.LabelControl_();
             this.r_CmbBoxRptType = new System.Windows.Forms.ComboBox();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
-            this.r_GoodsSelector = new RATES.UI.STK.Controls.STK_GoodsSelector();
+            this.r_GoodsSelector = new RATES.UI.STK.Controls.UC_STK_ArticlesSelector();
             this.r_lblRptSerial = new TELVEVIO.UI.Controls.XtraEditors.LabelControl_();
             this.r_txtRptSerial = new TELVEVIO.UI.Controls.XtraEditors.TextEdit_N();
-            this.r_StockSelector = new RATES.UI.STK.Controls.STK_StockSelector();
+            this.r_StockSelector = new RATES.UI.STK.Controls.UC_STK_StockSelectorByGoods();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.r_SuppliantSelector = new RATES.UI.ORG.Controls.ORG_PersonnelSelector();
             this.r_DealerSelector = new RATES.UI.STK.Controls.UC_STK_ProviderSelector();
@@ -348,7 +347,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
             this.r_StockSelector.MessageCode = "STK_StockSelector";
             this.r_StockSelector.Name = "r_StockSelector";
             this.r_StockSelector.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.r_StockSelector.SelectedId = -1;
+            this.r_StockSelector.SelectedStockId = -1;
             this.r_StockSelector.SelectedStockId = -1;
             this.r_StockSelector.Size = new System.Drawing.Size(292, 73);
             this.r_StockSelector.stockName = "";
@@ -1677,7 +1676,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
 
                     // Every list query also takes Client.LogedUserT3Id, so results depend on the
                     // logged-in user.
-                    List<PurchaseRequest> ws_rptPurachseReqst = PurchaseRequest.GetPurchaseRequestByStockId(r_StockSelector.SelectedStockId, Client.LogedUserT3Id);
+                    List<RATES.BL.STK.RPT.PurchaseRequest> ws_rptPurachseReqst = RATES.BL.STK.RPT.PurchaseRequest.GetPurchaseRequestByStockId(r_StockSelector.SelectedStockId, Client.LogedUserT3Id);
 
                     UC_PurchaseRequest rptPurchaseRequest = new UC_PurchaseRequest();
 
@@ -1844,7 +1843,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
                             return;
                         }
 
-                        UC_GoodsExport_CostCenter.LoadReport(r_StockSelector.SelectedId, r_CostCenterSelector.SelectedId, r_txtFirstDate.ValidatedDateHS.Miladi.Date, r_txtEndDate.ValidatedDateHS.Miladi.Date);
+                        UC_GoodsExport_CostCenter.LoadReport(r_StockSelector.SelectedStockId, r_CostCenterSelector.SelectedId, r_txtFirstDate.ValidatedDateHS.Miladi.Date, r_txtEndDate.ValidatedDateHS.Miladi.Date);
                     }
                 }
 
@@ -1868,7 +1867,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
                 if (r_CmbBoxRptTitle.SelectedIndex == 6)
                 {
                     // This report checks SelectedId while the call passes SelectedStockId.
-                    if (r_StockSelector.SelectedId < 1)
+                    if (r_StockSelector.SelectedStockId < 1)
                     {
                         CallSendError("تمامي موارد لازم جهت اخذ گزارش بايد وارد گردد");
                         return;
@@ -2197,7 +2196,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
                         }
 
                         // The combo position is sent as the export kind.
-                        List<RptExportListWithOutFee> rptExportListWithOutFee = RptExportListWithOutFee.GetExportLitWithOutFeeByStockIdByTypeImport(r_StockSelector.SelectedId, (byte)r_CmbBoxRptType.SelectedIndex, Client.LogedUserT3Id);
+                        List<RptExportListWithOutFee> rptExportListWithOutFee = RptExportListWithOutFee.GetExportLitWithOutFeeByStockIdByTypeImport(r_StockSelector.SelectedStockId, (byte)r_CmbBoxRptType.SelectedIndex, Client.LogedUserT3Id);
 
                         UC_ExportListWithOutFee rptExportListWithOutFee_Demo = new UC_ExportListWithOutFee();
 

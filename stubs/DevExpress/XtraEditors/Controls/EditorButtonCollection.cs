@@ -17,6 +17,9 @@ namespace DevExpress.XtraEditors.Controls
 
         public int IndexOf(EditorButton button) { return List.IndexOf(button); }
 
+        // foreach over the buttons gives EditorButton items (020's MainControler reads their Kind).
+        public new System.Collections.Generic.IEnumerator<EditorButton> GetEnumerator() { foreach (EditorButton b in List) yield return b; }
+
         internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
         protected override void OnInsertComplete(int index, object value)

@@ -182,6 +182,39 @@ namespace RATES.BL.STK
             return r;
         }
 
+        /// <summary>
+        /// Rows of the issue read from an Excel file in the layout the issue's Excel output writes (its header row, then
+        /// per row the good's code, local code, quantity and description; the fee columns are not read). A row whose good
+        /// is found by its code, or else by its local code, and whose quantity is above zero is added to the issue's rows;
+        /// the added rows are returned.
+        /// </summary>
+        public static List<ExportArticleRow> GetFromExcelFile(string fileName, ExportArticle export)
+        {
+            var added = new List<ExportArticleRow>();
+            List<List<object>> data = TELVEVIO.DATA.Utils.Excel.GetFileData(fileName, true);
+            if (data == null || export == null)
+                return added;
+            List<ExportArticleRow> rows = export.Rows();
+            for (int i = 1; i < data.Count; i++)
+            {
+                List<object> cells = data[i];
+                string code = cells.Count > 0 ? Convert.ToString(cells[0]).Trim() : "";
+                string localCode = cells.Count > 1 ? Convert.ToString(cells[1]).Trim() : "";
+                double quantity = cells.Count > 2 ? TELVEVIO.DATA.Utils.Convertors.GetDouble(cells[2], 0) : 0;
+                Articles good = code != "" ? Articles.GetByCode(export.T3Id, code) : null;
+                if (good == null && localCode != "")
+                    good = Articles.FindBy(localCode, export.T3Id, false);
+                if (good == null || quantity <= 0)
+                    continue;
+                ExportArticleRow row = GetFreeGoodsExportRow(export, ref rows);
+                row.Good(good);
+                row.Quantity = quantity;
+                row.Descript = cells.Count > 3 ? Convert.ToString(cells[3]) : "";
+                added.Add(row);
+            }
+            return added;
+        }
+
         public static ExportArticleRow BaseConverter(DataContainer.DataRow dr)
         {
             try

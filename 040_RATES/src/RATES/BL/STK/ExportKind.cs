@@ -9,7 +9,7 @@ namespace RATES.BL.STK
     /// <summary>
     /// The kind of a goods issue (ExportArticle.GoodsExportKindIndex). Indexes and Persian names are the ones
     /// the stored procedures use (GoodsExportKindIndex 0 consume, 6 displace, 7 return to the provider,
-    /// 10 sent to a T3, 11 sent to the owner T3, 14 quantity correction).
+    /// 10 sent to a T3, 11 sent to the owner T3, 14 quantity correction, 15 gifts).
     /// </summary>
     [Serializable]
     public class ExportKind : BaseEnum
@@ -20,13 +20,15 @@ namespace RATES.BL.STK
         public static readonly ExportKind SentToT3 = new ExportKind(10, "ارسال به واحد تابعه");
         public static readonly ExportKind SentToT3Owner = new ExportKind(11, "ارسالی به ستاد");
         public static readonly ExportKind RepairQuan = new ExportKind(14, "اصلاح تعداد/مقدار");
+        /// <summary>Gifts issued (the client's issue menu item 15, "هدايا").</summary>
+        public static readonly ExportKind Gifts = new ExportKind(15, "هدايا");
 
         /// <summary>
         /// Every kind, in index order.
         /// </summary>
         public static readonly ReadOnlyCollection<ExportKind> AllTypes = new List<ExportKind>
         {
-            Consume, Displace, ReturnGoods, SentToT3, SentToT3Owner, RepairQuan
+            Consume, Displace, ReturnGoods, SentToT3, SentToT3Owner, RepairQuan, Gifts
         }.AsReadOnly();
 
         protected ExportKind(int index, string nameFA)

@@ -182,8 +182,8 @@ namespace RATES.UI.STK.Controls
         string BarPropertiesFileFullName { get { return TELVEVIO.UI.Utils.FRTPro.Path + Name + "BARM " + FRTFileNameVer + "ACDV1.ini"; } }
         private void iSaveControlProperty_ItemClick(object sender, ItemClickEventArgs e)
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GRVAcDV, grvInsertRows, GrvPropertiesFileFullName);
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.BarAcDV, barManager_1, BarPropertiesFileFullName);
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvInsertRows, GrvPropertiesFileFullName);
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.BarManager, barManager_1, BarPropertiesFileFullName);
         }
         private void iDeleteProperties_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -959,7 +959,7 @@ namespace RATES.UI.STK.Controls
             // and No asks once more before closing unsaved.
             if (_UserAddOrConfirmData)
             {
-                var r = EV_SendMessage(TopLevelControl, "تغييرات را ذخيره نکرده\u200Fايد. آيا تمايل به ذخيره آن داريد؟", TELVEVIO.UI.MessageType.Yes_No_Cancel);
+                var r = EV_SendMessage(TopLevelControl, "تغييرات را ذخيره نکرده\u200Fايد. آيا تمايل به ذخيره آن داريد؟", TELVEVIO.UI.MessageType.Question);
                 if (r == System.Windows.Forms.DialogResult.Cancel || r == System.Windows.Forms.DialogResult.Abort) return;
                 if (r == System.Windows.Forms.DialogResult.Yes || r == System.Windows.Forms.DialogResult.OK)
                 {
@@ -990,8 +990,8 @@ namespace RATES.UI.STK.Controls
                 // PreSets runs before the saved layout is applied, and the header is filled before
                 // the grid is bound, so RowChanged sees both.
                 PreSets();
-                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GRVAcDV, grvInsertRows, GrvPropertiesFileFullName);
-                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.BarAcDV, barManager_1, BarPropertiesFileFullName);
+                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvInsertRows, GrvPropertiesFileFullName);
+                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.BarManager, barManager_1, BarPropertiesFileFullName);
                 SetExportToForm();
                 grdData.DataSource = RowsOnForm();
                 RowChanged();

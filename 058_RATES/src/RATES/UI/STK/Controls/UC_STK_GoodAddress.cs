@@ -8,9 +8,7 @@ using RATES.BL.STK;
 using RATES.BL.STK.Enums;
 using RATES.BL.STK.Helper;
 using TELVEVIO.UI.Forms;
-using RATES.UI.STK.Forms.RPT;
 using TELVEVIO.UI;
-using RATES.UI.STK.Forms.Grp;
 using TELVEVIO.DATA.Types;
 
 namespace RATES.UI.STK.Controls

@@ -19,8 +19,8 @@ namespace RATES.UI.STK.Controls
             this.btnsGoodGoodsList = new TELVEVIO.UI.Controls.XtraEditors.BtnsForGrv();
             this.xTabReplacing = new DevExpress.XtraTab.XtraTabPage();
             this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
-            this.fi_BEditReplacing2 = new RATES.UI.STK.UC_STK_ArticlesSelector();
-            this.fi_BEditReplacing1 = new RATES.UI.STK.UC_STK_ArticlesSelector();
+            this.fi_BEditReplacing2 = new RATES.UI.STK.Controls.UC_STK_ArticlesSelector();
+            this.fi_BEditReplacing1 = new RATES.UI.STK.Controls.UC_STK_ArticlesSelector();
             this.xtabAdditionalData = new DevExpress.XtraTab.XtraTabPage();
             this.tblArticleDetails = new System.Windows.Forms.TableLayoutPanel();
             this.fi_cmbUsePriodType = new DevExpress.XtraEditors.ComboBoxEdit();

@@ -9,7 +9,7 @@ using TELVEVIO.UI.Controls.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using TELVEVIO.UI;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 
 namespace RATES.UI.STK.Controls
 {
@@ -113,7 +113,7 @@ namespace RATES.UI.STK.Controls
         }
         private void iSaveControlProperty_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(FRTPro.FileType.GridViewLayout, this.grvInsertRows, GrvPropertiesFileFullName);
+            TELVEVIO.UI.Utils.FRTPro.SaveData(FRTPro.FileType.GridView, this.grvInsertRows, GrvPropertiesFileFullName);
         }
         /// <summary>
         /// Only the grid layout file is deleted; the bar layout file remains.
@@ -340,7 +340,7 @@ namespace RATES.UI.STK.Controls
         {
             // Every change of grid focus rereads the selected row and pushes it into the editors;
             // Store writes back into this same object.
-            _Selected = Utils.GetSelectedItem<ExportArticleRow>(this.grvInsertRows);
+            _Selected = TELVEVIO.UI.Controls.XtraGrid.Utils.GetSelectedItem<ExportArticleRow>(this.grvInsertRows);
             ObjectToControl();
         }
         void ObjectToControl()
@@ -666,7 +666,7 @@ namespace RATES.UI.STK.Controls
                 // again, so the article selector can take input focus.
                 if (currentRow != null)
                 {
-                    Utils.SelectRow<ExportArticleRow>(RowsOnForm(), currentRow, grvInsertRows);
+                    TELVEVIO.UI.Controls.XtraGrid.Utils.SelectRow<ExportArticleRow>(RowsOnForm(), currentRow, grvInsertRows);
                     this.i_ArticleSelector.Focus();
                     this.i_ArticleSelector.Select();
                 }
@@ -799,7 +799,7 @@ namespace RATES.UI.STK.Controls
         {
             try
             {
-                TELVEVIO.UI.Utils.FRTPro.LoadData(FRTPro.FileType.GridViewLayout, this.grvInsertRows, GrvPropertiesFileFullName);
+                TELVEVIO.UI.Utils.FRTPro.LoadData(FRTPro.FileType.GridView, this.grvInsertRows, GrvPropertiesFileFullName);
                 TELVEVIO.UI.Utils.FRTPro.LoadData(FRTPro.FileType.BarManager, this.barManager_1, BarPropertiesFileFullName);
                 if (!RATES.BL.Helper.BELDEVAN.RUNTIME)
                 {

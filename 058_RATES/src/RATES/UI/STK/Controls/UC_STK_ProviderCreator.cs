@@ -10,7 +10,6 @@ using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraGrid;
 
 using TELVEVIO.UI.Forms;
-using TELVEVIO.IO.Helper.Excel;
 
 
 using RATES.BL;

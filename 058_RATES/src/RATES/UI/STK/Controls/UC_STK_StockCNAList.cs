@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using RA.ModelInfo;
 using RATES.BL;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Interfaces;
@@ -14,7 +13,6 @@ using RATES.BL.ORG;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
 using DevExpress.Utils.Drawing;
-using RA.Helpers;
 using DevExpress.XtraEditors;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;

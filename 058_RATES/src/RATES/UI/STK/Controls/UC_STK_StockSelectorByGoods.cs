@@ -59,13 +59,13 @@ namespace RATES.UI.STK.Controls
 
         private void StockId_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            StockWithGoods sh = frm_STK_StockSelectorWithGoodsCapacity.SelectByForm(this, GoodsId);
+            Stock sh = frm_STK_StockSelector.SelectByForm(this);
             // A cancelled or invalid pick leaves the shown stock and the selected id unchanged.
-            if (sh == null || sh.StockId <= 0)
+            if (sh == null || sh.Id <= 0)
                 return;
-            StockId.Text = sh.StockId.ToString();
-            StockName.Text = sh.StockName;
-            _selectedStockId = sh.StockId;
+            StockId.Text = sh.Id.ToString();
+            StockName.Text = sh.Name;
+            _selectedStockId = sh.Id;
         }
     }
 }

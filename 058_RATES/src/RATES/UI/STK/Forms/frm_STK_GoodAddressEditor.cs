@@ -8,18 +8,13 @@ using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Controls.XtraEditors;
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.UI.Properties;
-using TELVEVIO.UI2.Controls;
 using RATES.BL.Cache;
 using RATES.BL.STK;
 using RATES.BL.STK.Enums;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Utils;
-using RATES.BL.Helper.BELDEVAN;
-using RATES.UI.STK.Properties;
-using TELVEVIO.UI.Controls.XtraReport;
+using static RATES.BL.Helper.BELDEVAN;
 using DevExpress.XtraReports.UI;
-using TELVEVIO.UI.Controls.XtraGrid.Repository;
-using TELVEVIO.UI.Controls.XtraGrid.Views;
 using DevExpress.XtraEditors.Controls;
 
 namespace RATES.UI.STK.Forms
@@ -112,7 +107,7 @@ namespace RATES.UI.STK.Forms
             GoodAddress obj = new GoodAddress(typeOfData, Client.LogedUserT3Id, name);
             if (obj.Save(Client.IDofLogedUser))
             {
-                EV_SendMessage(this, TELVEVIO.DATA.Messages.DataSaved);
+                EV_SendMessage(this, TELVEVIO.DATA.Messages.DataSaved, MessageType.Message);
                 // The list is only changed after Save succeeds, so the grid never shows an unsaved
                 // entry.
                 Data().Add(obj);
@@ -124,10 +119,10 @@ namespace RATES.UI.STK.Forms
             GoodAddress obj = UC_CnAd.SelectedObject as GoodAddress;
             if (obj == null)
                 return;
-            if (EV_SendMessage(this, TELVEVIO.DATA.Messages.DoyouWantToDelete0 + obj.Name + TELVEVIO.DATA.Messages.DoyouWantToDelete1, MessageType.DeleteQ) == System.Windows.Forms.DialogResult.Yes)
+            if (EV_SendMessage(this, TELVEVIO.DATA.Messages.DoyouWantToDelete0 + obj.Name + TELVEVIO.DATA.Messages.DoyouWantToDelete1, MessageType.Question) == System.Windows.Forms.DialogResult.Yes)
                 if (obj.Delete(Client.IDofLogedUser))
                 {
-                    EV_SendMessage(this, TELVEVIO.DATA.Messages.DataDeleted);
+                    EV_SendMessage(this, TELVEVIO.DATA.Messages.DataDeleted, MessageType.Message);
                     // Removed after the delete succeeds, so a failed delete leaves the row in the
                     // grid.
                     Data().Remove(obj);
@@ -153,7 +148,7 @@ namespace RATES.UI.STK.Forms
             obj.Name = name;
             if (obj.Save(Client.IDofLogedUser))
             {
-                EV_SendMessage(this, TELVEVIO.DATA.Messages.DataSaved);
+                EV_SendMessage(this, TELVEVIO.DATA.Messages.DataSaved, MessageType.Message);
                 UC_CnAd.RefreshData();
             }
             else
@@ -213,7 +208,7 @@ namespace RATES.UI.STK.Forms
                 case BtnsForGrv.BtnsKind.Add:
                     this.Add();
                     break;
-                case BtnsForGrv.BtnsKind.Delete:
+                case BtnsForGrv.BtnsKind.Del:
                     this.Delete();
                     break;
                 case BtnsForGrv.BtnsKind.Edit:

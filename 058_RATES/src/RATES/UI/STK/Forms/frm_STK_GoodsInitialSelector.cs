@@ -723,7 +723,7 @@ private System.ComponentModel.IContainer components;
 						// returns true.
 						if (GoodsImport.Delete(SelectedItem.Id, ((IBaseObject)BELDEVAN.Client.LogedUser).Id, SelectedItem.T3Id, (byte)(TELVEVIO.DATA.Types.BaseEnum)SelectedItem.ImportKind))
 						{
-							EV_SendMessage(this, "رسيد مورد نظر حذف شد", MessageType.Information);
+							EV_SendMessage(this, "رسيد مورد نظر حذف شد", MessageType.Message);
 							GetAndSetDataSource(true);
 						}
 					}

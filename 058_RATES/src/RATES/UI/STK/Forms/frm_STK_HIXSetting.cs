@@ -223,20 +223,8 @@ namespace RATES.UI.STK.Forms
         private List<ImportKind> GetImportTypeList()
         {
             // This list alone sets which receipt types can be linked on this screen.
-            List<ImportKind> importKinds = new List<ImportKind>()
-            {
-                ImportKind.TransferFromStock,
-                ImportKind.WagonCount,
-            
-                ImportKind.BOMR,
-                ImportKind.IRAJ,
-                ImportKind.IRAN,
-                ImportKind.IRTE,
-                ImportKind.IUYL,
-                ImportKind.KHORD,
-                ImportKind.KHNR,
-                ImportKind.KLYAB
-            };
+            // The receipt kinds of the stock BL (ImportKind).
+            List<ImportKind> importKinds = new List<ImportKind>(ImportKind.AllTypes);
 
             return importKinds;
         }

@@ -6,7 +6,7 @@ using System.Linq;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using TELVEVIO.DATA;
 using TELVEVIO.UI.Controls.XtraEditors;
 using RATES.BL;
@@ -19,7 +19,7 @@ using RATES.BL.Interfaces.ORG;
 using RATES.BL.Interfaces.STK;
 using RATES.UI.ACC.RPT;
 using RATES.UI.RPT.STK.Design;
-using RATES.UI.ACC.Helper;
+using static RATES.UI.ACC.Helper;
 using Helper = RATES.BL.Helper;
 using Types = TELVEVIO.DATA.Types;
 
@@ -69,8 +69,8 @@ namespace RATES.UI.STK.Forms
             }
             catch (Exception ex)
             {
-                if (Helper.BELDEVAN.Client.MainForm != null)
-                    Helper.BELDEVAN.Client.MainForm.CallSendError("FSTKIEL02367:" + Environment.NewLine + ex.Message);
+                if (BELDEVAN.Client.MainForm != null)
+                    BELDEVAN.Client.MainForm.CallSendError("FSTKIEL02367:" + Environment.NewLine + ex.Message);
             }
         }
 
@@ -124,7 +124,7 @@ namespace RATES.UI.STK.Forms
             {
                 // Opens on the month ending at the active year's real date. Failure only reports
                 // the error and leaves the dates unset.
-                SetDateWithDate((Types.HSDate)Helper.BELDEVAN.DSRealDateOnActiveYear.Date);
+                SetDateWithDate((Types.HSDate)BELDEVAN.DSRealDateOnActiveYear.Date);
             }
             catch (Exception ex)
             {
@@ -143,7 +143,7 @@ namespace RATES.UI.STK.Forms
         private int MaxMonth()
         {
             if (_MaxMonth == 0)
-                _MaxMonth = ((Types.HSDate)Helper.BELDEVAN.DSRealDateOnActiveYear).Month;
+                _MaxMonth = ((Types.HSDate)BELDEVAN.DSRealDateOnActiveYear).Month;
             return _MaxMonth;
         }
 
@@ -153,7 +153,7 @@ namespace RATES.UI.STK.Forms
         byte _ActiveYear;
         private byte ActiveYear() {
             if (_ActiveYear == 0)
-                _ActiveYear = Helper.BELDEVAN.Client.CurrenClientYear;
+                _ActiveYear = BELDEVAN.Client.CurrenClientYear;
             return _ActiveYear;
         }
 
@@ -292,7 +292,7 @@ namespace RATES.UI.STK.Forms
         {
             CacheControl.Refresh();
 
-            long Key = GetKeyOfData(Helper.BELDEVAN.Client.LogedUserT3Id);
+            long Key = GetKeyOfData(BELDEVAN.Client.LogedUserT3Id);
             _LoadedDataCache.Remove(Key);
 
             lstLoadedYY = 0;
@@ -317,9 +317,9 @@ namespace RATES.UI.STK.Forms
         /// </summary>
         private void SetDateWithDate(Types.HSDate endDate)
         {
-            if (endDate.Miladi > Helper.BELDEVAN.DSRealDateOnActiveYear)
+            if (endDate.Miladi > BELDEVAN.DSRealDateOnActiveYear)
             {
-                endDate = (Types.HSDate)Helper.BELDEVAN.DSRealDateOnActiveYear;
+                endDate = (Types.HSDate)BELDEVAN.DSRealDateOnActiveYear;
             }
             End = endDate;
 
@@ -399,7 +399,7 @@ namespace RATES.UI.STK.Forms
                     // full-year loop reuses them for every month.
                     if (stks == null)
                     {
-                        stks = Stock.LoadAllForUserId(Helper.BELDEVAN.Client.LogedUserT3Id, Helper.BELDEVAN.Client.IDofLogedUser);
+                        stks = Stock.LoadAllForUserId(BELDEVAN.Client.LogedUserT3Id, BELDEVAN.Client.IDofLogedUser);
                         // The exception ends the load unless VahedT3 was given from outside. In
                         // that case an empty stock list is allowed.
                         if (VahedT3 == null && (stks == null || stks.Count == 0))
@@ -470,8 +470,8 @@ namespace RATES.UI.STK.Forms
                     _IEData = new List<I_IEList>();
                     foreach (Stock _stock in stks)
                     {
-                        List<PRE_ImportExportList> _PreData = PRE_ImportExportList.GetFor(Helper.BELDEVAN.Client.LogedUserT3Id,
-                            _stock.Id, RATES.BL.Acc.ActiceYears.ActiveYear, isimp ? ReportType.PreIn : ReportType.PreOut);
+                        List<PRE_ImportExportList> _PreData = PRE_ImportExportList.GetFor(BELDEVAN.Client.LogedUserT3Id,
+                            _stock.Id, RATES.BL.Acc.ActiceYears.ActiveYear, isimp ? ReportType.Imports : ReportType.Exports);
                         if (_PreData != null) _PreData.ForEach(_IEData.Add);
                         // Keeps the window responsive while each stock is queried.
                         System.Windows.Forms.Application.DoEvents();
@@ -506,13 +506,13 @@ namespace RATES.UI.STK.Forms
         /// </summary>
         private void setDataSource(bool fullYear)
         {
-            if (Helper.BELDEVAN.Client.LogedUser == null) return;
+            if (BELDEVAN.Client.LogedUser == null) return;
             try
             {
                 bool _isimp = (tabFormType.SelectedTabPage == this.tabImport);
                 bool IsForPre = thisFormType == FormType.PreImports || thisFormType == FormType.PreExports;
 
-                IAccessControl Access = Helper.BELDEVAN.Client.LogedUser.Access();
+                IAccessControl Access = BELDEVAN.Client.LogedUser.Access();
                 if (Access == null)
                     return;
                 if (_isimp)
@@ -532,7 +532,7 @@ namespace RATES.UI.STK.Forms
 
                 // Nothing is fetched until Load has run and the process is running at runtime, not
                 // in the designer.
-                if (!loadCalled || !Helper.BELDEVAN.RUNTIME) return;
+                if (!loadCalled || !BELDEVAN.RUNTIME) return;
                 // pnlTop is disabled while a load runs. DoEvents inside the load can fire button
                 // and timer events again, and this check makes those calls return instead of
                 // starting a second load.
@@ -581,7 +581,7 @@ namespace RATES.UI.STK.Forms
                             data = null;
                             while (mm <= MaxMonth())
                             {
-                                List<I_IEList> _tmp = GetIEData(ActiveYear(), mm, _isimp, Helper.BELDEVAN.Client.LogedUserT3Id, true, ref stks, ref StkCodes);
+                                List<I_IEList> _tmp = GetIEData(ActiveYear(), mm, _isimp, BELDEVAN.Client.LogedUserT3Id, true, ref stks, ref StkCodes);
 
                                 if (_tmp != null && _tmp.Count > 0)
                                 {
@@ -598,7 +598,7 @@ namespace RATES.UI.STK.Forms
                         else
                         {
                             this.gridView1.BeginDataUpdate();
-                            data = GetIEData(_yy, _mm, _isimp, Helper.BELDEVAN.Client.LogedUserT3Id, true, ref stks, ref StkCodes);
+                            data = GetIEData(_yy, _mm, _isimp, BELDEVAN.Client.LogedUserT3Id, true, ref stks, ref StkCodes);
                             this.gridControl1.DataSource = data;
                             this.gridView1.EndDataUpdate();
                         }
@@ -671,9 +671,9 @@ namespace RATES.UI.STK.Forms
             {
                 // Without a given unit, printing without prices and printing with prices need
                 // separate permissions.
-                if (VahedT3 == null && withoutFee && !Helper.BELDEVAN.Client.LogedUser.Access().GET_STK_STKREP_PRINTIMPEXPWOUTFEE)
+                if (VahedT3 == null && withoutFee && !BELDEVAN.Client.LogedUser.Access().GET_STK_STKREP_PRINTIMPEXPWOUTFEE)
                     throw new Exception("FSTKIEL0234:" + Environment.NewLine + "شما مجوز چاپ رسيدها و حواله‌ها را نداريد");
-                if (VahedT3 == null && !withoutFee && !Helper.BELDEVAN.Client.LogedUser.Access().GET_STK_STKREP_PRINTIMPEXP)
+                if (VahedT3 == null && !withoutFee && !BELDEVAN.Client.LogedUser.Access().GET_STK_STKREP_PRINTIMPEXP)
                     throw new Exception("FSTKIEL0234:" + Environment.NewLine + "شما مجوز چاپ رسيدها و حواله‌هاي نرخ دار را نداريد");
 
                 //تنظیم انتخاب چندتایی
@@ -735,8 +735,8 @@ namespace RATES.UI.STK.Forms
                         {
                             rslt = GoodsImport.SavePreImportAsImport(
                                 ds.Id,
-                                Helper.BELDEVAN.Client.IDofLogedUser,
-                                Helper.BELDEVAN.Client.LogedUserT3Id);
+                                BELDEVAN.Client.IDofLogedUser,
+                                BELDEVAN.Client.LogedUserT3Id);
                         }
                         catch
                         {
@@ -764,7 +764,7 @@ namespace RATES.UI.STK.Forms
 							StartWaitForm();
 
 							try
-							{ rslt = ExportArticle.SaveSetSerial(Helper.BELDEVAN.Client.IDofLogedUser, Helper.BELDEVAN.Client.LogedUserT3Id, ds.Id); }
+							{ rslt = ExportArticle.SaveSetSerial(BELDEVAN.Client.IDofLogedUser, BELDEVAN.Client.LogedUserT3Id, ds.Id); }
 							catch { throw; }
 							finally { StopWaitForm(); this.Enabled = true; }
 
@@ -836,12 +836,12 @@ namespace RATES.UI.STK.Forms
                     if (tabFormType.SelectedTabPage == this.tabImport)
                     {
                         if (itm.ReportTypeIndex == 0)
-                            rslt = GoodsImport.Delete(itm.Id, Helper.BELDEVAN.Client.IDofLogedUser, Helper.BELDEVAN.Client.LogedUserT3Id, itm.Kind);
+                            rslt = GoodsImport.Delete(itm.Id, BELDEVAN.Client.IDofLogedUser, BELDEVAN.Client.LogedUserT3Id, itm.Kind);
                     }
                     else
                     {
                         if (itm.ReportTypeIndex == 1)
-                            rslt = ExportArticle.Delete(Helper.BELDEVAN.Client.LogedUserT3Id, itm.Id, Helper.BELDEVAN.Client.IDofLogedUser);
+                            rslt = ExportArticle.Delete(BELDEVAN.Client.LogedUserT3Id, itm.Id, BELDEVAN.Client.IDofLogedUser);
                     }
                 }
                 catch { throw; }
@@ -1025,12 +1025,12 @@ namespace RATES.UI.STK.Forms
         {
             oloadCaled = true;
             if (loadCalled) return;
-            if (!Helper.BELDEVAN.RUNTIME) return;
+            if (!BELDEVAN.RUNTIME) return;
 
             pnlBase.Enabled = true;
             this.Cursor = Cursors.Default;
 
-			FRTPro.LoadData(FRTPro.FileType.Grid, gridView1, FRTPROFileName);
+			FRTPro.LoadData(FRTPro.FileType.GridView, gridView1, FRTPROFileName);
 			gridView1.ClearColumnsFilter();
 
             // Unconfirmed types hide the month panel and the serial column. They also disable the
@@ -1077,7 +1077,7 @@ namespace RATES.UI.STK.Forms
 
         private void frm_STK_I_E_List_Shown(object sender, EventArgs e)
         {
-            if (!Helper.BELDEVAN.RUNTIME) return;
+            if (!BELDEVAN.RUNTIME) return;
 
             timer1.Enabled = true;
             timer1.Start();
@@ -1089,7 +1089,7 @@ namespace RATES.UI.STK.Forms
         /// </summary>
         private void frm_STK_I_E_List_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!Helper.BELDEVAN.RUNTIME) return;
+            if (!BELDEVAN.RUNTIME) return;
 
             try
             {
@@ -1102,7 +1102,7 @@ namespace RATES.UI.STK.Forms
             }
 
             if (mustSaveLayout)
-                FRTPro.SaveData(FRTPro.FileType.Grid, gridView1, FRTPROFileName);
+                FRTPro.SaveData(FRTPro.FileType.GridView, gridView1, FRTPROFileName);
         }
 
         private void gridView1_DoubleClick(object sender, EventArgs e)
@@ -1276,7 +1276,7 @@ namespace RATES.UI.STK.Forms
         {
             iSaveExcel.ToolTip = this.tabFormType.SelectedTabPage == this.tabImport ? "تهیه خروجی اکسل از رسید انتخاب شده": "تهیه خروجی اکسل از حواله‌ی انتخاب شده";
             if (!loadCalled) return;
-            FRTPro.LoadData(FRTPro.FileType.Grid, gridView1, FRTPROFileName);
+            FRTPro.LoadData(FRTPro.FileType.GridView, gridView1, FRTPROFileName);
 
             SetFormText();
             setForColsForType();
@@ -1291,7 +1291,7 @@ namespace RATES.UI.STK.Forms
         private void tabFormType_SelectedPageChanging(object sender, DevExpress.XtraTab.TabPageChangingEventArgs e)
         {
             if (mustSaveLayout)
-                FRTPro.SaveData(FRTPro.FileType.Grid, gridView1, FRTPROFileName);
+                FRTPro.SaveData(FRTPro.FileType.GridView, gridView1, FRTPROFileName);
             if (e == null) return;
             MessageCode = e.Page == tabExport ? "ليست حواله‌هاي ثبت شده" : "ليست رسيدهاي ثبت شده";
         }
@@ -1419,7 +1419,7 @@ namespace RATES.UI.STK.Forms
             bool ShowPrice = true;
             try
             {
-                if (VahedT3 == null && !Helper.BELDEVAN.Client.LogedUser.Access().GET_STK_STKREP_PRINTIMPEXP)
+                if (VahedT3 == null && !BELDEVAN.Client.LogedUser.Access().GET_STK_STKREP_PRINTIMPEXP)
                     ShowPrice = false;
             }
             catch
@@ -1432,14 +1432,14 @@ namespace RATES.UI.STK.Forms
                 GoodsImport glImport = GoodsImport.LoadById(Id);
                 if (glImport == null)
                     throw new Exception(string.Format("اطلاعات رسيد با شناسه \"{0}\" دريافت نشد.", Id));
-                ExcelHelper.SaveImportToExcel(glImport, Helper.BELDEVAN.Client.MainForm, ShowPrice);
+                ExcelHelper.SaveImportToExcel(glImport, BELDEVAN.Client.MainForm, ShowPrice);
             }
             else
             {
                 ExportArticle exExp = ExportArticle.Load(Id);
                 if (exExp == null)
                     throw new Exception(string.Format("اطلاعات حواله با شناسه \"{0}\" دريافت نشد.", Id));
-                ExcelHelper.SaveExportToExcel(exExp, Helper.BELDEVAN.Client.MainForm, ShowPrice);
+                ExcelHelper.SaveExportToExcel(exExp, BELDEVAN.Client.MainForm, ShowPrice);
             }
         }
         #endregion

@@ -17,7 +17,6 @@ namespace RATES.UI.STK.Forms
     using TELVEVIO.UI.Controls;
     using TELVEVIO.UI.Controls.XtraEditors;
     using TELVEVIO.UI.Controls.XtraGrid;
-    using TELVEVIO.UI.Controls.XtraEditors.Repository;
 
     #endregion
 
@@ -94,7 +93,7 @@ namespace RATES.UI.STK.Forms
             this.uC_ProviderCreator1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.uC_ProviderCreator1.Size = new System.Drawing.Size(905, 576);
             this.uC_ProviderCreator1.TabIndex = 0;
-            this.uC_ProviderCreator1.EV_ClosedReporter += new RA.UI.ControlClosedHandler(this.uC_ProviderCreator1_EV_ClosedReporter);
+            this.uC_ProviderCreator1.EV_ClosedReporter += new TELVEVIO.UI.ControlClosedHandler(this.uC_ProviderCreator1_EV_ClosedReporter);
             // 
             // frm_STK_ProviderCreator
             // 

@@ -1,12 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using RA.Definitions;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Messages;
-using TELVEVIO.UI.MessagesRunTime;
-using RATES.BL.Messages;
 using RATES.BL.STK;
 using TELVEVIO.DATA.Interfaces;
 

@@ -164,7 +164,7 @@ namespace RATES.UI.STK.Forms
                 if (EV_SendMessage(this, "آيا مي‌خواهيد انبار  \"" + SelectedStock.Name + "\" را حذف كنيد؟", MessageType.Question) == DialogResult.Yes)
                     if (Stock.Delete(BELDEVAN.Client.LogedUserT3Id, SelectedStock.Id, BELDEVAN.Client.IDofLogedUser))
                     {
-                        EV_SendMessage(this, "رسيد مورد نظر حذف شد", MessageType.OK);
+                        EV_SendMessage(this, "رسيد مورد نظر حذف شد", MessageType.Message);
 
                         RefreshData();
                     }

@@ -46,7 +46,7 @@ namespace RATES.UI.STK.Forms
             // with no edits gives no notice.
             if (bit)
             {
-                EV_SendMessage(this, TELVEVIO.DATA.Messages.DataSaved, MessageType.Normal);
+                EV_SendMessage(this, TELVEVIO.DATA.Messages.DataSaved, MessageType.Message);
             }
             // Redraws the grid from the same list after saving; nothing is reloaded from storage
             // here.

@@ -199,7 +199,7 @@ namespace TORRITRA.UI.STM.Controls
                     }
                     try
                     {
-                        EV_SendBeforeAction(this, ActionType.DataBinding);
+                        EV_SendBeforeAction(this, ActionType.Load);
                         SelectedItem = Stock.LoadById(value, BELDEVAN.Client.LogedUserT3Id, BELDEVAN.Client.IDofLogedUser, SpecialStocks);
                         // Stock.LoadById may return a stock whose Id is not positive; the access
                         // check runs only when the Id is above zero, and it reuses the
@@ -207,7 +207,7 @@ namespace TORRITRA.UI.STM.Controls
                         // fire twice when access is refused.
                         if (LoadByStockManagerId && selectedItem.Id > 0)
                             if (!selectedItem.UserHasAccess(StockManagerId)) SelectedItem = null;
-                        EV_SendAfterAction(this, ActionType.DataBinding);
+                        EV_SendAfterAction(this, ActionType.Load);
                     }
                     catch
                     {
@@ -311,9 +311,10 @@ namespace TORRITRA.UI.STM.Controls
                     try
                     {
                         StartWaitCu();
-                        var m = Forms.frmStockSelector.GetData(this, t3Id, LoadByStockManagerId, StockManagerId, SpecialStocks);
-                        // The tree picker receives the manager filter itself, and its result is
-                        // checked again here under the same conditions as the search form.
+                        var picked = RATES.UI.STK.Forms.frm_STK_StockSelector.SelectByForm(this);
+                        var m = picked == null ? null : Stock.LoadById(picked.Id, t3Id, BELDEVAN.Client.IDofLogedUser, SpecialStocks);
+                        // The stock picker's result is checked against the manager filter under the
+                        // same conditions as the search form.
                         if (!SpecialStocks && LoadByStockManagerId && m != null)
                             if (!m.UserHasAccess(StockManagerId)) m = null;
                         if (m != null) SelectedItem = m;

@@ -10,7 +10,7 @@ using RATES.BL.STK;
 using TELVEVIO.UI.Controls.XtraGrid;
 using TELVEVIO.UI2;
 using TELVEVIO.UI;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 
 
 namespace TORRITRA.UI.STM.Controls
@@ -64,7 +64,7 @@ namespace TORRITRA.UI.STM.Controls
 
         private void SaveFormSettings()
         {
-            FRTPro.SaveData(FRTPro.FileType.Grid, grvList, FormPropertiesFileFullName_Grv());
+            FRTPro.SaveData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
 
         }
 
@@ -107,7 +107,7 @@ namespace TORRITRA.UI.STM.Controls
 
         private void FRTPRO_LOAD()
         {
-            FRTPro.LoadData(FRTPro.FileType.Grid, grvList, FormPropertiesFileFullName_Grv());
+            FRTPro.LoadData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
 
         }
 

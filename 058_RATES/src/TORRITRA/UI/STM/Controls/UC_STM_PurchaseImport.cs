@@ -67,7 +67,7 @@ namespace TORRITRA.UI.STM.Controls
 
         private void SaveFormSettings()
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.XMLFile, (object)this.grvList, FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, (object)this.grvList, FormPropertiesFileFullName_Grv());
         }
         private void DeleteFormSettings()
         {
@@ -100,7 +100,7 @@ namespace TORRITRA.UI.STM.Controls
 
         private void FRTPRO_LOAD()
         {
-            TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.XMLFile, (object)this.grvList, FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, (object)this.grvList, FormPropertiesFileFullName_Grv());
         }
 
         private void grvList_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -255,14 +255,14 @@ namespace TORRITRA.UI.STM.Controls
             TORRITRA.BL.STM.ImportExport objInDirect = null;
             if (DirectPurchase != null && DirectPurchase.Count > 0)
             {
-                objDirect = new TORRITRA.BL.STM.ImportExport(TORRITRA.BL.STM.ImportExport.enumType.Master,
-                    TORRITRA.BL.STM.ImportExport.enumKindIndex.Import_Direct);
+                objDirect = new TORRITRA.BL.STM.ImportExport(TORRITRA.BL.STM.ImportExport.enumType.Import,
+                    TORRITRA.BL.STM.ImportExport.enumKindIndex.ImportAndDirectDelivery);
 
             }
             if (InDirectPurchase.Count > 0)
             {
-                objInDirect = new TORRITRA.BL.STM.ImportExport(TORRITRA.BL.STM.ImportExport.enumType.Master,
-                    TORRITRA.BL.STM.ImportExport.enumKindIndex.Import_InDirect);
+                objInDirect = new TORRITRA.BL.STM.ImportExport(TORRITRA.BL.STM.ImportExport.enumType.Import,
+                    TORRITRA.BL.STM.ImportExport.enumKindIndex.Import);
             }
 
             ////////////////////////////////////Description///////////////////////////////

@@ -11,7 +11,6 @@ using System.IO;
 using DevExpress.Data;
 using RATES.BL;
 using TORRITRA.BL.STM;
-using TELVEVIO.UI.Controls.XtraLayout;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.BL.Interfaces.ORG;
@@ -41,7 +40,7 @@ namespace TORRITRA.UI.STM.Controls
         }
 
         public UC_STM_Request(ArticleRequest request)
-            : this(request, ArticleRequest.enumCratableType.نامشخص)
+            : this(request, ArticleRequest.enumCratableType.None)
         {
         }
 		
@@ -57,7 +56,7 @@ namespace TORRITRA.UI.STM.Controls
             this.cartableType = cartableType;
             // The inventory panel appears only in the مسئول_واحد_سازمانی cartable, and only when
             // the user has STK_Request_Inventory access.
-            if (BELDEVAN.Client.LogedUser.Access().STK_Request_Inventory && cartableType == ArticleRequest.enumCratableType.مسئول_واحد_سازمانی)
+            if (BELDEVAN.Client.LogedUser.Access().STK_Request_Inventory && cartableType == ArticleRequest.enumCratableType.UnitManager)
                 pnlInventory.Visible = true;
         }
 
@@ -144,7 +143,7 @@ namespace TORRITRA.UI.STM.Controls
 
             // Creator and receiver are set only in the نامشخص cartable. An empty selector falls
             // back to the logged-in user, and a user that is not a Personnel ends in an error.
-            if (cartableType == ArticleRequest.enumCratableType.نامشخص)
+            if (cartableType == ArticleRequest.enumCratableType.None)
             {
                 Personnel usr = orG_PersonnelSelector1.SelectedItem;
                 if (usr == null)
@@ -174,12 +173,12 @@ namespace TORRITRA.UI.STM.Controls
             // In نامشخص both quantities start equal. Example: entering 3 sets Requested = 3 and
             // Approved = 3. مسئول_واحد_سازمانی changes only Approved, and other cartables change
             // neither.
-            if (cartableType == ArticleRequest.enumCratableType.نامشخص)
+            if (cartableType == ArticleRequest.enumCratableType.None)
             {
                 selectedDetail.RequestedQuantity = detailQuantity;
                 selectedDetail.ApprovedQuantity = detailQuantity;
             }
-            else if (cartableType == ArticleRequest.enumCratableType.مسئول_واحد_سازمانی)
+            else if (cartableType == ArticleRequest.enumCratableType.UnitManager)
             {
                 selectedDetail.ApprovedQuantity = detailQuantity;
             }
@@ -274,7 +273,7 @@ namespace TORRITRA.UI.STM.Controls
             // نامشخص and ApprovedQuantity for مسئول_واحد_سازمانی. Other cartable types skip this
             // check. Ok() has already pushed the editor's value into the current row, so only the
             // other rows can fail here.
-            if (request.Rows(BELDEVAN.Client.IDofLogedUser).Exists(rw => rw.RequestedQuantity == 0 && cartableType == ArticleRequest.enumCratableType.نامشخص || rw.ApprovedQuantity == 0 && cartableType == ArticleRequest.enumCratableType.مسئول_واحد_سازمانی))
+            if (request.Rows(BELDEVAN.Client.IDofLogedUser).Exists(rw => rw.RequestedQuantity == 0 && cartableType == ArticleRequest.enumCratableType.None || rw.ApprovedQuantity == 0 && cartableType == ArticleRequest.enumCratableType.UnitManager))
                 throw new Exception("تعداد كالا تعيين نشده است");
             try
             {
@@ -372,11 +371,11 @@ namespace TORRITRA.UI.STM.Controls
 
             // Any cartable other than نامشخص is a review stage. The description is locked there,
             // and تحویل_گیرنده also locks the quantity, article and stock.
-            if (cartableType != ArticleRequest.enumCratableType.نامشخص)
+            if (cartableType != ArticleRequest.enumCratableType.None)
             {
                 grDescription.Enabled = false;
 
-                if (cartableType != ArticleRequest.enumCratableType.مسئول_واحد_سازمانی)
+                if (cartableType != ArticleRequest.enumCratableType.UnitManager)
                 {
                     this.uC_STM_QuantityAndUnitEditor1.Enabled = false;
                     this.pAssetCode.Enabled = false;
@@ -392,7 +391,7 @@ namespace TORRITRA.UI.STM.Controls
                 orG_PersonnelSelector1.LableText = "درخواست كننده";
                 this.orG_PersonnelSelector2.LableText = "تحويل گيرنده";
                 this.uC_STK_FullArticleSelector1.TopLabelText = "كالای مورد نياز*";
-                if (cartableType == ArticleRequest.enumCratableType.تحویل_گیرنده)
+                if (cartableType == ArticleRequest.enumCratableType.UnitManagerBoss)
                 {
                     this.iOk.Visibility = this.iNew.Visibility = this.iDelete.Visibility = this.iSave.Visibility =
                         this.iEdit.Visibility = BarItemVisibility.Never;
@@ -456,7 +455,7 @@ namespace TORRITRA.UI.STM.Controls
             this.uC_STM_QuantityAndUnitEditor1.SetDate(
                 AssetCode.ConvertFrom(this.uC_STK_FullArticleSelector1.SelectedItem),
                 (int)selectedDetail.UnitId,
-                cartableType == ArticleRequest.enumCratableType.نامشخص ?
+                cartableType == ArticleRequest.enumCratableType.None ?
                 selectedDetail.RequestedQuantity : selectedDetail.ApprovedQuantity);
 
             if (this.pnlInventory.Visible == true)
@@ -514,7 +513,7 @@ namespace TORRITRA.UI.STM.Controls
                 
                 // _AutoReviewedBoss is initialised to true and is never changed here, so
                 // IsReviewedBoss is set on every confirm.
-                if (_AutoReviewedBoss || cartableType == ArticleRequest.enumCratableType.تحویل_گیرنده)
+                if (_AutoReviewedBoss || cartableType == ArticleRequest.enumCratableType.UnitManagerBoss)
                     this.request.IsReviewedBoss = true;
 
                 // The request-level stock comes from the selector's current value, not from the
@@ -530,7 +529,7 @@ namespace TORRITRA.UI.STM.Controls
                 Personnel receiver = null;
                 // The receiver lookup only runs when _AutoReviewedBoss is false. Because of that,
                 // the plain confirmation message is shown.
-                if (cartableType == ArticleRequest.enumCratableType.مسئول_واحد_سازمانی && !_AutoReviewedBoss)
+                if (cartableType == ArticleRequest.enumCratableType.UnitManager && !_AutoReviewedBoss)
                 {
                     try
                     {
@@ -613,7 +612,7 @@ namespace TORRITRA.UI.STM.Controls
 
         void SaveFormSettings()
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.BinayGrid, grvList, FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
         }
 
         void DeleteFormSettings()
@@ -648,7 +647,7 @@ namespace TORRITRA.UI.STM.Controls
 
         void FRTPRO_LOAD()
         {
-                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.BinayGrid, grvList, FormPropertiesFileFullName_Grv());
+                TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
         }
 
         private void iSaveConfig_ItemClick(object sender, ItemClickEventArgs e)

@@ -10,7 +10,7 @@ using TELVEVIO.UI.Controls;
 using TORRITRA.UI.STM.Design;
 using TORRITRA.UI.STM.Forms;
 using System.IO;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using TORRITRA.BL.Interfaces.STM;
 
 namespace TORRITRA.UI.STM.Controls
@@ -80,7 +80,7 @@ namespace TORRITRA.UI.STM.Controls
 
         private void SaveFormSettings()
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(FRTPro.FileType.XtraGridView, this.grvList, FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.SaveData(FRTPro.FileType.GridView, this.grvList, FormPropertiesFileFullName_Grv());
         }
 
         private void DeleteFormSettings()
@@ -114,7 +114,7 @@ namespace TORRITRA.UI.STM.Controls
 
         private void FRTPRO_LOAD()
         {
-            FRTPro.LoadData(FRTPro.FileType.XtraGridView, this.grvList, FormPropertiesFileFullName_Grv());
+            FRTPro.LoadData(FRTPro.FileType.GridView, this.grvList, FormPropertiesFileFullName_Grv());
         }
 
         private void grvList_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -133,7 +133,7 @@ namespace TORRITRA.UI.STM.Controls
             // Ids already in the grid are passed to the picker. Presumably this is so the same
             // request cannot be added twice, but only the picker's own code enforces that.
             List<int> ids = dataList.Select(rw => rw.ArticleRequestId).Distinct().ToList();
-            frmRequestList frm = new frmRequestList(BL.STM.ArticleRequest.enumCratableType.forVam, request.ReceiverId, request.ReceiverName, ids);
+            frmRequestList frm = new frmRequestList(BL.STM.ArticleRequest.enumCratableType.StockManager, request.ReceiverId, request.ReceiverName, ids);
             frm.eventEdit += new frmRequestList.delEdit(frm_eventEdit);
 
             frm.ShowDialog();
@@ -206,7 +206,7 @@ namespace TORRITRA.UI.STM.Controls
             if (CallQuesstion3Type(msg) != DialogResult.Yes)
                 return;
 
-            ImportExport obj = new ImportExport(ImportExport.enumType.Remittance, ImportExport.enumKindIndex.ArticleRequestRemittance);
+            ImportExport obj = new ImportExport(ImportExport.enumType.Export, ImportExport.enumKindIndex.Use);
             string desc = "حواله براي ";
             if (ids.Count == 1)
                 desc += "درخواست كالا با شناسه " + ids[0].ToString();

@@ -11,7 +11,7 @@ using TORRITRA.BL.Interfaces.STM;
 using IPrintable = TORRITRA.BL.Interfaces.STM.IPrintable;
 using RATES.BL.Helper;
 using TELVEVIO.DATA.Types;
-using TELVEVIO.DATA.Utils.Convertors;
+using static TELVEVIO.DATA.Utils.Convertors;
 
 namespace TORRITRA.UI.STM.Design {
     public partial class RPT_PrintableWithFee : XtraReport {
@@ -19,7 +19,7 @@ namespace TORRITRA.UI.STM.Design {
             InitializeComponent();
             frmOwner = owner;
             xrTable7.BeginInit();
-            bindingSource1.BeginInit();
+            ((ISupportInitialize)bindingSource1).BeginInit();
             xrTable2.BeginInit();
             tableStock.BeginInit();
             xrTable1.BeginInit();
@@ -31,7 +31,7 @@ namespace TORRITRA.UI.STM.Design {
             ((ISupportInitialize)this).BeginInit();
             new XRControlStyle().StringFormat.Value.FormatFlags |= StringFormatFlags.DirectionRightToLeft;
             xrTable7.EndInit();
-            bindingSource1.EndInit();
+            ((ISupportInitialize)bindingSource1).EndInit();
             xrTable2.EndInit();
             tableStock.EndInit();
             xrTable1.EndInit();

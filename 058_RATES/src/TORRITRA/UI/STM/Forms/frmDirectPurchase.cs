@@ -8,8 +8,7 @@ namespace TORRITRA.UI.STM.Forms
 {
     using RATES.BL;
     using RATES.UI;
-    using TELVEVIO.UI.Controls.BaseControl.Command;
-    using TELVEVIO.UI.Utils;
+    using static TELVEVIO.UI.Utils;
 using System.IO;
 
     public partial class frmDirectPurchase : TELVEVIO.UI.Forms.BaseForm
@@ -61,7 +60,7 @@ using System.IO;
         {
             if (_mustSaveFRTPro)
             {
-                FRTPro.SaveData(FRTPro.FileType.GridBased, grvList, FormPropertiesFileFullName_Grv());
+                FRTPro.SaveData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
             }
 
         }
@@ -101,7 +100,7 @@ using System.IO;
 
         private void FRTPRO_LOAD()
         {
-            FRTPro.LoadData(FRTPro.FileType.GridBased, grvList, FormPropertiesFileFullName_Grv());
+            FRTPro.LoadData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
         }
         #endregion
 

@@ -8,7 +8,7 @@ using TELVEVIO.DATA.Types;
 using TORRITRA.BL.Interfaces.STM;
 using TORRITRA.UI.STM.Design;
 using RATES.BL.Helper;
-using TELVEVIO.UI.Controls.BaseControl;
+using static TELVEVIO.UI.Controls.BaseControl;
 
 namespace TORRITRA.UI.STM.Forms
 {
@@ -49,8 +49,9 @@ namespace TORRITRA.UI.STM.Forms
         /// </summary>
         public static PurchaseOrder getList()
         {
-            Stock _stock = frmStockSelectorExtra.getStock();
-            if (_stock == null) return null;
+            RATES.BL.STK.Stock picked = RATES.UI.STK.Forms.frm_STK_StockSelector.SelectByForm(null);
+            if (picked == null) return null;
+            Stock _stock = Stock.ConvertFrom(picked);
             frmOrderList frmOrderList = new frmOrderList(_stock);
             if (frmOrderList.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 return frmOrderList.selected;
@@ -87,7 +88,7 @@ namespace TORRITRA.UI.STM.Forms
         private void SaveFormSettings()
         {
             if (_mustSaveFRTPro)
-                TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GrvPropertie, this.grvList, GrvPropertiesFileFullName());
+                TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, this.grvList, GrvPropertiesFileFullName());
         }
 
         private void DeleteFormSettings()
@@ -116,7 +117,7 @@ namespace TORRITRA.UI.STM.Forms
 
         private void FRTPRO_LOAD()
         {
-            TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GrvPropertie, grvList, GrvPropertiesFileFullName());
+            TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grvList, GrvPropertiesFileFullName());
         }
 
         private void iPrintTable_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -136,7 +137,7 @@ namespace TORRITRA.UI.STM.Forms
 
         private void iExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ExcelOuput<PurchaseOrder>(grvList, true);
+            ExcelOuput<PurchaseOrder>(grvList, true, null);
         }
 
         private void btnClose_Click(object sender, EventArgs e)

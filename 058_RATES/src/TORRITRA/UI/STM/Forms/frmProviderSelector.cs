@@ -5,8 +5,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Forms;
-using TELVEVIO.UI.Utils;
-using TELVEVIO.UI.Controls.BaseControl;
+using static TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Controls.BaseControl;
 using TELVEVIO.UI.Controls.XtraGrid;
 using RATES.BL;
 using RATES.BL.Helper;
@@ -63,7 +63,7 @@ namespace TORRITRA.UI.STM.Forms
         }//end btnOk_Click
         private void Ok()
         {
-            this.selectedItem = Utils.GetSelectedItem<Providers>(grvList);
+            this.selectedItem = TELVEVIO.UI.Controls.XtraGrid.Utils.GetSelectedItem<Providers>(grvList);
             if (this.selectedItem == null)
             {
                 throw (new Exception("تامين كننده انتخاب نشده است"));
@@ -150,7 +150,7 @@ namespace TORRITRA.UI.STM.Forms
         }//end Search
         private void grvList_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            this.selectedItem = Utils.GetSelectedItem<Providers>(grvList);
+            this.selectedItem = TELVEVIO.UI.Controls.XtraGrid.Utils.GetSelectedItem<Providers>(grvList);
         }//end grvList_FocusedRowChanged
 
         List<ProviderTypes> typeLIst;
@@ -194,7 +194,7 @@ namespace TORRITRA.UI.STM.Forms
         {
             if (_mustSaveFRTPro)
             {
-                FRTPro.SaveData(FRTPro.FileType.ColumnView, grvList, FormPropertiesFileFullName_Grv());
+                FRTPro.SaveData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
             }
         }//end SaveFrormSettings
 
@@ -235,7 +235,7 @@ namespace TORRITRA.UI.STM.Forms
 
         private void FRTPRO_LOAD()
         {
-            FRTPro.LoadData(FRTPro.FileType.ColumnView, grvList, FormPropertiesFileFullName_Grv());
+            FRTPro.LoadData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
         }//end FRTPRO_LOAD
         #endregion
 

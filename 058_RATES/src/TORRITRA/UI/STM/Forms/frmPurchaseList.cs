@@ -9,14 +9,13 @@ using TELVEVIO.UI.Forms;
 using RATES.BL.Helper;
 using System.IO;
 using TELVEVIO.UI.Controls.XtraEditors;
-using TELVEVIO.UI.Utils;
+using static TELVEVIO.UI.Utils;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.DATA;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data;
 using TELVEVIO.UI.Controls.XtraBars;
-using TELVEVIO.UI.Controls.XtraGrid.VGridRowTypes;
 using TELVEVIO.UI2;
 using DevExpress.XtraBars;
 
@@ -88,7 +87,7 @@ namespace TORRITRA.UI.STM.Forms
 
     private void SaveFormSettings() {
       if (_mustSaveFRTPro) {
-        FRTPro.SaveData(FRTPro.FileType.XtraView, grvList, GrvPropertiesFileFullName());
+        FRTPro.SaveData(FRTPro.FileType.GridView, grvList, GrvPropertiesFileFullName());
       }
     }
 
@@ -119,7 +118,7 @@ namespace TORRITRA.UI.STM.Forms
     }
 
     private void FRTPRO_LOAD() {
-      FRTPro.LoadData(FRTPro.FileType.XtraView, grvList, GrvPropertiesFileFullName());
+      FRTPro.LoadData(FRTPro.FileType.GridView, grvList, GrvPropertiesFileFullName());
     }
     #endregion
 

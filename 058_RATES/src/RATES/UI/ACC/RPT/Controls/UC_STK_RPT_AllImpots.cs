@@ -185,7 +185,7 @@ namespace RATES.UI.ACC.RPT.Controls
         }
         private void SaveFormSettings()
         {
-            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.Grid, grv, this.FormPropertiesFileFullName_Grv());
+            TELVEVIO.UI.Utils.FRTPro.SaveData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grv, this.FormPropertiesFileFullName_Grv());
         }
         private void DeleteFormSettings()
         {
@@ -216,7 +216,7 @@ namespace RATES.UI.ACC.RPT.Controls
         private void FRTPRO_LOAD()
         {
             // A missing or unreadable layout file is ignored, and the designer layout stays.
-            try { TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.Grid, grv, this.FormPropertiesFileFullName_Grv()); }
+            try { TELVEVIO.UI.Utils.FRTPro.LoadData(TELVEVIO.UI.Utils.FRTPro.FileType.GridView, grv, this.FormPropertiesFileFullName_Grv()); }
             catch { }
         }
         #endregion
