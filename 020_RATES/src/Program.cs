@@ -3,12 +3,9 @@ using System.Windows.Forms;
 using TELVEVIO.DATA;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI.Forms;
-using RATES.ACD;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
-using Missions = RATES.UI.Helper.Mission;
 using RATES.BL.Cache;
-using Cache = RATES.BL.Cache.Cache;
 using RATES.Forms;
 
 namespace RATES

@@ -14,14 +14,12 @@ using TELVEVIO.DATA.Types;
 using DevExpress.XtraTab;
 using DevExpress.XtraBars;
 using TELVEVIO.IO.Helper;
-using TELVEVIO.UI.Entry;
-using TELVEVIO.UI.Helper;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 using RATES.BL.ORG;
 using RATES.Forms;
 using RATES.BL.Helper;
-using RATES.Forms.Login;
+using CtiSim;
 
 
 namespace RATES

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 //------------
 using DevExpress.XtraEditors;
 
-using RA.DataMapping;
-using RA.Exceptions;
 using TELVEVIO.UI.Forms;
 
 using RATES.UI.ACC;
@@ -16,7 +14,6 @@ using RATES.UI.STK;
 using RATES.UI.STK.RPT;
 using RATES.UI.PYRL;
 using RATES.UI.Utils;
-using RATES.UI.CRDT2;
 using RATES.UI.RPT.STK;
 using RATES.UI.RPT.CRDT;
 
@@ -27,11 +24,9 @@ using RATES.BL.CRDT;
 using RATES.BL.Acc;
 using RATES.BL.ORG;
 using RATES.BL.RP;
-using RACD.BL;
 using RATES.BL.Helper;
 using RATES.UI.RP;
 
-using RA.Data;
 
 using TORRITRA.BL.WBS;
 //------------

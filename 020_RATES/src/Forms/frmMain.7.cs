@@ -15,35 +15,11 @@ using DevExpress.XtraNavBar.ViewInfo;
 using TELVEVIO.UI.Controls;
 using TELVEVIO.UI.Forms;
 using RATES.BL;
-using RATES.BL.SYS;
 using RATES.UI.ACC;
-using RATES.UI.ACC.Form;
-using RATES.UI.ACC.PRT;
 using RATES.UI.ACC.RPT;
-using RATES.UI.AST.FRM;
-using RATES.UI.BGT.FRM;
-using RATES.UI.Controller;
 using RATES.UI.CRDT.RPT;
-using RATES.UI.CRDT2;
-using RATES.UI.FRM;
-using RATES.UI.FRM.SYSIO;
-using RATES.UI.FRM.TBS;
-using RATES.UI.HLPR.CMN;
-using RATES.UI.ORG.FRM;
-using RATES.UI.PYRL.FRM.AI;
-using RATES.UI.PYRL.FRM.EI;
-using RATES.UI.PYRL.FRM.FI;
-using RATES.UI.PYRL.FRM.Member;
-using RATES.UI.PYRL.FRM.MI;
-using RATES.UI.PYRL.FRM.MPS;
-using RATES.UI.PYRL.FRM.PAY;
-using RATES.UI.PYRL.FRM.View;
 using RATES.UI.RPT.STK;
-using RATES.UI.RPT.STK2.FRM;
-using RATES.UI.RPT.STK2.STV_REQRPT;
 using RATES.UI.STK;
-using RATES.UI.STK.Alert;
-using RATES.UI.UTL;
 
 namespace RATES.Forms
 {

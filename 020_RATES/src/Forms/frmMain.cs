@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
+using TELVEVIO.DATA.Utils;
 using TELVEVIO.UI.Forms;
 using TELVEVIO.UI.Controls.VerScroolTab;
 using TELVEVIO.UI.Controls.XtraNavBar;
@@ -16,9 +17,8 @@ using RATES.BL.Helper;
 
 using RATES.UI.BGT.Forms;
 
-using RATES.Forms.frm;
 
-using RATES.BL.Helper.BELDEVAN;
+using static RATES.BL.Helper.BELDEVAN;
 using RATES.BL.Acc;
 using RATES.BL.Acc.Enums;
 
@@ -46,10 +46,8 @@ using RATES.UI.CRDT.Forms;
 using RATES.UI.CRDT.Controls;
 
 using RATES.UI.RPT.CRDT.Forms;
-using RATES.UI.RPT.CRDT.Controls;
 
 using RATES.UI.PYRL;
-using RATES.UI.PYRL.Forms;
 using RATES.UI.PYRL.Controls;
 
 using RATES.UI.RP;
@@ -59,12 +57,10 @@ using RATES.UI.RP.Controls;
 using RATES.UI.AST;
 
 using RATES.UI.RPT.STK;
-using RATES.UI.RPT.STK2;
 using RATES.UI.STK;
 using RATES.UI.AST.Forms;
 using RATES.UI.AST.Controls;
 using RATES.UI.RPT.AST;
-using RATES.UI.ACC.Frm;
 using RATES.UI.ORG.Controls;
 using RATES.UI.ACC.RPT.Forms;
 using DevExpress.XtraNavBar;
