@@ -7,7 +7,7 @@ namespace RATES.UI.RPT.STK.Design
 {
     /// <summary>
     /// The layout of the stock print designs that the tree has no design file for (RPT_Import, RPT_Export,
-    /// RPT_ArticleRecycle, and 060's report list): a title, a header row of captions, one detail row per data row
+    /// RPT_ArticleRecycle, RPT_Printable): a title, a header row of captions, one detail row per data row
     /// with its fields, and the page number; the first column stands at the right.
     /// </summary>
     internal static class PlainRowsLayout

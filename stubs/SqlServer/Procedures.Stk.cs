@@ -142,6 +142,7 @@ namespace SqlServerStandIn
         /// fees.
         /// </summary>
         [Procedure("USP_STK_RPT_ArticleActivity")]
+        [Procedure("USP_STK_RPT_UnitArticleActivity")]
         ProcResult RptArticleActivity(List<Param> ps, List<Action> undo)
         {
             DateTime from = Convert.ToDateTime(Value(ps, "@FromDate")), to = Convert.ToDateTime(Value(ps, "@ToDate"));
@@ -167,13 +168,13 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// The unconfirmed receipts (@ParentId 10000 + year) or issues (11000 + year) of a stock (@LevelId) and T3 that
+        /// The unconfirmed receipts (@Etc 10000 + year) or issues (11000 + year) of a stock (@LevelId) and T3 that
         /// the receipt/issue list confirms (PRE_ImportExportList, a list of the BL cache): those without a serial.
         /// </summary>
         [Procedure("USP_STK_Load_PreIorE_List")]
         ProcResult LoadPreImportsOrExports(List<Param> ps, List<Action> undo)
         {
-            bool issues = Convert.ToInt32(Value(ps, "@ParentId")) >= 11000;
+            bool issues = Convert.ToInt32(Value(ps, "@Etc")) >= 11000;
             Table headers = TableNamed(issues ? "STK_GoodsExport" : "STK_GoodsImport"), stocks = TableNamed("STK_Stock");
             var set = NewSet(("Id", typeof(int)), ("RptType", typeof(byte)), ("Serial", typeof(int)), ("Date", typeof(DateTime)),
                 ("Description", typeof(string)), ("Kind", typeof(byte)), ("StokeName", typeof(string)), ("StokeCode", typeof(string)));
@@ -187,6 +188,63 @@ namespace SqlServerStandIn
                     stock == null ? null : Get(stock, "Name"), stock == null ? null : Get(stock, "Code") });
             }
             return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// Goods from the table their save fills (usp_STK_Save_Goods): one by @Id, or those of a T3, a level (@LevelId,
+        /// the goods' LevelCode) and a parent (@ParentId) as the BL cache lists them; -100 and -200 (any) filter nothing.
+        /// </summary>
+        [Procedure("usp_STK_Load_Articles")]
+        ProcResult LoadArticles(List<Param> ps, List<Action> undo)
+        {
+            Table goods = TableNamed("STK_Goods");
+            if (goods == null)
+            {
+                return new ProcResult();
+            }
+            var where = ps.Where(p => p.Column == "Id" || p.Column == "T3Id").ToList();
+            foreach (var (param, column) in new[] { ("LevelId", "LevelCode"), ("ParentId", "ParentId") })
+            {
+                object v = Value(ps, param);
+                if (v != null && Convert.ToInt64(v) > -100)
+                {
+                    where.Add(new Param { Name = "@" + column, Type = typeof(long), Value = v });
+                }
+            }
+            return Load(goods, where);
+        }
+
+        /// <summary>
+        /// Goods requests (the table their save fills, USP_STM_Save_ArticleRequest): one by @Id; otherwise the
+        /// cartable of @CartableType for user @UserId in T3 @T3Id, not archived unless @IsArchived: the user's own
+        /// requests (-1), those waiting for the unit manager (1, not reviewed), for the head of administration (3,
+        /// reviewed, not by the head) and for the stock manager (2, reviewed by the head, with a row in a stock the user
+        /// manages), of receiver @RecieverId when it is 1 or more.
+        /// </summary>
+        [Procedure("USP_STM_LOAD_ArticleRequest")]
+        ProcResult LoadArticleRequests(List<Param> ps, List<Action> undo)
+        {
+            Table requests = TableNamed("STM_ArticleRequest"), rows = TableNamed("STM_ArticleRequestDetail"), stocks = TableNamed("STK_Stock");
+            if (requests == null)
+            {
+                return new ProcResult();
+            }
+            if (Value(ps, "@Id") != null)
+            {
+                return Load(requests, ps.Where(p => p.Column == "Id").ToList());
+            }
+            int cartable = Convert.ToInt32(Value(ps, "@CartableType") ?? -1), receiver = Convert.ToInt32(Value(ps, "@RecieverId") ?? -1);
+            object user = Value(ps, "@UserId");
+            bool Flag(Dictionary<string, object> r, string column) => Get(r, column) is bool b && b;
+            bool ManagedByUser(Dictionary<string, object> request) => rows != null && stocks != null && rows.Rows.Any(d => Same(Get(d, "ArticleRequestId"), Get(request, "Id"))
+                && stocks.Rows.Any(st => Same(Get(st, "Id"), Get(d, "StockId")) && Same(Get(st, "StockManagerId"), user)));
+            var found = requests.Rows.Where(r => Same(Get(r, "T3Id"), Value(ps, "@T3Id")) && Flag(r, "IsArchived") == Convert.ToBoolean(Value(ps, "@IsArchived") ?? false)
+                && (receiver < 1 || Same(Get(r, "ReceiverId"), receiver))
+                && (cartable == 1 ? !Flag(r, "IsReviewed")
+                    : cartable == 3 ? Flag(r, "IsReviewed") && !Flag(r, "IsReviewedBoss")
+                    : cartable == 2 ? Flag(r, "IsReviewedBoss") && ManagedByUser(r)
+                    : Same(Get(r, "UserId"), user))).ToList();
+            return new ProcResult { Sets = { requests.Select(found) }, RowCount = found.Count };
         }
 
         static ResultSet NewSet(params (string name, Type type)[] columns)

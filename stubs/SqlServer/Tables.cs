@@ -105,7 +105,15 @@ namespace SqlServerStandIn
         {
             if (procedure != null && Procedures.TryGetValue(procedure.Split('.').Last().Trim('[', ']', ' '), out var written))
             {
-                return (ProcResult)written.Invoke(this, new object[] { ps, undo });
+                try
+                {
+                    return (ProcResult)written.Invoke(this, new object[] { ps, undo });
+                }
+                catch (System.Reflection.TargetInvocationException e) when (e.InnerException is SqlError)
+                {
+                    // A written procedure's error goes back as the procedure's own, as RAISERROR or a constraint sends it.
+                    throw e.InnerException;
+                }
             }
             if (procedure == null || !Split(procedure, out string verb, out string subject))
             {

@@ -117,7 +117,7 @@ namespace RATES.UI.STK.Controls
             // btnDel
             // 
             this.btnDel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.btnDel.Image = global::RATES.UI.Properties.Resources.Delete_1616;
+            this.btnDel.Image = global::RATES.UI.STK.Properties.Resources.Delete_1616;
             this.btnDel.ImageList = this.imgListBase;
             this.btnDel.Location = new System.Drawing.Point(3, 3);
             this.btnDel.Name = "btnDel";
