@@ -15,6 +15,7 @@ using RATES.DAL.Helper;
 using RATES.UI.RPT.STK.Controls;
 using RATES.UI.STK.Controls;
 using RATES.UI.STK.Forms;
+using RATES.UI.STK.RPT.UI.Controls;
 using TORRITRA.BL.STM;
 using TORRITRA.UI.STM.Controls;
 using TORRITRA.UI.STM.Forms;
@@ -351,6 +352,35 @@ namespace RATES.Tests
             Assert.DoesNotContain(id, Cartable(ArticleRequest.enumCratableType.UnitManager));
             ArticleRequestDetail row = Assert.Single(ArticleRequest.getById(id, 1).Rows(1));
             Assert.Equal((folder.Id, 4.0, stock.Id), (row.ArticleId, row.ApprovedQuantity, row.StockId));
+        }
+
+        /// <summary>
+        /// The stock report launcher (060) over two receipts of a good (4 and 3): the quantity kardex, chosen by its title
+        /// with the stock and the good and shown through the screen's own button, prints each receipt with the quantity on
+        /// hand after it.
+        /// </summary>
+        [Fact]
+        public void ReportLauncher_PrintsTheKardexOfAGood_WithTheQuantityOnHandAfterEachReceipt()
+        {
+            Stock stock = NewStock("24", "انبار آزمون گزارش");
+            Articles glue = NewGood("2401", "چسب آزمون");
+            Receive(stock, (glue, 4, 300));
+            Receive(stock, (glue, 3, 300));
+
+            var screen = OnForm(new UC_ReportForm());
+            Field<ComboBox>(screen, "r_CmbBoxRptTitle").SelectedIndex = 18;     // "كاردكس تعدادي كالا"
+            Field<UC_STK_StockSelectorByGoods>(screen, "r_StockSelector").SelectedStockId = stock.Id;
+            Field<UC_STK_ArticlesSelector>(screen, "r_GoodsSelector").SelectedItem = glue;
+            // The dates the user types: the working year from its first day to the data server's day.
+            HSDate today = BELDEVAN.DSRealDateOnActiveYear;
+            Field<TELVEVIO.UI.Controls.XtraEditors.TextEdit_Date>(screen, "r_txtFirstDate").ValidatedDateHS = today.FirstDayOfYear;
+            Field<TELVEVIO.UI.Controls.XtraEditors.TextEdit_Date>(screen, "r_txtEndDate").ValidatedDateHS = today;
+            Click(screen, "btn_ShowReport");
+            List<string> page = ReadPreview();
+            Assert.True(page != null && page.Contains("كاردكس تعدادي كالا"), page == null ? "no preview" : string.Join(" | ", page));
+            // Each row of 7 cells from its left: on hand, issued, received, ... the row number at the right.
+            int rows = page.IndexOf("رديف") + 1;
+            Assert.Equal(new[] { "4", "", "4", "7", "", "3" }, page.Skip(rows).Take(3).Concat(page.Skip(rows + 7).Take(3)));
         }
     }
 }
