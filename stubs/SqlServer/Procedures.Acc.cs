@@ -131,7 +131,8 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// The balance of the accounting reports (ACCBalanceCreator.Load, issue 25): one row per account of level @Clevel
-        /// (code, name) with the debit and credit (cash and non-cash together) of the rows of the unit's (@UT3Id)
+        /// (code, name) with the debit and credit (cash and non-cash together) of the rows of the unit's (@UT3Id; -1, as
+        /// the main form's executive reports ask: every unit's)
         /// vouchers dated in the period (bed, bes: @FDate to @TDate) and before it (bedBefore, besBefore). An account is
         /// the one of that level whose code starts the row's code. Filters kept: @Code (account code start, its '*'
         /// dropped), @DocDetail and @RowDetail (contained), @ShowZeroRemain (false: no account whose debit equals its
@@ -161,7 +162,7 @@ namespace SqlServerStandIn
             string code = (Value(ps, "@Code") as string ?? "").Replace("*", ""), docDetail = Value(ps, "@DocDetail") as string ?? "", rowDetail = Value(ps, "@RowDetail") as string ?? "";
             var accounts = codes.Rows.Where(c => Get(c, "Code") is string && IsNumber(Get(c, "Codelevel")) && Convert.ToInt32(Get(c, "Codelevel")) == level).ToList();
             var dates = docs.Rows
-                .Where(d => Same(Get(d, "T3Id"), Value(ps, "@UT3Id")) && Get(d, "Date") is DateTime date && date <= to && ((Get(d, "Detail") as string) ?? "").Contains(docDetail))
+                .Where(d => (Convert.ToInt32(Value(ps, "@UT3Id")) == -1 || Same(Get(d, "T3Id"), Value(ps, "@UT3Id"))) && Get(d, "Date") is DateTime date && date <= to && ((Get(d, "Detail") as string) ?? "").Contains(docDetail))
                 .ToDictionary(d => Convert.ToInt64(Get(d, "Id")), d => (DateTime)Get(d, "Date"));
             var sums = new Dictionary<Dictionary<string, object>, long[]>();
             foreach (var row in rows.Rows.Where(r => IsNumber(Get(r, "DId")) && dates.ContainsKey(Convert.ToInt64(Get(r, "DId")))))

@@ -122,5 +122,10 @@ namespace SqlServerStandIn
             rows.AddRange(sums.Values);
             return new ProcResult { Sets = { balance.Select(rows) }, RowCount = rows.Count };
         }
+
+        /// <summary>The control code @ControlCode of credit code @Id (T2.SaveControlCode), kept in the code's own row (CRDT_T2).</summary>
+        [Procedure("USP_CRDT_SAVE_T2ControlCode")]
+        ProcResult SaveT2ControlCode(List<Param> ps, List<Action> undo) =>
+            Save("CRDT_T2", TableNamed("CRDT_T2"), ps.Where(p => !string.Equals(p.Column, "UserId", StringComparison.OrdinalIgnoreCase)).ToList(), undo);
     }
 }

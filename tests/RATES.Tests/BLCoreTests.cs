@@ -32,7 +32,10 @@ namespace RATES.Tests
             Assert.False(APSHelper.UpdateMode);
         }
 
-        /// <summary>BELDEVAN keeps the logged-in users on the APS: a client's log-in lands in the APS's list.</summary>
+        /// <summary>
+        /// BELDEVAN keeps the logged-in users on the APS: a client's log-in lands in the APS's list, which holds the last
+        /// 200 (a full run of the tests logs in more often than that).
+        /// </summary>
         [Fact]
         public void ClientLogIn_IsRecorded_OnTheAps()
         {
@@ -40,7 +43,7 @@ namespace RATES.Tests
 
             BELDEVAN.SetUserLogedIn(new LogedUserData(null));
 
-            Assert.Equal(before + 1, BELDEVAN.LogedUsers().Count);
+            Assert.Equal(Math.Min(before + 1, 200), BELDEVAN.LogedUsers().Count);
         }
 
         /// <summary>

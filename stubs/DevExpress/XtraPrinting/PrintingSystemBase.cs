@@ -118,6 +118,29 @@ namespace DevExpress.XtraPrinting
             }
         }
 
+        /// <summary>The preview window of the document (built when first asked for), to be shown by the caller.</summary>
+        public XtraEditors.XtraForm PreviewFormEx
+        {
+            get
+            {
+                if (Form == null || Form.IsDisposed)
+                {
+                    Form = new PreviewForm(this);
+                    CreateDocument();
+                }
+                return Form;
+            }
+        }
+
+        /// <summary>
+        /// A preview saved to a file (.prnx) is DevExpress's own format: the stand-in's preview saves none and reads
+        /// none, so this says so.
+        /// </summary>
+        public void LoadDocument(string filePath)
+        {
+            throw new NotSupportedException("The DevExpress stand-in does not read saved previews (.prnx): " + filePath);
+        }
+
         internal void PreviewClosed(PreviewForm form)
         {
             if (Form == form)

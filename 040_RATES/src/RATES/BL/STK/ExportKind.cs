@@ -9,7 +9,8 @@ namespace RATES.BL.STK
     /// <summary>
     /// The kind of a goods issue (ExportArticle.GoodsExportKindIndex). Indexes and Persian names are the ones
     /// the stored procedures use (GoodsExportKindIndex 0 consume, 6 displace, 7 return to the provider,
-    /// 10 sent to a T3, 11 sent to the owner T3, 14 quantity correction, 15 gifts).
+    /// 10 sent to a T3, 11 sent to the owner T3, 14 quantity correction, 15 gifts); 17, unsaleable waste, is the kind
+    /// the issue editor (UC_STK_ExportArticle) issues without a receiver.
     /// </summary>
     [Serializable]
     public class ExportKind : BaseEnum
@@ -22,13 +23,15 @@ namespace RATES.BL.STK
         public static readonly ExportKind RepairQuan = new ExportKind(14, "اصلاح تعداد/مقدار");
         /// <summary>Gifts issued (the client's issue menu item 15, "هدايا").</summary>
         public static readonly ExportKind Gifts = new ExportKind(15, "هدايا");
+        /// <summary>Unsaleable waste (the client's issue menu item 17, "ضايعات غيرقابل فروش").</summary>
+        public static readonly ExportKind UnsaleableWaste = new ExportKind(17, "ضايعات غيرقابل فروش");
 
         /// <summary>
         /// Every kind, in index order.
         /// </summary>
         public static readonly ReadOnlyCollection<ExportKind> AllTypes = new List<ExportKind>
         {
-            Consume, Displace, ReturnGoods, SentToT3, SentToT3Owner, RepairQuan, Gifts
+            Consume, Displace, ReturnGoods, SentToT3, SentToT3Owner, RepairQuan, Gifts, UnsaleableWaste
         }.AsReadOnly();
 
         protected ExportKind(int index, string nameFA)

@@ -9,17 +9,18 @@ namespace RATES.BL.STK
     /// <summary>
     /// The kind of a goods receipt (GoodsImport.ImportKindIndex). Indexes and Persian names are the ones the
     /// stored procedures use (ImportKindIndex 0 purchase, 1 initial goods, 6 displace, 7 return, 9 gift,
-    /// 10 from the owner T3, 11 from another T3, 12 surplus, 14 direct delivery, 15 direct delivery to a T3);
-    /// the procedures name no index for Modify, ModifyQuantity and Produce, which take free ones.
+    /// 10 from the owner T3, 11 from another T3, 12 surplus, 14 direct delivery, 15 direct delivery to a T3); the
+    /// client's receipt menu items number production 2 and quantity correction 13; no file numbers Modify, which takes
+    /// a free index.
     /// </summary>
     [Serializable]
     public class ImportKind : BaseEnum
     {
         public static readonly ImportKind Purchase = new ImportKind(0, "خرید کالا");
         public static readonly ImportKind InitialGoods = new ImportKind(1, "ایجاد سوابق کالا");
-        public static readonly ImportKind Modify = new ImportKind(2, "اصلاح رسید");
-        public static readonly ImportKind ModifyQuantity = new ImportKind(3, "اصلاح تعداد/مقدار");
-        public static readonly ImportKind Produce = new ImportKind(4, "تولید");
+        public static readonly ImportKind Modify = new ImportKind(16, "اصلاح رسید");
+        public static readonly ImportKind ModifyQuantity = new ImportKind(13, "اصلاح تعداد/مقدار");
+        public static readonly ImportKind Produce = new ImportKind(2, "تولید");
         public static readonly ImportKind Displace = new ImportKind(6, "جابجایی کالا");
         public static readonly ImportKind ReturnGoods = new ImportKind(7, "برگشت از توزیع/مصرف");
         public static readonly ImportKind Gift = new ImportKind(9, "هدایا و کمک های دریافتی");
@@ -34,8 +35,8 @@ namespace RATES.BL.STK
         /// </summary>
         public static readonly ReadOnlyCollection<ImportKind> AllTypes = new List<ImportKind>
         {
-            Purchase, InitialGoods, Modify, ModifyQuantity, Produce, Displace, ReturnGoods, Gift,
-            RecievedFromT3Owner, RecievedFromOtherT3, UpgradeQuantity, DirectExport, DirectExportToOtherT3
+            Purchase, InitialGoods, Produce, Displace, ReturnGoods, Gift, RecievedFromT3Owner, RecievedFromOtherT3,
+            UpgradeQuantity, ModifyQuantity, DirectExport, DirectExportToOtherT3, Modify
         }.AsReadOnly();
 
         protected ImportKind(int index, string nameFA)

@@ -112,7 +112,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             OnDataChanged();
             if (sourceChanged) RaiseDataSourceChanged();
-            if (sourceChanged || previousFocus != focusedHandle) RaiseFocusedRowChanged(previousFocus, focusedHandle);
+            // A new source raises it; an empty one leaves no row focused, and then, as the handle stays invalid, nothing is raised.
+            if ((sourceChanged && focusedHandle != GridControl.InvalidRowHandle) || previousFocus != focusedHandle) RaiseFocusedRowChanged(previousFocus, focusedHandle);
         }
 
         static IList ResolveList(object source)

@@ -45,10 +45,10 @@ namespace RATES.UI.STK.Controls
             this.fi_chkIsActive = new DevExpress.XtraEditors.CheckEdit();
             this.xTabAddress = new DevExpress.XtraTab.XtraTabPage();
             this.tblArticleLocation = new System.Windows.Forms.TableLayoutPanel();
-            this.fi_cmbRahro = new RATES.UI.STK.UC_STK_GoodAddress();
-            this.fi_CmbGhafaseh = new RATES.UI.STK.UC_STK_GoodAddress();
-            this.fi_CmbTabaghe = new RATES.UI.STK.UC_STK_GoodAddress();
-            this.fi_CmbJabeh = new RATES.UI.STK.UC_STK_GoodAddress();
+            this.fi_cmbRahro = new RATES.UI.STK.Controls.UC_STK_GoodAddress();
+            this.fi_CmbGhafaseh = new RATES.UI.STK.Controls.UC_STK_GoodAddress();
+            this.fi_CmbTabaghe = new RATES.UI.STK.Controls.UC_STK_GoodAddress();
+            this.fi_CmbJabeh = new RATES.UI.STK.Controls.UC_STK_GoodAddress();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.fi_TxtMoshakhaseh = new DevExpress.XtraEditors.TextEdit();
             
@@ -121,7 +121,7 @@ namespace RATES.UI.STK.Controls
             this.grpLevelSelector = new System.Windows.Forms.GroupBox();
             this.btnSearchArticle = new DevExpress.XtraEditors.SimpleButton();
             
-            this.uC_STK_3LevelSelector1 = new RATES.UI.STK.UC_STK_3LevelSelector();
+            this.uC_STK_3LevelSelector1 = new RATES.UI.STK.Controls.UC_STK_3LevelSelector();
             this.xTabReplacingArticle = new DevExpress.XtraTab.XtraTabPage();
             ((System.ComponentModel.ISupportInitialize)(this.pnlBase)).BeginInit();
             this.pnlBase.SuspendLayout();
@@ -1930,7 +1930,7 @@ namespace RATES.UI.STK.Controls
             this.uC_STK_3LevelSelector1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.uC_STK_3LevelSelector1.Size = new System.Drawing.Size(284, 95);
             this.uC_STK_3LevelSelector1.TabIndex = 0;
-            this.uC_STK_3LevelSelector1.SelectedItemChanged += new RATES.UI.STK.UC_STK_3LevelSelector.SelectedItemChangedHandeler(this.uC_STK_3LevelSelector1_SelectedItemChanged);
+            this.uC_STK_3LevelSelector1.SelectedItemChanged += new RATES.UI.STK.Controls.UC_STK_3LevelSelector.SelectedItemChangedHandeler(this.uC_STK_3LevelSelector1_SelectedItemChanged);
             // 
             // xTabReplacingArticle
             // 

@@ -23,6 +23,8 @@ namespace RATES.UI.STK.Forms
 	public class frm_STK_GoodsInitialSelector : TELVEVIO.UI.Forms.BaseForm
 	{
 		bool forFee;
+		/// <summary>The kind of the receipts listed.</summary>
+		ImportKind kind = ImportKind.InitialGoods;
 		GoodsImportListItem _SelectedItem = null;
 		public ImageList iNav_imgList;
 		bool loadCalled = false;
@@ -555,13 +557,20 @@ private System.ComponentModel.IContainer components;
 		/// Shows the selector modally and returns the chosen or newly created receipt, or null on
 		/// cancel, close or any error; errors are logged, not rethrown.
 		/// </summary>
-		public static BL.STK.GoodsImportListItem SelectByForm(bool ForFee, IWin32Window owner)
+		/// <param name="kind">the receipts' kind (null: the initial-period ones); new receipts are made for the initial period only</param>
+		public static BL.STK.GoodsImportListItem SelectByForm(bool ForFee, IWin32Window owner, ImportKind kind = null)
 		{
 			BL.STK.GoodsImportListItem result = null;
 			try
 			{
 				frm_STK_GoodsInitialSelector toShow = new frm_STK_GoodsInitialSelector();
 				toShow.forFee = ForFee;
+				if (kind != null && kind != ImportKind.InitialGoods)
+				{
+					toShow.kind = kind;
+					toShow.Text = "ليست رسيد‌هاي " + kind.NameFA;
+					toShow.bbtnNewRow.Visibility = BarItemVisibility.Never;
+				}
 				if (toShow.ShowDialog(owner) == DialogResult.OK)
 				{
 					result = toShow.SelectedItem;
@@ -593,7 +602,7 @@ private System.ComponentModel.IContainer components;
 				// The final argument is false on first load and true on refresh and after a
 				// delete, so the two paths can fetch the list differently for the same user and
 				// kind.
-				grdStock.DataSource = GoodsImportListItem.GetFor(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, ImportKind.InitialGoods, -1, false, true, byRef);
+				grdStock.DataSource = GoodsImportListItem.GetFor(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, kind, -1, false, true, byRef);
 				grvStock.RefreshData();
 				this.StopWaitCu();
 			}

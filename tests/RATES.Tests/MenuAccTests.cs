@@ -1,0 +1,387 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraNavBar;
+using RATES.BL.Acc;
+using RATES.BL.Acc.Enums;
+using RATES.BL.Cache;
+using RATES.BL.Helper;
+using RATES.BL.ORG;
+using RATES.Controls;
+using RATES.DAL.Helper;
+using RATES.Forms;
+using RATES.UI.ACC.Controls;
+using RATES.UI.ACC.Forms;
+using RATES.UI.ACC.RPT.Forms;
+using RATES.UI.Helper;
+using TELVEVIO.DATA.Types;
+using TELVEVIO.UI;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// The Finance tab's accounting items (and those of the Budget tab's that share their handlers) in client mode:
+    /// each item of a group, clicked through its nav link on the main form, opens its screen in mainController1, or its
+    /// dialog (voucher lists, report setups, pickers, previews), which the test closes; a voucher entered in the editor
+    /// the menu opened is found through the menu's draft-voucher list and opens from it. Accounts of group 7.
+    /// </summary>
+    [Collection("Data server")]
+    public sealed class MenuAccTests : IDisposable
+    {
+        static readonly Lazy<int> Account = new Lazy<int>(SeedCodes);
+
+        /// <summary>A group of the chart of accounts down to its last level; the id of its last account.</summary>
+        static int SeedCodes()
+        {
+            var ids = new Dictionary<string, int>();
+            foreach (string code in new[] { "7", "71", "7101", "710101" })
+            {
+                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
+                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
+                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
+                    new SP_Parameter("@Name", ParamType.NVarChar, "منو " + code),
+                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
+                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]));
+                ids[code] = (int)saved.GetCurrent()["Id"].Value;
+            }
+            return ids["710101"];
+        }
+
+        readonly TELVEVIO.DATA.Interfaces.UI.Forms.IBaseForm previousMainForm = BELDEVAN.Client.MainForm;
+        readonly List<string> messages = new List<string>();
+        readonly frmMain main;
+        readonly MainControler host;
+
+        public MenuAccTests()
+        {
+            BELDEVAN.SetThisRunTime();
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
+            BELDEVAN.Client.CurrenClientYear = 3;
+            // an unfinished voucher another test left would make the editor ask to restore it
+            System.IO.File.Delete(TELVEVIO.IO.Helper.Folders.ProgramFolderPerUser + BELDEVAN.Client.IDofLogedUser + @"\tmpDoc.RAD");
+            main = new frmMain();
+            main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
+            main.Show();
+            Application.DoEvents();
+            host = Field<MainControler>(main, "mainController1");
+        }
+
+        /// <summary>Other tests find the UI parts' activator unset and their own main form, as before.</summary>
+        public void Dispose()
+        {
+            HELPER.SetActivatorByMainForm(null);
+            BELDEVAN.Client.MainForm = previousMainForm;
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+
+        static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+        static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        static T Named<T>(Control root, string name) where T : Control => All(root).OfType<T>().Single(c => c.Name == name);
+
+        /// <summary>A click on the item's link, as the nav bar raises it.</summary>
+        void Click(string item)
+        {
+            NavBarItem nav = Field<NavBarItem>(main, item);
+            typeof(NavBarItem).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(nav, new object[] { null });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Clicks the item; the first dialog it shows is handed to onDialog (which closes it unless it says it did)
+        /// and described: its type and title, or for the report setup the title of the report preset in it.
+        /// </summary>
+        string Open(string item, Func<Form, bool> onDialog = null)
+        {
+            string seen = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    if (seen == null)
+                    {
+                        seen = dialog.GetType().Name + ": " + (dialog is frmAccBalanceCreator setup ? setup.BalanceCreator?.Title2 : dialog.Text);
+                        if (onDialog != null && onDialog(dialog))
+                            continue;
+                    }
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            Click(item);
+            timer.Dispose();
+            return seen;
+        }
+
+        /// <summary>The item opens the screen in the host (no dialog on the way, no message), under its label if one is given.</summary>
+        void AssertOpensInHost(string item, string screen, string label = null)
+        {
+            Assert.Null(Open(item));
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            Assert.Equal(screen, host.Current?.GetType().Name);
+            Assert.True(host.Visible);
+            if (label != null)
+                Assert.Equal(label, host.Current.LableText);
+        }
+
+        /// <summary>The item shows its dialog (type and what it is for) and nothing else.</summary>
+        void AssertOpensDialog(string item, string dialog, string about)
+        {
+            string seen = Open(item);
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            Assert.NotNull(seen);
+            Assert.StartsWith(dialog + ": ", seen);
+            Assert.Contains(about, seen);
+        }
+
+        static string ListOf(string state) => "ليست اسناد " + ((DocStateTypes)typeof(DocStateTypes).GetProperty(state).GetValue(null)).NameFA;
+
+        [Theory]
+        [InlineData("nv_ACC_CreateDoc", "UC_ACC_DocCreator")]
+        [InlineData("nv_ACC_CreateSalaryDoc", "UC_ACC_Salary")]
+        [InlineData("ni_ACC_SetTickForDoc", "UC_ACC_SetTickForDoc")]
+        [InlineData("nav_ACC_DocEdit", "UC_Acc_DocEdit")]
+        public void Vouchers_ItemsOpenTheirScreenInTheHost(string item, string screen)
+        {
+            AssertOpensInHost(item, screen);
+        }
+
+        [Theory]
+        [InlineData("ni_ACC_ConfirmDocByManager", "NeedToConfirmByAccManager")]
+        [InlineData("ni_ACC_SavedDocs", "Saved")]
+        [InlineData("ni_ACC_SavedVahedDocs", "SavedForVahed")]
+        [InlineData("nv_ACC_DocExtra", "All")]
+        [InlineData("ni_AS_DocumentsList", "Final")]
+        [InlineData("ni_AS_ConfirmReceiveDocumentation", "FinishTime")]
+        [InlineData("ni_ACC_SendDocToT3Owner", "SendedToParent")]
+        [InlineData("ni_ACC_CreateInverseDoc", "All")]
+        public void Vouchers_ListItemsOpenTheVoucherListOfTheirState(string item, string state)
+        {
+            AssertOpensDialog(item, "frmAccDocList", ListOf(state));
+            Assert.False(host.Visible);
+        }
+
+        [Theory]
+        [InlineData("ni_ACC_docShoblonEditor", "frm_ACC_ShablonSelector", "الگو")]
+        [InlineData("nv_ACC_UseShablon", "frm_ACC_ShablonSelector", "الگو")]
+        [InlineData("ni_AS_ACCDocListForPrint", "frmAccDocListForPrint", "ليست اسناد")]
+        public void Vouchers_DialogItemsOpenTheirDialog(string item, string dialog, string about)
+        {
+            AssertOpensDialog(item, dialog, about);
+        }
+
+        [Theory]
+        [InlineData("nv_ACC_RPT_BalanceLev1", "تراز آزمايشي حساب\u200Cها - كل")]
+        [InlineData("nv_ACC_RPT_BalanceLev2", "تراز آزمايشي حساب\u200Cها - معين")]
+        [InlineData("nv_ACC_RPT_BalanceLev3", "تراز آزمايشي حساب\u200Cها - جزء معين")]
+        [InlineData("nv_ACC_RPT_BalanceLev4", "تراز آزمايشي حساب\u200Cها - به روش نقدي")]
+        [InlineData("nv_CRDT_RPT_BalanceLev1", "تراز آزمايشي حساب\u200Cها - كل")]
+        [InlineData("nv_ACC_RPT_DailyBook", "دفتر روزنامه")]
+        [InlineData("nv_ACC_RPT_BooksL1", "دفتر كل")]
+        [InlineData("nv_ACC_RPT_BooksL2", "دفتر معين")]
+        [InlineData("nv_ACC_RPT_BooksL3", "دفتر جزء معين")]
+        [InlineData("nv_ACC_RPT_BooksL4", "دفتر به روش نقدي")]
+        [InlineData("nv_ACC_RPT_MergedT1", "تراز جامع (تفصيل يک)")]
+        [InlineData("nv_ACC_RPT_MergedT2", "تراز جامع (تفصيل دو)")]
+        [InlineData("nv_ACC_RPT_MergedT3", "تراز جامع حساب")]
+        [InlineData("nv_ACC_RPT_MergedCC", "تراز جامع (مراکز هزينه)")]
+        [InlineData("nv_ACC_RPT_MergedProj", "تراز جامع (پروژه")]
+        [InlineData("nv_ACC_RPT_MergedT2M", "تراز جامع (منابع اعتباري)")]
+        [InlineData("nv_ACC_RPT_MergedT2P", "تراز جامع (برنامه")]
+        [InlineData("nv_ACC_RPT_MergedT2R", "تراز جامع (رديف")]
+        [InlineData("nv_ACC_RPT_SharedT1", "حساب تفصيل مشترك")]
+        [InlineData("nv_ACC_RPT_MonthlyDoc", "خلاصه سند ماهيانه")]
+        [InlineData("nv_ACC_RPT_DailyDoc", "خلاصه سند روزانه")]
+        public void BooksAndBalances_ReportItemsOpenTheReportSetupPresetForTheirReport(string item, string title)
+        {
+            AssertOpensDialog(item, "frmAccBalanceCreator", title);
+        }
+
+        [Theory]
+        [InlineData("nv_ACC_RPT_ExtraBalance", "frmAccBalanceCreator", "")]
+        [InlineData("nv_ACC_RPT_Taraz", "frmAccBalanceCreator", "")]
+        [InlineData("nv_ACC_RPT_CodeList", "PreviewForm", "")]
+        [InlineData("ni_ACC_TEBS_SOLNEVIK", "frm_ACC_SOLNEVIK", "سنا")]
+        [InlineData("ni_ACC_TEBS_SANAM", "frm_ACC_SANAMA", "سناما")]
+        public void BooksAndBalances_DialogItemsOpenTheirDialog(string item, string dialog, string about)
+        {
+            AssertOpensDialog(item, dialog, about);
+        }
+
+        [Theory]
+        [InlineData("ni_ACC_RPT_CompairT3RelationalCodeValue", "UC_ACC_RPT_CompairT3RelationalCodeValue")]
+        [InlineData("ni_ACC_RPT_CompairRemainOnYears", "UC_ACC_RPT_CompairRemainOnYears")]
+        [InlineData("nv_ACC_RPT_AccrualT1Report", "UC_ACC_AccrualT1Report")]
+        [InlineData("ni_AS_ACCT1", "UC_ACC_T1Editor")]
+        [InlineData("ni_ACC_Projects", "UC_AccTrvProjects")]
+        [InlineData("ni_ACC_T2ControlCode", "UC_ACC_T2ControlCode")]
+        [InlineData("ni_ACC_AccrualT1", "UC_ACC_AccrualT1Map", "معادلسازي تفصيل يک دارايي")]
+        [InlineData("nv_ACC_RPT_AccrualT1Show", "UC_ACC_AccrualT1Map", "نمايش تفصيل يک دارايي")]
+        [InlineData("nv_ACC_RPT_VahedAccrualT1Show", "UC_ACC_AccrualT1Map", "نمايش تفصيل يک واحد/ستاد")]
+        [InlineData("ni_ACC_CAY_LockYearByUser", "UC_ACC_LockYearByUser")]
+        [InlineData("nv_ACC_CAY_CreateNewYear", "UC_ACC_CloseYearControler", "اختتاميه/افتتاحيه موقت")]
+        [InlineData("nv_ACC_CAY_CreateFixdFFDocs", "UC_ACC_CloseYearControler", "اختتاميه/افتتاحيه نهايي")]
+        public void BooksAndBalances_ItemsOpenTheirScreenInTheHost(string item, string screen, string label = null)
+        {
+            AssertOpensInHost(item, screen, label);
+        }
+
+        [Theory]
+        [InlineData("ni_AUD_AccountingVoucherControl", "NeedAudit")]
+        [InlineData("ni_AUD_AouditSetadDocsOnly", "NeedAudit")]
+        [InlineData("ni_AUD_AouditVahedsOnly", "NeedAudit")]
+        [InlineData("ni_AUD_DocsRejected", "AuditReturned")]
+        [InlineData("ni_AUD_AouditedDoc", "Audited")]
+        public void Audit_ListItemsOpenTheVoucherListOfTheirState(string item, string state)
+        {
+            AssertOpensDialog(item, "frmAccDocList", ListOf(state));
+        }
+
+        [Theory]
+        [InlineData("ni_AUD_AouditSetupUsers", "UC_AUD_SetupAouditorUsers")]
+        [InlineData("ni_ACC_AccrualDocRows", "UC_ACC_AccrualDocRow")]
+        [InlineData("ni_CNTS_Contracts", "UC_CNTS_CreateContracts")]
+        [InlineData("ni_AUD_CodeControl", "UC_ACC_AccountControl")]
+        public void Audit_ItemsOpenTheirScreenInTheHost(string item, string screen)
+        {
+            AssertOpensInHost(item, screen);
+        }
+
+        [Fact]
+        public void Audit_SharedT1CheckOpensTheSharedT1ReportSetup()
+        {
+            AssertOpensDialog("ni_AUD_T1OnCodeControl", "frmAccBalanceCreator", "حساب تفصيل مشترك");
+        }
+
+        [Theory]
+        [InlineData("ni_ACC_RPT_ANALYSIS_SDG", "UC_ACC_RPT_ANALYSIS_SDG")]
+        [InlineData("ni_ACC_RPT_ANALYSIS_CMP2", "UC_ACC_RPT_ANALYSIS_CODE")]
+        [InlineData("ni_ACC_RPT_ANALYSIS_ALLCostPercent2", "UC_ACC_RPT_ANALYSIS_CODEPercent")]
+        [InlineData("ni_ACC_RPT_ANALYSIS_AP2", "UC_ACC_RPT_ANALYSIS_AP")]
+        [InlineData("ni_ACC_RPT_ANALYSIS_APSDetail2", "UC_ACC_RPT_ANALYSIS_APSDetail")]
+        [InlineData("ni_ACC_RPT_ANALYSIS_ET2", "UC_ACC_RPT_ANALYSIS_ET")]
+        [InlineData("ni_ACC_RPT_ANALYSIS_ETSDetail2", "UC_ACC_RPT_ANALYSIS_ETSDetail")]
+        [InlineData("ni_ACC_RPT_ANALYSIS_Energy2", "UC_ACC_RPT_ANALYSIS_Energy")]
+        [InlineData("ni_ACC_RPT_ANALYSIS_Amoozesh2", "UC_ACC_RPT_ANALYSIS_Amoozesh")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_SDG", "UC_ACC_RPT_ANALYSIS_SDG")]
+        public void Analyses_ItemsOpenTheirReportInTheHost(string item, string screen)
+        {
+            AssertOpensInHost(item, screen);
+        }
+
+        /// <summary>A control code entered in the screen the menu opened is kept in the unit's T2 account.</summary>
+        [Fact]
+        public void BooksAndBalances_AT2ControlCodeEnteredInTheMenusScreen_IsSaved()
+        {
+            var source = new RATES.BL.CRDT.T2Base { Level = 0, Code = "74", Name = "منبع منوي حساب", T3Id = 1 };
+            Assert.True(source.Save(1));
+            var code = new RATES.BL.CRDT.T2(3, 1) { T2MId = source.Id };
+            Assert.True(code.Save(1));
+            AssertOpensInHost("ni_ACC_T2ControlCode", "UC_ACC_T2ControlCode");
+            DataGridView grid = Named<DataGridView>(host.Current, "grdT2");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((RATES.BL.CRDT.T2)r.DataBoundItem).Id == code.Id);
+            row.Cells["colControlCode"].Value = 4471;
+            Named<SimpleButton>(host.Current, "btnSave").PerformClick();
+
+            Assert.Contains(messages, m => m.Contains("کد کنترل تفصيل"));
+            CacheControl.ClearAllCachedData();
+            Assert.Equal(4471, RATES.BL.CRDT.T2.GetAll(1, false).Single(t => t.Id == code.Id).ControlCode);
+        }
+
+        /// <summary>One row of the voucher editor as the user enters it: the account's code, the amount and its side.</summary>
+        static void EnterRow(UC_ACC_DocCreator editor, string code, double amount, bool debit)
+        {
+            Named<ButtonEdit>(Named<ExtraCodeSelector>(editor, "R_Code"), "btns").Text = code;
+            var value = Named<UC_ACC_RowValueANDBedBes>(editor, "R_ValuAndBedBes");
+            Named<ComboBoxEdit>(value, "cmbBedBes").SelectedIndex = debit ? 0 : 1;
+            Named<CalcEdit>(value, "drMoneyValue").EditValue = amount;
+            Application.DoEvents();
+        }
+
+        static void ClickBarItem(Control root, string caption) =>
+            All(root).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Text == caption).PerformClick();
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) =>
+            items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+
+        /// <summary>A voucher entered in the editor the menu opens: 4,100 to the debit and the credit of the group's account; its id.</summary>
+        long EnterVoucher(string detail)
+        {
+            Assert.True(Account.Value > 0);
+            CacheControl.ClearAllCachedData();      // the APS reads the chart with the accounts just added
+            // The save token USP_PUB_LOADS_GETNEWGBUI hands out: the stand-in issues none by itself.
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+
+            AssertOpensInHost("nv_ACC_CreateDoc", "UC_ACC_DocCreator");
+            var editor = (UC_ACC_DocCreator)host.Current;
+            var editorMessages = new List<string>();
+            editor.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) =>
+            {
+                editorMessages.Add(m);
+                if (t == MessageType.Question) r = DialogResult.Yes;
+            };
+            Named<TextEdit>(editor, "D_TxtDocDetail").Text = detail;
+            EnterRow(editor, "710101", 4100, true);
+            ClickBarItem(editor, "رديف جديد");
+            EnterRow(editor, "710101", 4100, false);
+            ClickBarItem(editor, "ذخيره");
+            Assert.Contains(editorMessages, m => m.Contains("ذخيره شد"));
+            Assert.True(editor.DocInForm.Id > 0);
+            messages.Clear();                       // the editor's question and notice reach the main form too
+            return editor.DocInForm.Id;
+        }
+
+        /// <summary>Clicks the item and picks the voucher in the list it shows; the list described, and the ids it held.</summary>
+        string Pick(string item, long id, out List<long> listed)
+        {
+            List<long> ids = null;
+            string list = Open(item, dialog =>
+            {
+                ColumnView rows = All(dialog).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<ColumnView>().First();
+                ids = Enumerable.Range(0, rows.DataRowCount).Select(i => ((DocListItem)rows.GetRow(i)).Id).ToList();
+                if (!((frmAccDocList)dialog).SelectOnGrid(id))
+                    return false;
+                Named<SimpleButton>(dialog, "btnSelect").PerformClick();
+                return true;
+            });
+            listed = ids;
+            return list;
+        }
+
+        [Fact]
+        public void Vouchers_AVoucherEnteredInTheMenusEditor_IsFoundInTheDraftListAndOpensFromIt()
+        {
+            long id = EnterVoucher("سند آزمون منو");
+            object editor = host.Current;
+
+            Assert.Equal("frmAccDocList: " + ListOf("NeedToConfirmByAccManager"), Pick("ni_ACC_ConfirmDocByManager", id, out List<long> listed));
+            Assert.Contains(id, listed);
+            Assert.Empty(messages);
+            Assert.NotSame(editor, host.Current);
+            long shown = host.Current is UC_ACC_DocCreator creator ? creator.DocInForm.Id : ((UC_AccDoc)host.Current).Doc.Id;
+            Assert.Equal(id, shown);
+        }
+
+        /// <summary>The reversing voucher of a voucher picked in the list opens in a new editor, naming it, each row's side swapped.</summary>
+        [Fact]
+        public void Vouchers_TheReversingVoucherOfAVoucherPickedInTheList_OpensWithItsSidesSwapped()
+        {
+            long id = EnterVoucher("سند آزمون معکوس منو");
+
+            Assert.Equal("frmAccDocList: " + ListOf("All"), Pick("ni_ACC_CreateInverseDoc", id, out _));
+            AccDoc reversing = Assert.IsType<UC_ACC_DocCreator>(host.Current).DocInForm;
+            Assert.True(reversing.Id <= 0);
+            Assert.Contains("شناسه  " + id, reversing.Detail);
+            Assert.Equal(new[] { -4100d, 4100d }, reversing.Rows.Select(r => r.Bed + r.NBed - r.Bes - r.NBes));
+        }
+    }
+}

@@ -1,0 +1,327 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraGrid.Views.Base;
+using RATES.BL.Acc;
+using RATES.BL.Cache;
+using RATES.BL.Helper;
+using RATES.BL.ORG;
+using RATES.BL.RP;
+using RATES.BL.RP.Enums;
+using RATES.Controls;
+using RATES.DAL.Helper;
+using RATES.Forms;
+using RATES.UI.Helper;
+using RATES.UI.RP.Controls;
+using TELVEVIO.DATA.Types;
+using TELVEVIO.UI;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// The main form's Finance tab (receipts and payments, credit, asset and stock accounting) and its Reports and
+    /// Dashboard tabs in client mode: each item clicked through its nav link opens its screen in the host, or its dialog
+    /// (closed again by the test); a cheque book saved on the screen the menu opened lists its cheques; an executive
+    /// balance opened from the Reports tab shows a voucher saved through the BL.
+    /// </summary>
+    [Collection("Data server")]
+    public sealed class MenuFinanceTests : IDisposable
+    {
+        readonly TELVEVIO.DATA.Interfaces.UI.Forms.IBaseForm previousMainForm = BELDEVAN.Client.MainForm;
+        readonly List<string> messages = new List<string>();
+        string rights;
+
+        public MenuFinanceTests()
+        {
+            BELDEVAN.SetThisRunTime();
+        }
+
+        static void Grant(string pmas) =>
+            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@PMA", ParamType.NVarChar, pmas));
+
+        public void Dispose()
+        {
+            if (rights != null)
+                Grant(rights);
+            HELPER.SetActivatorByMainForm(null);
+            BELDEVAN.Client.MainForm = previousMainForm;
+            BELDEVAN.Client.CurrenClientYear = 3;
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+
+        static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+        static T Find<T>(Control owner, string name) where T : Control => (T)owner.Controls.Find(name, true).Single();
+
+        /// <summary>The main form for the stand-in's admin at the head office, as Program.Main shows it after the login.</summary>
+        frmMain Main()
+        {
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
+            BELDEVAN.Client.CurrenClientYear = 3;
+            var main = new frmMain();
+            main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>A click on the item's link, as the nav bar raises it.</summary>
+        static void ClickItem(frmMain main, string item)
+        {
+            NavBarItem navItem = Field<NavBarItem>(main, item);
+            typeof(NavBarItem).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(navItem, new object[] { null });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Does act to the next dialog shown (after the main form), once shown (its Shown raised, or seen for half a second):
+        /// a timer of the loop that shows it looks for it (a modal window only: a screen's wait window shows during its load).
+        /// The dialog's type name is kept; a window still open 5 s later (an error box over it)
+        /// is closed and named too.
+        /// </summary>
+        static Func<string> WhenShown(Action<Form> act)
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            string seenType = null;
+            Form seen = null;
+            int ticks = 0;
+            bool shown = false;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var open = Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Visible && f.Modal).ToList();
+                if (seen == null)
+                {
+                    seen = open.FirstOrDefault();
+                    if (seen == null)
+                        return;
+                    seen.Shown += (s2, e2) => shown = true;
+                }
+                if (!shown && ++ticks < 10)
+                    return;
+                if (seenType == null)
+                {
+                    seenType = seen.GetType().Name;
+                    act(seen);
+                }
+                else if (++ticks > 110)
+                    foreach (Form left in open)
+                    {
+                        seenType += " + " + left.GetType().Name + ": " + Texts(left);
+                        Cancel(left);
+                    }
+            };
+            timer.Start();
+            return () => { timer.Dispose(); return seenType; };
+        }
+
+        static string Texts(Control c) => string.Join(" ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Texts)).Where(t => t.Length > 0));
+
+        static void Cancel(Form dialog) => dialog.DialogResult = DialogResult.Cancel;
+
+        /// <summary>Clicks the item; what it opened: the type of the dialog it showed (closed again), else of the screen in the host.</summary>
+        string Opened(frmMain main, string item)
+        {
+            var host = Field<MainControler>(main, "mainController1");
+            Func<string> dialog = WhenShown(Cancel);
+            ClickItem(main, item);
+            return dialog() ?? host.Current?.GetType().Name;
+        }
+
+        [Theory]
+        [InlineData("ni_RP_EditBanks", "frm_RP_BankEditor")]
+        [InlineData("ni_RP_EditCheckBooks", "UC_CheckBookEditor")]
+        [InlineData("ni_RP_Confirm", "frmAccDocList")]              // the voucher to permit a cheque for is picked first
+        [InlineData("ni_RP_CreateCheck", "frmAccDocList")]          // so is the voucher to write a cheque for
+        [InlineData("ni_AUD_CheckConflict", "UC_RP_CheckConflict")]
+        [InlineData("ni_AUD_BankVarianceList", "UC_ACC_CodeT1AndCheck")]
+        [InlineData("ni_RPT_AUD_Remind", "UC_ACC_AUD_RPT_Remind")]
+        [InlineData("ni_RPT_AUD_Turnover", "UC_ACC_AUD_RPT_Turnover")]
+        public void ReceiptsAndPaymentsItem_OpensItsScreen(string item, string screen)
+        {
+            Assert.Equal(screen, Opened(Main(), item));
+            Assert.Empty(messages);
+        }
+
+        [Theory]
+        [InlineData("ni_CRDT_SetT2ToDoc", "UC_CRDT_UsingCredit", null)]
+        [InlineData("ni_CRDT_SelectT2", "frmAccDocList", null)]
+        [InlineData("ni_CRDT_ReplaceT2", "frm_CRD_SelectT2ForReplace", null)]
+        [InlineData("ni_FMS_DocList", "frmAccDocList", null)]
+        [InlineData("ni_CRDT_CreditBook", "frmSelectT2WithDetails", null)]
+        [InlineData("ni_FMS_CreditBalance", "frmCRDTBalance", null)]
+        [InlineData("ni_CRDT_Consumer", "UC_CRDT_CreditEditor", "مصرف اعتبار")]
+        [InlineData("ni_CRDT_IndecisiveConsumer", "UC_CRDT_CreditEditor", "مصرف اعتبار غيرقطعي")]
+        [InlineData("ni_CRDT_IndecisiveUsingCRDT", "UC_CRDT_CreditEditor", "تامين اعتبار غيرقطعي")]
+        public void CreditItem_OpensItsScreen(string item, string screen, string label)
+        {
+            var main = Main();
+            Assert.Equal(screen, Opened(main, item));
+            if (label != null)
+                Assert.Equal(label, Field<MainControler>(main, "mainController1").Current.LableText);
+            Assert.Empty(messages);
+        }
+
+        [Theory]
+        [InlineData("ni_ACC_ImportExportList", "frm_STK_I_E_List")]
+        [InlineData("ni_ACC_Cardex", "UC_ArticleRecycle")]
+        [InlineData("ni_ACC_CardexRLS", "UC_ArticleRecycle")]
+        [InlineData("ni_AUD_STKCardexControl", "UC_ArticleRecycle")]
+        [InlineData("ni_AUD_STKCardexControlRLS", "UC_ArticleRecycle")]
+        [InlineData("ni_ACC_ArticlesRecycle", "UC_STK_RPT_ArticleActivityCreator")]
+        [InlineData("ni_ACC_ArticleActivityRLS", "UC_STK_RPT_ArticleActivityCreatorWithFee")]
+        [InlineData("ni_AUD_ArticleActivityRLS", "UC_STK_RPT_ArticleActivityCreatorWithFee")]
+        [InlineData("ni_STK_Provider", "frm_STK_ProviderCreator")]
+        [InlineData("ni_NVSTK_InitialGoods", "frm_STK_GoodsInitialSelector")]
+        [InlineData("ni_STK_SaveImportDocs", "UC_STK_ListOfImportWithoutDoc")]
+        [InlineData("ni_STK_SaveExportDocs", "UC_STK_ListOfExportWithoutDoc")]
+        [InlineData("ni_PS_GroupsPlus", "AST_Initiall")]
+        [InlineData("ni_PS_ASTCardEditor", "frm_AST_CardsReport")]
+        [InlineData("ni_PS_ASTCardFinalCords", "frm_AST_CardsReport")]
+        [InlineData("ni_PS_RptASTCardsWithoutDoc", "frm_AST_CardsReport")]
+        [InlineData("ni_PS_RptASTCardsWithDoc", "frm_AST_CardsReport")]
+        [InlineData("ni_PS_RptASTCardsAll", "frm_AST_CardsReport")]
+        [InlineData("ni_PS_RptASTCardT3AndChileds", "frm_AST_CardsReport")]
+        [InlineData("ni_AST_SaveInitialCardsDocs", "frm_AST_CardsReport")]
+        [InlineData("ni_PS_ASTCardXtraEditor", "UC_AST_CardListSelector")]
+        [InlineData("ni_PS_AssetChangePlace", "UC_AST_ChangeLocation")]
+        [InlineData("ni_PS_AST_RPT_AllAssets", "UC_AST_RPT_AllAssets")]
+        [InlineData("ni_PS_CardsHistoryReport", "UC_AST_CardHistory")]
+        [InlineData("ni_ACC_CalculateASTCardsAmor", "UC_AST_CardsAmorCalc")]
+        [InlineData("ni_STK_SaveAmorDocs", "UC_AST_CardsAmorCalc")]
+        [InlineData("ni_ACC_CalculateASTCardsAmorReport", "UC_AST_CardsAmorByYearReport")]
+        [InlineData("ni_ACC_CalculateSetadASTCardsAmorReport", "UC_AST_CardsAmorByYearReport")]
+        [InlineData("ni_ACC_GenerlAmorReport", "UC_AST_GeneralAmorReport")]
+        [InlineData("ni_ACC_setadGenerlAmorReport", "UC_AST_GeneralAmorReport")]
+        [InlineData("ni_PS_ASTDividedCard", null)]           // its screen is a designer layout only
+        [InlineData("ni_PS_ASTCardRevaluation", null)]       // nothing records a revaluation
+        public void AssetAndStockAccountingItem_OpensItsScreen(string item, string screen)
+        {
+            // The receipt list asks for "مشاهده‌ی رسيدها" (808), which the stand-in's admin is not given, and reads the
+            // receipts of the user's stocks: the unit is given one.
+            if (item == "ni_ACC_ImportExportList")
+            {
+                rights = Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0).PMAString;
+                Grant(rights + ",808");
+                if (!RATES.BL.STK.Stock.LoadAllForUserId(1, 1).Any(st => st.Code == "34"))
+                    Assert.True(new RATES.BL.STK.Stock { Code = "34", Name = "انبار آزمون 034", T3Id = 1 }.Save(1));
+            }
+            Assert.Equal(screen, Opened(Main(), item));
+            Assert.Empty(messages);
+        }
+
+        /// <summary>Each executive report opens the balance's setup, preset as the item asks (the user cancels it).</summary>
+        [Theory]
+        [InlineData("nbi_BFS_Reports_BankValue_T1")]
+        [InlineData("nbi_BFS_Reports_BankValue_T2M")]
+        [InlineData("nbi_BFS_Reports_INS_T1")]
+        [InlineData("nbi_BFS_Reports_CRDT_Resource")]
+        [InlineData("nbi_BFS_Reports_Incomes_Operational")]
+        [InlineData("nbi_BFS_Reports_Incomes_NonOperational")]
+        [InlineData("nbi_BFS_Reports_Debts_T1")]
+        [InlineData("nbi_BFS_Reports_Debts_AccCode")]
+        public void ExecutiveReportItem_OpensTheBalanceSetup(string item)
+        {
+            Assert.Equal("frmAccBalanceCreator", Opened(Main(), item));
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void DashboardItem_OpensTheBaseDashboard()
+        {
+            var main = Main();
+            Assert.Equal("UC_Acc_VB_GeneralDashboard", Opened(main, "nbi_BFS_Dashboard_Base"));
+            Assert.Equal("داشبورد پايه", Field<MainControler>(main, "mainController1").Current.LableText);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void ChequeBook_SavedOnTheScreenTheMenuOpened_ShowsItsCheques()
+        {
+            var main = Main();
+            int bankId = T1.Save(new T1 { Code = "10734", Name = "بانک 034", T3Id = BELDEVAN.Client.LogedUserT3Id }, BELDEVAN.Client.IDofLogedUser);
+            ClickItem(main, "ni_RP_EditCheckBooks");
+            var screen = Assert.IsType<UC_CheckBookEditor>(Field<MainControler>(main, "mainController1").Current);
+
+            Find<BankSelector>(screen, "bankSelector1").SelectedId = bankId;
+            Find<Control>(screen, "txtFromSerial").Text = "8401";
+            Find<Control>(screen, "txtToSerial").Text = "8403";
+            Find<TELVEVIO.UI.Controls.XtraEditors.SimpleButton_>(screen, "btnSave").PerformClick();
+
+            CheckBook book = Find<UC_BankCheckBookList>(screen, "uC_CheckBooks").SelectedItem;
+            Assert.Equal(bankId, book.BankId);
+            List<Check> cheques = Find<UC_CheckBookChecks>(screen, "uC_Checks").ChecksOfCheckBook;
+            Assert.Equal(new long[] { 8401, 8402, 8403 }, cheques.Select(c => c.Serial));
+            Assert.All(cheques, c => Assert.Equal((book.Id, CheckStates.UnUsed), (c.BookId, c.State)));
+            Assert.All(messages, m => Assert.EndsWith(TELVEVIO.DATA.Messages.DataSaved, m));   // under the program's title
+        }
+
+        /// <summary>The accounts of the test's voucher: a bank account (1001...) and received credits (6601...).</summary>
+        static void SeedCodes()
+        {
+            var ids = new Dictionary<string, int>();
+            foreach (string code in new[] { "1", "10", "1001", "100101", "6", "66", "6601", "660101" })
+            {
+                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
+                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Load_ACCCodesFull", new SP_Parameter("@Code", ParamType.NVarChar, code));
+                if (saved.Data.Count == 0)
+                    saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
+                        new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
+                        new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
+                        new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
+                        new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]));
+                ids[code] = (int)saved.GetCurrent()["Id"].Value;
+            }
+            CacheControl.ClearAllCachedData();      // the APS reads the chart with the accounts just added
+        }
+
+        [Fact]
+        public void BankBalance_OpenedFromTheReportsTab_ShowsTheBalanceOfAVoucherSavedThroughTheBL()
+        {
+            var main = Main();
+            SeedCodes();
+            string detail = "اعتبار دريافتي 034 " + Guid.NewGuid().ToString("N"), today = HSDate.Now.ToString();
+            var doc = new AccDoc { Detail = detail, T3Id = 3 };     // of the sub-unit "Finance": the report takes every unit's, the head office's balances stay as other tests leave them
+            foreach (var (code, bed, bes) in new[] { ("100101", 7340000.0, 0.0), ("660101", 0.0, 7340000.0) })
+            {
+                AccDocRow row = doc.GetNewAddedRow();
+                row.ACCCode = AccCode.LoadByCode(code);
+                row.Bed = bed;
+                row.Bes = bes;
+            }
+            // The save token USP_PUB_LOADS_GETNEWGBUI hands out: the stand-in issues none by itself.
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, 3));
+
+            Func<string> dialog = WhenShown(setup =>
+            {
+                Find<Control>(setup, "ab_DateFrom").Text = today;
+                Find<Control>(setup, "ab_ToDate").Text = today;
+                Find<Control>(setup, "ab_DocDetail").Text = detail;
+                Find<DevExpress.XtraEditors.SimpleButton>(setup, "btnSubmit").PerformClick();
+            });
+            ClickItem(main, "nbi_BFS_Reports_BankValue_T1");
+
+            Assert.Equal("frmAccBalanceCreator", dialog());
+            ColumnView grid = BalanceGrid(main);
+            var rows = Enumerable.Range(0, grid.DataRowCount).Select(i => ((string)grid.GetRowCellValue(i, "RealCode"),
+                (long)grid.GetRowCellValue(i, "BedRemain"), (long)grid.GetRowCellValue(i, "BesRemain"))).ToList();
+            Assert.Equal(new[] { ("1001", 7340000L, 0L) }, rows);
+            Assert.Empty(messages);
+        }
+
+        /// <summary>The balance grid the report put in the host.</summary>
+        static ColumnView BalanceGrid(frmMain main)
+        {
+            Control result = Field<MainControler>(main, "mainController1").Current;
+            Assert.Equal("UC_ACC_RPT_Balance", result.GetType().Name);
+            return (ColumnView)Find<DevExpress.XtraGrid.GridControl>(result, "grd").MainView;
+        }
+    }
+}

@@ -1,0 +1,313 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraNavBar;
+using RATES.BL.Helper;
+using RATES.BL.ORG;
+using RATES.BL.STK;
+using RATES.BL.STK.RPT;
+using RATES.Controls;
+using RATES.DAL.Helper;
+using RATES.Forms;
+using RATES.UI.ACC.RPT.Controls;
+using RATES.UI.Helper;
+using RATES.UI.ORG.Controls;
+using RATES.UI.ORG.Forms;
+using RATES.UI.PYRL.Controls;
+using RATES.UI.RPT.STK.Controls;
+using RATES.UI.RPT.STK.Forms;
+using RATES.UI.STK.Controls;
+using RATES.UI.STK.Forms;
+using TELVEVIO.DATA.Types;
+using TELVEVIO.UI;
+using TORRITRA.UI.STM.Controls;
+using TORRITRA.UI.STM.Forms;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// The main form's Goods &amp; Services and HR tabs (and the payroll links) in client mode: each item clicked through its
+    /// nav link opens its screen in the main form's host, or its window; a goods receipt entered in the receipt editor the
+    /// menu opened shows in the goods turnover report the menu opened.
+    /// </summary>
+    [Collection("Data server")]
+    public sealed class MenuGoodsTests : IDisposable
+    {
+        readonly TELVEVIO.DATA.Interfaces.UI.Forms.IBaseForm previousMainForm = BELDEVAN.Client.MainForm;
+        readonly byte previousYear = BELDEVAN.Client.CurrenClientYear;
+        readonly List<string> messages = new List<string>();
+        readonly string rights;
+
+        public MenuGoodsTests()
+        {
+            BELDEVAN.SetThisRunTime();
+            rights = Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 2, "m", 0).PMAString;
+        }
+
+        public void Dispose()
+        {
+            Grant(rights);
+            HELPER.SetActivatorByMainForm(null);
+            BELDEVAN.Client.MainForm = previousMainForm;
+            BELDEVAN.Client.CurrenClientYear = previousYear;
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+
+        static void Grant(string pmas) =>
+            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@PMA", ParamType.Nvarchar, pmas));
+
+        static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new ArgumentException(name);
+        }
+
+        static void Click(Control root, string button) => ((IButtonControl)root.Controls.Find(button, true).Single()).PerformClick();
+
+        /// <summary>The main form for the admin of the head office in the working year of the server's day (1402), as after a login.</summary>
+        frmMain MainForAdmin()
+        {
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 2, "m", 0));
+            BELDEVAN.Client.CurrenClientYear = 2;
+            var main = new frmMain();
+            main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        static Stock OwnStock()
+        {
+            Stock stock = Stock.LoadAllForUserId(1, 1).FirstOrDefault(s => s.Code == "35");
+            if (stock != null) return stock;
+            stock = new Stock { Code = "35", Name = "انبار آزمون منو", T3Id = 1 };
+            Assert.True(stock.Save(1));
+            return stock;
+        }
+
+        static Articles Good(string code, string name)
+        {
+            Articles group = Articles.Save(new Articles(null) { Code = code.Substring(0, 2), Name = "گروه " + name, LevelCode = 3 }, 1, 1);
+            return Articles.Save(new Articles(group) { Code = code, Name = name }, 1, 1);
+        }
+
+        /// <summary>
+        /// Clicks the item through its link in its group while a timer plays the user: the stock picker answered with the
+        /// stock, the unit picker with the user's unit, an information box (an empty list's) read; a window of the expected type is noted and closed. The window
+        /// noted, or the screen the host shows after the click.
+        /// </summary>
+        Type ClickThroughLink(frmMain main, string itemName, Type expected, Stock stock)
+        {
+            var item = Field<NavBarItem>(main, itemName);
+            var links = (List<NavBarItemLink>)typeof(NavBarItem).GetField("Links", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item);
+            NavBarItemLink link = links.First(l => l.Group != null);
+
+            Type seen = null;
+            var stuck = new List<string>();
+            DateTime until = DateTime.Now.AddSeconds(30);
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != main).ToList())
+                {
+                    if (expected.IsInstanceOfType(form))
+                    {
+                        seen = seen ?? form.GetType();
+                        form.Close();
+                    }
+                    else if (form is TELVEVIO.UI.Forms.PersianMB && form.Text == "پيام")
+                        form.Close();
+                    else if (form is frm_STK_StockSelector picker)
+                    {
+                        picker.SelectedStock = stock;
+                        Click(picker, "btnSelect");
+                    }
+                    else if (form is frmSelectT3)
+                        Click(form, "btnOk");
+                    else if (DateTime.Now > until)
+                    {
+                        stuck.Add(form.GetType().Name + " " + form.Text + " " + string.Join(" ", form.Controls.Find("rtxtMessage", true).Concat(form.Controls.Find("lblErrorDescription", true)).Select(c => c.Text)));
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                typeof(NavBarItem).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { link });
+                Application.DoEvents();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Assert.Empty(stuck);
+            return seen ?? Field<MainControler>(main, "mainController1").Current?.GetType();
+        }
+
+        void OpensItsScreen(string item, Type expected)
+        {
+            var main = MainForAdmin();
+            Type opened = ClickThroughLink(main, item, expected, OwnStock());
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            Assert.Equal(expected, opened);
+        }
+
+        [Theory]
+        [InlineData("ni_STM_Request", typeof(UC_STM_Request))]
+        [InlineData("ni_STM_RequestsList", typeof(frmRequestList))]
+        [InlineData("ni_STM_RequestsListManager", typeof(frmRequestList))]
+        [InlineData("ni_STM_RequestsListManagerBoss", typeof(frmRequestList))]
+        [InlineData("ni_STM_RequestsListStockManager", typeof(frmRequestList))]
+        public void Requests_OpenTheirScreens(string item, Type expected) => OpensItsScreen(item, expected);
+
+        [Theory]
+        [InlineData("ni_STM_PurchaseList", typeof(frmPurchaseList))]
+        [InlineData("ni_STM_Import", typeof(frmOrderList))]
+        [InlineData("ni_STK_FeeK0", typeof(frm_STK_GoodsInitialSelector))]
+        [InlineData("ni_STK_FeeK1", typeof(frm_STK_GoodsInitialSelector))]
+        [InlineData("ni_STK_FeeK9", typeof(frm_STK_GoodsInitialSelector))]
+        [InlineData("ni_STK_FeeK10", typeof(frm_STK_GoodsInitialSelector))]
+        [InlineData("ni_STK_FeeK11", typeof(frm_STK_GoodsInitialSelector))]
+        [InlineData("ni_STK_FeeK12", typeof(frm_STK_GoodsInitialSelector))]
+        [InlineData("ni_STK_FeeK14", typeof(frm_STK_GoodsInitialSelector))]
+        [InlineData("ni_STK_FeeK15", typeof(frm_STK_GoodsInitialSelector))]
+        public void Purchasing_OpensItsScreens(string item, Type expected) => OpensItsScreen(item, expected);
+
+        [Theory]
+        [InlineData("ni_GPRS_GoodsImportK0", typeof(UC_STK_ImportGoods))]
+        [InlineData("ni_GPRS_GoodsImportK15", typeof(UC_STK_ImportGoods))]
+        [InlineData("ni_GPRS_GoodsImportK1", typeof(UC_STK_ImportGoods))]
+        [InlineData("ni_GPRS_GoodsImportK7", typeof(UC_STK_ReturnedImportFromExport))]
+        [InlineData("ni_GPRS_GoodsImportK9", typeof(UC_STK_ImportGoods))]
+        [InlineData("ni_GPRS_GoodsImportK10", typeof(UC_STK_ImportGoods))]
+        [InlineData("ni_GPRS_GoodsImportK11", typeof(UC_STK_ImportGoods))]
+        [InlineData("ni_GPRS_GoodsInitialStock", typeof(UC_STK_ImportGoods))]
+        [InlineData("ni_STK_ExportK0", typeof(UC_STK_ExportArticle))]
+        [InlineData("ni_STK_ExportK10", typeof(UC_STK_ExportArticle))]
+        [InlineData("ni_STK_ExportK11", typeof(UC_STK_ExportArticle))]
+        [InlineData("ni_STK_ExportK6", typeof(UC_STK_ExportArticle))]
+        [InlineData("ni_STK_ExportK7", typeof(UC_STK_ExportArticle))]
+        [InlineData("ni_STK_ExportK14", typeof(UC_STK_ExportArticle))]
+        [InlineData("ni_STK_ExportK15", typeof(UC_STK_ExportArticle))]
+        [InlineData("ni_STK_ExportK17", typeof(UC_STK_ExportArticle))]
+        public void ReceiptsAndIssues_OpenTheEditorOfTheirKind(string item, Type expected) => OpensItsScreen(item, expected);
+
+        [Theory]
+        [InlineData("ni_GPRS_DefineStocks", typeof(frm_STK_StockSelector))]
+        [InlineData("ni_GPRS_UnitStocks", typeof(frm_STK_UnitStocks))]
+        [InlineData("ni_STK_GoodConvert", typeof(UC_STK_GoodsConvert))]
+        [InlineData("ni_STK_GoodsBarcode", typeof(frm_STK_SelectArticlesByTrv))]
+        [InlineData("ni_STK_HIXSetting", typeof(frm_STK_HIXSetting))]
+        [InlineData("ni_STK_GoodEditor", typeof(UC_STK_GoodsEditor_N))]
+        [InlineData("ni_GPRS_DefineandEditGoods", typeof(UC_STK_GoodsLocalCodes))]
+        [InlineData("ni_GPRS_GoodsMeasurementUnit", typeof(UC_STK_Measures))]
+        [InlineData("ni_GPRS_Options", typeof(UC_STK_Preferences))]
+        [InlineData("ni_STM_OrderPoints", typeof(UC_STM_OrderPoints))]
+        [InlineData("ni_FAP_AssetsIdent_Limit", typeof(RATES.UI.AST.Controls.UC_AST_AssetIdentificationLimit))]
+        [InlineData("ni_GPRS_GoodsCounting", typeof(UC_STK_EnumerateArticles))]
+        [InlineData("ni_STK_EnumerateArticles", typeof(UC_STK_EnumerateArticles))]
+        [InlineData("ni_GPRS_GoodsCountingcourselist", typeof(UC_STK_EnumerateArticlesList))]
+        public void StockBaseDataAndCounting_OpenTheirScreens(string item, Type expected) => OpensItsScreen(item, expected);
+
+        [Theory]
+        [InlineData("ni_STK_ImportExportList", typeof(frm_STK_I_E_List))]
+        [InlineData("ni_STK_VahedImportExportList", typeof(frm_STK_I_E_List))]
+        [InlineData("ni_STK_PreImportList", typeof(frm_STK_I_E_List))]
+        [InlineData("ni_STK_PreExportList", typeof(frm_STK_I_E_List))]
+        [InlineData("ni_STK_Cardex", typeof(UC_ArticleRecycle))]
+        [InlineData("ni_STK_CardexRLS", typeof(UC_ArticleRecycle))]
+        [InlineData("ni_STK_ArticlesRecycle", typeof(UC_STK_RPT_ArticleActivityCreator))]
+        [InlineData("ni_STK_ArticleActivityRLS", typeof(UC_STK_RPT_ArticleActivityCreatorWithFee))]
+        [InlineData("ni_STK_ArticlesTAG", typeof(frm_CreateArticlesTag))]
+        [InlineData("ni_STK_RPT_AllImpots", typeof(UC_STK_RPT_AllImpots))]
+        [InlineData("ni_STK_ArticleExportReport", typeof(frm_ArticleExportReport))]
+        [InlineData("ni_STM_AssetConsumingReport", typeof(UC_STM_AssetConsumingReport))]
+        [InlineData("ni_STM_StagnantAssets", typeof(UC_STM_StagnantAssets))]
+        public void GoodsAndAssetReports_OpenTheirScreens(string item, Type expected)
+        {
+            Grant(rights + ",301,302,807,808");     // the receipt/issue lists' own rights, which the admin is not given
+            OpensItsScreen(item, expected);
+        }
+
+        [Theory]
+        [InlineData("ni_ORG_chart", typeof(ORGUnitEditor))]
+        [InlineData("ni_STM_OrgUnits", typeof(UC_STM_OrgUnits))]
+        [InlineData("ni_ORG_PersonnelEdit", typeof(ORGUnitPersonnelEditor))]
+        [InlineData("ni_ORG_costcenters", typeof(ORGUnitEditor))]
+        public void Organisation_OpensItsScreens(string item, Type expected)
+        {
+            Grant("5");     // "معرفي پرسنل", which the admin is not given
+            OpensItsScreen(item, expected);
+        }
+
+        [Theory]
+        [InlineData("ni_LINK_PRL_SalaryDetail", typeof(UC_LINK_PRL_SalaryDetail))]
+        [InlineData("ni_LINK_PRL_SalaryBaseCode", typeof(UC_LINK_PRL_BaseCode))]
+        [InlineData("ni_LINK_PRL_LinkConfiguration", typeof(UC_LINK_PRL_LinkConfiguration))]
+        [InlineData("ni_LINK_PRL_T3Map", typeof(UC_LINK_PRL_T3Map))]
+        public void Payroll_OpensItsScreens(string item, Type expected) => OpensItsScreen(item, expected);
+
+        /// <summary>
+        /// 7 of one good and 2 of another received for the menu's stock in the purchase receipt editor the menu opened;
+        /// the goods turnover the menu opened shows them received and remaining in that stock.
+        /// </summary>
+        [Fact]
+        public void GoodsReceipt_EnteredThroughTheMenusEditor_ShowsInTheGoodsTurnoverReport()
+        {
+            Stock stock = OwnStock();
+            Articles tea = Good("3501", "چاي آزمون منو"), sugar = Good("3502", "قند آزمون منو");
+            var main = MainForAdmin();
+
+            Assert.Equal(typeof(UC_STK_ImportGoods), ClickThroughLink(main, "ni_GPRS_GoodsImportK0", typeof(UC_STK_ImportGoods), stock));
+            var editor = (UC_STK_ImportGoods)Field<MainControler>(main, "mainController1").Current;
+            var saved = new List<string>();
+            editor.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => saved.Add(m);
+            foreach (var (good, quantity) in new[] { (tea, 7), (sugar, 2) })
+            {
+                Field<UC_STK_FullArticleSelector>(editor, "i_ArticleSelector").SelectedItem = good;
+                Field<TextEdit>(Field<UC_STK_GoodsQuanByMeasure>(editor, "uC_GoodsQuanByMeasure1"), "txtQuan1").Text = quantity.ToString();
+                Field<TextEdit>(editor, "txtFee").Text = "100";
+                Click(editor, "btnAddRow");
+            }
+            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            // After the save the editor shows the receipt's print preview over the main form: read and closed.
+            string preview = null;
+            var closer = new Timer { Interval = 50 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "PreviewForm").ToList())
+                {
+                    preview = form.GetType().Name;
+                    form.Close();
+                }
+            };
+            closer.Start();
+            try { Click(editor, "btnSave"); }
+            finally { closer.Stop(); closer.Dispose(); }
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, saved);
+            Assert.Equal("PreviewForm", preview);
+            messages.Clear();   // the main form reports the save too
+
+            Assert.Equal(typeof(UC_STK_RPT_ArticleActivityCreator), ClickThroughLink(main, "ni_STK_ArticlesRecycle", typeof(UC_STK_RPT_ArticleActivityCreator), stock));
+            var report = (UC_STK_RPT_ArticleActivityCreator)Field<MainControler>(main, "mainController1").Current;
+            Field<UC_STKCMB>(report, "R_STKSelector").SelectedStock = stock;
+            Click(report, "btnShowRep");
+            var rows = (List<ArticleActivity>)Field<DevExpress.XtraGrid.GridControl>(report, "grd").DataSource;
+            Assert.Equal(new[] { ("3501", 7.0, 7.0), ("3502", 2.0, 2.0) },
+                rows.Where(r => r.Code.StartsWith("350")).Select(r => (r.Code, r.Import, r.AllSum)));
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+        }
+    }
+}

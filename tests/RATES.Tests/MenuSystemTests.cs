@@ -1,0 +1,273 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraNavBar;
+using RATES.BL.BGT;
+using RATES.BL.Helper;
+using RATES.BL.ORG;
+using RATES.Controls;
+using RATES.DAL.Helper;
+using RATES.Forms;
+using RATES.UI.BGT.BGTV4.Forms;
+using RATES.UI.BGT.Controls;
+using RATES.UI.Helper;
+using TELVEVIO.DATA.Types;
+using TELVEVIO.UI;
+using TELVEVIO.UI.Controls.XtraEditors;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// The main form's Budget and System tabs in client mode, for the head office's admin given the two rights the
+    /// stand-in's menu list holds (credit-code report 334, units' state 354): each visible item, clicked through its nav
+    /// link, opens its screen in mainController1, or its window (closed by the test), or tells its message; an
+    /// appropriation saved through the allocation screen the menu opened shows in the subordinate units' budget report
+    /// the menu opened.
+    /// </summary>
+    [Collection("Data server")]
+    public sealed class MenuSystemTests : IDisposable
+    {
+        readonly TELVEVIO.DATA.Interfaces.UI.Forms.IBaseForm previousMainForm = BELDEVAN.Client.MainForm;
+        readonly List<string> messages = new List<string>();
+        readonly string rights;
+        readonly frmMain main;
+        readonly MainControler host;
+
+        /// <summary>The admin with the two rights, logged in once: the APS keeps only the last 200 log-ins, which BLCoreTests counts.</summary>
+        static Personnel admin;
+
+        public MenuSystemTests()
+        {
+            BELDEVAN.SetThisRunTime();
+            rights = Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0).PMAString;
+            Grant("334,354");
+            admin = admin ?? Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0);
+            if (!ReferenceEquals(BELDEVAN.Client.LogedUser, admin))
+                Personnel.SetLogedUser(admin);
+            BELDEVAN.Client.CurrenClientYear = 3;
+            main = new frmMain();
+            // A message comes after the form's MessageCode line.
+            main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => { messages.Add(m.Substring(m.IndexOf('\n') + 1)); r = DialogResult.Yes; };
+            main.Show();
+            Application.DoEvents();
+            host = Field<MainControler>(main, "mainController1");
+        }
+
+        /// <summary>Admin's rights and the window layout as before; other tests find the activator unset and their main form.</summary>
+        public void Dispose()
+        {
+            Grant(rights);
+            TELVEVIO.UI.Utils.FRTPro.CleareFiles("frmMain LAYOUT ");
+            HELPER.SetActivatorByMainForm(null);
+            BELDEVAN.Client.MainForm = previousMainForm;
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+
+        static void Grant(string pmas) =>
+            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@PMA", ParamType.Nvarchar, pmas ?? ""));
+
+        static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new ArgumentException(name);
+        }
+
+        static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        /// <summary>
+        /// A click on the item's link, as the nav bar raises it. The first window it shows is noted and closed; the unit's
+        /// executive agency that the classification screens ask for is given in its window.
+        /// </summary>
+        string Click(string item)
+        {
+            NavBarItem nav = Field<NavBarItem>(main, item);
+            Assert.True(nav.Visible && nav.Enabled, item + " is not shown");
+            messages.Clear();
+            string seen = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    seen = seen ?? dialog.GetType().Name;
+                    if (dialog is frm_BGTV4_OrgClassification agency)
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(agency, "txtTitle").Text = "دستگاه منوي سيستم";
+                        Field<DevExpress.XtraEditors.TextEdit>(agency, "txtCode").Text = "3636";
+                        agency.DialogResult = DialogResult.OK;
+                    }
+                    else
+                        dialog.Close();
+                }
+            };
+            timer.Start();
+            typeof(NavBarItem).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(nav, new object[] { null });
+            Application.DoEvents();
+            timer.Dispose();
+            return seen;
+        }
+
+        /// <summary>
+        /// What the click on an item the user sees (in a shown group) opened: the screen active in the host, else the
+        /// window it showed, else its first message.
+        /// </summary>
+        string Opened(string item)
+        {
+            NavBarItem nav = Field<NavBarItem>(main, item);
+            Assert.True(typeof(frmMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(main)).OfType<NavBarControl>()
+                .SelectMany(n => n.Groups).Any(g => g.Visible && g.ItemLinks.Any(l => l.Item == nav)), item + " is in no shown group");
+            string dialog = Click(item);
+            return host.Current?.GetType().Name ?? dialog ?? messages.FirstOrDefault();
+        }
+
+        [Theory]
+        [InlineData("ni_FMS_editT2M", "UC_CRDT_T2M_CRSC")]
+        [InlineData("ni_FMS_T2CodingDetails", "UC_ETAllLevelEditorParent")]
+        [InlineData("ni_CRDT_CreateT2AndValue", "UC_CRDT_InitialCR")]
+        [InlineData("ni_CRDT_Agreement", "UC_CRDT_CreditEditor")]
+        [InlineData("ni_CRDT_Allocation", "UC_CRDT_CreditEditor")]
+        [InlineData("ni_BGT_Appropriation", "UC_BGT_Appropriation")]
+        [InlineData("ni_CRDT_RPT_T2s", "UC_CRDT_CTRLT2ByMasterIdOrT3Id")]
+        [InlineData("ni_CRDT_RPT_CreditBook", "UC_CreditBookCreator")]
+        [InlineData("nbg_CRDT_BGT_CF_OE", "frm_BGTV4_ExecutiveOrg")]
+        [InlineData("nbg_CRDT_BGT_CF_Organizational", "UC_BGTV4_OrgClassification")]
+        [InlineData("nbg_CRDT_BGT_CF_IACLFA", "UC_BGTV4_CF_CapitalFinancial")]
+        [InlineData("nbg_CRDT_BGT_C_Resources", "UC_BGTV4_ETAllLevelEditorParent")]
+        [InlineData("nbg_CRDT_BGT_RC_CFResources", "UC_BGTV4_EditT4")]
+        [InlineData("nv_CRDT_RPT_ExtraBalance", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_SharedT1", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_MonthlyDoc", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_DailyDoc", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_Taraz", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_CodeList", "PreviewForm")]
+        [InlineData("nv_CRDT_RPT_BalanceLev1", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_BalanceLev2", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_BalanceLev3", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_BalanceLev4", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_DailyBook", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_BooksL1", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_BooksL2", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_BooksL3", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_BooksL4", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_MergedT1", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_MergedT2", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_MergedT3", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_MergedCC", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_MergedProj", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_MergedT2M", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_MergedT2R", "frmAccBalanceCreator")]
+        [InlineData("nv_CRDT_RPT_MergedT2P", "frmAccBalanceCreator")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_SDG", "UC_ACC_RPT_ANALYSIS_SDG")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_CMP", "UC_ACC_RPT_ANALYSIS_CODE")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_ALLCostPercent", "UC_ACC_RPT_ANALYSIS_CODEPercent")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_AP", "UC_ACC_RPT_ANALYSIS_AP")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_APSDetail", "UC_ACC_RPT_ANALYSIS_APSDetail")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_ET", "UC_ACC_RPT_ANALYSIS_ET")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_ETSDetail", "UC_ACC_RPT_ANALYSIS_ETSDetail")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_Energy", "UC_ACC_RPT_ANALYSIS_Energy")]
+        [InlineData("ni_CRDT_RPT_ANALYSIS_Amoozesh", "UC_ACC_RPT_ANALYSIS_Amoozesh")]
+        public void Budget_EachItemOpensItsScreen(string item, string screen)
+        {
+            Assert.Equal(screen, Opened(item));
+        }
+
+        [Theory]
+        [InlineData("ni_SYS_RPTUserAccessWithPMA", "US_PMA_UserInfo")]
+        [InlineData("nv_SYS_iSendMessages", "UC_Messages")]
+        [InlineData("nv_SYS_iShowMessages", "UC_Messages")]
+        [InlineData("ni_SYS_VIPPassword", "UC_VIPPasswords")]
+        [InlineData("nv_SYS_iShowCoding", "UC_ACC_CodingList")]
+        [InlineData("nv_SYS_iSignatureCreator", "UC_ACC_Signatures")]
+        [InlineData("ni_ORG_T3ActivityEditor", "UC_ORG_T3Activity")]
+        [InlineData("ni_Acc_AccDocSetting", "UC_ACC_CodeRestrictions")]
+        [InlineData("nv_SYS_iUserIORptInfo", "UC_ORG_PersonelIOReport")]
+        [InlineData("nv_SYS_iCoding", "frm_ACC_Coding")]
+        [InlineData("nv_SYS_iChangePass", "frmChangePass")]
+        [InlineData("nv_SYS_iSaveLay", "تنظيمات پنجره ذخيره شد")]
+        [InlineData("nv_SYS_iDelLay", "اطلاعات مربوط به تنظيمات اين پنجره پاك شد، لطفا اين پنجره را بسته و مجددا باز كنيد.")]
+        [InlineData("nv_SYS_iAPSReseteCache", "عمليات مذکور انجام شد. تکرار اين عمل، سرعت سرور و نرم\u200fافزار را کاهش خواهد داد.")]
+        [InlineData("nv_SYS_iAPSServerData", "سرور داده: Local")]
+        [InlineData("nv_SYS_iRptInfo", null)]       // no screen of it in the code
+        [InlineData("nv_SYS_iRpt", null)]           // no screen of it in the code
+        public void System_EachItemOpensItsScreen(string item, string screen)
+        {
+            string opened = Opened(item);
+            if (screen != null && screen.StartsWith("سرور"))
+                Assert.StartsWith(screen, opened);
+            else
+                Assert.Equal(screen, opened);
+        }
+
+        [Fact]
+        public void System_OpenPreviewFileShowsItsFileDialog()
+        {
+            Assert.NotNull(Click("ni_SYS_OpenPrintPrevFiles"));
+            Assert.Null(host.Current);
+            Assert.Empty(messages);
+        }
+
+        [Theory]
+        [InlineData("nv_SYS_iLogOff", DialogResult.Retry)]
+        [InlineData("nv_SYS_iExit", DialogResult.Cancel)]
+        [InlineData("nv_SYS_iExitYears", DialogResult.Abort)]
+        public void System_ExitItemsCloseTheMainForm(string item, DialogResult result)
+        {
+            Click(item);
+            Assert.Equal(result, main.DialogResult);
+            Assert.False(main.Visible);
+        }
+
+        static void ClickBarItem(Control root, string caption) =>
+            All(root).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+
+        [Fact]
+        public void Appropriation_SavedThroughTheMenusScreen_ShowsInTheMenusBudgetReport()
+        {
+            if (!BgtAppropriationBase.LoadAppropriationBases().Any(b => b.Name == "مبناي منوي بودجه"))
+                BgtAppropriationBase.SaveAppropriationBases(new BgtAppropriationBase { Id = -1, Name = "مبناي منوي بودجه" });
+            if (!BgtAppropriationStates.LoadAppropriationStates().Any(s => s.Name == "وضعيت منوي بودجه"))
+                BgtAppropriationStates.SaveAppropriationStates(new BgtAppropriationStates("وضعيت منوي بودجه", true) { Id = -1 }, 1);
+            var source = new RATES.BL.CRDT.T2Base { Level = 0, Code = "36", Name = "منبع منوي بودجه", T3Id = 1 };
+            Assert.True(source.Save(1));
+            var code = new RATES.BL.CRDT.T2(3, 3) { T2MId = source.Id };
+            Assert.True(code.Save(1));
+
+            Click("ni_BGT_Appropriation");
+            var screen = Assert.IsType<UC_BGT_Appropriation>(host.Current);
+            ClickBarItem(screen, "اضافه کردن");
+            Field<RATES.UI.ORG.Controls.T3.T3Selector>(screen, "ApplicantT3").SelectedItem = T3.GetById(3);
+            Field<CalcEditMoney_>(screen, "RequestedAmount").ValueDouble = 3600;
+            Field<CalcEditMoney_>(screen, "ApprovedAmount").ValueDouble = 3300;
+            Field<TextEdit_>(screen, "Detail").Text = "تخصيص از منوي بودجه";
+            Field<ComboBoxEdit_>(screen, "cmbAppType").SelectedIndex = 0;
+            Field<TextEdit_Date>(screen, "UserDate").Text = "1403/06/15";
+            Field<UC_BGT_SelectAppropriationBase>(screen, "AppropriationBase").SelectedBase =
+                BgtAppropriationBase.LoadAppropriationBases().First(b => b.Name == "مبناي منوي بودجه");
+            Field<UC_BGT_SelectAppropriationState>(screen, "AppropriationState").SelectedState =
+                BgtAppropriationStates.LoadAppropriationStates().First(s => s.Name == "وضعيت منوي بودجه");
+            var credit = Field<RATES.UI.CRDT.Controls.T2Selector>(screen, "t2Selector1");
+            credit.SelectedItem = credit.Data().First(t => t.Id == code.Id);
+            ClickBarItem(screen, "تأييد");
+            ClickBarItem(screen, "ذخيره");
+            Assert.Contains(messages, m => m.EndsWith("ذخيره اطلاعات با موفقيت انجام شد."));
+
+            // The budget reports' group is not shown (the designer hides it); its link is clicked as the nav bar raises it.
+            Click("nbg_CRDT_BGT_RPT_SubordinateUnits");
+            var report = Assert.IsType<UC_BGT_SubordinateUnitsReport>(host.Current);
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(report, "grvList");
+            int row = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "Detail") == "تخصيص از منوي بودجه");
+            Assert.Equal(("001001", "Finance", 3600d, 3300d, 3300d, "وضعيت منوي بودجه", "1403/06/15"),
+                ((string)grid.GetRowCellValue(row, "T3Code"), (string)grid.GetRowCellValue(row, "T3Name"), (double)grid.GetRowCellValue(row, "RequestedAmount"),
+                 (double)grid.GetRowCellValue(row, "ApprovedAmount"), (double)grid.GetRowCellValue(row, "Remain"),
+                 (string)grid.GetRowCellValue(row, "State"), (string)grid.GetRowCellValue(row, "Date")));
+        }
+    }
+}
