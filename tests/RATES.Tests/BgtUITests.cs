@@ -75,7 +75,13 @@ namespace RATES.Tests
             if (!BgtAppropriationStates.LoadAppropriationStates().Any(s => s.Name == "ابلاغ نهايي"))
                 BgtAppropriationStates.SaveAppropriationStates(new BgtAppropriationStates("ابلاغ نهايي", true) { Id = -1 }, 1);
             if (!RATES.BL.CRDT.T2.GetAll(3, true).Any())
-                Assert.True(new RATES.BL.CRDT.T2(3, 3).Save(1));
+            {
+                // a credit code is saved under its source (a bare one is not marked for saving)
+                var source = new RATES.BL.CRDT.T2Base { Level = 0, Code = "27", Name = "منبع آزمون بودجه", T3Id = 1 };
+                Assert.True(source.Save(1));
+                Assert.True(new RATES.BL.CRDT.T2(3, 3) { T2MId = source.Id }.Save(1));
+                RATES.BL.Cache.CacheControl.ClearAllCachedData();   // the APS read the unit's empty list just before
+            }
         }
 
         /// <summary>A new appropriation in the editors: unit 001001 of head office 001, 1,200 asked and 1,000 approved.</summary>
