@@ -1,7 +1,10 @@
+using System;
+using System.Collections;
 using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
+using TELVEVIO.UI.Forms;
 
 namespace RATES.UI.RPT.STK.Design
 {
@@ -47,6 +50,33 @@ namespace RATES.UI.RPT.STK.Design
             pageFooter.Controls.Add(new XRPageInfo { Name = "xrPageInfo", LocationFloat = new PointFloat(0f, 0f), SizeF = new SizeF(100f, 20f) });
             report.Bands.AddRange(new Band[] { pageHeader, detailBand, pageFooter });
             return titleLabel;
+        }
+
+        /// <summary>
+        /// The rows load hands back in the report make builds, previewed over the caller; no caller, nothing; no rows or
+        /// a failed load, the caller's error.
+        /// </summary>
+        internal static void Show(BaseForm Caller, Func<IList> load, Func<XtraReport> make)
+        {
+            if (Caller == null)
+                return;
+            Caller.StartWaitForm();
+            try
+            {
+                IList data = load();
+                if (data == null || data.Count < 1)
+                    throw new Exception("نتيجه\u200Fاي براي نمايش وجود ندارد");
+                var report = make();
+                report.DataSource = data;
+                Caller.StopWaitForm();
+                report.ShowRibbonPreviewDialog(Caller.LookAndFeel.ActiveLookAndFeel);
+                return;
+            }
+            catch (Exception ex)
+            {
+                Caller.CallSendError(ex);
+            }
+            Caller.StopWaitForm();
         }
     }
 }

@@ -46,25 +46,7 @@ namespace RATES.UI.RPT.STK.Design
 
         static void Show(BaseForm Caller, Func<List<Export>> load, bool withoutFee)
         {
-            if (Caller == null)
-                return;
-            Caller.StartWaitForm();
-            try
-            {
-                List<Export> data = load();
-                if (data == null || data.Count < 1)
-                    throw new Exception("نتيجه\u200Fاي براي نمايش وجود ندارد");
-                var report = new RPT_Export(!withoutFee);
-                report.DataSource = data;
-                Caller.StopWaitForm();
-                report.ShowRibbonPreviewDialog(Caller.LookAndFeel.ActiveLookAndFeel);
-                return;
-            }
-            catch (Exception ex)
-            {
-                Caller.CallSendError(ex);
-            }
-            Caller.StopWaitForm();
+            PlainRowsLayout.Show(Caller, load, () => new RPT_Export(!withoutFee));
         }
     }
 }

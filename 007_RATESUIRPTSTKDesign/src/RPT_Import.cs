@@ -46,25 +46,7 @@ namespace RATES.UI.RPT.STK.Design
 
         static void Show(BaseForm Caller, Func<List<Import>> load, bool withoutFee)
         {
-            if (Caller == null)
-                return;
-            Caller.StartWaitForm();
-            try
-            {
-                List<Import> data = load();
-                if (data == null || data.Count < 1)
-                    throw new Exception("نتيجه\u200Fاي براي نمايش وجود ندارد");
-                var report = new RPT_Import(!withoutFee);
-                report.DataSource = data;
-                Caller.StopWaitForm();
-                report.ShowRibbonPreviewDialog(Caller.LookAndFeel.ActiveLookAndFeel);
-                return;
-            }
-            catch (Exception ex)
-            {
-                Caller.CallSendError(ex);
-            }
-            Caller.StopWaitForm();
+            PlainRowsLayout.Show(Caller, load, () => new RPT_Import(!withoutFee));
         }
     }
 }

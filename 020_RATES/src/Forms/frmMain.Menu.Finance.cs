@@ -68,58 +68,29 @@ namespace RATES.Forms
 
         private void nbi_BFS_Reports_BankValue_T1_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            if (!this.nbi_BFS_Reports_INS_T1.Enabled) return;
-            this.nbi_BFS_Reports_INS_T1.Enabled = false;
-            this.StartWaitCu();
-            try
-            {
-                RATES.BL.RPT.ACC.ACCBalanceCreator bjc = new RATES.BL.RPT.ACC.ACCBalanceCreator(BL.Helper.BELDEVAN.Client.LogedUserT3 as RATES.BL.ORG.T3);
-                bjc.ShowByGrd = true;
-                bjc.ReportType = 4;
-                bjc.Clevel = (byte)RATES.BL.Acc.Enums.CodeLevels.Auxiliary;
-                // Bank accounts are code 1001 (a bank row's detailed account comes from the bank folder, UC_ACC_DocCreator), by
-                // their detailed account, the bank.
-                bjc.Code = "1001";
-                bjc.IsMergedT1DetaildMode = true;
-                bjc.IsVbReport = true;
-                bjc.UT3Id = -1;
-                RATES.UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, bjc);
-            }
-            catch (Exception ex)
-            {
-                this.CallSendError(ex);
-            }
-            this.StopWaitCu();
-            this.nbi_BFS_Reports_INS_T1.Enabled = true;
+            // Bank accounts are code 1001 (a bank row's detailed account comes from the bank folder, UC_ACC_DocCreator), by
+            // their detailed account, the bank.
+            BFS_ShowBalance("1001", false);
         }
 
         private void nbi_BFS_Reports_BankValue_T2M_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            if (!this.nbi_BFS_Reports_INS_T1.Enabled) return;
-            this.nbi_BFS_Reports_INS_T1.Enabled = false;
-            this.StartWaitCu();
-            try
-            {
-                RATES.BL.RPT.ACC.ACCBalanceCreator bjc = new RATES.BL.RPT.ACC.ACCBalanceCreator(BL.Helper.BELDEVAN.Client.LogedUserT3 as RATES.BL.ORG.T3);
-                bjc.ShowByGrd = true;
-                bjc.ReportType = 4;
-                bjc.Clevel = (byte)RATES.BL.Acc.Enums.CodeLevels.Auxiliary;
-                // The bank accounts (1001) by credit source.
-                bjc.Code = "1001";
-                bjc.IsMergedT2MDetaildMode = true;
-                bjc.IsVbReport = true;
-                bjc.UT3Id = -1;
-                RATES.UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, bjc);
-            }
-            catch (Exception ex)
-            {
-                this.CallSendError(ex);
-            }
-            this.StopWaitCu();
-            this.nbi_BFS_Reports_INS_T1.Enabled = true;
+            // The bank accounts (1001) by credit source.
+            BFS_ShowBalance("1001", true);
         }
 
         private void nbi_BFS_Reports_INS_T1_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        {
+            // By the insurers' detailed accounts; no file names the insurers' account code, so the setup opens without one
+            // for the user to give.
+            BFS_ShowBalance(null, false);
+        }
+
+        /// <summary>
+        /// An executive balance of every unit at auxiliary level, as frmMain.2.cs's Reports handlers make it: of the code
+        /// (none: the user gives it) by detailed account, or by credit source.
+        /// </summary>
+        private void BFS_ShowBalance(string code, bool byT2M)
         {
             if (!this.nbi_BFS_Reports_INS_T1.Enabled) return;
             this.nbi_BFS_Reports_INS_T1.Enabled = false;
@@ -130,9 +101,12 @@ namespace RATES.Forms
                 bjc.ShowByGrd = true;
                 bjc.ReportType = 4;
                 bjc.Clevel = (byte)RATES.BL.Acc.Enums.CodeLevels.Auxiliary;
-                // By the insurers' detailed accounts; no file names the insurers' account code, so the setup opens without one
-                // for the user to give.
-                bjc.IsMergedT1DetaildMode = true;
+                if (code != null)
+                    bjc.Code = code;
+                if (byT2M)
+                    bjc.IsMergedT2MDetaildMode = true;
+                else
+                    bjc.IsMergedT1DetaildMode = true;
                 bjc.IsVbReport = true;
                 bjc.UT3Id = -1;
                 RATES.UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, bjc);
