@@ -47,6 +47,7 @@ namespace RATES.Tests
                         new SP_Parameter("@HT1", ParamType.Bit, code == "110102"));
                 ids[code] = (int)saved.GetCurrent()["Id"].Value;
             }
+            RATES.BL.Cache.CacheControl.ClearAllCachedData();   // the APS reads the chart with the codes just added
             return ids;
         }
 

@@ -102,6 +102,8 @@ namespace RATES.Tests
         string Open(string item, Func<Form, bool> onDialog = null)
         {
             string seen = null;
+            bool shown = false;
+            int ticks = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -109,6 +111,11 @@ namespace RATES.Tests
                 {
                     if (seen == null)
                     {
+                        // A dialog's Load may still be filling it (its wait window pumps messages): act once it is shown.
+                        if (ticks++ == 0)
+                            dialog.Shown += (s2, e2) => shown = true;
+                        if (onDialog != null && !shown && ticks < 10)
+                            return;
                         seen = dialog.GetType().Name + ": " + (dialog is frmAccBalanceCreator setup ? setup.BalanceCreator?.Title2 : dialog.Text);
                         if (onDialog != null && onDialog(dialog))
                             continue;
@@ -337,6 +344,7 @@ namespace RATES.Tests
             Assert.Contains(editorMessages, m => m.Contains("ذخيره شد"));
             Assert.True(editor.DocInForm.Id > 0);
             messages.Clear();                       // the editor's question and notice reach the main form too
+            CacheControl.Refresh();                 // the APS's timed look (each 180 s) at the lists the save marked as changed
             return editor.DocInForm.Id;
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
 using RATES.BL.Helper;
 using RATES.DAL.Helper;
@@ -18,8 +19,21 @@ namespace RATES.Tests
     {
         readonly AppDomain apsDomain;
 
+        [DllImport("libX11")]
+        static extern IntPtr XSetErrorHandler(IntPtr handler);
+
+        [DllImport("libc")]
+        static extern IntPtr dlsym(IntPtr handle, string name);
+
         public ServerFixture()
         {
+            // Under Mono a control that got its window before its parent had one (the balance grid's conditions box,
+            // made visible in its constructor) is left under a parking window, and z-ordering it draws an X error.
+            // Mono's X error handler is managed code called back from Xlib, which now and then leaves the thread in a
+            // state the runtime then aborts on ("Cannot transition thread ... with DO_BLOCKING"). The test host lets
+            // a native function that does nothing (sched_yield, returning 0) take the X errors instead.
+            new System.Windows.Forms.Control().Dispose();   // Mono's X11 driver is up and its handler set
+            XSetErrorHandler(dlsym(IntPtr.Zero, "sched_yield"));
             // The install's version row carries the APS version; here that is the version the test host reports.
             DALCaller.DoExecute(10301, "usp_PUB_Save_GETPUBSPECV2", new SP_Parameter("@Id", ParamType.Int, 1),
                 new SP_Parameter("@APVersion", ParamType.VarChar, TELVEVIO.IO.Helper.Application.Version));

@@ -394,11 +394,12 @@ namespace RATES.Forms
         /// <summary>
         /// The reversing voucher ("ثبت معکوس يک سند با دريافت شناسه يا شماره سند") of the voucher picked in the list of all
         /// vouchers (by its id or number): AccDoc.CreateDocInverse's copy with the sides swapped, in a new voucher editor.
+        /// The list opens through SelectObject, which reloads the unit's cached list of all vouchers first.
         /// </summary>
         private void ACC_CreateInverseDoc()
         {
-            long id = frmAccDocList.SelectId(this, DocStateTypes.All, frmAccDocList.DoclistItemsT3.All);
-            AccDoc doc = id < 1 ? null : AccDoc.LoadById(id);
+            frmAccDocList.DocListForCreatorObjec list = ACC_GetDocIdByList(DocStateTypes.All, frmAccDocList.DoclistItemsT3.All);
+            AccDoc doc = list == null || list.CurentSelectedItem == null ? null : AccDoc.LoadById(list.CurentSelectedItem.Id);
             if (doc != null)
                 mainController1.ActiveBaseControl(UC_ACC_DocCreator.Get(AccDoc.CreateDocInverse(doc)));
         }
