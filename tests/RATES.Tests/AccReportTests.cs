@@ -32,7 +32,6 @@ namespace RATES.Tests
         /// <summary>Saves a voucher of these rows through the BL; its description is detail.</summary>
         static AccDoc Save(string detail, params (string code, double bed, double bes)[] rows)
         {
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             AccDoc doc = AccTests.Voucher(rows);
             doc.Detail = detail;
             Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, AccTests.ActiveYear));

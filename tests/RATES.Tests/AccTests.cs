@@ -90,8 +90,6 @@ namespace RATES.Tests
         [Fact]
         public void Voucher_WithTwoRows_IsSavedThroughApsAndDs()
         {
-            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             AccDoc doc = Voucher(("110101", 1500, 0), ("110101", 0, 1500));
 
             Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
@@ -167,12 +165,10 @@ namespace RATES.Tests
         [Fact]
         public void TrialBalance_SumsTheUnitsVouchersPerAccount_AndSplitsOffTheEarlierPart()
         {
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             Assert.True(Voucher(("120101", 1000, 0), ("210101", 0, 1000)).Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
             Thread.Sleep(20);
             DateTime periodStart = DateTime.Now;
             Thread.Sleep(20);
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             Assert.True(Voucher(("120101", 300, 0), ("210101", 0, 300)).Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
 
             var request = new RequestDaftarKol(BELDEVAN.Client.LogedUser.GetT3()) { Clevel = 1, ReportType = 0, FromDate = periodStart, ToDate = DateTime.Now.AddDays(1) };

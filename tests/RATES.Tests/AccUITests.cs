@@ -126,8 +126,6 @@ namespace RATES.Tests
 
         static UC_ACC_DocCreator NewVoucher(string detail)
         {
-            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             UC_ACC_DocCreator editor = OnForm(UC_ACC_DocCreator.Get(new AccDoc()));
             Named<TextEdit>(editor, "D_TxtDocDetail").Text = detail;
             return editor;

@@ -325,8 +325,6 @@ namespace RATES.Tests
         {
             Assert.True(Account.Value > 0);
             CacheControl.ClearAllCachedData();      // the APS reads the chart with the accounts just added
-            // The save token USP_PUB_LOADS_GETNEWGBUI hands out: the stand-in issues none by itself.
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
 
             AssertOpensInHost("nv_ACC_CreateDoc", "UC_ACC_DocCreator");
             var editor = (UC_ACC_DocCreator)host.Current;

@@ -295,8 +295,6 @@ namespace RATES.Tests
                 row.Bed = bed;
                 row.Bes = bes;
             }
-            // The save token USP_PUB_LOADS_GETNEWGBUI hands out: the stand-in issues none by itself.
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, 3));
 
             Func<string> dialog = WhenShown(setup =>

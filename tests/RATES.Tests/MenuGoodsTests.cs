@@ -280,8 +280,6 @@ namespace RATES.Tests
                 Field<TextEdit>(editor, "txtFee").Text = "100";
                 Click(editor, "btnAddRow");
             }
-            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             // After the save the editor shows the receipt's print preview over the main form: read and closed.
             string preview = null;
             var closer = new Timer { Interval = 50 };

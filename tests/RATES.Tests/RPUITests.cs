@@ -163,7 +163,6 @@ namespace RATES.Tests
             var book = new CheckBook(t3Id, bankId) { FromSerial = 6001, PagesCount = 2, CpsId = layout.Id };
             Assert.True(book.Save(userId));
 
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             var doc = new AccDoc { Detail = "پرداخت با چک" };
             AccDocRow cost = doc.GetNewAddedRow();
             cost.ACCCode = AccCode.LoadByCode("510102");

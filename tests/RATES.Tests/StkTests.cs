@@ -140,8 +140,6 @@ namespace RATES.Tests
             row.GoodsId = good.Id;
             row.Quantity = quantity;
             row.Fee = fee;
-            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             Assert.True(receipt.Save(1, false));
             return receipt;
         }

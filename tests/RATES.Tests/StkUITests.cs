@@ -202,8 +202,6 @@ namespace RATES.Tests
                 Click(editor, "btnAddRow");
             }
             Field<TextEdit>(editor, "txtImportDescript").Text = "خريد آزمون";
-            // The save token USP_PUB_LOADS_GETNEWGBUI hands out (its first column): the stand-in issues none by itself.
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             Click(editor, "btnSave");
             Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, messages);
         }
