@@ -223,6 +223,37 @@ namespace SqlServerStandIn
             return new ProcResult { Sets = { set }, RowCount = 1 };
         }
 
+        /// <summary>
+        /// Saves a detailed account into ACC_T1 (T1.Save), with the coding index of its folder (FolderIndexCode: the
+        /// folder's IndexForCodingObjects, 1 for a bank), which the table keeps for the screens that read it.
+        /// </summary>
+        [Procedure("usp_ACC_Save_T1")]
+        ProcResult SaveT1(List<Param> ps, List<Action> undo)
+        {
+            object index = TableNamed("PUB_FOLDERS")?.Rows.Where(f => IsNumber(Get(f, "Id")) && IsNumber(Value(ps, "@FolderId"))
+                && Convert.ToInt64(Get(f, "Id")) == Convert.ToInt64(Value(ps, "@FolderId"))).Select(f => Get(f, "IndexForCodingObjects")).FirstOrDefault();
+            var row = ps.Concat(new[] { new Param { Name = "@FolderIndexCode", Type = typeof(byte), Value = Convert.ToByte(index ?? 0) } }).ToList();
+            return Save("ACC_T1", TableNamed("ACC_T1"), row, undo);
+        }
+
+        /// <summary>
+        /// The detailed accounts (ACC_T1) as T1's lists read them: those of folder @LevelId (above 0), of unit @T3Id (above
+        /// 0) with the public ones (T3Id below 1); -1 and -100 filter nothing.
+        /// </summary>
+        [Procedure("usp_ACC_Load_T1List")]
+        ProcResult LoadT1List(List<Param> ps, List<Action> undo)
+        {
+            Table t1s = TableNamed("ACC_T1");
+            var result = new ProcResult();
+            if (t1s == null) return result;
+            long folder = Convert.ToInt64(Value(ps, "@LevelId") ?? -1), unit = Convert.ToInt64(Value(ps, "@T3Id") ?? -1);
+            var rows = t1s.Rows.Where(r => (folder < 1 || (IsNumber(Get(r, "FolderId")) && Convert.ToInt64(Get(r, "FolderId")) == folder))
+                && (unit < 1 || (IsNumber(Get(r, "T3Id")) && (Convert.ToInt64(Get(r, "T3Id")) == unit || Convert.ToInt64(Get(r, "T3Id")) < 1)))).ToList();
+            result.Sets.Add(t1s.Select(rows));
+            result.RowCount = rows.Count;
+            return result;
+        }
+
         /// <summary>An amount of a voucher row in whole units (the report's columns are bigint); NULL is 0.</summary>
         static long Amount(Dictionary<string, object> row, string column) =>
             IsNumber(Get(row, column)) ? (long)Math.Round(Convert.ToDouble(Get(row, column))) : 0;

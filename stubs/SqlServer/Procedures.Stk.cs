@@ -191,8 +191,9 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// Goods from the table their save fills (usp_STK_Save_Goods): one by @Id, or those of a T3, a level (@LevelId,
-        /// the goods' LevelCode) and a parent (@ParentId) as the BL cache lists them; -100 and -200 (any) filter nothing.
+        /// Goods from the table their save fills (usp_STK_Save_Goods): one by @Id, or those of a T3 (with those of no unit,
+        /// the organisation's, as the goods classes), a level (@LevelId, the goods' LevelCode) and a parent (@ParentId) as
+        /// the BL cache lists them; -100 and -200 (any) filter nothing.
         /// </summary>
         [Procedure("usp_STK_Load_Articles")]
         ProcResult LoadArticles(List<Param> ps, List<Action> undo)
@@ -202,7 +203,7 @@ namespace SqlServerStandIn
             {
                 return new ProcResult();
             }
-            var where = ps.Where(p => p.Column == "Id" || p.Column == "T3Id").ToList();
+            var where = ps.Where(p => p.Column == "Id").ToList();
             foreach (var (param, column) in new[] { ("LevelId", "LevelCode"), ("ParentId", "ParentId") })
             {
                 object v = Value(ps, param);
@@ -211,7 +212,10 @@ namespace SqlServerStandIn
                     where.Add(new Param { Name = "@" + column, Type = typeof(long), Value = v });
                 }
             }
-            return Load(goods, where);
+            object unit = Value(ps, "@T3Id");
+            var rows = Matching(goods, where).Where(r => unit == null || Convert.ToInt64(unit) == -100 || Get(r, "T3Id") == null
+                || Same(Get(r, "T3Id"), ConvertTo(unit, Get(r, "T3Id").GetType()))).ToList();
+            return new ProcResult { Sets = { goods.Select(rows) }, RowCount = rows.Count };
         }
 
         /// <summary>
