@@ -10,10 +10,21 @@ namespace SqlServerStandIn
         /// <summary>
         /// Saves a voucher header into ACC_DOC. A new voucher is dated when it is made (its Date, the date reports
         /// go by), and the answer starts with Id, T3Id and Date, the three columns AccDoc.Save reads by position.
+        /// A voucher of a year (@Year) its unit (@T3Id) has finalized, or a user has locked (ACC_ACTICEYEARS' Final,
+        /// FinalByUser), is refused, as the database's procedures do (update step 4029).
         /// </summary>
         [Procedure("usp_ACC_Save_Doc")]
         ProcResult SaveDoc(List<Param> ps, List<Action> undo)
         {
+            var year = TableNamed("ACC_ACTICEYEARS")?.Rows.FirstOrDefault(y => SameId(Get(y, "T3Id"), Value(ps, "@T3Id")) && SameId(Get(y, "Year"), Value(ps, "@Year")));
+            if (Of(year, "Final") is bool final && final)
+            {
+                throw new SqlError(50000, "سال مالي انتخابي در واحد نهايي شده\u200Fاست.");
+            }
+            if (Of(year, "FinalByUser") is bool locked && locked)
+            {
+                throw new SqlError(50000, "سال مالي انتخابي در واحد توسط کاربر نهايي شده\u200Fاست.");
+            }
             ProcResult saved = Save("ACC_DOC", TableNamed("ACC_DOC"), ps, undo);
             Table docs = TableNamed("ACC_DOC");
             if (docs.Column("Date") == null)
@@ -34,6 +45,7 @@ namespace SqlServerStandIn
         /// <summary>
         /// Saves a voucher row into ACC_DOCROW. The first call of a save is a marker (Id -500) whose @Detail lists
         /// the ids of the voucher's stored rows that are kept ("17,18,20"); the voucher's other rows are deleted.
+        /// A row on an account closed to the voucher's unit (usp_ACC_Load_ChkCodesAccess) is refused.
         /// </summary>
         [Procedure("usp_ACC_Save_DocRow")]
         ProcResult SaveDocRow(List<Param> ps, List<Action> undo)
@@ -41,6 +53,10 @@ namespace SqlServerStandIn
             Table rows = TableNamed("ACC_DOCROW");
             if (!IsNumber(Value(ps, "@Id")) || Convert.ToInt64(Value(ps, "@Id")) != -500)
             {
+                if (!CodeOpenTo(Of(RowById("ACC_DOC", Value(ps, "@DId")), "T3Id"), Value(ps, "@CodeId")))
+                {
+                    throw new SqlError(50000, "امکان ثبت با سرفصل انتخاب شده وجود ندارد.");
+                }
                 return Save("ACC_DOCROW", rows, ps, undo);
             }
             var kept = ((Value(ps, "@Detail") as string) ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(long.Parse).ToList();
@@ -70,7 +86,7 @@ namespace SqlServerStandIn
         /// the debit and credit (Bed, Bes, cash and non-cash together) of the rows of the unit's vouchers
         /// dated before @TDate, and BeforeBed, BeforeBes of those dated before @FDate; the caller takes the
         /// period as the difference. An account is the one of that level whose code starts the row's code.
-        /// Filters kept: @Code (account code start), @DocDetail and @RowDetail (contained), @ShowZeroRemain (false:
+        /// Filters kept: @Code (account code starts, a comma list: any of them), @DocDetail and @RowDetail (contained), @ShowZeroRemain (false:
         /// no account whose debit equals its credit).
         /// </summary>
         [Procedure("usp_Reports_Trz")]
@@ -94,7 +110,8 @@ namespace SqlServerStandIn
             int level = Convert.ToInt32(Value(ps, "@Clevel"));
             var from = (DateTime)Value(ps, "@FDate");
             var to = (DateTime)Value(ps, "@TDate");
-            string code = Value(ps, "@Code") as string ?? "", docDetail = Value(ps, "@DocDetail") as string ?? "", rowDetail = Value(ps, "@RowDetail") as string ?? "";
+            string[] starts = CodeStarts(Value(ps, "@Code"));
+            string docDetail = Value(ps, "@DocDetail") as string ?? "", rowDetail = Value(ps, "@RowDetail") as string ?? "";
             var accounts = codes.Rows.Where(c => Get(c, "Code") is string && IsNumber(Get(c, "Codelevel")) && Convert.ToInt32(Get(c, "Codelevel")) == level).ToList();
             var dates = docs.Rows
                 .Where(d => Same(Get(d, "T3Id"), Value(ps, "@UT3Id")) && Get(d, "Date") is DateTime date && date < to && ((Get(d, "Detail") as string) ?? "").Contains(docDetail))
@@ -105,7 +122,7 @@ namespace SqlServerStandIn
                 string rowCode = codes.Rows.Where(c => Same(Get(c, "Id"), ConvertTo(Get(row, "CodeId"), Get(c, "Id").GetType())))
                     .Select(c => (string)Get(c, "Code")).FirstOrDefault() ?? "";
                 var account = accounts.FirstOrDefault(a => rowCode.StartsWith((string)Get(a, "Code")));
-                if (account == null || !rowCode.StartsWith(code) || !((Get(row, "Detail") as string) ?? "").Contains(rowDetail))
+                if (account == null || !StartsWithAny(rowCode, starts) || !((Get(row, "Detail") as string) ?? "").Contains(rowDetail))
                 {
                     continue;
                 }
@@ -134,22 +151,25 @@ namespace SqlServerStandIn
         /// (code, name) with the debit and credit (cash and non-cash together) of the rows of the unit's (@UT3Id; -1, as
         /// the main form's executive reports ask: every unit's)
         /// vouchers dated in the period (bed, bes: @FDate to @TDate) and before it (bedBefore, besBefore). An account is
-        /// the one of that level whose code starts the row's code. Filters kept: @Code (account code start, its '*'
-        /// dropped), @DocDetail and @RowDetail (contained), @ShowZeroRemain (false: no account whose debit equals its
-        /// credit). The breakdowns (per document, row, detailed account ...) are not written: the plain balance only.
+        /// the one of that level whose code starts the row's code. Filters kept: @Code (account code starts, a comma list,
+        /// any of them; '*' dropped), @DocDetail and @RowDetail (contained), @ShowZeroRemain (false: no line whose debit
+        /// equals its credit). The breakdowns the books ask: @NT1 (a line per account and detailed account: t1Code,
+        /// t1Name), @NEachDoc (per voucher) or @NEachRow (per voucher row: rowNum, rowDetail, rowId), each with the
+        /// voucher's docNo (its DocNo, its Id with @DocDocNoIsDocId, its control code with @DocDocNoIsControlCode),
+        /// docDate, userDate, docDetail, controlCode, dId and unit (t3Id, dT3Code, dT3Name); @NDayBook alone a line per
+        /// day of the period (dayBook, numbered from 1, and docDate). The part before the period is one opening line
+        /// per account (docNo and dayBook 0), first; the book's lines go by account, then date and voucher; the day
+        /// book's (@NDayBook) by date, voucher and account.
         /// </summary>
         [Procedure("USP_ACC_RPT_Balance")]
         ProcResult AccRptBalance(List<Param> ps, List<Action> undo)
         {
-            var set = new ResultSet
-            {
-                Columns =
-                {
-                    new Column { Name = "code", Type = typeof(string) }, new Column { Name = "name", Type = typeof(string) },
-                    new Column { Name = "bed", Type = typeof(long) }, new Column { Name = "bes", Type = typeof(long) },
-                    new Column { Name = "bedBefore", Type = typeof(long) }, new Column { Name = "besBefore", Type = typeof(long) },
-                }
-            };
+            var set = NewSet(("code", typeof(string)), ("name", typeof(string)), ("bed", typeof(long)), ("bes", typeof(long)),
+                ("bedBefore", typeof(long)), ("besBefore", typeof(long)), ("t1Code", typeof(string)), ("t1Name", typeof(string)),
+                ("docNo", typeof(int)), ("docDate", typeof(DateTime)), ("userDate", typeof(DateTime)), ("docDetail", typeof(string)),
+                ("controlCode", typeof(string)), ("dId", typeof(long)), ("t3Id", typeof(int)), ("dT3Code", typeof(string)),
+                ("dT3Name", typeof(string)), ("rowNum", typeof(short)), ("rowDetail", typeof(string)), ("rowId", typeof(long)),
+                ("dayBook", typeof(short)));
             var result = new ProcResult { Sets = { set } };
             Table docs = TableNamed("ACC_DOC"), rows = TableNamed("ACC_DOCROW"), codes = TableNamed("ACC_ACCCODESFULL");
             if (docs == null || rows == null || codes == null)
@@ -159,38 +179,78 @@ namespace SqlServerStandIn
             int level = Convert.ToInt32(Value(ps, "@Clevel"));
             var from = (DateTime)Value(ps, "@FDate");
             var to = (DateTime)Value(ps, "@TDate");
-            string code = (Value(ps, "@Code") as string ?? "").Replace("*", ""), docDetail = Value(ps, "@DocDetail") as string ?? "", rowDetail = Value(ps, "@RowDetail") as string ?? "";
+            string[] starts = CodeStarts(Value(ps, "@Code"));
+            string docDetail = Value(ps, "@DocDetail") as string ?? "", rowDetail = Value(ps, "@RowDetail") as string ?? "";
+            bool Flag(string name) => Value(ps, name) is bool b && b;
+            bool byT1 = Flag("@NT1"), eachRow = Flag("@NEachRow"), eachDoc = Flag("@NEachDoc") || eachRow, dayBook = Flag("@NDayBook");
             var accounts = codes.Rows.Where(c => Get(c, "Code") is string && IsNumber(Get(c, "Codelevel")) && Convert.ToInt32(Get(c, "Codelevel")) == level).ToList();
-            var dates = docs.Rows
+            var vouchers = docs.Rows
                 .Where(d => (Convert.ToInt32(Value(ps, "@UT3Id")) == -1 || Same(Get(d, "T3Id"), Value(ps, "@UT3Id"))) && Get(d, "Date") is DateTime date && date <= to && ((Get(d, "Detail") as string) ?? "").Contains(docDetail))
-                .ToDictionary(d => Convert.ToInt64(Get(d, "Id")), d => (DateTime)Get(d, "Date"));
-            var sums = new Dictionary<Dictionary<string, object>, long[]>();
-            foreach (var row in rows.Rows.Where(r => IsNumber(Get(r, "DId")) && dates.ContainsKey(Convert.ToInt64(Get(r, "DId")))))
+                .ToDictionary(d => Convert.ToInt64(Get(d, "Id")));
+            var lines = new Dictionary<string, (Dictionary<string, object> account, Dictionary<string, object> t1, Dictionary<string, object> doc, Dictionary<string, object> row, long[] sums)>();
+            foreach (var row in rows.Rows.Where(r => IsNumber(Get(r, "DId")) && vouchers.ContainsKey(Convert.ToInt64(Get(r, "DId")))))
             {
                 string rowCode = codes.Rows.Where(c => Same(Get(c, "Id"), ConvertTo(Get(row, "CodeId"), Get(c, "Id").GetType())))
                     .Select(c => (string)Get(c, "Code")).FirstOrDefault() ?? "";
                 var account = accounts.FirstOrDefault(a => rowCode.StartsWith((string)Get(a, "Code")));
-                if (account == null || !rowCode.StartsWith(code) || !((Get(row, "Detail") as string) ?? "").Contains(rowDetail))
+                if (account == null || !StartsWithAny(rowCode, starts) || !((Get(row, "Detail") as string) ?? "").Contains(rowDetail))
                 {
                     continue;
                 }
-                long bed = Amount(row, "Bed") + Amount(row, "NBed"), bes = Amount(row, "Bes") + Amount(row, "NBes");
-                int at = dates[Convert.ToInt64(Get(row, "DId"))] < from ? 2 : 0;
-                if (!sums.TryGetValue(account, out long[] s))
+                var doc = vouchers[Convert.ToInt64(Get(row, "DId"))];
+                bool before = (DateTime)Get(doc, "Date") < from;
+                var t1 = byT1 ? RowById("ACC_T1", Get(row, "T1Id")) : null;
+                // The line: the account (and detailed account); in a breakdown, the voucher (and row) or the day, or the opening.
+                string key = Get(account, "Code") + "|" + Of(t1, "Id") + "|" + (before || !(eachDoc || dayBook) ? "" :
+                    eachDoc ? Get(doc, "Id") + "|" + (eachRow ? Get(row, "Id") : "") : ((DateTime)Get(doc, "Date")).Date.ToString("s"));
+                if (!lines.TryGetValue(key, out var line))
                 {
-                    sums[account] = s = new long[4];
+                    bool apart = (eachDoc || dayBook) && !before;
+                    lines[key] = line = (account, t1, apart ? doc : null, apart && eachRow ? row : null, new long[4]);
                 }
-                s[at] += bed;
-                s[at + 1] += bes;
+                long bed = Amount(row, "Bed") + Amount(row, "NBed"), bes = Amount(row, "Bes") + Amount(row, "NBes");
+                int at = before ? 2 : 0;
+                line.sums[at] += bed;
+                line.sums[at + 1] += bes;
             }
-            bool showZero = Value(ps, "@ShowZeroRemain") is bool b && b;
-            foreach (var kv in sums.Where(kv => showZero || kv.Value[0] + kv.Value[2] != kv.Value[1] + kv.Value[3]).OrderBy(kv => (string)Get(kv.Key, "Code")))
+            bool showZero = Flag("@ShowZeroRemain");
+            DateTime DayOf((Dictionary<string, object> account, Dictionary<string, object> t1, Dictionary<string, object> doc, Dictionary<string, object> row, long[] sums) l) =>
+                l.doc == null ? DateTime.MinValue : ((DateTime)Get(l.doc, "Date")).Date;
+            var kept = lines.Values.Where(l => showZero || l.sums[0] + l.sums[2] != l.sums[1] + l.sums[3]).ToList();
+            var days = kept.Where(l => l.doc != null).Select(DayOf).Distinct().OrderBy(d => d).ToList();
+            var ordered = dayBook
+                ? kept.OrderBy(l => l.doc != null).ThenBy(DayOf).ThenBy(l => Of(l.doc, "Date") as DateTime?).ThenBy(l => Convert.ToInt64(Of(l.doc, "Id") ?? 0L))
+                    .ThenBy(l => (string)Get(l.account, "Code")).ThenBy(l => Convert.ToInt32(Of(l.row, "RowNo") ?? 0))
+                : kept.OrderBy(l => (string)Get(l.account, "Code")).ThenBy(l => Of(l.t1, "Code") as string).ThenBy(l => l.doc != null)
+                    .ThenBy(l => Of(l.doc, "Date") as DateTime?).ThenBy(l => Convert.ToInt64(Of(l.doc, "Id") ?? 0L)).ThenBy(l => Convert.ToInt32(Of(l.row, "RowNo") ?? 0));
+            foreach (var l in ordered)
             {
-                set.Rows.Add(new object[] { Get(kv.Key, "Code"), Get(kv.Key, "Name"), kv.Value[0], kv.Value[1], kv.Value[2], kv.Value[3] });
+                var unit = RowById("ORG_T3", Of(l.doc, "T3Id"));
+                string control = ((Of(l.doc, "ControlCode") as string) ?? "").Trim();
+                if (l.doc != null && Flag("@DocDocNoIsControlCode") && !control.All(char.IsDigit))
+                {
+                    throw new SqlError(245, "Conversion failed when converting the nvarchar value '" + control + "' to data type int.");
+                }
+                object docNo = l.doc == null ? 0 : Flag("@DocDocNoIsDocId") ? Get(l.doc, "Id")
+                    : Flag("@DocDocNoIsControlCode") ? (control.Length > 0 ? long.Parse(control) : 0) : Get(l.doc, "DocNo") ?? 0;
+                set.Rows.Add(new object[]
+                {
+                    Get(l.account, "Code"), Get(l.account, "Name"), l.sums[0], l.sums[1], l.sums[2], l.sums[3], Of(l.t1, "Code"), Of(l.t1, "Name"),
+                    Convert.ToInt32(docNo), Of(l.doc, "Date"), Of(l.doc, "UserDate") ?? Of(l.doc, "Date"), Of(l.doc, "Detail"), Of(l.doc, "ControlCode"),
+                    Of(l.doc, "Id") == null ? null : (object)Convert.ToInt64(Get(l.doc, "Id")), Of(l.doc, "T3Id"), Of(unit, "Code"), Of(unit, "Name"),
+                    l.row == null ? null : (object)Convert.ToInt16(Get(l.row, "RowNo")), Of(l.row, "Detail"),
+                    l.row == null ? null : (object)Convert.ToInt64(Get(l.row, "Id")), (short)(dayBook && l.doc != null ? days.IndexOf(DayOf(l)) + 1 : 0),
+                });
             }
             result.RowCount = set.Rows.Count;
             return result;
         }
+
+        /// <summary>The code starts of a comma list of account codes ('*' dropped); an empty list names every code.</summary>
+        static string[] CodeStarts(object list) =>
+            ((list as string) ?? "").Replace("*", "").Split(',').Select(c => c.Trim()).Where(c => c.Length > 0).ToArray();
+
+        static bool StartsWithAny(string code, string[] starts) => starts.Length == 0 || starts.Any(code.StartsWith);
 
         /// <summary>
         /// The chart of accounts as the BL's cache reads it, a level at a time: @LevelId is the level (column Codelevel,
@@ -211,16 +271,19 @@ namespace SqlServerStandIn
         [Procedure("usp_ACC_Load_ChkCodesAccess")]
         ProcResult LoadChkCodesAccess(List<Param> ps, List<Action> undo)
         {
-            Table codes = TableNamed("ACC_ACCCODESFULL"), restrictions = TableNamed("ACC_CODESRESTRICTION"), access = TableNamed("ACC_CODESACCESS");
-            string code = codes?.Rows.Where(c => Same(Get(c, "Id"), ConvertTo(Value(ps, "@AccCodeId"), Get(c, "Id")?.GetType() ?? typeof(int))))
-                .Select(c => Get(c, "Code") as string).FirstOrDefault() ?? "";
+            var set = new ResultSet { Columns = { new Column { Name = "Access", Type = typeof(bool) } } };
+            set.Rows.Add(new object[] { CodeOpenTo(Value(ps, "@T3Id"), Value(ps, "@AccCodeId")) });
+            return new ProcResult { Sets = { set }, RowCount = 1 };
+        }
+
+        bool CodeOpenTo(object t3Id, object accCodeId)
+        {
+            Table restrictions = TableNamed("ACC_CODESRESTRICTION"), access = TableNamed("ACC_CODESACCESS");
+            string code = Of(RowById("ACC_ACCCODESFULL", accCodeId), "Code") as string ?? "";
             var types = restrictions == null ? new List<object>() : restrictions.Rows
                 .Where(r => Get(r, "AccCode") is string ac && ac != "" && code.StartsWith(ac)).Select(r => Get(r, "RestrictionType")).ToList();
-            bool refused = access != null && access.Rows.Any(a => Same(Get(a, "T3Id"), ConvertTo(Value(ps, "@T3Id"), typeof(int)))
-                && types.Any(t => Same(Convert.ToInt32(Get(a, "RestrictionType")), Convert.ToInt32(t))) && Get(a, "Available") is bool b && !b);
-            var set = new ResultSet { Columns = { new Column { Name = "Access", Type = typeof(bool) } } };
-            set.Rows.Add(new object[] { !refused });
-            return new ProcResult { Sets = { set }, RowCount = 1 };
+            return access == null || !access.Rows.Any(a => SameId(Get(a, "T3Id"), t3Id)
+                && types.Any(t => SameId(Get(a, "RestrictionType"), t)) && Get(a, "Available") is bool b && !b);
         }
 
         /// <summary>
@@ -252,6 +315,183 @@ namespace SqlServerStandIn
             result.Sets.Add(t1s.Select(rows));
             result.RowCount = rows.Count;
             return result;
+        }
+
+        /// <summary>
+        /// Saves the signatures printed under a unit's vouchers (SignCreator.UpdateSignature, which sends no @Id): a unit
+        /// has one set, which a save replaces (ACC_VOUCHERSIGNATURE, read by usp_ACC_Load_VoucherSignature's @T3Id).
+        /// </summary>
+        [Procedure("usp_ACC_Save_VoucherSignature")]
+        ProcResult SaveVoucherSignature(List<Param> ps, List<Action> undo)
+        {
+            Table signs = TableNamed("ACC_VOUCHERSIGNATURE");
+            object id = signs?.Rows.Where(r => SameId(Get(r, "T3Id"), Value(ps, "@T3Id"))).Select(r => Get(r, "Id")).FirstOrDefault();
+            return Save("ACC_VOUCHERSIGNATURE", signs, ps.Concat(new[] { new Param { Name = "@Id", Type = typeof(int), Value = id } }).ToList(), undo);
+        }
+
+        /// <summary>
+        /// The rows of template @ParentId (ACC_DOCSHABLONROW, as usp_ACC_Save_DocShablonRow keeps them), in their order,
+        /// with the account saved as @CodeId under the field DocShablonRow reads it by: MCodeId for an account of the
+        /// auxiliary level (CodeIdLevelIsMoein), else JCodeId; the other one -1.
+        /// </summary>
+        [Procedure("usp_ACC_Load_DocShablonRows")]
+        ProcResult LoadDocShablonRows(List<Param> ps, List<Action> undo)
+        {
+            Table rows = TableNamed("ACC_DOCSHABLONROW");
+            var result = new ProcResult();
+            if (rows == null) return result;
+            var found = rows.Rows.Where(r => SameId(Get(r, "ParentId"), Value(ps, "@ParentId"))).OrderBy(r => Convert.ToInt64(Get(r, "Id"))).ToList();
+            ResultSet set = rows.Select(found);
+            set.Columns.AddRange(new[] { new Column { Name = "MCodeId", Type = typeof(int) }, new Column { Name = "JCodeId", Type = typeof(int) } });
+            for (int i = 0; i < found.Count; i++)
+            {
+                bool moein = Get(found[i], "CodeIdLevelIsMoein") is bool b && b;
+                object code = Get(found[i], "CodeId") ?? -1;
+                set.Rows[i] = set.Rows[i].Concat(new[] { moein ? code : -1, moein ? -1 : code }).ToArray();
+            }
+            result.Sets.Add(set);
+            result.RowCount = found.Count;
+            return result;
+        }
+
+        /// <summary>
+        /// The account control sheet (AccountControl.LoadAndSetRows): the rows of unit @T3Id's vouchers of year @YY on
+        /// account @CodeId or an account under it (its code starts with the account's), of detailed account @T1Id when
+        /// @IsT1, with a cash part only when @NDocOnly, of numbered vouchers (DocNo above 0) unless @WithPreDoc; by date,
+        /// voucher and row, numbered from 1 (rowNum), with the voucher's dId, docType, docNo, date and detail and the
+        /// row's rId, rowNo, rDetail, bed, bes, nBed and nBes.
+        /// </summary>
+        [Procedure("usp_ACC_Load_AccountControlData")]
+        ProcResult LoadAccountControlData(List<Param> ps, List<Action> undo)
+        {
+            var set = NewSet(("rowNum", typeof(int)), ("dId", typeof(long)), ("docType", typeof(byte)), ("docNo", typeof(int)), ("date", typeof(DateTime)),
+                ("detail", typeof(string)), ("rId", typeof(long)), ("rowNo", typeof(int)), ("rDetail", typeof(string)),
+                ("bed", typeof(double)), ("bes", typeof(double)), ("nBed", typeof(double)), ("nBes", typeof(double)));
+            Table docs = TableNamed("ACC_DOC"), rows = TableNamed("ACC_DOCROW");
+            string code = Of(RowById("ACC_ACCCODESFULL", Value(ps, "@CodeId")), "Code") as string;
+            if (docs == null || rows == null || code == null)
+            {
+                return new ProcResult { Sets = { set } };
+            }
+            bool withPre = Value(ps, "@WithPreDoc") is bool p && p, cashOnly = Value(ps, "@NDocOnly") is bool n && n, byT1 = Value(ps, "@IsT1") is bool t && t;
+            var vouchers = docs.Rows.Where(d => SameId(Get(d, "T3Id"), Value(ps, "@T3Id")) && SameId(Get(d, "Year"), Value(ps, "@YY"))
+                && (withPre || IsNumber(Get(d, "DocNo")) && Convert.ToInt64(Get(d, "DocNo")) > 0)).ToDictionary(d => Convert.ToInt64(Get(d, "Id")));
+            var found = rows.Rows.Where(r => IsNumber(Get(r, "DId")) && vouchers.ContainsKey(Convert.ToInt64(Get(r, "DId")))
+                    && (Of(RowById("ACC_ACCCODESFULL", Get(r, "CodeId")), "Code") as string ?? "").StartsWith(code)
+                    && (!byT1 || SameId(Get(r, "T1Id"), Value(ps, "@T1Id"))) && (!cashOnly || Amount(r, "NBed") != 0 || Amount(r, "NBes") != 0))
+                .Select(r => (doc: vouchers[Convert.ToInt64(Get(r, "DId"))], row: r))
+                .OrderBy(x => Get(x.doc, "Date") as DateTime?).ThenBy(x => Convert.ToInt64(Get(x.doc, "Id"))).ThenBy(x => Convert.ToInt32(Get(x.row, "RowNo") ?? 0)).ToList();
+            foreach (var (doc, row) in found)
+            {
+                set.Rows.Add(new object[]
+                {
+                    set.Rows.Count + 1, Convert.ToInt64(Get(doc, "Id")), Get(doc, "DocType") == null ? null : (object)Convert.ToByte(Get(doc, "DocType")),
+                    Convert.ToInt32(Get(doc, "DocNo") ?? 0), Get(doc, "Date"), Get(doc, "Detail"), Convert.ToInt64(Get(row, "Id")),
+                    Convert.ToInt32(Get(row, "RowNo") ?? 0), Get(row, "Detail"), (double)Amount(row, "Bed"), (double)Amount(row, "Bes"),
+                    (double)Amount(row, "NBed"), (double)Amount(row, "NBes"),
+                });
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// The units' access to the accounts of restriction type @RestrictionType (AccDocRestriction.LoadAccCodesAccess):
+        /// a row for unit @T3Id and each unit under it (ORG_T3's PId), with its code and name and whether it may write
+        /// those accounts (Available: as saved for the type and unit, else allowed).
+        /// </summary>
+        [Procedure("usp_ACC_Load_CodesAccess")]
+        ProcResult LoadCodesAccess(List<Param> ps, List<Action> undo)
+        {
+            var set = NewSet(("RestrictionType", typeof(byte)), ("T3Id", typeof(int)), ("T3Code", typeof(string)), ("T3Name", typeof(string)), ("Available", typeof(bool)));
+            Table access = TableNamed("ACC_CODESACCESS");
+            foreach (var unit in UnitAndBelow(Value(ps, "@T3Id")))
+            {
+                var stored = access?.Rows.FirstOrDefault(a => SameId(Get(a, "T3Id"), Get(unit, "Id")) && SameId(Get(a, "RestrictionType"), Value(ps, "@RestrictionType")));
+                set.Rows.Add(new object[] { Convert.ToByte(Value(ps, "@RestrictionType")), Convert.ToInt32(Get(unit, "Id")), Get(unit, "Code"), Get(unit, "Name"),
+                    Of(stored, "Available") as bool? ?? true });
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>Unit t3Id (ORG_T3) and the units under it (by PId), by code.</summary>
+        List<Dictionary<string, object>> UnitAndBelow(object t3Id)
+        {
+            var ids = new List<object> { t3Id };
+            for (int i = 0; i < ids.Count; i++)
+            {
+                ids.AddRange(TableNamed("ORG_T3")?.Rows.Where(u => SameId(Get(u, "PId"), ids[i]) && !ids.Any(id => SameId(id, Get(u, "Id")))).Select(u => Get(u, "Id")) ?? new object[0]);
+            }
+            return ids.Select(id => RowById("ORG_T3", id)).Where(u => u != null).OrderBy(u => Get(u, "Code") as string).ToList();
+        }
+
+        /// <summary>Whether unit @T3Id may write the accounts of restriction type @RestrictionType (@Available): one row per type and unit, replaced.</summary>
+        [Procedure("usp_ACC_Save_CodesAccess")]
+        ProcResult SaveCodesAccess(List<Param> ps, List<Action> undo)
+        {
+            Table access = TableNamed("ACC_CODESACCESS");
+            object id = access?.Rows.Where(a => SameId(Get(a, "T3Id"), Value(ps, "@T3Id")) && SameId(Get(a, "RestrictionType"), Value(ps, "@RestrictionType")))
+                .Select(a => Get(a, "Id")).FirstOrDefault();
+            return Save("ACC_CODESACCESS", access, ps.Concat(new[] { new Param { Name = "@Id", Type = typeof(int), Value = id } }).ToList(), undo);
+        }
+
+        /// <summary>The years of unit @UserT3Id (ACC_ACTICEYEARS) with their lock by a user (FinalByUser), for user @UserId to set.</summary>
+        [Procedure("USP_ACC_LOAD_FinalYearByUserData")]
+        ProcResult LoadFinalYearByUserData(List<Param> ps, List<Action> undo)
+        {
+            Table years = TableNamed("ACC_ACTICEYEARS");
+            var found = years?.Rows.Where(y => SameId(Get(y, "T3Id"), Value(ps, "@UserT3Id"))).OrderBy(y => Convert.ToInt32(Get(y, "Year"))).ToList();
+            return years == null ? new ProcResult() : new ProcResult { Sets = { years.Select(found) }, RowCount = found.Count };
+        }
+
+        /// <summary>Locks (@FinalByU) or unlocks year @Year of unit @T3Id (ACC_ACTICEYEARS' FinalByUser); usp_ACC_Save_Doc then refuses its vouchers.</summary>
+        [Procedure("USP_ACC_SAVE_FinalYearByUser")]
+        ProcResult SaveFinalYearByUser(List<Param> ps, List<Action> undo)
+        {
+            Table years = TableNamed("ACC_ACTICEYEARS");
+            var found = years?.Rows.Where(y => SameId(Get(y, "T3Id"), Value(ps, "@T3Id")) && SameId(Get(y, "Year"), Value(ps, "@Year"))).ToList() ?? new List<Dictionary<string, object>>();
+            foreach (var year in found)
+            {
+                SetValue(years, year, "FinalByUser", Convert.ToBoolean(Value(ps, "@FinalByU")), undo);
+            }
+            return new ProcResult { RowCount = found.Count };
+        }
+
+        /// <summary>The categories of asset detailed accounts (ACC_ACCRUALT1CATEGORY): @Id 0 (AccrualT1Category's call), every one; else that one.</summary>
+        [Procedure("usp_ACC_Load_AccrualT1Category")]
+        ProcResult LoadAccrualT1Category(List<Param> ps, List<Action> undo)
+        {
+            Table categories = TableNamed("ACC_ACCRUALT1CATEGORY");
+            var found = categories?.Rows.Where(c => SameId(Value(ps, "@Id"), 0) || SameId(Get(c, "Id"), Value(ps, "@Id"))).ToList();
+            return categories == null ? new ProcResult() : new ProcResult { Sets = { categories.Select(found) }, RowCount = found.Count };
+        }
+
+        /// <summary>
+        /// Makes detailed account @T1Id equivalent to asset detailed account @AccrualT1Id in category @CategoryId
+        /// (ACC_ACCRUALT1MAP): a detailed account has one equivalent in a category, which a save replaces.
+        /// </summary>
+        [Procedure("usp_ACC_Save_AccrualT1Map")]
+        ProcResult SaveAccrualT1Map(List<Param> ps, List<Action> undo)
+        {
+            Table maps = TableNamed("ACC_ACCRUALT1MAP");
+            object id = maps?.Rows.Where(m => SameId(Get(m, "CategoryId"), Value(ps, "@CategoryId")) && SameId(Get(m, "T1Id"), Value(ps, "@T1Id")))
+                .Select(m => Get(m, "Id")).FirstOrDefault();
+            return Save("ACC_ACCRUALT1MAP", maps, ps.Concat(new[] { new Param { Name = "@Id", Type = typeof(long), Value = id } }).ToList(), undo);
+        }
+
+        /// <summary>
+        /// The detailed accounts (ACC_T1) made equivalent to asset detailed account @AccrualT1Id in category @CategoryId
+        /// (ACC_ACCRUALT1MAP), of unit @T3Id or of every unit (T3Id below 1), by code.
+        /// </summary>
+        [Procedure("usp_ACC_Load_T1ByAccrualId")]
+        ProcResult LoadT1ByAccrualId(List<Param> ps, List<Action> undo)
+        {
+            Table maps = TableNamed("ACC_ACCRUALT1MAP"), t1s = TableNamed("ACC_T1");
+            if (maps == null || t1s == null) return new ProcResult();
+            var mapped = maps.Rows.Where(m => SameId(Get(m, "CategoryId"), Value(ps, "@CategoryId")) && SameId(Get(m, "AccrualT1Id"), Value(ps, "@AccrualT1Id")))
+                .Select(m => Get(m, "T1Id")).ToList();
+            var found = t1s.Rows.Where(t => mapped.Any(id => SameId(id, Get(t, "Id"))) && IsNumber(Get(t, "T3Id"))
+                && (SameId(Get(t, "T3Id"), Value(ps, "@T3Id")) || Convert.ToInt64(Get(t, "T3Id")) < 1)).OrderBy(t => Get(t, "Code") as string).ToList();
+            return new ProcResult { Sets = { t1s.Select(found) }, RowCount = found.Count };
         }
 
         /// <summary>An amount of a voucher row in whole units (the report's columns are bigint); NULL is 0.</summary>
