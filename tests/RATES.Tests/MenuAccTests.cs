@@ -7,10 +7,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraNavBar;
 using RATES.BL.Acc;
+using RATES.BL;
 using RATES.BL.Acc.Enums;
 using RATES.BL.Cache;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
+using RATES.BL.RPT.ACC;
 using RATES.Controls;
 using RATES.DAL.Helper;
 using RATES.Forms;
@@ -99,7 +101,10 @@ namespace RATES.Tests
         /// Clicks the item; the first dialog it shows is handed to onDialog (which closes it unless it says it did)
         /// and described: its type and title, or for the report setup the title of the report preset in it.
         /// </summary>
-        string Open(string item, Func<Form, bool> onDialog = null)
+        string Open(string item, Func<Form, bool> onDialog = null) => WhenDialog(() => Click(item), onDialog);
+
+        /// <summary>As Open, for what the action shows.</summary>
+        string WhenDialog(Action show, Func<Form, bool> onDialog)
         {
             string seen = null;
             bool shown = false;
@@ -124,7 +129,7 @@ namespace RATES.Tests
                 }
             };
             timer.Start();
-            Click(item);
+            show();
             timer.Dispose();
             return seen;
         }
@@ -388,6 +393,277 @@ namespace RATES.Tests
             Assert.True(reversing.Id <= 0);
             Assert.Contains("شناسه  " + id, reversing.Detail);
             Assert.Equal(new[] { -4100d, 4100d }, reversing.Rows.Select(r => r.Bed + r.NBed - r.Bes - r.NBes));
+        }
+
+        // The accounting jobs of the menu's screens over the stand-in's written procedures (issues 51 and 48).
+
+        /// <summary>An account of the chart, with the levels above it that the chart lacks; its id.</summary>
+        internal static int SeedAccount(string code, string name)
+        {
+            int parentId = -100;
+            foreach (string part in AccCode.LevelLength.Where(l => l <= code.Length).Select(l => code.Substring(0, l)))
+            {
+                DataContainer found = DALCaller.DoExecute(10301, "usp_ACC_Load_ACCCodesFull", new SP_Parameter("@Code", ParamType.NVarChar, part));
+                if (found.Data.Count == 0)
+                    found = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
+                        new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, part),
+                        new SP_Parameter("@Name", ParamType.NVarChar, name + " " + part),
+                        new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(part.Length)), new SP_Parameter("@ParentId", ParamType.Int, parentId));
+                parentId = (int)found.GetCurrent()["Id"].Value;
+            }
+            CacheControl.ClearAllCachedData();      // the APS reads the chart with the accounts just added
+            return parentId;
+        }
+
+        /// <summary>A voucher entered row by row in the editor the menu opens, and saved: its id (below 1 when refused); the editor's messages in said.</summary>
+        long EnterVoucher(string detail, List<string> said, params (string code, double amount, bool debit)[] rows)
+        {
+            AssertOpensInHost("nv_ACC_CreateDoc", "UC_ACC_DocCreator");
+            var editor = (UC_ACC_DocCreator)host.Current;
+            editor.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) =>
+            {
+                said.Add(m);
+                if (t == MessageType.Question) r = DialogResult.Yes;
+            };
+            Named<TextEdit>(editor, "D_TxtDocDetail").Text = detail;
+            for (int i = 0; i < rows.Length; i++)
+            {
+                if (i > 0)
+                    ClickBarItem(editor, "رديف جديد");
+                EnterRow(editor, rows[i].code, rows[i].amount, rows[i].debit);
+            }
+            ClickBarItem(editor, "ذخيره");
+            messages.Clear();                       // the editor's question and notice reach the main form too
+            CacheControl.Refresh();                 // the APS's timed look at the lists the save marked as changed
+            return editor.DocInForm.Id;
+        }
+
+        /// <summary>
+        /// Picks an item in a folder picker: its folder in the tree (opening the folders above it, each selected loads its
+        /// children), then its row in the grid, then the select button (a dialog's timer calls it: nothing may throw).
+        /// </summary>
+        static void PickInFolder(Form picker, int folderId, Func<object, bool> isItem)
+        {
+            TreeView tree = Named<TreeView>(picker, "trvFolders");
+            var opened = new HashSet<TreeNode>();
+            void Select(TreeNode node)
+            {
+                tree.SelectedNode = null;           // a click on another node first: the picker may have chosen this one already
+                tree.SelectedNode = node;
+                Application.DoEvents();
+            }
+            TreeNode folder;
+            while ((folder = Nodes(tree.Nodes).FirstOrDefault(n => (n.Tag as RATES.BL.Folders)?.Id == folderId)) == null
+                && Nodes(tree.Nodes).FirstOrDefault(n => opened.Add(n)) is TreeNode next)
+                Select(next);
+            if (tree.SelectedNode != folder)
+                Select(folder);
+            else
+                Named<SimpleButton>(picker, "btnRefresh").PerformClick();     // chosen by the picker as it opened, its items not listed yet
+            ColumnView items = (ColumnView)Named<DevExpress.XtraGrid.GridControl>(picker, "grdData").MainView;
+            items.FocusedRowHandle = Enumerable.Range(0, items.DataRowCount).Where(i => isItem(items.GetRow(i))).DefaultIfEmpty(-1).First();
+            Named<SimpleButton>(picker, "btnSelect").PerformClick();
+        }
+
+        static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
+
+        /// <summary>
+        /// Clicks a report item and submits its setup for the vouchers of the period (today) whose description holds
+        /// detail, on accounts starting with code, numbered by their ids (they are drafts, not numbered yet), shown in a
+        /// grid: the lines of the report in the host.
+        /// </summary>
+        List<ACCBalanceRow> Report(string item, string code, string detail)
+        {
+            string today = HSDate.Now.ToString();
+            Assert.StartsWith("frmAccBalanceCreator: ", Open(item, setup =>
+            {
+                Named<Control>(setup, "ab_DateFrom").Text = today;
+                Named<Control>(setup, "ab_ToDate").Text = today;
+                Named<Control>(setup, "ab_DocDetail").Text = detail;
+                Named<Control>(setup, "abAccCodeCode").Text = code;
+                Named<CheckEdit>(setup, "ab_chkDocNoIsDocId").Checked = true;
+                Named<CheckEdit>(setup, "chkShowByGrd").Checked = true;
+                Named<SimpleButton>(setup, "btnSubmit").PerformClick();
+                return true;
+            }));
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            ColumnView lines = (ColumnView)Named<DevExpress.XtraGrid.GridControl>(host.Current, "grd").MainView;
+            return Enumerable.Range(0, lines.DataRowCount).Select(i => (ACCBalanceRow)lines.GetRow(i)).ToList();
+        }
+
+        [Fact]
+        public void Books_TheLedgerShowsEachVoucherOfTheAccount_AndTheJournalListsThemByDate()
+        {
+            string detail = "دفتر منو " + Guid.NewGuid().ToString("N"), today = HSDate.Now.ToString();
+            var said = new List<string>();
+            long first = EnterVoucher(detail, said, ("800101", 5100, true), ("100201", 5100, false));
+            long second = EnterVoucher(detail, said, ("800101", 2300, true), ("100201", 2300, false));
+            Assert.True(first > 0 && second > 0, string.Join(" | ", said));
+
+            List<ACCBalanceRow> ledger = Report("nv_ACC_RPT_BooksL2", "8001", detail);
+            Assert.Equal("UC_ACC_RPT_ACCBook", host.Current.GetType().Name);
+            Assert.Equal(new[] { (first, "8001", today, 5100L, 0L), (second, "8001", today, 2300L, 0L) },
+                ledger.Select(l => ((long)l.DocNo, l.RealCode, l.UsableDocDate, l.BedChanges, l.BesChanges)));
+            Assert.Equal(new[] { 5100L, 7400L }, ledger.Select(l => l.BedRemainToThisRow));
+
+            List<ACCBalanceRow> journal = Report("nv_ACC_RPT_DailyBook", "", detail);
+            Assert.Equal("UC_ACC_RPT_DaysBook", host.Current.GetType().Name);
+            Assert.Equal(new[] { (first, "10", 0L, 5100L), (first, "80", 5100L, 0L), (second, "10", 0L, 2300L), (second, "80", 2300L, 0L) },
+                journal.Select(l => ((long)l.DocNo, l.RealCode, l.BedChanges, l.BesChanges)));
+            Assert.All(journal, l => Assert.Equal(today, l.UsableDocDate));
+        }
+
+        [Fact]
+        public void Signatures_ASecondSetSaved_ReplacesTheFirstOnReopening()
+        {
+            foreach (string set in new[] { "اول", "دوم", null })
+            {
+                AssertOpensInHost("nv_SYS_iSignatureCreator", "UC_ACC_Signatures");
+                if (set == null)
+                    break;
+                for (int i = 1; i <= 6; i++)
+                {
+                    Named<TextEdit>(host.Current, "txtSign" + i + "Title").Text = "سمت " + set + " " + i;
+                    Named<TextEdit>(host.Current, "txtSign" + i + "Name").Text = "نام " + set + " " + i;
+                }
+                Named<SimpleButton>(host.Current, "btnSave").PerformClick();
+                Assert.Contains(messages, m => m.Contains("امضاهاي سند ذخيره شد"));
+                messages.Clear();
+                host.Current.Close();
+            }
+            Assert.Equal(Enumerable.Range(1, 6).Select(i => ("سمت دوم " + i, "نام دوم " + i)),
+                Enumerable.Range(1, 6).Select(i => (Named<TextEdit>(host.Current, "txtSign" + i + "Title").Text, Named<TextEdit>(host.Current, "txtSign" + i + "Name").Text)));
+        }
+
+        [Fact]
+        public void Template_AVoucherMadeFromAThreeRowTemplate_CarriesItsAccountsAndSaves()
+        {
+            var folder = new RATES.BL.Folders(1, -1, typeof(DocShablon)) { Name = "الگوهاي منو" };
+            Assert.True(folder.Save(1));
+            var shablon = new DocShablon(folder.Id, "الگوي سه رديفي منو", 1);
+            string[] codes = { "800101", "200101", "100201" };
+            for (int i = 0; i < codes.Length; i++)
+            {
+                DocShablonRow row = i == 0 ? shablon.Rows()[0] : shablon.GetNewRow();
+                row.ACCCode = AccCode.LoadByCode(codes[i]);
+                row.IsBed = i < 2;
+                row.IsAuto = i == 2;
+            }
+            Assert.True(shablon.Save(1));
+
+            Assert.StartsWith("frm_ACC_ShablonSelector: ", Open("nv_ACC_UseShablon", picker =>
+            {
+                PickInFolder(picker, folder.Id, item => (item as DocShablon)?.Id == shablon.Id);
+                return true;
+            }));
+            var byShablon = Assert.IsType<UC_ACC_DocByShablon>(host.Current);
+            DataGridView grid = Named<DataGridView>(byShablon, "grdRows");
+            grid.Rows[0].Cells["colValue"].Value = 1200d;
+            grid.Rows[1].Cells["colValue"].Value = 800d;
+            Named<TELVEVIO.UI.Controls.XtraEditors.SimpleButton_>(byShablon, "btnCreateDoc").PerformClick();
+
+            var editor = Assert.IsType<UC_ACC_DocCreator>(host.Current);
+            var said = new List<string>();
+            editor.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => { said.Add(m); if (t == MessageType.Question) r = DialogResult.Yes; };
+            ClickBarItem(editor, "ذخيره");
+            Assert.Contains(said, m => m.Contains("ذخيره شد"));
+            Assert.True(editor.DocInForm.Id > 0);
+            Assert.Equal(codes.Zip(new[] { 1200d, 800d, -2000d }, (code, value) => (code, value)),
+                editor.DocInForm.Rows.Select(r => (r.ACCCode.Code, r.Bed + r.NBed - r.Bes - r.NBes)));
+        }
+
+        [Fact]
+        public void AccountControl_ListsTheRowsOfTwoVouchersOnTheAccount()
+        {
+            var said = new List<string>();
+            long[] ids = { EnterVoucher("كنترل حساب منو", said, ("200101", 6100, true), ("100201", 6100, false)),
+                EnterVoucher("كنترل حساب منو", said, ("200101", 3700, true), ("100201", 3700, false)) };
+            Assert.All(ids, id => Assert.True(id > 0, string.Join(" | ", said)));
+
+            AssertOpensInHost("ni_AUD_CodeControl", "UC_ACC_AccountControl");
+            Named<TextBox>(host.Current, "txtCode").Text = "200101";
+            Named<CheckBox>(host.Current, "chkWithPreDocs").Checked = true;     // the vouchers are drafts: not numbered yet
+            Named<TELVEVIO.UI.Controls.XtraEditors.SimpleButton_>(host.Current, "btnShow").PerformClick();
+
+            var rows = Named<DataGridView>(host.Current, "grdRows").Rows.Cast<DataGridViewRow>()
+                .Select(r => (RATES.BL.Acc.RPT.AccountControlRows)r.DataBoundItem).Where(r => ids.Contains(r.DId)).ToList();
+            Assert.Equal(new[] { (ids[0], 6100d, 0d), (ids[1], 3700d, 0d) }, rows.Select(r => (r.DId, r.Bed, r.Bes)));
+            Assert.All(rows, r => Assert.Equal(HSDate.Now.ToString(), r.DocDateStr));
+        }
+
+        [Fact]
+        public void CodeRestrictions_ListTheUnitsForABudgetCode_AndAClosedUnitsVoucherRowIsRefused()
+        {
+            SeedAccount("320101", "بودجه منو");
+            DALCaller.DoExecute(10301, "usp_ACC_Save_CodesRestriction", new SP_Parameter("@Id", ParamType.Int, -1),
+                new SP_Parameter("@RestrictionType", ParamType.TinyInt, RestrictionType.Budget.Index),
+                new SP_Parameter("@AccCode", ParamType.NVarChar, "320101"), new SP_Parameter("@AccName", ParamType.NVarChar, "بودجه منو 320101"));
+
+            AssertOpensInHost("ni_Acc_AccDocSetting", "UC_ACC_CodeRestrictions");
+            Named<ComboBoxEdit>(host.Current, "cmbType").SelectedItem = RestrictionType.Budget;
+            ColumnView codes = (ColumnView)Named<DevExpress.XtraGrid.GridControl>(host.Current, "grdCodes").MainView;
+            Assert.Contains("320101", Enumerable.Range(0, codes.DataRowCount).Select(i => ((AccDocRestriction)codes.GetRow(i)).AccCode));
+            ColumnView units = (ColumnView)Named<DevExpress.XtraGrid.GridControl>(host.Current, "grdAccess").MainView;
+            Assert.Equal(new[] { ("001", true), ("001001", true) }, Enumerable.Range(0, units.DataRowCount)
+                .Select(i => (AccDocRestriction)units.GetRow(i)).Select(u => (u.T3Code, u.Available)));
+            units.SetRowCellValue(0, "Available", false);                       // the head office, the user's unit
+            Named<SimpleButton>(host.Current, "btnSave").PerformClick();
+            Assert.Contains(messages, m => m.Contains("ذخيره اطلاعات با موفقيت انجام شد"));
+            messages.Clear();
+
+            var said = new List<string>();
+            Assert.True(EnterVoucher("محدوديت منو", said, ("320101", 900, true), ("100201", 900, false)) < 1);
+            Assert.Contains(said, m => m.Contains("امکان ثبت با سرفصل انتخاب شده وجود ندارد"));
+        }
+
+        [Fact]
+        public void YearLock_ListsTheYears_AndALockedYearRefusesTheUsersVoucher()
+        {
+            AssertOpensInHost("ni_ACC_CAY_LockYearByUser", "UC_ACC_LockYearByUser");
+            DataGridView years = Named<DataGridView>(host.Current, "grdYears");
+            Assert.Equal(new[] { "1402", "1403" }, years.Rows.Cast<DataGridViewRow>().Select(r => ((ActiceYears)r.DataBoundItem).YearStr));
+            try
+            {
+                years.Rows.Cast<DataGridViewRow>().Single(r => ((ActiceYears)r.DataBoundItem).Year == 3).Cells["colFinalByUser"].Value = true;
+                Named<TELVEVIO.UI.Controls.XtraEditors.SimpleButton_>(host.Current, "btnSave").PerformClick();
+                messages.Clear();
+
+                var said = new List<string>();
+                Assert.True(EnterVoucher("سال قفل منو", said, ("800101", 700, true), ("100201", 700, false)) < 1);
+                Assert.Contains(said, m => m.Contains("توسط کاربر نهايي شده"));
+            }
+            finally
+            {
+                List<ActiceYears> all = ActiceYears.LoadYearForSetFinalByUser(1, 1);
+                all.Single(y => y.Year == 3).FinalByUser = false;
+                ActiceYears.SAVEFinalYearByUser(all, 1);
+            }
+        }
+
+        [Fact]
+        public void AccrualMap_ASavedCategoryIsListed_AndTakesTwoDetailedAccounts()
+        {
+            DataContainer category = DALCaller.DoExecute(10301, "usp_ACC_Save_AccrualT1Category", new SP_Parameter("@Id", ParamType.Int, -1),
+                new SP_Parameter("@CategoryNumber", ParamType.Int, 51), new SP_Parameter("@ExternalNote", ParamType.NVarChar, "اموال منو"));
+            int categoryId = (int)category.GetCurrent()["Id"].Value;
+            DALCaller.DoExecute(10301, "usp_ACC_Save_AccrualT1", new SP_Parameter("@Id", ParamType.BigInt, -1), new SP_Parameter("@CategoryId", ParamType.Int, categoryId),
+                new SP_Parameter("@AccrualT1Id", ParamType.Int, 5101), new SP_Parameter("@Code", ParamType.NVarChar, "5101"), new SP_Parameter("@Name", ParamType.NVarChar, "اثاثه منو"));
+            int[] t1s = { T1.Save(new T1 { Code = "511", Name = "تفصيل معادل منو 1", T3Id = 1, FolderId = 1, Active = true }, 1),
+                T1.Save(new T1 { Code = "512", Name = "تفصيل معادل منو 2", T3Id = 1, FolderId = 1, Active = true }, 1) };
+
+            AssertOpensInHost("ni_ACC_AccrualT1", "UC_ACC_AccrualT1Map");
+            var categories = Named<ComboBox>(host.Current, "cmbCategory");
+            categories.SelectedItem = categories.Items.Cast<AccrualT1Category>().Single(c => c.Id == categoryId);
+            DataGridView accruals = Named<DataGridView>(host.Current, "grdAccrualT1");
+            Assert.Equal(new[] { "5101" }, accruals.Rows.Cast<DataGridViewRow>().Select(r => ((AccrualT1)r.DataBoundItem).Code));
+            accruals.CurrentCell = accruals.Rows[0].Cells[0];
+            foreach (int t1 in t1s)
+                Assert.StartsWith("frmACCT1Selector: ", WhenDialog(Named<TELVEVIO.UI.Controls.XtraEditors.SimpleButton_>(host.Current, "btnAdd").PerformClick, picker =>
+                {
+                    PickInFolder(picker, 1, item => (item as T1)?.Id == t1);      // the detailed accounts' folder of the starting data, the one the picker opens on
+                    return true;
+                }));
+            Assert.Equal(new[] { "511", "512" }, Named<DataGridView>(host.Current, "grdT1").Rows.Cast<DataGridViewRow>().Select(r => ((T1)r.DataBoundItem).Code));
         }
     }
 }

@@ -314,6 +314,87 @@ namespace RATES.Tests
             Assert.Empty(messages);
         }
 
+        /// <summary>
+        /// Each Reports-tab balance of a list of accounts (frmMain.2.cs: operational incomes "69,...,60", debts by detailed
+        /// account "300101,...", debts by account "311104,311103") shows a voucher on one of them, saved through the BL.
+        /// </summary>
+        [Theory]
+        [InlineData("nbi_BFS_Reports_Incomes_Operational", "600101", "60")]
+        [InlineData("nbi_BFS_Reports_Debts_T1", "300101", "300101")]
+        [InlineData("nbi_BFS_Reports_Debts_AccCode", "311103", "311103")]
+        public void ExecutiveReport_OfAListOfAccounts_ShowsTheAmountOfAVoucherOnOneOfThem(string item, string code, string shown)
+        {
+            var main = Main();
+            MenuAccTests.SeedAccount("311103", "بدهي منو");
+            string detail = "گزارش مديريتي 048 " + Guid.NewGuid().ToString("N"), today = HSDate.Now.ToString();
+            int creditor = T1.Save(new T1 { Code = "50480", Name = "بستانکار منوي مالي", T3Id = 3 }, BELDEVAN.Client.IDofLogedUser);
+            var doc = new AccDoc { Detail = detail, T3Id = 3 };
+            foreach (var (account, bed, bes) in new[] { ("100201", 4810000.0, 0.0), (code, 0.0, 4810000.0) })
+            {
+                AccDocRow row = doc.GetNewAddedRow();
+                row.ACCCode = AccCode.LoadByCode(account);
+                row.T1Id = row.ACCCode.HT ? creditor : -1;
+                row.Bed = bed;
+                row.Bes = bes;
+            }
+            Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, 3));
+
+            Func<string> dialog = WhenShown(setup =>
+            {
+                Find<Control>(setup, "ab_DateFrom").Text = today;
+                Find<Control>(setup, "ab_ToDate").Text = today;
+                Find<Control>(setup, "ab_DocDetail").Text = detail;
+                Find<DevExpress.XtraEditors.SimpleButton>(setup, "btnSubmit").PerformClick();
+            });
+            ClickItem(main, item);
+
+            Assert.Equal("frmAccBalanceCreator", dialog());
+            ColumnView grid = BalanceGrid(main);
+            Assert.Equal(new[] { (shown, 0L, 4810000L) }, Enumerable.Range(0, grid.DataRowCount).Select(i => ((string)grid.GetRowCellValue(i, "RealCode"),
+                (long)grid.GetRowCellValue(i, "BedRemain"), (long)grid.GetRowCellValue(i, "BesRemain"))));
+            Assert.Empty(messages);
+        }
+
+        /// <summary>
+        /// The base dashboard fills its six filters (the user's units, the years, the account groups, the figures' kinds,
+        /// the credit sources and the insurers) and shows the unit's figure of the first group: a voucher of the head
+        /// office saved through the BL debits a cash account, and "نمايش" shows the remain grown by its amount.
+        /// </summary>
+        [Fact]
+        public void BaseDashboard_FillsItsFilters_AndShowsTheFigureOfTheUnitsVouchers()
+        {
+            var main = Main();
+            ClickItem(main, "nbi_BFS_Dashboard_Base");
+            Control screen = Field<MainControler>(main, "mainController1").Current;
+            Assert.Equal("UC_Acc_VB_GeneralDashboard", screen.GetType().Name);
+            string[] Items(string combo) => Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, combo).Properties.Items.Cast<object>().Select(i => i.ToString()).ToArray();
+            Assert.Equal(new[] { "Head Office", "Finance" }, Items("cmbUniversity"));
+            Assert.Equal(new[] { "1403", "1402" }, Items("cmbYear"));
+            Assert.Contains("دارايي‌هاي جاري", Items("cmbReportType"));
+            Assert.Equal(new[] { "مانده", "گردش بدهکار", "گردش بستانکار" }, Items("cmbReportCondition"));
+            Assert.Equal("همه", Items("cmbCreditSource").First());
+            Assert.Equal("همه", Items("cmbInsuranceOrganization").First());
+
+            var grid = (ColumnView)Field<DevExpress.XtraGrid.GridControl>(screen, "grd").MainView;
+            decimal HeadOffice()
+            {
+                Field<TELVEVIO.UI.Controls.XtraEditors.SimpleButton_>(screen, "btLoad").PerformClick();
+                return Enumerable.Range(0, grid.DataRowCount).Select(i => (RATES.BL.Acc.Acc_VB.UniversityAmountSum)grid.GetRow(i)).Single(r => r.T3Code == "001").Amount;
+            }
+            decimal before = HeadOffice();
+            var doc = new AccDoc { Detail = "داشبورد 048", T3Id = 1 };
+            foreach (var (account, bed, bes) in new[] { ("100201", 4820000.0, 0.0), ("600101", 0.0, 4820000.0) })
+            {
+                AccDocRow row = doc.GetNewAddedRow();
+                row.ACCCode = AccCode.LoadByCode(account);
+                row.Bed = bed;
+                row.Bes = bes;
+            }
+            Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, 3));
+            Assert.Equal(before + 4820000, HeadOffice());
+            Assert.Empty(messages);
+        }
+
         /// <summary>The balance grid the report put in the host.</summary>
         static ColumnView BalanceGrid(frmMain main)
         {
