@@ -25,7 +25,7 @@ namespace RATES.Tests
     /// stand-in's menu list holds (credit-code report 334, units' state 354): each visible item, clicked through its nav
     /// link, opens its screen in mainController1, or its window (closed by the test), or tells its message; an
     /// appropriation saved through the allocation screen the menu opened shows in the subordinate units' budget report
-    /// the menu opened.
+    /// the menu opened; the screens the menu opens show their toolbars and keep their drop-down panels hidden until asked.
     /// </summary>
     [Collection("Data server")]
     public sealed class MenuSystemTests : IDisposable
@@ -227,6 +227,45 @@ namespace RATES.Tests
 
         static void ClickBarItem(Control root, string caption) =>
             All(root).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+
+        /// <summary>
+        /// The drop-down panels of the org chart and of the user-access screen stay hidden when the menu opens them; the
+        /// move-unit and add-user buttons show theirs at the first click.
+        /// </summary>
+        [Fact]
+        public void DropDownPanels_HiddenUntilTheirButtonsFirstClick()
+        {
+            var unit = new OrganizationUnit();
+            unit.SetDefaults();
+            unit.Name = "واحد منوي سيستم";
+            unit.OrganizationType = OrganizationType.Administration;
+            Assert.True(unit.Save());
+            Click("ni_ORG_chart");
+            var chart = Assert.IsType<RATES.UI.ORG.Controls.ORGUnitEditor>(host.Current);
+            var move = Field<DevExpress.XtraEditors.PopupContainerControl>(chart, "popChangeUnit");
+            Assert.False(move.Visible);
+            Field<RATES.UI.ORG.Controls.ORGUnitsTrv>(chart, "trv").SelectedObject = unit;     // a unit to move
+            ClickBarItem(chart, "جابه جایی واحد سازمانی");
+            Assert.True(move.Visible);
+
+            Click("ni_SYS_RPTUserAccessWithPMA");
+            var access = Assert.IsType<RATES.UI.ORG.Controls.US_PMA_UserInfo>(host.Current);
+            var add = Field<DevExpress.XtraEditors.PopupContainerControl>(access, "popAddUser");
+            Assert.False(add.Visible || Field<DevExpress.XtraEditors.PopupContainerControl>(access, "popDelUser").Visible);
+            ((IButtonControl)access.Controls.Find("btnAddUser", true).Single()).PerformClick();
+            Assert.True(add.Visible);
+        }
+
+        /// <summary>The credit sources' editor, whose designer gives its bar's dock controls no side, shows its toolbar.</summary>
+        [Fact]
+        public void CreditSourcesEditor_ShowsItsToolbar()
+        {
+            Click("ni_FMS_editT2M");
+            Control screen = Assert.IsType<RATES.UI.CRDT.Controls.UC_CRDT_T2M_CRSC>(host.Current);
+            ToolStrip bar = All(screen).OfType<ToolStrip>().Single(s => s.Items.Cast<ToolStripItem>().Any(i => i.Text == "جديد"));
+            Assert.True(bar.Visible && bar.Parent.Height >= bar.Height && bar.Height > 0);
+            Assert.All(new[] { "جديد", "ويرايش", "حذف" }, caption => Assert.Contains(bar.Items.Cast<ToolStripItem>(), i => i.Text == caption && i.Visible));
+        }
 
         [Fact]
         public void Appropriation_SavedThroughTheMenusScreen_ShowsInTheMenusBudgetReport()
