@@ -118,7 +118,10 @@ namespace RATES.Tests
             Assert.Equal((3, 1200d, 1000d, (byte)3, "مصوبه‌ي شورا"), (saved.ApplicantT3.Id, saved.RequestedAmount, saved.ApprovedAmount, saved.Year, saved.AppropriationBase.Name));
             ClickBarItem(screen, "بازخوانی");
             var list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
-            Assert.Contains(Enumerable.Range(0, list.RowCount), i => (list.GetRow(i) as BgtAppropriation)?.Id == saved.Id);
+            int row = Enumerable.Range(0, list.RowCount).Single(i => (list.GetRow(i) as BgtAppropriation)?.Id == saved.Id);
+            // the unit, state and basis columns read the row's nested objects (ApplicantT3.Code...)
+            Assert.Equal(new[] { "001001", "Finance", "ابلاغ نهايي", "مصوبه‌ي شورا" },
+                new[] { "colT3Code", "colT3Name", "colState", "colBase" }.Select(c => list.GetRowCellDisplayText(row, Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, c))));
         }
 
         [Fact]

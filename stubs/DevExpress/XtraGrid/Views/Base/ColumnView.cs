@@ -202,7 +202,56 @@ namespace DevExpress.XtraGrid.Views.Base
         internal PropertyDescriptor GetProperty(string fieldName)
         {
             if (properties == null || string.IsNullOrEmpty(fieldName)) return null;
-            return properties.Find(fieldName, true);
+            PropertyDescriptor property = properties.Find(fieldName, true);
+            // A dotted field name (ApplicantT3.Code) reads through the nested properties.
+            return property != null || fieldName.IndexOf('.') < 0 ? property : PathProperty.Create(properties, fieldName);
+        }
+
+        // The last property of a path, read on the object the properties before it lead to (null when one is null).
+        sealed class PathProperty : PropertyDescriptor
+        {
+            readonly PropertyDescriptor[] steps;
+
+            PathProperty(string path, PropertyDescriptor[] steps) : base(path, null) { this.steps = steps; }
+
+            internal static PathProperty Create(PropertyDescriptorCollection properties, string path)
+            {
+                string[] names = path.Split('.');
+                PropertyDescriptor[] steps = new PropertyDescriptor[names.Length];
+                for (int i = 0; i < names.Length; i++)
+                {
+                    steps[i] = (i == 0 ? properties : TypeDescriptor.GetProperties(steps[i - 1].PropertyType)).Find(names[i], true);
+                    if (steps[i] == null) return null;
+                }
+                return new PathProperty(path, steps);
+            }
+
+            PropertyDescriptor Last { get { return steps[steps.Length - 1]; } }
+
+            object Owner(object row)
+            {
+                for (int i = 0; i < steps.Length - 1 && row != null; i++) row = steps[i].GetValue(row);
+                return row;
+            }
+
+            public override object GetValue(object component)
+            {
+                object owner = Owner(component);
+                return owner == null ? null : Last.GetValue(owner);
+            }
+
+            public override void SetValue(object component, object value)
+            {
+                object owner = Owner(component);
+                if (owner != null) Last.SetValue(owner, value);
+            }
+
+            public override Type ComponentType { get { return steps[0].ComponentType; } }
+            public override Type PropertyType { get { return Last.PropertyType; } }
+            public override bool IsReadOnly { get { return Last.IsReadOnly; } }
+            public override bool CanResetValue(object component) { return false; }
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) { return false; }
         }
 
         // A column whose field is not a property of the rows is unbound: its values come from CustomUnboundColumnData.
