@@ -127,6 +127,8 @@ namespace RATES.Tests
 
             Personnel saved = Field<List<Personnel>>(screen, "_CurrentDataSource").Single();
             Assert.Equal(("Sara Karimi", unit.Id, 1), (saved.FullName(), saved.OrgUnitId, saved.T3Id));
+            // the person's card is captioned with its number and name ("{0} {5} {6}": first and last name columns)
+            Assert.Equal("1 Sara Karimi", Field<DevExpress.XtraGrid.Views.Card.CardView>(screen, "grcv_personnel").GetCardCaption(0));
             ORG_PersonnelSelector picker = OnForm(new ORG_PersonnelSelector());
             Assert.Contains(picker.DataOnControl(), p => p.Id == saved.Id && p.FullName() == "Sara Karimi");
             picker.SelectedId = saved.Id;

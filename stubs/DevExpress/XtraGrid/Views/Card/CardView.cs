@@ -25,9 +25,18 @@ namespace DevExpress.XtraGrid.Views.Card
         public CardOptionsView OptionsView { get; } = new CardOptionsView();
         public int FocusedCardTopFieldIndex { get; set; }
         public ScrollVisibility VertScrollVisibility { get; set; }
-        // The card caption; "{0}" is the row's position (1 for the first card).
+        // The card caption; "{0}" is the row's position (1 for the first card), "{1}"... the columns' values.
         public string CardCaptionFormat { get; set; } = "{0}";
         public int DetailHeight { get; set; }
+
+        // The caption of the card of rowHandle: CardCaptionFormat with the card's position and the display texts of the
+        // columns ({1} the first of Columns, shown or not).
+        public string GetCardCaption(int rowHandle)
+        {
+            object[] values = new object[] { rowHandle + 1 }.Concat(Columns.Select(c => GetRowCellDisplayText(rowHandle, c))).ToArray();
+            try { return string.Format(CardCaptionFormat ?? "{0}", values); }
+            catch (FormatException) { return CardCaptionFormat; }
+        }
 
         internal override ColumnViewOptionsBehavior BehaviorOptions { get { return OptionsBehavior; } }
 
@@ -74,10 +83,7 @@ namespace DevExpress.XtraGrid.Views.Card
                 card.Fill(g, r);
                 Rectangle headBounds = new Rectangle(r.Left, r.Top, r.Width, LineHeight);
                 head.Fill(g, headBounds);
-                string title;
-                try { title = string.Format(CardCaptionFormat ?? "{0}", i + 1); }
-                catch (FormatException) { title = CardCaptionFormat; }
-                head.DrawText(g, title, Rectangle.Inflate(headBounds, -4, 0), rtl, HorzAlignment.Near);
+                head.DrawText(g, GetCardCaption(i), Rectangle.Inflate(headBounds, -4, 0), rtl, HorzAlignment.Near);
                 int y = r.Top + LineHeight + 3;
                 foreach (GridColumn column in columns)
                 {
