@@ -208,12 +208,14 @@ namespace RATES.Updater
             }
 
             {
-                // A pause of about 800 ms, pumping messages, before the form closes.
+                // A pause of about 800 ms, pumping messages, before the form closes; once a refusal above has closed
+                // it, Mono's DoEvents would keep Application.Run from ending (as in timer1_Tick).
                 int i = 0;
                 while (i++ < 8)
                 {
                     System.Threading.Thread.Sleep(100);
-                    Application.DoEvents();
+                    if (!this.IsDisposed)
+                        Application.DoEvents();
                 }
             }
             this.Close();

@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Rates.UpdaterCore;
 using RATES.DAL.Helper;
 using TELVEVIO.DATA.Types;
@@ -67,6 +71,77 @@ namespace RATES.Tests
             {
                 SetVersion("1.0.0.0");
             }
+        }
+
+        /// <summary>
+        /// The client updater (013) run as its program starts, in an AppDomain of its own as in its own process, with no
+        /// registry value for the APS: it shows the registry's error, the folder dialog (cancelled), the refusal and its
+        /// error 900, then ends by itself.
+        /// </summary>
+        [Fact]
+        public void ClientUpdater_WithoutTheRegistryValue_EndsByItselfOnceTheFolderDialogIsCancelled()
+        {
+            AppDomain domain = AppDomain.CreateDomain("RATES.Updater", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
+            var user = (UpdaterUser)domain.CreateInstanceAndUnwrap(typeof(UpdaterUser).Assembly.FullName, typeof(UpdaterUser).FullName);
+            try
+            {
+                user.Start();
+                domain.ExecuteAssembly(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RATES.Updater.exe"));
+
+                Assert.False(user.Stopped, "the updater was still running 10 s after its form closed");
+                string[] seen = user.Seen();
+                Assert.Equal(4, seen.Length);
+                Assert.StartsWith("box: Object reference not set", seen[0]);     // the registry has no key of the service
+                Assert.Equal(new[] { "FolderBrowserDialog", "box: مسير سرويس برنامه‌ها معتبر نيست" }, seen.Skip(1).Take(2));
+                Assert.StartsWith("box: System.Exception: امكان اجراي نرم‌افزار به روز رسان وجود ندارد", seen[3]);   // error 900
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The user of the client updater, in the AppDomain it runs in: Mono's registry there is an empty folder of its own; a
+    /// timer reads and closes each message box, cancels the folder dialog, and stops the program (ExitThread) if it is
+    /// still running 10 s after its form closed.
+    /// </summary>
+    public class UpdaterUser : MarshalByRefObject
+    {
+        readonly List<string> seen = new List<string>();
+        readonly Timer timer = new Timer { Interval = 100 };
+
+        public bool Stopped { get; private set; }
+
+        public string[] Seen() => seen.ToArray();
+
+        public void Start()
+        {
+            string registry = Path.Combine(Path.GetTempPath(), "rates-updater-registry-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(registry);
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registry);
+            DateTime? closed = null;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
+                    seen.Add(dialog != null ? dialog.GetType().Name : "box: " + form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form));
+                    form.Close();
+                }
+                if (Application.OpenForms.Count == 0 && closed == null)
+                    closed = DateTime.Now;
+                if (closed != null && DateTime.Now > closed.Value.AddSeconds(10) && !Stopped)
+                {
+                    Stopped = true;
+                    // Mono posts the quit to the run's main form, which is gone: the run is given none first.
+                    object thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic).GetProperty("Current").GetValue(null);
+                    ((ApplicationContext)thread.GetType().GetProperty("Context").GetValue(thread)).MainForm = null;
+                    Application.ExitThread();
+                }
+            };
+            timer.Start();
         }
     }
 }
