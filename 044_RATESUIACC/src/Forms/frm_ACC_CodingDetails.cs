@@ -47,7 +47,8 @@ namespace RATES.UI.ACC.Forms
             using (frm_ACC_CodingDetails frm = new frm_ACC_CodingDetails())
             {
                 frm.ShowDialog(owner);
-                return frm.codeD;
+                // Closed without adding (no formula added), the dialog returns nothing.
+                return frm.codeD.Formula == null ? null : frm.codeD;
             }
         }
 
