@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RATES.BL.Acc;
 using RATES.BL.Helper;
@@ -137,14 +138,9 @@ namespace RATES.Tests
             Assert.DoesNotContain(CheckBook.LoadAllForBank(BELDEVAN.Client.LogedUserT3Id, bankId), b => b.FromSerial == 4010);
             screen.TopLevelControl.Dispose();
         }
-        /// <summary>
-        /// A voucher whose credit row pays from a bank account by cheque (an account with cheques, the bank as its
-        /// detailed account, a cash credit), with a two-cheque book of that bank whose cheque layout is set. The
-        /// accounts are put in as an install has them; the book and layout as their editors save them.
-        /// </summary>
-        static (AccDoc doc, CheckBook book) VoucherPayingByCheque()
+        /// <summary>The accounts a voucher paying by cheque uses (an account with cheques, a bank as its detailed account), as an install has them.</summary>
+        static readonly Lazy<bool> ChequeAccounts = new Lazy<bool>(() =>
         {
-            int userId = BELDEVAN.Client.IDofLogedUser, t3Id = BELDEVAN.Client.LogedUserT3Id;
             var ids = new Dictionary<string, int>();
             foreach (string code in new[] { "5", "51", "5101", "510101", "510102" })
             {
@@ -157,12 +153,13 @@ namespace RATES.Tests
                     new SP_Parameter("@HT1", ParamType.Bit, code == "510101"), new SP_Parameter("@HasCheck", ParamType.Bit, code == "510101"));
                 ids[code] = (int)saved.GetCurrent()["Id"].Value;
             }
-            int bankId = T1.Save(new T1 { Code = "10202", Name = "بانک صادرات", T3Id = t3Id }, userId);
-            var layout = new CheckPicAndSets(t3Id) { DateNoLocX = 400, DateNoLocY = 40, DateNoWidth = 90, DateNoH = 20, DateNoFontName = "Tahoma", DateNoFontSize = 10 };
-            Assert.True(layout.Save(userId));
-            var book = new CheckBook(t3Id, bankId) { FromSerial = 6001, PagesCount = 2, CpsId = layout.Id };
-            Assert.True(book.Save(userId));
+            return true;
+        });
 
+        /// <summary>A voucher whose credit row pays 1200000 from the bank by cheque (a cash credit).</summary>
+        static AccDoc VoucherPayingByCheque(int bankId)
+        {
+            Assert.True(ChequeAccounts.Value);
             DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             var doc = new AccDoc { Detail = "پرداخت با چک" };
             AccDocRow cost = doc.GetNewAddedRow();
@@ -172,8 +169,63 @@ namespace RATES.Tests
             bank.ACCCode = AccCode.LoadByCode("510101");
             bank.T1Id = bankId;
             bank.NBes = 1200000;
-            Assert.True(doc.Save(userId, ActiveYear));
-            return (AccDoc.LoadById(doc.Id), book);
+            Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
+            return AccDoc.LoadById(doc.Id);
+        }
+
+        /// <summary>A cheque layout of the unit, saved as its editor saves it.</summary>
+        static CheckPicAndSets ChequeLayout()
+        {
+            var layout = new CheckPicAndSets(BELDEVAN.Client.LogedUserT3Id) { DateNoLocX = 400, DateNoLocY = 40, DateNoWidth = 90, DateNoH = 20, DateNoFontName = "Tahoma", DateNoFontSize = 10 };
+            Assert.True(layout.Save(BELDEVAN.Client.IDofLogedUser));
+            return layout;
+        }
+
+        /// <summary>
+        /// A cheque book saved in the book editor with a format picked among the unit's: the book keeps it, and the
+        /// cheque of a voucher paying from its bank opens the print window with that format.
+        /// </summary>
+        [Fact]
+        public void CheckBookEditor_SavesThePickedChequeFormat_AndTheBooksChequeOpensThePrintWindowWithIt()
+        {
+            int bankId = T1.Save(new T1 { Code = "10203", Name = "بانک ملت", T3Id = BELDEVAN.Client.LogedUserT3Id }, BELDEVAN.Client.IDofLogedUser);
+            CheckPicAndSets layout = ChequeLayout();
+            ChequeLayout();     // another format of the unit, the one a new book starts on
+            UC_CheckBookEditor books = OnScreen(new UC_CheckBookEditor(), out Said said);
+            Find<BankSelector>(books, "bankSelector1").SelectedId = bankId;
+            Find<TextEdit_N>(books, "txtFromSerial").Text = "7001";
+            Find<TextEdit_N>(books, "txtToSerial").Text = "7002";
+            var formats = Find<DevExpress.XtraEditors.ComboBoxEdit>(books, "cmbCheckPic");
+            Assert.Contains(layout.Id, formats.Properties.Items.Cast<int>());
+            formats.SelectedItem = layout.Id;
+            Click(books, "btnSave");
+            Assert.Contains(said, m => m.Text.Contains(TELVEVIO.DATA.Messages.DataSaved));
+            Assert.Equal(layout.Id, Find<UC_BankCheckBookList>(books, "uC_CheckBooks").SelectedItem.CpsId);
+            books.TopLevelControl.Dispose();
+
+            UC_AssignCheckToDocRow screen = OnScreen(new UC_AssignCheckToDocRow(VoucherPayingByCheque(bankId)), out said);
+            screen.CallOnLoad();
+            Assert.Equal("7001", Find<TextEdit_>(screen, "a_txtCheckNo").Text);
+            Find<TextEdit_Date>(screen, "a_txtDate").Text = HSDate.Now.ToString();
+            int? shown = null;
+            using (var windows = new Timer { Interval = 50 })
+            {
+                windows.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (open is frm_PR_ShowCheck)
+                            shown = ((RATES.BL.RP.RPT.CheckPrint)typeof(frm_PR_ShowCheck).GetField("_CP", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open)).PicAndSets.Id;
+                        open.Close();
+                    }
+                };
+                windows.Start();
+                Click(screen, "btnCheckPrint");
+            }
+
+            Assert.DoesNotContain(said, m => m.Type == MessageType.Error);
+            Assert.Equal(layout.Id, shown);
+            screen.TopLevelControl.Dispose();
         }
 
         /// <summary>
@@ -183,8 +235,10 @@ namespace RATES.Tests
         [Fact]
         public void AssignCheckToDocRow_GivesTheRowTheBanksFirstUnusedCheque_AndMarksItUsed()
         {
-            (AccDoc doc, CheckBook book) = VoucherPayingByCheque();
-            UC_AssignCheckToDocRow screen = OnScreen(new UC_AssignCheckToDocRow(doc), out Said said);
+            int bankId = T1.Save(new T1 { Code = "10202", Name = "بانک صادرات", T3Id = BELDEVAN.Client.LogedUserT3Id }, BELDEVAN.Client.IDofLogedUser);
+            var book = new CheckBook(BELDEVAN.Client.LogedUserT3Id, bankId) { FromSerial = 6001, PagesCount = 2, CpsId = ChequeLayout().Id };
+            Assert.True(book.Save(BELDEVAN.Client.IDofLogedUser));
+            UC_AssignCheckToDocRow screen = OnScreen(new UC_AssignCheckToDocRow(VoucherPayingByCheque(bankId)), out Said said);
             said.Answer = q => q.Contains("به درستي صادر شده") ? DialogResult.Yes : DialogResult.No;
             screen.CallOnLoad();
             Assert.Equal("6001", Find<TextEdit_>(screen, "a_txtCheckNo").Text);

@@ -8,9 +8,9 @@ namespace RATES.UI.RP.Controls
     /// <summary>
     /// Registers and edits the cheque books of a bank account (the main form's "معرفي/ويرايش دسته‌چک"): the account is
     /// picked in a BankSelector, its books are listed by UC_BankCheckBookList and the cheques of the chosen book by
-    /// UC_CheckBookChecks. A new book, or the chosen one, takes its first and last serial and serial text here; the
-    /// database gives a saved book its unused cheques. Double-clicking a cheque that is on a voucher asks the host to
-    /// open that voucher (OpenDocCalled).
+    /// UC_CheckBookChecks. A new book, or the chosen one, takes its first and last serial, serial text and cheque format
+    /// (one of the unit's, by id; a new book starts on the unit's last) here; the database gives a saved book its unused
+    /// cheques. Double-clicking a cheque that is on a voucher asks the host to open that voucher (OpenDocCalled).
     /// </summary>
     public class UC_CheckBookEditor : TELVEVIO.UI.Controls.BaseControl
     {
@@ -47,10 +47,15 @@ namespace RATES.UI.RP.Controls
             grpBook.Enabled = set;
         }
 
-        /// <summary>Shows a book's serials in the entry fields, or empties them for a new book.</summary>
+        /// <summary>Shows a book's serials and format in the entry fields, or empties them for a new book.</summary>
         private void SetBookToForm(CheckBook book)
         {
             _EditingBook = book;
+            int formats = cmbCheckPic.Properties.Items.Count;
+            if (book == null)
+                cmbCheckPic.SelectedItem = formats > 0 ? cmbCheckPic.Properties.Items[formats - 1] : null;
+            else
+                cmbCheckPic.SelectedItem = book.CpsId > 0 ? (object)book.CpsId : null;
             txtFromSerial.Text = book == null ? "" : book.FromSerial.ToString();
             txtToSerial.Text = book == null ? "" : book.ToSerial.ToString();
             txtSerialText.Text = book == null ? "" : book.SerialText;
@@ -81,6 +86,9 @@ namespace RATES.UI.RP.Controls
             book.FromSerial = fromSerial;
             book.ToSerial = toSerial;
             book.SerialText = txtSerialText.Text.Trim();
+            int? cpsId = cmbCheckPic.SelectedItem as int?;
+            if (cpsId != null)
+                book.SetCheckPic(CheckPicAndSets.GetById(cpsId.Value, book.T3Id));
             if (!book.MustSave)
                 return true;
             if (!book.Save(BELDEVAN.Client.IDofLogedUser))
@@ -99,6 +107,8 @@ namespace RATES.UI.RP.Controls
             {
                 uC_CheckBooks.Bank = item;
                 uC_Checks.CheckBook = null;
+                cmbCheckPic.Properties.Items.Clear();
+                cmbCheckPic.Properties.Items.AddRange(CheckPicAndSets.GetAllIds(BELDEVAN.Client.LogedUserT3Id));
                 SetBookToForm(null);
                 EditMode(item != null);
             }
@@ -171,6 +181,8 @@ namespace RATES.UI.RP.Controls
         private TELVEVIO.UI.Controls.XtraEditors.TextEdit_N txtFromSerial;
         private TELVEVIO.UI.Controls.XtraEditors.TextEdit_N txtToSerial;
         private TELVEVIO.UI.Controls.XtraEditors.TextEdit_ txtSerialText;
+        private Label lblCheckPic;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbCheckPic;
         private TELVEVIO.UI.Controls.XtraEditors.SimpleButton_ btnNew;
         private TELVEVIO.UI.Controls.XtraEditors.SimpleButton_ btnSave;
         private TELVEVIO.UI.Controls.XtraEditors.SimpleButton_ btnPrint;
@@ -198,6 +210,8 @@ namespace RATES.UI.RP.Controls
             this.txtFromSerial = new TELVEVIO.UI.Controls.XtraEditors.TextEdit_N();
             this.txtToSerial = new TELVEVIO.UI.Controls.XtraEditors.TextEdit_N();
             this.txtSerialText = new TELVEVIO.UI.Controls.XtraEditors.TextEdit_();
+            this.lblCheckPic = new System.Windows.Forms.Label();
+            this.cmbCheckPic = new DevExpress.XtraEditors.ComboBoxEdit();
             this.btnNew = new TELVEVIO.UI.Controls.XtraEditors.SimpleButton_();
             this.btnSave = new TELVEVIO.UI.Controls.XtraEditors.SimpleButton_();
             this.btnPrint = new TELVEVIO.UI.Controls.XtraEditors.SimpleButton_();
@@ -232,7 +246,7 @@ namespace RATES.UI.RP.Controls
             this.grpBook.Dock = System.Windows.Forms.DockStyle.Top;
             this.grpBook.Name = "grpBook";
             this.grpBook.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.grpBook.Size = new System.Drawing.Size(760, 80);
+            this.grpBook.Size = new System.Drawing.Size(760, 105);
             this.grpBook.TabIndex = 1;
             this.grpBook.TabStop = false;
             this.grpBook.Text = "دسته چک جديد";
@@ -240,16 +254,18 @@ namespace RATES.UI.RP.Controls
             // tlBook
             // 
             this.tlBook.ColumnCount = 6;
-            this.tlBook.RowCount = 2;
+            this.tlBook.RowCount = 3;
             this.tlBook.Controls.Add(this.lblFromSerial, 0, 0);
             this.tlBook.Controls.Add(this.txtFromSerial, 1, 0);
             this.tlBook.Controls.Add(this.lblToSerial, 2, 0);
             this.tlBook.Controls.Add(this.txtToSerial, 3, 0);
             this.tlBook.Controls.Add(this.lblSerialText, 4, 0);
             this.tlBook.Controls.Add(this.txtSerialText, 5, 0);
-            this.tlBook.Controls.Add(this.btnSave, 1, 1);
-            this.tlBook.Controls.Add(this.btnNew, 3, 1);
-            this.tlBook.Controls.Add(this.btnPrint, 5, 1);
+            this.tlBook.Controls.Add(this.lblCheckPic, 0, 1);
+            this.tlBook.Controls.Add(this.cmbCheckPic, 1, 1);
+            this.tlBook.Controls.Add(this.btnSave, 1, 2);
+            this.tlBook.Controls.Add(this.btnNew, 3, 2);
+            this.tlBook.Controls.Add(this.btnPrint, 5, 2);
             this.tlBook.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tlBook.Name = "tlBook";
             // 
@@ -289,11 +305,24 @@ namespace RATES.UI.RP.Controls
             this.txtSerialText.Size = new System.Drawing.Size(110, 20);
             this.txtSerialText.TabIndex = 2;
             // 
+            // lblCheckPic
+            // 
+            this.lblCheckPic.AutoSize = true;
+            this.lblCheckPic.Name = "lblCheckPic";
+            this.lblCheckPic.Text = "فرمت چک:";
+            // 
+            // cmbCheckPic
+            // 
+            this.cmbCheckPic.Name = "cmbCheckPic";
+            this.cmbCheckPic.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cmbCheckPic.Size = new System.Drawing.Size(110, 20);
+            this.cmbCheckPic.TabIndex = 3;
+            // 
             // btnSave
             // 
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(110, 23);
-            this.btnSave.TabIndex = 3;
+            this.btnSave.TabIndex = 4;
             this.btnSave.Text = "ثبت دسته چک";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
@@ -301,7 +330,7 @@ namespace RATES.UI.RP.Controls
             // 
             this.btnNew.Name = "btnNew";
             this.btnNew.Size = new System.Drawing.Size(110, 23);
-            this.btnNew.TabIndex = 4;
+            this.btnNew.TabIndex = 5;
             this.btnNew.Text = "دسته چک جديد";
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
@@ -309,7 +338,7 @@ namespace RATES.UI.RP.Controls
             // 
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Size = new System.Drawing.Size(110, 23);
-            this.btnPrint.TabIndex = 5;
+            this.btnPrint.TabIndex = 6;
             this.btnPrint.Text = "چاپ فهرست چک‌ها";
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
