@@ -16,7 +16,7 @@ namespace RATES.UI.RPT.STK.Design
         {
             PlainRowsLayout.Build(this, "حواله انبار", withFee
                 ? new[] { "رديف", "Radif", "", "شماره", "SerialStr", "", "نوع حواله", "ExportKindStr", "", "كد كالا", "GoodsCode", "", "نام كالا", "GoodsName", "",
-                    "واحد", "MeasureName", "", "تعداد", "Quantity", "{0:###,###.###}", "في", "Fee", "{0:###,###}", "مبلغ", "TotalFee", "{0:###,###}" }
+                    "واحد", "MeasureName", "", "تعداد", "Quantity", "{0:###,###.###}", "في", "Fee", "{0:###,###}", "مبلغ", "TotalSum", "{0:###,###}" }
                 : new[] { "رديف", "Radif", "", "شماره", "SerialStr", "", "نوع حواله", "ExportKindStr", "", "كد كالا", "GoodsCode", "", "نام كالا", "GoodsName", "",
                     "واحد", "MeasureName", "", "تعداد", "Quantity", "{0:###,###.###}" });
         }

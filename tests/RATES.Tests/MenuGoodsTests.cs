@@ -102,10 +102,11 @@ namespace RATES.Tests
 
         /// <summary>
         /// Clicks the item through its link in its group while a timer plays the user: the stock picker answered with the
-        /// stock, the unit picker with the user's unit, an information box (an empty list's) read; a window of the expected type is noted and closed. The window
-        /// noted, or the screen the host shows after the click.
+        /// stock, the unit picker with the user's unit, an information box (an empty list's) read, any other window the test answers
+        /// (answer acts on it, true when it did); a window of the expected type is noted and closed. The window noted, or the screen
+        /// the host shows after the click.
         /// </summary>
-        Type ClickThroughLink(frmMain main, string itemName, Type expected, Stock stock)
+        Type ClickThroughLink(frmMain main, string itemName, Type expected, Stock stock, Func<Form, bool> answer = null)
         {
             var item = Field<NavBarItem>(main, itemName);
             var links = (List<NavBarItemLink>)typeof(NavBarItem).GetField("Links", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item);
@@ -133,6 +134,7 @@ namespace RATES.Tests
                     }
                     else if (form is frmSelectT3)
                         Click(form, "btnOk");
+                    else if (answer != null && answer(form)) { }
                     else if (DateTime.Now > until)
                     {
                         stuck.Add(form.GetType().Name + " " + form.Text + " " + string.Join(" ", form.Controls.Find("rtxtMessage", true).Concat(form.Controls.Find("lblErrorDescription", true)).Select(c => c.Text)));
@@ -308,6 +310,58 @@ namespace RATES.Tests
             Assert.Equal(new[] { ("3501", 7.0, 7.0), ("3502", 2.0, 2.0) },
                 rows.Where(r => r.Code.StartsWith("350")).Select(r => (r.Code, r.Import, r.AllSum)));
             Assert.True(messages.Count == 0, string.Join(" | ", messages));
+        }
+
+        /// <summary>
+        /// A purchase receipt of 4 of a good, without fees, priced through the purchase pricing item: picked in the menu's
+        /// list of purchase receipts, it opens in the receipt editor with its stock, date and description; given its fee
+        /// and saved, it stays a purchase with them and holds the fee, which its print shows.
+        /// </summary>
+        [Fact]
+        public void PurchaseReceipt_PricedThroughTheMenu_StaysAPurchaseWithItsDateStockAndDescription_AndPrintsItsFee()
+        {
+            Stock stock = OwnStock();
+            Articles salt = Good("3503", "نمك آزمون قيمت");
+            var main = MainForAdmin();
+            var receipt = new GoodsImport { T3Id = 1, ImportKind = ImportKind.Purchase, Description = "خريد براي قيمت گذاري", ImportDateHs = BELDEVAN.DSRealDateOnActiveYear };
+            receipt.Stock = stock;
+            GoodsImportRow row = receipt.GetNewRow();
+            row.GoodsId = salt.Id;
+            row.Quantity = 4;
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            Assert.True(receipt.Save(1, false));
+
+            // The list of purchase receipts: the receipt's row chosen and opened.
+            Type opened = ClickThroughLink(main, "ni_STK_FeeK0", typeof(UC_STK_ImportGoods), stock, form =>
+            {
+                if (!(form is frm_STK_GoodsInitialSelector list)) return false;
+                var rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvStock");
+                rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(i => ((GoodsImportListItem)rows.GetRow(i)).Id == receipt.Id);
+                StkUITests.Click(Field<DevExpress.XtraBars.BarItem>(list, "miViewImport"));
+                return true;
+            });
+            Assert.Equal(typeof(UC_STK_ImportGoods), opened);
+            var editor = (UC_STK_ImportGoods)Field<MainControler>(main, "mainController1").Current;
+            Assert.Equal((stock.Name, "خريد براي قيمت گذاري", receipt.ImportDateHs.ToString()), (Field<TextEdit>(editor, "txtStkName").Text,
+                Field<TextEdit>(editor, "txtImportDescript").Text, Field<TELVEVIO.UI.Controls.XtraEditors.TextEdit_Date>(editor, "i_Date").ValidatedDateHS.ToString()));
+
+            var saved = new List<string>();
+            editor.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => saved.Add(m);
+            var receiptRows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "grvImportRows");
+            receiptRows.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+            receiptRows.FocusedRowHandle = receiptRows.GetRowHandle(0);     // the user picks the row and gives its fee
+            Field<TextEdit>(editor, "txtFee").Text = "2500";
+            Click(editor, "btnStore");
+            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
+            List<string> page = null;
+            StkUITests.WithUser(() => Click(editor, "btnSave"), () => (page = StkUITests.ReadPreview()) != null);
+
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, saved);
+            GoodsImport stored = GoodsImport.LoadById(receipt.Id);
+            Assert.Equal((ImportKind.Purchase, receipt.ImportDateHs.ToString(), stock.Id, "خريد براي قيمت گذاري"),
+                (stored.ImportKind, stored.ImportDateHs.ToString(), stored.StockId, stored.Description));
+            Assert.Equal(new[] { (salt.Id, 4.0, 2500.0) }, stored.Rows().Select(r => (r.GoodsId, r.Quantity, r.Fee)));
+            Assert.True(page.Contains("2,500") && page.Contains("10,000"), string.Join(" | ", page));
         }
     }
 }

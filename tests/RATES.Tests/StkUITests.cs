@@ -98,7 +98,7 @@ namespace RATES.Tests
 
         static void Click(Control root, string button) => ((IButtonControl)root.Controls.Find(button, true).Single()).PerformClick();
 
-        static void Click(BarItem item) =>
+        internal static void Click(BarItem item) =>
             typeof(BarItem).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
 
         /// <summary>The messages a screen sends; its questions are answered yes, as the user does.</summary>
@@ -128,7 +128,7 @@ namespace RATES.Tests
         /// Runs act (which opens modal windows) while a timer plays the user's part: each step is tried on every tick
         /// until it acts (answers true), then the next one; all must have acted.
         /// </summary>
-        static void WithUser(Action act, params Func<bool>[] steps)
+        internal static void WithUser(Action act, params Func<bool>[] steps)
         {
             int next = 0;
             var stuck = new List<string>();
@@ -161,7 +161,7 @@ namespace RATES.Tests
         }
 
         /// <summary>The texts printed on the first page of the preview open now, which is then closed.</summary>
-        static List<string> ReadPreview()
+        internal static List<string> ReadPreview()
         {
             Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Print Preview" && f.Visible);
             if (preview == null) return null;

@@ -56,8 +56,12 @@ namespace RATES.BL.STK
             if (dc != null)
                 foreach (DataContainer.DataRow dr in dc.AllRows())
                 {
+                    // The receipt as GoodsImport's own converter reads it: FillBy on this class reaches none of the
+                    // fields GoodsImport keeps private (its kind, date, stock, description...), so all are copied over.
+                    GoodsImport stored = GoodsImport.BaseConverter(dr);
                     var item = new GoodsImportListItem();
-                    item.FillBy(dr);
+                    foreach (FieldInfo field in typeof(GoodsImport).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                        field.SetValue(item, field.GetValue(stored));
                     result.Add(item);
                 }
             return result;
