@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -114,6 +115,32 @@ namespace RATES.Tests
             return messages;
         }
 
+        /// <summary>
+        /// Runs act while the user (in place of the watchdog) answers each window it opens: answer acts on it (true when it
+        /// did), else it is closed. The windows' names (a message box's text), in order.
+        /// </summary>
+        List<string> WithUser(Action act, Func<Form, bool> answer)
+        {
+            var shown = new List<string>();
+            watchdog.Stop();
+            using (var user = new Timer { Interval = 50 })
+            {
+                user.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        shown.Add(form is PersianMB ? string.Join(" ", form.Controls.Find("rtxtMessage", true).Concat(form.Controls.Find("lblErrorDescription", true)).Select(c => c.Text)) : form.GetType().Name);
+                        if (!answer(form))
+                            form.Close();
+                    }
+                };
+                user.Start();
+                act();
+            }
+            watchdog.Start();
+            return shown;
+        }
+
         /// <summary>One row as the user enters it: the account's code typed, the amount and its side.</summary>
         static void EnterRow(UC_ACC_DocCreator editor, string code, double amount, bool debit)
         {
@@ -211,6 +238,57 @@ namespace RATES.Tests
             Assert.Equal(new[] { "8", "81", "8101", "810101" }, path);
             Assert.Equal(new[] { "هزينه 810101", "هزينه 810102" }, siblings);
             Assert.Equal(new[] { "8", "81", "8101", "810102" }, chosen.Select(c => c.Code));
+        }
+
+        /// <summary>
+        /// The coding form (its first level): the code-details dialog closed without adding leaves the form as it was, with
+        /// no code and no next level.
+        /// </summary>
+        [Fact]
+        public void Coding_TheCodeDetailsDialogClosedWithoutAdding_LeavesTheCodingFormAsItWas()
+        {
+            using (var coding = new frm_ACC_Coding(new CodingMetadata { Id = 1, Name = "کدينگ آزمون", LevelCount = 3 }))
+            {
+                coding.Show();
+                Application.DoEvents();
+                List<string> shown = WithUser(() => Named<SimpleButton>(coding, "btnAdd1").PerformClick(), form => false);
+
+                Assert.Equal(new[] { "frm_ACC_CodingDetails" }, shown);
+                Assert.Equal(("", "", 0), (Named<TextEdit>(coding, "textName1").Text, Named<TextEdit>(coding, "textCode1").Text,
+                    Named<ComboBoxEdit>(coding, "textName1").Properties.Items.Count));
+                Assert.False(Named<GroupBox>(coding, "groupBox4").Visible);
+            }
+        }
+
+        /// <summary>The voucher in the editor, saved to Excel through its own item: the file the user names holds its rows.</summary>
+        [Fact]
+        public void VoucherEditor_WritesTheVoucherToAnExcelFile_HoldingItsRows()
+        {
+            UC_ACC_DocCreator editor = NewVoucher("سند آزمون اکسل");
+            EnterRow(editor, "810101", 3700, true);
+            ClickBarItem(editor, "رديف جديد");
+            EnterRow(editor, "810102", 3700, false);
+            ClickBarItem(editor, "تائيد رديف");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rates-voucher-" + Guid.NewGuid().ToString("N") + ".xlsx");
+
+            // The save dialog (Mono's): the file's name typed and its save button pressed.
+            List<string> shown = WithUser(() => ClickBarItem(editor, "ذخيره سند در اکسل"), form =>
+            {
+                const BindingFlags field = BindingFlags.Instance | BindingFlags.NonPublic;
+                var dialog = form.GetType().GetField("owner", field)?.GetValue(form) as SaveFileDialog;
+                if (dialog == null) return false;
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", field).GetValue(dialog)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", field).GetValue(dialog)).PerformClick();
+                return true;
+            });
+
+            Assert.Equal("DialogForm", shown.First());
+            Assert.Contains(shown, m => m.Contains(file));      // the editor's question: open the file written there?
+            List<List<object>> rows = TELVEVIO.DATA.Utils.Excel.GetFileData(file);
+            // each row: its number, account, ... cash debit and credit
+            Assert.Equal(new[] { ("1", "810101", "3,700", "0"), ("2", "810102", "0", "3,700") },
+                rows.Skip(1).Take(2).Select(r => ((string)r[0], (string)r[1], (string)r[11], (string)r[12])));
+            System.IO.File.Delete(file);
         }
     }
 }
