@@ -771,6 +771,7 @@ namespace RATES.UI.Configs.DS
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+			this.KeyPreview = true;
 			this.MaximizeBox = false;
 			this.Name = "Frm_ConConfig";
 			this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

@@ -23,13 +23,15 @@ namespace RATES.Forms
         /// <summary>The Goods &amp; Services and HR tabs' screens by key (the item, and the stock of a receipt or issue editor): created at the first click, dropped when closed.</summary>
         readonly Dictionary<string, BaseControl> _GoodsScreens = new Dictionary<string, BaseControl>();
 
-        /// <summary>Shows the screen of the key, created by create the first time and again after it was closed.</summary>
-        private void Goods_Show(string key, Func<BaseControl> create)
+        /// <summary>Shows the screen of the key, created by create the first time and again after it was closed; title, when given, is its label.</summary>
+        private void Goods_Show(string key, Func<BaseControl> create, string title = null)
         {
             BaseControl screen;
             if (!_GoodsScreens.TryGetValue(key, out screen))
             {
                 screen = create();
+                if (title != null)
+                    screen.LableText = screen.MessageCode = title;
                 _GoodsScreens[key] = screen;
                 screen.Disposed += delegate { _GoodsScreens.Remove(key); };
             }
@@ -210,12 +212,12 @@ namespace RATES.Forms
 
         private void ni_ORG_chart_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            DoOnControlClick(ni_ORG_chart, () => Goods_Show(ni_ORG_chart.Name, () => new ORGUnitEditor()));
+            DoOnControlClick(ni_ORG_chart, () => Goods_Show(ni_ORG_chart.Name, () => new ORGUnitEditor(), ni_ORG_chart.Caption));
         }
 
         private void ni_ORG_costcenters_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            DoOnControlClick(ni_ORG_costcenters, () => Goods_Show(ni_ORG_costcenters.Name, () => new ORGUnitEditor(false, true)));
+            DoOnControlClick(ni_ORG_costcenters, () => Goods_Show(ni_ORG_costcenters.Name, () => new ORGUnitEditor(false, true), ni_ORG_costcenters.Caption));
         }
 
         private void ni_ORG_PersonnelEdit_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)

@@ -32,6 +32,10 @@ namespace RATES.Forms
                 if (!_SYS_Screens.TryGetValue(item.Name, out screen))
                 {
                     screen = create();
+                    // A screen that names itself keeps its name; one that does not (an opening-balances screen whose first-level
+                    // account is not in the chart) takes the item's caption.
+                    if (screen.LableText == "")
+                        screen.LableText = screen.MessageCode = item.Caption;
                     _SYS_Screens[item.Name] = screen;
                     screen.Disposed += delegate { _SYS_Screens.Remove(item.Name); };
                 }
