@@ -326,7 +326,6 @@ namespace RATES.Tests
             GoodsImportRow row = receipt.GetNewRow();
             row.GoodsId = salt.Id;
             row.Quantity = 4;
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             Assert.True(receipt.Save(1, false));
 
             // The list of purchase receipts: the receipt's row chosen and opened.
@@ -350,7 +349,6 @@ namespace RATES.Tests
             receiptRows.FocusedRowHandle = receiptRows.GetRowHandle(0);     // the user picks the row and gives its fee
             Field<TextEdit>(editor, "txtFee").Text = "2500";
             Click(editor, "btnStore");
-            DALCaller.DoExecute(10301, "usp_PUB_Save_GETNEWGBUI", new SP_Parameter("@Id", ParamType.Uniqueidentifier, Guid.NewGuid()));
             List<string> page = null;
             StkUITests.WithUser(() => Click(editor, "btnSave"), () => (page = StkUITests.ReadPreview()) != null);
 
