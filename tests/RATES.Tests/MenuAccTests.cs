@@ -30,7 +30,9 @@ namespace RATES.Tests
     /// The Finance tab's accounting items (and those of the Budget tab's that share their handlers) in client mode:
     /// each item of a group, clicked through its nav link on the main form, opens its screen in mainController1, or its
     /// dialog (voucher lists, report setups, pickers, previews), which the test closes; a voucher entered in the editor
-    /// the menu opened is found through the menu's draft-voucher list and opens from it. Accounts of group 7.
+    /// the menu opened is found through the menu's draft-voucher list and opens from it; the jobs of the accounting
+    /// screens (signatures, a voucher from a template, account control, code restrictions, the year lock, the accrual
+    /// map, the ledger and journal) over the stand-in's procedures. Accounts of group 7.
     /// </summary>
     [Collection("Data server")]
     public sealed class MenuAccTests : IDisposable

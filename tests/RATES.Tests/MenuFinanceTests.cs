@@ -26,7 +26,7 @@ namespace RATES.Tests
     /// The main form's Finance tab (receipts and payments, credit, asset and stock accounting) and its Reports and
     /// Dashboard tabs in client mode: each item clicked through its nav link opens its screen in the host, or its dialog
     /// (closed again by the test); a cheque book saved on the screen the menu opened lists its cheques; an executive
-    /// balance opened from the Reports tab shows a voucher saved through the BL.
+    /// balance opened from the Reports tab (also of a list of accounts) and the base dashboard show a voucher saved through the BL.
     /// </summary>
     [Collection("Data server")]
     public sealed class MenuFinanceTests : IDisposable
