@@ -202,7 +202,7 @@ namespace SqlServerStandIn
                 var t1 = byT1 ? RowById("ACC_T1", Get(row, "T1Id")) : null;
                 // The line: the account (and detailed account); in a breakdown, the voucher (and row) or the day, or the opening.
                 string key = Get(account, "Code") + "|" + Of(t1, "Id") + "|" + (before || !(eachDoc || dayBook) ? "" :
-                    eachDoc ? Get(doc, "Id") + "|" + (eachRow ? Get(row, "Id") : "") : ((DateTime)Get(doc, "Date")).Date.ToString("s"));
+                    eachDoc ? Get(doc, "Id") + "|" + (eachRow ? Get(row, "Id") : "") : ((DateTime)Get(doc, "Date")).Date.ToString("s") + "|" + Get(doc, "T3Id"));
                 if (!lines.TryGetValue(key, out var line))
                 {
                     bool apart = (eachDoc || dayBook) && !before;
@@ -225,19 +225,22 @@ namespace SqlServerStandIn
                     .ThenBy(l => Of(l.doc, "Date") as DateTime?).ThenBy(l => Convert.ToInt64(Of(l.doc, "Id") ?? 0L)).ThenBy(l => Convert.ToInt32(Of(l.row, "RowNo") ?? 0));
             foreach (var l in ordered)
             {
-                var unit = RowById("ORG_T3", Of(l.doc, "T3Id"));
-                string control = ((Of(l.doc, "ControlCode") as string) ?? "").Trim();
-                if (l.doc != null && Flag("@DocDocNoIsControlCode") && !control.All(char.IsDigit))
+                // A day's line names no voucher; an opening line is of the unit asked.
+                var doc = dayBook && !eachDoc ? null : l.doc;
+                var unit = RowById("ORG_T3", Of(l.doc, "T3Id") ?? Value(ps, "@UT3Id"));
+                object date = dayBook && !eachDoc && l.doc != null ? DayOf(l) : Of(doc, "Date");
+                string control = ((Of(doc, "ControlCode") as string) ?? "").Trim();
+                if (doc != null && Flag("@DocDocNoIsControlCode") && !control.All(char.IsDigit))
                 {
                     throw new SqlError(245, "Conversion failed when converting the nvarchar value '" + control + "' to data type int.");
                 }
-                object docNo = l.doc == null ? 0 : Flag("@DocDocNoIsDocId") ? Get(l.doc, "Id")
-                    : Flag("@DocDocNoIsControlCode") ? (control.Length > 0 ? long.Parse(control) : 0) : Get(l.doc, "DocNo") ?? 0;
+                object docNo = doc == null ? 0 : Flag("@DocDocNoIsDocId") ? Get(doc, "Id")
+                    : Flag("@DocDocNoIsControlCode") ? (control.Length > 0 ? long.Parse(control) : 0) : Get(doc, "DocNo") ?? 0;
                 set.Rows.Add(new object[]
                 {
                     Get(l.account, "Code"), Get(l.account, "Name"), l.sums[0], l.sums[1], l.sums[2], l.sums[3], Of(l.t1, "Code"), Of(l.t1, "Name"),
-                    Convert.ToInt32(docNo), Of(l.doc, "Date"), Of(l.doc, "UserDate") ?? Of(l.doc, "Date"), Of(l.doc, "Detail"), Of(l.doc, "ControlCode"),
-                    Of(l.doc, "Id") == null ? null : (object)Convert.ToInt64(Get(l.doc, "Id")), Of(l.doc, "T3Id"), Of(unit, "Code"), Of(unit, "Name"),
+                    Convert.ToInt32(docNo), date, Of(doc, "UserDate") ?? date, Of(doc, "Detail"), Of(doc, "ControlCode"),
+                    doc == null ? null : (object)Convert.ToInt64(Get(doc, "Id")), Of(unit, "Id"), Of(unit, "Code"), Of(unit, "Name"),
                     l.row == null ? null : (object)Convert.ToInt16(Get(l.row, "RowNo")), Of(l.row, "Detail"),
                     l.row == null ? null : (object)Convert.ToInt64(Get(l.row, "Id")), (short)(dayBook && l.doc != null ? days.IndexOf(DayOf(l)) + 1 : 0),
                 });
