@@ -58,12 +58,14 @@ namespace SqlServerStandIn
         /// <summary>
         /// Records a change, dated now, of every cached list a table fed, at the list's unit, level, parent and etc: of the
         /// type the BL cache's list names by the load procedure's subject, less its module or whole (usp_RP_Load_Checkbook ->
-        /// CheckBook, usp_ORG_Load_T3 -> T3), or of every type where it names none.
+        /// CheckBook, usp_ORG_Load_T3 -> T3), or of every type where it names none. A list loaded before its table was made
+        /// was fed by the subject it named, which reads the table that subject starts with (CRDT_T2LIST reads CRDT_T2).
         /// </summary>
         void MarkLists(string table, List<Action> undo)
         {
-            if (!feeds.TryGetValue(table, out var lists)) return;
-            foreach (var (procedure, t3Id, levelId, parentId, etc) in lists)
+            var fed = feeds.Where(f => string.Equals(f.Key, table, StringComparison.OrdinalIgnoreCase)
+                || !tables.ContainsKey(f.Key) && f.Key.StartsWith(table, StringComparison.OrdinalIgnoreCase)).SelectMany(f => f.Value).ToList();
+            foreach (var (procedure, t3Id, levelId, parentId, etc) in fed)
             {
                 string subject = Split(procedure, out _, out string s) ? s : "";
                 var names = new[] { subject.Substring(subject.IndexOf('_') + 1), subject }.Select(n => n.Replace("_", ""));

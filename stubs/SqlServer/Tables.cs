@@ -77,7 +77,7 @@ namespace SqlServerStandIn
     /// The tables, and what a procedure does to them. A procedure's name gives a verb and a subject:
     /// USP_ORG_SAVE_PERSONNEL is SAVE on table ORG_PERSONNEL. SAVE upserts a row from the parameters (key Id);
     /// LOAD, LOADS, SEARCH, RPT return the rows whose columns equal every non-null input parameter that names
-    /// a column; DEL deletes those rows. Any other procedure answers nothing. Callers lock the instance.
+    /// a column; DEL deletes those rows (answering true). Any other procedure answers nothing. Callers lock the instance.
     /// A LOAD (not a SAVE or DEL) whose subject names no table uses the longest table name its subject starts with
     /// (ACC_DOCBYID -> ACC_DOC), and a parameter of -100 (the BL cache's "any") filters nothing.
     /// A procedure whose work is more than that is written out in a Procedures.*.cs file. A save or delete also marks
@@ -241,9 +241,18 @@ namespace SqlServerStandIn
             return result;
         }
 
+        /// <summary>
+        /// Deletes the matching rows (where @Id is sent, @UserId names who deletes, not which rows); a delete that removed
+        /// rows answers one row holding true, the first cell the BL's Delete methods read.
+        /// </summary>
         ProcResult Delete(Table table, List<Param> ps, List<Action> undo)
         {
-            return new ProcResult { RowCount = table == null ? 0 : Remove(table, Matching(table, ps).ToList(), undo) };
+            if (ps.Any(p => string.Equals(p.Column, "Id", StringComparison.OrdinalIgnoreCase)))
+                ps = ps.Where(p => !string.Equals(p.Column, "UserId", StringComparison.OrdinalIgnoreCase)).ToList();
+            var result = new ProcResult { RowCount = table == null ? 0 : Remove(table, Matching(table, ps).ToList(), undo) };
+            if (result.RowCount > 0)
+                result.Sets.Add(new ResultSet { Columns = { new Column { Name = "Result", Type = typeof(bool) } }, Rows = { new object[] { true } } });
+            return result;
         }
 
         /// <summary>Deletes rows of a table, recording how to put them back; answers how many.</summary>

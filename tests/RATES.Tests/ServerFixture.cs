@@ -34,9 +34,10 @@ namespace RATES.Tests
             // a native function that does nothing (sched_yield, returning 0) take the X errors instead.
             new System.Windows.Forms.Control().Dispose();   // Mono's X11 driver is up and its handler set
             XSetErrorHandler(dlsym(IntPtr.Zero, "sched_yield"));
-            // The install's version row carries the APS version; here that is the version the test host reports.
+            // The install's version row carries the APS and client version; here that is the version the test host reports.
             DALCaller.DoExecute(10301, "usp_PUB_Save_GETPUBSPECV2", new SP_Parameter("@Id", ParamType.Int, 1),
-                new SP_Parameter("@APVersion", ParamType.VarChar, TELVEVIO.IO.Helper.Application.Version));
+                new SP_Parameter("@APVersion", ParamType.VarChar, TELVEVIO.IO.Helper.Application.Version),
+                new SP_Parameter("@CLVersion", ParamType.VarChar, TELVEVIO.IO.Helper.Application.Version));
             apsDomain = AppDomain.CreateDomain("APS", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
             var host = (ApsHost)apsDomain.CreateInstanceAndUnwrap(typeof(ApsHost).Assembly.FullName, typeof(ApsHost).FullName);
             host.Start(TELVEVIO.IO.Helper.Application.AppRunPath);
