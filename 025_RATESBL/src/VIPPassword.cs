@@ -27,12 +27,6 @@ namespace RATES.BL
         private string password;
         private DateTime validityDate;
 
-        /// <summary>
-        /// Set only by T3Id, Password and ValidityDate; T3Code and T3Name are display fields and
-        /// never mark the item dirty.
-        /// </summary>
-        private bool mustSave;
-
         #endregion [Private Members]
 
         #region Public Properties

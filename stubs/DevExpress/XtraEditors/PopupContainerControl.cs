@@ -4,6 +4,6 @@ namespace DevExpress.XtraEditors
     // A panel holding controls that are shown as a drop-down elsewhere (it stays hidden on its form).
     public class PopupContainerControl : PanelControl
     {
-        public PopupContainerControl() { }
+        public PopupContainerControl() { Visible = false; }
     }
 }
