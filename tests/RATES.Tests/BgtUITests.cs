@@ -80,7 +80,6 @@ namespace RATES.Tests
                 var source = new RATES.BL.CRDT.T2Base { Level = 0, Code = "27", Name = "منبع آزمون بودجه", T3Id = 1 };
                 Assert.True(source.Save(1));
                 Assert.True(new RATES.BL.CRDT.T2(3, 3) { T2MId = source.Id }.Save(1));
-                RATES.BL.Cache.CacheControl.ClearAllCachedData();   // the APS read the unit's empty list just before
             }
         }
 

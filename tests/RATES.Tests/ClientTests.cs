@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using RATES.BL.Acc;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
@@ -12,6 +15,8 @@ using RATES.Controls;
 using RATES.Forms;
 using RATES.UI.ACC.Controls;
 using RATES.UI.Helper;
+using RATES.UI.ORG.Controls;
+using RATES.UI.ORG.Forms;
 using TELVEVIO.UI;
 using Xunit;
 
@@ -20,7 +25,8 @@ namespace RATES.Tests
     /// <summary>
     /// The client RATES.exe (020) in client mode: its login stops at the hardware registration check (which stays in
     /// force), so the main form is shown as Program.Main shows it after a login, for a user logged in through
-    /// Personnel.Load.
+    /// Personnel.Load: the install's users, or a person the admin added in the personnel editor and gave rights on the
+    /// rights screen.
     /// </summary>
     [Collection("Data server")]
     public sealed class ClientTests : IDisposable
@@ -56,12 +62,108 @@ namespace RATES.Tests
             return form;
         }
 
+        static Personnel LogIn(string user, int t3Id, string password = "1") =>
+            Personnel.Load(user, password, TELVEVIO.IO.Helper.Application.Version, t3Id, 3, "m", 0);
+
         /// <summary>The main form for a user of the stand-in, as Program.Main runs it after the login (year 1403).</summary>
-        frmMain MainFor(string user, int t3Id)
+        frmMain MainFor(string user, int t3Id, string password = "1")
         {
-            Personnel.SetLogedUser(Personnel.Load(user, "1", TELVEVIO.IO.Helper.Application.Version, t3Id, 3, "m", 0));
+            Personnel.SetLogedUser(LogIn(user, t3Id, password));
             BELDEVAN.Client.CurrenClientYear = 3;
             return Shown(new frmMain());
+        }
+
+        /// <summary>A screen on a shown form, as the main form hosts it.</summary>
+        static T OnForm<T>(T screen) where T : Control
+        {
+            var form = new Form { Width = 900, Height = 700 };
+            screen.Dock = DockStyle.Fill;
+            form.Controls.Add(screen);
+            form.Show();
+            Application.DoEvents();
+            return screen;
+        }
+
+        /// <summary>
+        /// A person added by the head office's admin in the personnel screen (ORGUnitPersonnelEditor's add, its person
+        /// form filled and saved) under a unit of his own, with the user name and password given.
+        /// </summary>
+        static Personnel AddedInThePersonnelEditor(string userName, string password)
+        {
+            Personnel.SetLogedUser(LogIn("admin", 1));
+            var unit = new OrganizationUnit();
+            unit.SetDefaults();
+            unit.Name = "Unit of " + userName;
+            unit.OrganizationType = OrganizationType.Administration;
+            Assert.True(unit.Save());
+            var screen = OnForm(new ORGUnitPersonnelEditor());
+            Field<ORGUnitsTrv>(screen, "TrvOrg").SelectedObject = unit;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                frmEditPersonnel form = Application.OpenForms.OfType<frmEditPersonnel>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Dispose();
+                foreach (var (field, text) in new[] { ("txtFirstName", "Sima"), ("txtLastName", userName), ("txtNationalCode", "0012345679"),
+                    ("txtUserName", userName), ("txtPassword", password) })
+                    form.Controls.Find(field, true)[0].Text = text;
+                ((IButtonControl)form.Controls.Find("btnSave", true)[0]).PerformClick();
+            };
+            timer.Start();
+            typeof(BarItem).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<BarItem>(screen, "mi_Add"), new object[] { null });
+            return Field<List<Personnel>>(screen, "_CurrentDataSource").Single();
+        }
+
+        [Fact]
+        public void PersonAddedInThePersonnelEditor_LogsInWithHisOwnUserNameAndPassword()
+        {
+            Personnel added = AddedInThePersonnelEditor("sima47", "Pw-47");
+
+            Personnel user = LogIn("sima47", 1, "Pw-47");
+            Assert.Equal((added.Id, "Sima sima47", 1), (user.Id, user.FullName(), user.T3Id));
+            Assert.Null(LogIn("sima47", 1));                // another password
+            Assert.Null(LogIn("sima47", 3, "Pw-47"));       // another unit
+        }
+
+        /// <summary>The rights screen (US_PMA_UserInfo) opened on a right: its node focused, the holders it lists.</summary>
+        static List<UsersWithPMA> Holders(US_PMA_UserInfo rights, string right)
+        {
+            TreeList tree = Field<TreeList>(rights, "trvAllCodes");
+            tree.FocusedNode = tree.Nodes.Cast<TreeListNode>().Single(n => ((PMA)n.Tag).EName == right);
+            return (List<UsersWithPMA>)Field<DevExpress.XtraGrid.GridControl>(rights, "grd").DataSource;
+        }
+
+        /// <summary>
+        /// A right given on the rights screen to a person added in the personnel editor: the screen lists him under it, and
+        /// after his log-in the main form shows that item and hides those of the rights not given; taken away on the
+        /// screen (its question answered yes), it is gone from his next log-in.
+        /// </summary>
+        [Fact]
+        public void RightGivenOnTheRightsScreen_ShowsItsItemAlone_InThePersonsMainForm()
+        {
+            Personnel added = AddedInThePersonnelEditor("reza47", "Pw-48");
+            var rights = OnForm(new US_PMA_UserInfo());
+            rights.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
+            Holders(rights, "ni_ORG_T3ActivityEditor");
+            Click(rights, "btnAddUser");
+            Field<ORG_PersonnelSelector>(rights, "pUserAdd").SelectedItem = added;
+            Click(rights, "btnOkAdd");
+            Assert.EndsWith("اطلاعات با موفقیت ذخیره شد", Assert.Single(messages));
+
+            var listed = OnForm(new US_PMA_UserInfo());
+            Assert.Contains(Holders(listed, "ni_ORG_T3ActivityEditor"), h => h.UserId == added.Id && h.FullName == "Sima reza47");
+            Assert.DoesNotContain(Holders(listed, "ni_ORG_PersonnelEdit"), h => h.UserId == added.Id);
+            var main = MainFor("reza47", 1, "Pw-48");
+            Assert.True(Field<NavBarItem>(main, "ni_ORG_T3ActivityEditor").Visible);
+            Assert.False(Field<NavBarItem>(main, "ni_ORG_PersonnelEdit").Visible);
+            Assert.False(Field<NavBarItem>(main, "ni_CRDT_RPT_T2s").Visible);
+
+            listed.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => r = DialogResult.Yes;
+            List<UsersWithPMA> holders = Holders(listed, "ni_ORG_T3ActivityEditor");
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(listed, "grv");
+            grid.SelectRow(holders.FindIndex(h => h.UserId == added.Id));
+            Click(listed, "btnDelUser");
+            Assert.False(LogIn("reza47", 1, "Pw-48").Access().CheckHasAccessOnPma(354));
         }
 
         [Fact]

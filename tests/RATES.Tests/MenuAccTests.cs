@@ -300,8 +300,32 @@ namespace RATES.Tests
             Named<SimpleButton>(host.Current, "btnSave").PerformClick();
 
             Assert.Contains(messages, m => m.Contains("کد کنترل تفصيل"));
-            CacheControl.ClearAllCachedData();
             Assert.Equal(4471, RATES.BL.CRDT.T2.GetAll(1, false).Single(t => t.Id == code.Id).ControlCode);
+        }
+
+        /// <summary>
+        /// A credit code registered on its screen (ni_CRDT_CreateT2AndValue) just after the control-code screen had the APS
+        /// list the unit's codes is offered at once when that screen is opened again.
+        /// </summary>
+        [Fact]
+        public void BooksAndBalances_ACreditCodeSavedOnItsScreen_IsOfferedAtOnceInTheControlCodeScreen()
+        {
+            foreach (var (level, code) in new[] { (0, "76"), (2, "7601") })
+                Assert.True(new RATES.BL.CRDT.T2Base { Level = (byte)level, Code = code, Name = "اعتبار منو " + code, T3Id = 1 }.Save(1));
+            AssertOpensInHost("ni_ACC_T2ControlCode", "UC_ACC_T2ControlCode");
+            Named<SimpleButton>(host.Current, "btnClose").PerformClick();
+
+            AssertOpensInHost("ni_CRDT_CreateT2AndValue", "UC_CRDT_InitialCR");
+            var screen = (RATES.UI.CRDT.Controls.UC_CRDT_InitialCR)host.Current;
+            foreach (var (selector, code) in new[] { ("t2bM", "76"), ("t2BD", "02"), ("t2BR", "7601") })
+                Named<RATES.UI.CRDT.Controls.T2BaseSelector>(screen, selector).SelectedCode = code;
+            Named<TextEdit>(screen, "txtValue").Text = "7600";
+            Named<SimpleButton>(screen, "btnSave").PerformClick();
+            Assert.Contains(messages, m => m.Contains("ثبت شد"));
+            messages.Clear();
+
+            AssertOpensInHost("ni_ACC_T2ControlCode", "UC_ACC_T2ControlCode");
+            Assert.Contains(Named<DataGridView>(host.Current, "grdT2").Rows.Cast<DataGridViewRow>(), r => ((RATES.BL.CRDT.T2)r.DataBoundItem).Id == screen.Saved.Id);
         }
 
         /// <summary>One row of the voucher editor as the user enters it: the account's code, the amount and its side.</summary>

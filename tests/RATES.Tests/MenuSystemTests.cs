@@ -25,7 +25,7 @@ namespace RATES.Tests
     /// stand-in's menu list holds (credit-code report 334, units' state 354): each visible item, clicked through its nav
     /// link, opens its screen in mainController1, or its window (closed by the test), or tells its message; an
     /// appropriation saved through the allocation screen the menu opened shows in the subordinate units' budget report
-    /// the menu opened.
+    /// the menu opened; a VIP password and a unit's activity saved on the menu's screens are listed and read back.
     /// </summary>
     [Collection("Data server")]
     public sealed class MenuSystemTests : IDisposable
@@ -223,6 +223,47 @@ namespace RATES.Tests
             Click(item);
             Assert.Equal(result, main.DialogResult);
             Assert.False(main.Visible);
+        }
+
+        /// <summary>A VIP password given for unit 001001 on the screen the menu opened is listed there, with its unit.</summary>
+        [Fact]
+        public void VipPassword_SavedOnTheMenusScreen_IsListed()
+        {
+            Click("ni_SYS_VIPPassword");
+            var screen = Assert.IsType<RATES.UI.Utils.Controls.UC_VIPPasswords>(host.Current);
+            Field<RATES.UI.ORG.Controls.T3.T3Selector>(screen, "t3Selector1").SelectedItem = T3.GetById(3);
+            Field<DevExpress.XtraEditors.TextEdit>(screen, "txtPassword").Text = "vip-4747";
+            Field<TextEdit_Date>(screen, "txtDate").Text = "1403/12/20";
+            ((IButtonControl)Field<Control>(screen, "btnAdd")).PerformClick();
+
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvList");
+            int row = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "Password") == "vip-4747");
+            Assert.Equal(("001001", "Finance", "1403/12/20"), ((string)grid.GetRowCellValue(row, "T3Code"), (string)grid.GetRowCellValue(row, "T3Name"),
+                ((string)grid.GetRowCellValue(row, "ValidityDateStr")).Substring(0, 10)));
+        }
+
+        /// <summary>
+        /// The unit-activity screen the menu opened lists the children of the admin's head office (001001 under 001, not
+        /// the office or the organisation above it); a unit ticked and saved inactive is read back inactive, and active
+        /// again once saved so.
+        /// </summary>
+        [Fact]
+        public void UnitActivity_ListsTheChildrenOfTheUnit_AndASavedStateIsReadBack()
+        {
+            Click("ni_ORG_T3ActivityEditor");
+            var screen = Assert.IsType<RATES.UI.ORG.Controls.UC_ORG_T3Activity>(host.Current);
+            var rows = Field<List<RATES.UI.ORG.Controls.UC_ORG_T3Activity.UnitRow>>(screen, "rows");
+            Assert.Contains(rows, r => r.Code == "001001");
+            Assert.All(rows, r => Assert.Equal(1, r.Unit.PId));
+
+            foreach (bool active in new[] { false, true })
+            {
+                Field<List<RATES.UI.ORG.Controls.UC_ORG_T3Activity.UnitRow>>(screen, "rows").Single(r => r.Code == "001001").Selected = true;
+                Field<DevExpress.XtraEditors.CheckEdit>(screen, "chkActive").Checked = active;
+                Field<DevExpress.XtraEditors.CheckEdit>(screen, "chkKeepIndep").Checked = true;
+                ((IButtonControl)Field<Control>(screen, "btnSave")).PerformClick();
+                Assert.Equal(active ? "فعال" : "غير فعال", Field<List<RATES.UI.ORG.Controls.UC_ORG_T3Activity.UnitRow>>(screen, "rows").Single(r => r.Code == "001001").ActiveName);
+            }
         }
 
         static void ClickBarItem(Control root, string caption) =>

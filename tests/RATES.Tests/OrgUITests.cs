@@ -20,8 +20,7 @@ namespace RATES.Tests
     /// <summary>
     /// The organisation screens (051) in client mode, as the HR tab opens them: the chart (ORGUnitEditor), the personnel
     /// of a unit (ORGUnitPersonnelEditor with its person form), the personnel picker and a user's menu rights
-    /// (UsersAndPMAEditor). The stand-in marks no cached list changed, so the APS's lists are cleared after a save
-    /// where the next step reads them (as RPTests does).
+    /// (UsersAndPMAEditor).
     /// </summary>
     [Collection("Data server")]
     public class OrgUITests
@@ -151,6 +150,30 @@ namespace RATES.Tests
             Click(Field<BarItem>(screen, "mi_Add"));
 
             Assert.EndsWith("نام وارد شده معتبر نيست", messages.Single());
+            Assert.Empty(Field<List<Personnel>>(screen, "_CurrentDataSource"));
+        }
+
+        /// <summary>A person deleted in the personnel screen (its question answered yes) is reported deleted: the screen lists the unit again, without him.</summary>
+        [Fact]
+        public void Person_DeletedInThePersonnelScreen_IsReportedDeleted_AndLeavesTheList()
+        {
+            OrganizationUnit unit = NewUnit("Transport");
+            ORGUnitPersonnelEditor screen = OnForm(new ORGUnitPersonnelEditor());
+            Field<ORGUnitsTrv>(screen, "TrvOrg").SelectedObject = unit;
+            WhenShown<frmEditPersonnel>(form =>
+            {
+                form.Controls.Find("txtFirstName", true)[0].Text = "Nima";
+                form.Controls.Find("txtLastName", true)[0].Text = "Rahimi";
+                Click(form, "btnSave");
+            });
+            Click(Field<BarItem>(screen, "mi_Add"));
+            Assert.Single(Field<List<Personnel>>(screen, "_CurrentDataSource"));
+            var questions = new List<string>();
+            screen.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => { questions.Add(m); r = DialogResult.Yes; };
+
+            Click(Field<BarItem>(screen, "mi_Delete"));
+
+            Assert.Contains("Nima Rahimi", questions.Single());
             Assert.Empty(Field<List<Personnel>>(screen, "_CurrentDataSource"));
         }
 
