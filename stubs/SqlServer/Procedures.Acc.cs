@@ -16,7 +16,7 @@ namespace SqlServerStandIn
         [Procedure("usp_ACC_Save_Doc")]
         ProcResult SaveDoc(List<Param> ps, List<Action> undo)
         {
-            var year = TableNamed("ACC_ACTICEYEARS")?.Rows.FirstOrDefault(y => SameId(Get(y, "T3Id"), Value(ps, "@T3Id")) && SameId(Get(y, "Year"), Value(ps, "@Year")));
+            var year = Peek("ACC_ACTICEYEARS")?.Rows.FirstOrDefault(y => SameId(Get(y, "T3Id"), Value(ps, "@T3Id")) && SameId(Get(y, "Year"), Value(ps, "@Year")));
             if (Of(year, "Final") is bool final && final)
             {
                 throw new SqlError(50000, "سال مالي انتخابي در واحد نهايي شده\u200Fاست.");
@@ -53,7 +53,7 @@ namespace SqlServerStandIn
             Table rows = TableNamed("ACC_DOCROW");
             if (!IsNumber(Value(ps, "@Id")) || Convert.ToInt64(Value(ps, "@Id")) != -500)
             {
-                if (!CodeOpenTo(Of(RowById("ACC_DOC", Value(ps, "@DId")), "T3Id"), Value(ps, "@CodeId")))
+                if (!CodeOpenTo(Of(Peek("ACC_DOC")?.Rows.FirstOrDefault(d => SameId(Get(d, "Id"), Value(ps, "@DId"))), "T3Id"), Value(ps, "@CodeId")))
                 {
                     throw new SqlError(50000, "امکان ثبت با سرفصل انتخاب شده وجود ندارد.");
                 }
@@ -281,8 +281,8 @@ namespace SqlServerStandIn
 
         bool CodeOpenTo(object t3Id, object accCodeId)
         {
-            Table restrictions = TableNamed("ACC_CODESRESTRICTION"), access = TableNamed("ACC_CODESACCESS");
-            string code = Of(RowById("ACC_ACCCODESFULL", accCodeId), "Code") as string ?? "";
+            Table restrictions = Peek("ACC_CODESRESTRICTION"), access = Peek("ACC_CODESACCESS");
+            string code = Of(Peek("ACC_ACCCODESFULL")?.Rows.FirstOrDefault(c => SameId(Get(c, "Id"), accCodeId)), "Code") as string ?? "";
             var types = restrictions == null ? new List<object>() : restrictions.Rows
                 .Where(r => Get(r, "AccCode") is string ac && ac != "" && code.StartsWith(ac)).Select(r => Get(r, "RestrictionType")).ToList();
             return access == null || !access.Rows.Any(a => SameId(Get(a, "T3Id"), t3Id)
@@ -415,6 +415,9 @@ namespace SqlServerStandIn
             }
             return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
         }
+
+        /// <summary>A table a procedure only looks at (a save's check), so that the save does not mark the lists it fed as changed.</summary>
+        Table Peek(string name) => tables.TryGetValue(name, out Table table) ? table : null;
 
         /// <summary>Unit t3Id (ORG_T3) and the units under it (by PId), by code.</summary>
         List<Dictionary<string, object>> UnitAndBelow(object t3Id)
