@@ -86,8 +86,8 @@ namespace SqlServerStandIn
         /// the debit and credit (Bed, Bes, cash and non-cash together) of the rows of the unit's vouchers
         /// dated before @TDate, and BeforeBed, BeforeBes of those dated before @FDate; the caller takes the
         /// period as the difference. An account is the one of that level whose code starts the row's code.
-        /// Filters kept: @Code (account code starts, a comma list: any of them), @DocDetail and @RowDetail (contained), @ShowZeroRemain (false:
-        /// no account whose debit equals its credit).
+        /// Filters kept: @Code (account code starts, a comma list: any of them), @DocDetail and @RowDetail (contained),
+        /// @ShowZeroRemain (false: no account whose debit equals its credit).
         /// </summary>
         [Procedure("usp_Reports_Trz")]
         ProcResult ReportsTrz(List<Param> ps, List<Action> undo)
