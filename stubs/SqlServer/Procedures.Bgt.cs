@@ -11,7 +11,7 @@ namespace SqlServerStandIn
         /// The appropriations (BgtAppropriation). A given @Id answers that row alone (GetById sends 0 as unit and year);
         /// @Id -1 (LoadAppropriations) answers the rows of year @Year whose applicant unit belongs to the head office of
         /// unit @T3Id: its code starts with the first three characters of that unit's code, the rule by which the
-        /// appropriation screen lets a unit pick an applicant. Units are read from ORG_T3FORLIST, as T3.GetById does.
+        /// appropriation screen lets a unit pick an applicant. Units are read from ORG_T3.
         /// </summary>
         [Procedure("usp_BGT_Load_Appropriation")]
         ProcResult LoadAppropriation(List<Param> ps, List<Action> undo)
@@ -23,7 +23,7 @@ namespace SqlServerStandIn
             }
             var result = new ProcResult();
             if (table == null) return result;
-            Table units = TableNamed("ORG_T3FORLIST");
+            Table units = TableNamed("ORG_T3");
             string office = units?.Rows.Where(u => Same(Get(u, "Id"), Value(ps, "@T3Id"))).Select(u => Get(u, "Code") as string).FirstOrDefault();
             var rows = new List<Dictionary<string, object>>();
             if (office != null && office.Length >= 3)

@@ -192,6 +192,10 @@ namespace SqlServerStandIn
             return result;
         }
 
+        /// <summary>All units (T3.GetById's list) from the units' own rows (ORG_T3), so a unit saved or changed is read back.</summary>
+        [Procedure("usp_ORG_Load_T3ForList")]
+        ProcResult LoadT3ForList(List<Param> ps, List<Action> undo) => Load(TableNamed("ORG_T3"), ps);
+
         /// <summary>
         /// The VIP passwords (UC_VIPPasswords, frmVIPPassword) of unit @T3Id, -1 for every unit, numbered (RowNum) and with
         /// their unit's code and name (ORG_T3); @UserId is who asks.
