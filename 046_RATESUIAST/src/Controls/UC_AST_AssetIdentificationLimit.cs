@@ -92,6 +92,12 @@ namespace RATES.UI.AST.Controls
         private void InitializeComponent()
         {
             this.pnlTop = new System.Windows.Forms.FlowLayoutPanel();
+            this.lblYear = new DevExpress.XtraEditors.LabelControl();
+            this.lblBeginDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblCost = new DevExpress.XtraEditors.LabelControl();
+            this.lblLicenseNum = new DevExpress.XtraEditors.LabelControl();
+            this.lblLicenseDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblLetterId = new DevExpress.XtraEditors.LabelControl();
             this.txtYear = new DevExpress.XtraEditors.TextEdit();
             this.btnLoad = new DevExpress.XtraEditors.SimpleButton();
             this.i_BeginDate = new TELVEVIO.UI.Controls.XtraEditors.TextEdit_Date();
@@ -105,34 +111,43 @@ namespace RATES.UI.AST.Controls
             this.pnlBase.SuspendLayout();
             this.SuspendLayout();
             // 
-            // pnlTop: the year, Show; a threshold's start, amount and licence, Save; Delete
+            // pnlTop: the year, Show; a threshold's start and amount; its licence, Save, Delete; each box after its label
             // 
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlTop.Height = 64;
+            this.pnlTop.Height = 96;
             this.pnlTop.Name = "pnlTop";
+            this.lblYear.Name = "lblYear";
+            this.lblYear.Text = "سال مالي";
             this.txtYear.Name = "txtYear";
-            this.txtYear.ToolTip = "سال مالي";
             this.btnLoad.Name = "btnLoad";
             this.btnLoad.Text = "نمايش";
             this.btnLoad.Click += new System.EventHandler(this.btnLoad_Click);
+            this.lblBeginDate.Name = "lblBeginDate";
+            this.lblBeginDate.Text = "تاريخ شروع";
             this.i_BeginDate.Name = "i_BeginDate";
-            this.i_BeginDate.ToolTip = "تاريخ شروع";
+            this.lblCost.Name = "lblCost";
+            this.lblCost.Text = "مبلغ نصاب (ريال)";
             this.txtCost.Name = "txtCost";
-            this.txtCost.ToolTip = "مبلغ نصاب (ريال)";
+            this.lblLicenseNum.Name = "lblLicenseNum";
+            this.lblLicenseNum.Text = "شماره مجوز";
             this.txtLicenseNum.Name = "txtLicenseNum";
-            this.txtLicenseNum.ToolTip = "شماره مجوز";
+            this.lblLicenseDate.Name = "lblLicenseDate";
+            this.lblLicenseDate.Text = "تاريخ مجوز";
             this.i_LicenseDate.Name = "i_LicenseDate";
-            this.i_LicenseDate.ToolTip = "تاريخ مجوز";
+            this.lblLetterId.Name = "lblLetterId";
+            this.lblLetterId.Text = "شماره نامه";
             this.txtLetterId.Name = "txtLetterId";
-            this.txtLetterId.ToolTip = "شماره نامه";
             this.btnSave.Name = "btnSave";
             this.btnSave.Text = "ذخيره";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Text = "حذف";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
-            this.pnlTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.txtYear, this.btnLoad, this.i_BeginDate, this.txtCost,
-                this.txtLicenseNum, this.i_LicenseDate, this.txtLetterId, this.btnSave, this.btnDelete });
+            this.pnlTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblYear, this.txtYear, this.btnLoad, this.lblBeginDate, this.i_BeginDate,
+                this.lblCost, this.txtCost, this.lblLicenseNum, this.txtLicenseNum, this.lblLicenseDate, this.i_LicenseDate, this.lblLetterId, this.txtLetterId,
+                this.btnSave, this.btnDelete });
+            this.pnlTop.SetFlowBreak(this.btnLoad, true);
+            this.pnlTop.SetFlowBreak(this.txtCost, true);
             this.grvList = RATES.UI.CRDT.Controls.CrdtGrid.Create(this.pnlBase, "grdList", System.Windows.Forms.DockStyle.Fill, new[] { "Cost" },
                 "RowNumber", "رديف", "FinancialYear", "سال مالي", "BeginDateinHS", "تاريخ شروع", "Cost", "مبلغ نصاب", "LicenseNum", "شماره مجوز",
                 "LicenseDateInHS", "تاريخ مجوز", "LetterId", "شماره نامه");
@@ -149,6 +164,12 @@ namespace RATES.UI.AST.Controls
         }
 
         private System.Windows.Forms.FlowLayoutPanel pnlTop;
+        private DevExpress.XtraEditors.LabelControl lblYear;
+        private DevExpress.XtraEditors.LabelControl lblBeginDate;
+        private DevExpress.XtraEditors.LabelControl lblCost;
+        private DevExpress.XtraEditors.LabelControl lblLicenseNum;
+        private DevExpress.XtraEditors.LabelControl lblLicenseDate;
+        private DevExpress.XtraEditors.LabelControl lblLetterId;
         private DevExpress.XtraEditors.TextEdit txtYear;
         private DevExpress.XtraEditors.SimpleButton btnLoad;
         private TELVEVIO.UI.Controls.XtraEditors.TextEdit_Date i_BeginDate;

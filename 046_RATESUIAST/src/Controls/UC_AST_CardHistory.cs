@@ -5,8 +5,9 @@ using RATES.BL.Helper;
 namespace RATES.UI.AST.Controls
 {
     /// <summary>
-    /// The history of an asset card (the main form's "سوابق کارت اموال"): the events of the card whose id is given
-    /// (purchase, use, transfers, holders, places, sale ...) as AST_CardsHistoryReport.LoadCardHistory gives them.
+    /// The history of an asset card (the main form's "سوابق کارت اموال"): the events of the card picked in the card list
+    /// (UC_AST_CardListSelector: its search adds cards, the one focused is shown) (purchase, use, transfers, holders,
+    /// places, sale ...) as AST_CardsHistoryReport.LoadCardHistory gives them.
     /// </summary>
     public class UC_AST_CardHistory : TELVEVIO.UI.Controls.BaseControl
     {
@@ -17,13 +18,10 @@ namespace RATES.UI.AST.Controls
 
         private void ShowHistory()
         {
-            long cardId;
-            if (!long.TryParse(txtCardId.Text.Trim(), out cardId) || cardId < 1)
-            {
-                txtCardId.Select();
-                throw new Exception("شناسه کارت اموال معتبر نيست");
-            }
-            grdHistory.DataSource = AST_CardsHistoryReport.LoadCardHistory(cardId, BELDEVAN.Client.LogedUserT3Id);
+            Card.ExtraDataEditObject card = cardSelector.SelectedCard;
+            if (card == null)
+                throw new Exception("کارت اموال انتخاب نشده است");
+            grdHistory.DataSource = AST_CardsHistoryReport.LoadCardHistory(card.Id, BELDEVAN.Client.LogedUserT3Id);
             grvHistory.RefreshData();
         }
 
@@ -44,8 +42,7 @@ namespace RATES.UI.AST.Controls
         private void InitializeComponent()
         {
             this.pnlTop = new System.Windows.Forms.FlowLayoutPanel();
-            this.lblCardId = new DevExpress.XtraEditors.LabelControl();
-            this.txtCardId = new TELVEVIO.UI.Controls.XtraEditors.TextEdit_();
+            this.cardSelector = new UC_AST_CardListSelector();
             this.btnShow = new TELVEVIO.UI.Controls.XtraEditors.SimpleButton_();
             this.grdHistory = new TELVEVIO.UI.Controls.XtraGrid.GridControl_();
             this.grvHistory = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -53,20 +50,19 @@ namespace RATES.UI.AST.Controls
             this.pnlBase.SuspendLayout();
             this.SuspendLayout();
             // 
-            // pnlTop: the card and the show button
+            // cardSelector: the cards searched, the one focused picked; pnlTop: the show button
             // 
+            this.cardSelector.Dock = System.Windows.Forms.DockStyle.Top;
+            this.cardSelector.Height = 240;
+            this.cardSelector.Name = "cardSelector";
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTop.Height = 32;
             this.pnlTop.Name = "pnlTop";
-            this.lblCardId.Name = "lblCardId";
-            this.lblCardId.Text = "شناسه کارت اموال";
-            this.txtCardId.Name = "txtCardId";
-            this.txtCardId.Size = new System.Drawing.Size(120, 21);
             this.btnShow.Name = "btnShow";
             this.btnShow.Size = new System.Drawing.Size(100, 23);
             this.btnShow.Text = "نمايش";
             this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
-            this.pnlTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblCardId, this.txtCardId, this.btnShow });
+            this.pnlTop.Controls.Add(this.btnShow);
             // 
             // grdHistory: the card's events, oldest first
             // 
@@ -89,6 +85,7 @@ namespace RATES.UI.AST.Controls
             }
             this.pnlBase.Controls.Add(this.grdHistory);
             this.pnlBase.Controls.Add(this.pnlTop);
+            this.pnlBase.Controls.Add(this.cardSelector);
             this.pnlBase.Size = new System.Drawing.Size(968, 659);
             this.LableText = "سوابق کارت اموال";
             this.MessageCode = "سوابق کارت اموال";
@@ -100,8 +97,7 @@ namespace RATES.UI.AST.Controls
         }
 
         private System.Windows.Forms.FlowLayoutPanel pnlTop;
-        private DevExpress.XtraEditors.LabelControl lblCardId;
-        private TELVEVIO.UI.Controls.XtraEditors.TextEdit_ txtCardId;
+        private UC_AST_CardListSelector cardSelector;
         private TELVEVIO.UI.Controls.XtraEditors.SimpleButton_ btnShow;
         private TELVEVIO.UI.Controls.XtraGrid.GridControl_ grdHistory;
         private DevExpress.XtraGrid.Views.Grid.GridView grvHistory;

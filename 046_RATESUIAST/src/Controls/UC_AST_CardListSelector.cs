@@ -67,6 +67,12 @@ namespace RATES.UI.AST.Controls
             return _listOnForm;
         }
 
+        /// <summary>The card focused in the list, or null: what a screen that picks its card here reads.</summary>
+        public ExtraDataEditObject SelectedCard
+        {
+            get { return TELVEVIO.UI.Controls.XtraGrid.Utils.GetSelectedItem<ExtraDataEditObject>(grv); }
+        }
+
         #region Method
 
         /// <summary>

@@ -36,16 +36,20 @@ namespace RATES.UI.AST.Controls
             T3Selector.Visible = type == CardsListType.SetadWithDocAndWithoutDoc;
         }
 
-        /// <summary>The show buttons wait for a unit (T3Selector_SelectedItemChanged enables them).</summary>
+        /// <summary>
+        /// Where a unit is picked (the head office's kind, whose unit picker shows), the show buttons wait for it
+        /// (T3Selector_SelectedItemChanged enables them); elsewhere the report is of the user's own unit and they are enabled.
+        /// </summary>
         void SetBtns()
         {
-            this.btnShow.Enabled = false;
-            this.btnShowDeletedCards.Enabled = false;
-            this.btnShowDropedCards.Enabled = false;
-            this.btnShowGiftCards.Enabled = false;
-            this.btnShowSoldCards.Enabled = false;
-            this.btnShowTransferredCards.Enabled = false;
-            this.iRefresh.Enabled = false;
+            bool ownUnit = typeOfControl != CardsListType.SetadWithDocAndWithoutDoc;
+            this.btnShow.Enabled = ownUnit;
+            this.btnShowDeletedCards.Enabled = ownUnit;
+            this.btnShowDropedCards.Enabled = ownUnit;
+            this.btnShowGiftCards.Enabled = ownUnit;
+            this.btnShowSoldCards.Enabled = ownUnit;
+            this.btnShowTransferredCards.Enabled = ownUnit;
+            this.iRefresh.Enabled = ownUnit;
         }
 
         /// <summary>The show buttons take the color; the rows shown are cleared.</summary>

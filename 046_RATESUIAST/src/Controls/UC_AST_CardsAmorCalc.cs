@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RATES.BL.AST;
 using RATES.BL.Helper;
 using TELVEVIO.DATA.Types;
@@ -9,8 +10,8 @@ namespace RATES.UI.AST.Controls
     /// <summary>
     /// Depreciation of the unit's asset cards (the main form's "محاسبه استهلاك" and, for its voucher, "استهلاك
     /// دارايي‌ها"): "محاسبه" calculates and stores each card's depreciation up to the end of the month before the date
-    /// given (CardsForCalcAmorDoc.LoadForCalc, CalculateCardForAmor) and lists the cards; "صدور سند" posts the voucher of
-    /// what is calculated in the working year (CardsForCalcAmorDoc.CreateDocForCalced).
+    /// given (CardsForCalcAmorDoc.LoadForCalc, CalculateCardForAmor) and lists the cards with their amounts; "صدور سند" posts
+    /// the voucher of what is calculated in the working year (CardsForCalcAmorDoc.CreateDocForCalced).
     /// </summary>
     public class UC_AST_CardsAmorCalc : TELVEVIO.UI.Controls.BaseControl
     {
@@ -21,23 +22,38 @@ namespace RATES.UI.AST.Controls
                 i_Date.ValidatedDateHS = (HSDate)BELDEVAN.DSRealDateOnActiveYear;
         }
 
-        /// <summary>The cards calculated last.</summary>
-        public List<CardsForCalcAmorDoc> Cards
+        /// <summary>A card calculated: the depreciation of this calculation, all of it to date and the book value left.</summary>
+        public class CalculatedCard
         {
-            get { return grdCards.DataSource as List<CardsForCalcAmorDoc>; }
+            public long CardId { get; set; }
+            public double Amortization { get; set; }
+            public double AmortizationToDate { get; set; }
+            public double BookValue { get; set; }
+        }
+
+        /// <summary>The cards calculated last.</summary>
+        public List<CalculatedCard> Cards
+        {
+            get { return grdCards.DataSource as List<CalculatedCard>; }
         }
 
         private void Calculate()
         {
             HSDate date = i_Date.ValidatedDateHS;
-            if (date == null)
+            if (date.Miladi == HSDate.DefaultDateTimeForAPP)
+            {
+                i_Date.Select();
                 throw new Exception("تاريخ محاسبه معتبر نيست");
+            }
             List<CardsForCalcAmorDoc> cards = CardsForCalcAmorDoc.LoadForCalc(BELDEVAN.Client.LogedUserT3Id, BELDEVAN.Client.IDofLogedUser,
                 CardsForCalcAmorDoc.GetLastDayOfPrevMonth(date), BELDEVAN.Client.CurrenClientYear);
-            grdCards.DataSource = cards;
+            List<CalculatedCard> calculated = new List<CalculatedCard>();
+            grdCards.DataSource = calculated;
             foreach (CardsForCalcAmorDoc card in cards)
             {
-                card.CalculateCardForAmor(BELDEVAN.Client.IDofLogedUser, date.FirstDayOfMonth, null);
+                CalcForAmorReporterObj done = card.CalculateCardForAmor(BELDEVAN.Client.IDofLogedUser, date.FirstDayOfMonth, null);
+                calculated.Add(new CalculatedCard { CardId = card.CardId, Amortization = done.ForCraeteDoc.Sum(row => row.Amortization),
+                    AmortizationToDate = done.AmorValFull, BookValue = done.Price });
                 grvCards.RefreshData();
             }
             CallSendMessage(cards.Count == 0 ? "کارتي براي محاسبه استهلاک وجود ندارد" : string.Format("استهلاک {0} کارت محاسبه شد", cards.Count));
@@ -110,14 +126,14 @@ namespace RATES.UI.AST.Controls
             this.grvCards.Name = "grvCards";
             this.grvCards.OptionsBehavior.Editable = false;
             this.grvCards.OptionsView.ShowGroupPanel = false;
-            DevExpress.XtraGrid.Columns.GridColumn colCardId = this.grvCards.Columns.AddField("CardId");
-            colCardId.Caption = "شناسه کارت";
-            colCardId.Visible = true;
-            colCardId.VisibleIndex = 0;
-            DevExpress.XtraGrid.Columns.GridColumn colState = this.grvCards.Columns.AddField("State");
-            colState.Caption = "وضعيت";
-            colState.Visible = true;
-            colState.VisibleIndex = 1;
+            string[] columns = { "CardId", "شناسه کارت", "Amortization", "استهلاک اين محاسبه", "AmortizationToDate", "استهلاک انباشته", "BookValue", "ارزش دفتري" };
+            for (int i = 0; i < columns.Length; i += 2)
+            {
+                DevExpress.XtraGrid.Columns.GridColumn column = this.grvCards.Columns.AddField(columns[i]);
+                column.Caption = columns[i + 1];
+                column.Visible = true;
+                column.VisibleIndex = i / 2;
+            }
             this.pnlBase.Controls.Add(this.grdCards);
             this.pnlBase.Controls.Add(this.pnlTop);
             this.pnlBase.Size = new System.Drawing.Size(968, 659);
