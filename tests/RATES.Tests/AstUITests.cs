@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RATES.BL.Acc;
+using RATES.BL.Acc.Enums;
 using RATES.BL.AST;
 using RATES.BL.AST.Enums;
 using RATES.BL.Helper;
@@ -15,6 +16,7 @@ using RATES.UI.AST.Controls;
 using RATES.UI.AST.Forms;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI.Controls.XtraEditors;
+using TORRITRA.UI.Search;
 using Xunit;
 using BaseControl = TELVEVIO.UI.Controls.BaseControl;
 
@@ -25,14 +27,22 @@ namespace RATES.Tests
     /// and driven through their own controls; what they save is read back through the BL and the other screens.
     /// </summary>
     [Collection("Data server")]
-    public class AstUITests
+    public sealed class AstUITests : IDisposable
     {
         const byte ActiveYear = 3;
 
-        static void LogIn()
+        /// <summary>The working year of the data server's day (1402/10/11), into which the depreciation is calculated.</summary>
+        const byte ServerYear = 2;
+
+        readonly byte previousYear = BELDEVAN.Client.CurrenClientYear;
+
+        public void Dispose() => BELDEVAN.Client.CurrenClientYear = previousYear;
+
+        static void LogIn(byte year = ActiveYear)
         {
             BELDEVAN.SetThisRunTime();
-            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, ActiveYear, "m", 0));
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, year, "m", 0));
+            BELDEVAN.Client.CurrenClientYear = year;
         }
 
         static T OnForm<T>(T control) where T : Control
@@ -75,10 +85,21 @@ namespace RATES.Tests
 
         static Articles Goods(string code, string name) => Articles.Save(new Articles(null) { Code = code, Name = name }, 1, 1);
 
-        /// <summary>A card as the initial-records screen saves one, bought on 1 Farvardin 1390 (written down by now).</summary>
-        static CardInitiallItems Card(Articles goods, string code, double buy, byte years, int minValue)
+        /// <summary>
+        /// Office furniture filed under the starting goods class 2010101, with the expense and accumulated accounts of its
+        /// depreciation where given.
+        /// </summary>
+        static Articles Furniture(string code, string name, string expense = null, string accumulated = null) =>
+            Articles.Save(new Articles(Articles.GetByCode(1, "2010101")) { Code = code, Name = name,
+                AmorCostAccCodeId = expense == null ? 0 : Account(expense), AmorJamAccCodeId = accumulated == null ? 0 : Account(accumulated) }, 1, 1);
+
+        /// <summary>
+        /// A card as the initial-records screen saves one (straight line over its years), bought on the day given, by default
+        /// 1 Farvardin 1390 (written down by now); its depreciation is registered to the end of the year before the working year.
+        /// </summary>
+        static CardInitiallItems Card(Articles goods, string code, double buy, byte years, int minValue, HSDate bought = null)
         {
-            var card = new CardInitiallItems(new HSDate(1390, 1, 1, true)) { GoodsId = goods.Id, CardCode = code, Rate = years, IsDescending = false, Buy = buy };
+            var card = new CardInitiallItems(bought ?? new HSDate(1390, 1, 1, true)) { GoodsId = goods.Id, CardCode = code, Rate = years, IsDescending = false, Buy = buy };
             card.MinValue = minValue;
             card.UserId = BELDEVAN.Client.IDofLogedUser;
             Assert.True(card.Save(BELDEVAN.Client.IDofLogedUser));
@@ -153,11 +174,26 @@ namespace RATES.Tests
         {
             LogIn();
             CardInitiallItems card = Card(Goods("2102", "صندلي"), "AST-2102", 900000, 5, 1);
-            var room = new ASTLocation(ASTLocationType.Room, 1, "اتاق 12");
-            Assert.True(room.Save(BELDEVAN.Client.IDofLogedUser));
-            UC_AST_ChangeLocation screen = OnForm(new UC_AST_ChangeLocation());
-            List<string> said = Messages(screen);
+            ASTLocation room = Room("اتاق 12");
+            UC_AST_ChangeLocation screen = Move(card, room, out List<string> said);
 
+            AST_CardRPTBase shown = ((List<AST_CardRPTBase>)Field<DevExpress.XtraGrid.GridControl>(screen, "grd").DataSource).Single();
+            Assert.Equal(new object[] { card.Id, 2, room.Id }, new object[] { shown.Id, shown.HolderId, shown.L2Id });
+            Assert.Equal(TELVEVIO.DATA.Messages.DataSaved, said.Last());
+        }
+
+        static ASTLocation Room(string name)
+        {
+            var room = new ASTLocation(ASTLocationType.Room, 1, name);
+            Assert.True(room.Save(BELDEVAN.Client.IDofLogedUser));
+            return room;
+        }
+
+        /// <summary>The card moved on the change-location screen to the clerk (person 2) and the room: the screen.</summary>
+        static UC_AST_ChangeLocation Move(CardInitiallItems card, ASTLocation room, out List<string> said)
+        {
+            UC_AST_ChangeLocation screen = OnForm(new UC_AST_ChangeLocation());
+            said = Messages(screen);
             Field<CheckEdit>(screen, "chkSelectedCard").Checked = true;
             Field<TextEdit_>(screen, "txtCodeEntry").Text = card.Id.ToString();
             Field<SimpleButton>(screen, "btnFindCodeEntry").PerformClick();
@@ -165,10 +201,7 @@ namespace RATES.Tests
             Field<CheckEdit>(screen, "chkStateChanger").Checked = true;
             Field<UC_ASTLocation>(screen, "uC_ASTLocation2").SelectedItem = room;
             Field<SimpleButton>(screen, "btnDoChange").PerformClick();
-
-            AST_CardRPTBase shown = ((List<AST_CardRPTBase>)Field<DevExpress.XtraGrid.GridControl>(screen, "grd").DataSource).Single();
-            Assert.Equal(new object[] { card.Id, 2, room.Id }, new object[] { shown.Id, shown.HolderId, shown.L2Id });
-            Assert.Equal(TELVEVIO.DATA.Messages.DataSaved, said.Last());
+            return screen;
         }
 
         /// <summary>Keeping the holder is refused unless the card changes place too: nothing moves.</summary>
@@ -214,6 +247,138 @@ namespace RATES.Tests
             Assert.Equal(new[] { large.Id, small.Id }, rows.Select(r => r.Id).OrderBy(id => id));
             Assert.Equal(new object[] { 2999999.0, 1.0 }, new object[] { rows.Single(r => r.Id == large.Id).Y_6, rows.Single(r => r.Id == large.Id).RecPriceY });
             Assert.Equal(new object[] { 1000000.0, 200000.0 }, new object[] { rows.Single(r => r.Id == small.Id).Y_6, rows.Single(r => r.Id == small.Id).RecPriceY });
+        }
+
+        /// <summary>
+        /// The depreciation calculation ("محاسبه استهلاك") runs from where each card's registered depreciation ends (1401's
+        /// end) to the end of the month before the server's day (1402/09/30: nine months) and shows each card's amount, all
+        /// of its depreciation to date and its book value.
+        /// </summary>
+        [Fact]
+        public void DepreciationCalculation_OfTwoCards_ShowsTheirAmounts()
+        {
+            LogIn(ServerYear);
+            Articles cabinet = Furniture("201010131", "کمد بايگاني", "800201", "200201");
+            CardInitiallItems tenYears = Card(cabinet, "AST-2131", 1200000, 10, 1, new HSDate(1401, 1, 1, true));
+            CardInitiallItems fiveYears = Card(cabinet, "AST-2132", 2400000, 5, 1, new HSDate(1401, 7, 1, true));
+            UC_AST_CardsAmorCalc screen = OnForm(new UC_AST_CardsAmorCalc());
+            Messages(screen);
+
+            Field<SimpleButton>(screen, "btnCalc").PerformClick();
+
+            var shown = screen.Cards.ToDictionary(c => c.CardId, c => (c.Amortization, c.AmortizationToDate, c.BookValue));
+            Assert.Equal((90000.0, 210000.0, 990000.0), shown[tenYears.Id]);
+            Assert.Equal((360000.0, 600000.0, 1800000.0), shown[fiveYears.Id]);
+        }
+
+        /// <summary>A calculation date that is no date (month 13) is refused with the screen's message; nothing is calculated.</summary>
+        [Fact]
+        public void DepreciationCalculation_OfABadDate_IsRefused()
+        {
+            LogIn(ServerYear);
+            UC_AST_CardsAmorCalc screen = OnForm(new UC_AST_CardsAmorCalc());
+            List<string> said = Messages(screen);
+
+            Field<TextEdit_Date>(screen, "i_Date").Text = "1402/13/45";
+            Field<SimpleButton>(screen, "btnCalc").PerformClick();
+
+            Assert.Contains("تاريخ محاسبه معتبر نيست", said.Single());
+            Assert.Null(screen.Cards);
+        }
+
+        /// <summary>
+        /// The voucher of the year's calculated depreciation (the same screen's "صدور سند", as "استهلاك دارايي‌ها" opens it) is
+        /// in the unit's voucher list: the goods' depreciation expense debited and its accumulated depreciation credited.
+        /// </summary>
+        [Fact]
+        public void DepreciationVoucher_OfTheYearsCalculation_IsInTheVoucherList()
+        {
+            LogIn(ServerYear);
+            Articles shelf = Furniture("201010133", "قفسه کتاب", "800202", "200202");
+            Card(shelf, "AST-2133", 1200000, 10, 1, new HSDate(1401, 1, 1, true));
+            Card(shelf, "AST-2134", 2400000, 5, 1, new HSDate(1401, 7, 1, true));
+            UC_AST_CardsAmorCalc screen = OnForm(new UC_AST_CardsAmorCalc());
+            List<string> said = Messages(screen);
+
+            Field<SimpleButton>(screen, "btnCalc").PerformClick();
+            Field<SimpleButton>(screen, "btnSendDoc").PerformClick();
+
+            Assert.EndsWith("سند استهلاک دارايي\u200Cها صادر شد", said.Last());
+            DocListItem listed = DocListItem.LoadList(T3.GetById(1), DocStateTypes.NeedToConfirmByAccManager, ServerYear)
+                .Last(d => d.Detail == "سند استهلاک دارايي\u200Cهاي ثابت");
+            int expense = Account("800202"), accumulated = Account("200202");
+            Assert.Equal(new[] { (expense, 450000.0, 0.0), (accumulated, 0.0, 450000.0) }, AccDoc.LoadById(listed.Id).RowsLoaded
+                .Where(r => r.CodeId == expense || r.CodeId == accumulated).Select(r => (r.CodeId, r.TotalBed, r.TotalBes)));
+        }
+
+        /// <summary>
+        /// The history screen ("سوابق کارت اموال") shows a moved card's purchase, start of use and move (to its new holder
+        /// and room) once the card is searched in its card list by its id and picked there.
+        /// </summary>
+        [Fact]
+        public void CardHistory_OfACardPickedInTheCardList_ShowsItsMove()
+        {
+            LogIn();
+            CardInitiallItems card = Card(Goods("2107", "ميز تلفن"), "AST-2107", 800000, 5, 1);
+            Move(card, Room("اتاق 14"), out _);
+            UC_AST_CardHistory screen = OnForm(new UC_AST_CardHistory());
+            Messages(screen);
+            UC_AST_CardListSelector cards = Field<UC_AST_CardListSelector>(screen, "cardSelector");
+
+            OrgUITests.WhenShown<frmSearch<Card.ExtraDataEditObject>>(search =>
+            {
+                Control found = search.Controls.Find("ucSearch", true).Single();
+                var fields = (ComboBoxEdit)found.Controls.Find("cmbFields", true).Single();
+                fields.SelectedItem = fields.Properties.Items.Cast<RATES.BL.Search.SearchObject>().Single(f => f.fieldName == "Id");
+                Control condition = found.Controls.Find("txtFieldCondition", true).Single();
+                condition.Text = card.Id.ToString();
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(condition, new object[] { new KeyPressEventArgs('\r') });
+                ((IButtonControl)search.Controls.Find("Choose", true).Single()).PerformClick();
+            });
+            Field<SimpleButton>(cards, "btnSearch1").PerformClick();
+            Field<SimpleButton>(screen, "btnShow").PerformClick();
+
+            var rows = (List<AST_CardsHistoryReport>)Field<DevExpress.XtraGrid.GridControl>(screen, "grdHistory").DataSource;
+            Assert.Equal(new[] { "خرید", "بهره برداری", "جابه جایی" }, rows.Select(r => r.Typeindex));
+            Assert.Equal(new[] { "System Administrator", "System Administrator", "Finance Clerk" }, rows.Select(r => r.FullName));
+            Assert.Equal("اتاق 14", rows.Last().RoomName);
+        }
+
+        /// <summary>The list of all cards ("ليست کل اموال") shows a card's buy price and its record price after depreciation.</summary>
+        [Fact]
+        public void CardList_OfAllCards_ShowsTheBuyPrices()
+        {
+            LogIn();
+            CardInitiallItems lamp = Card(Goods("2108", "چراغ مطالعه"), "AST-2108", 650000, 5, 1, new HSDate(1402, 1, 1, true));
+            var list = new frm_AST_CardsReport(frm_AST_CardsReport.CardsListType.WithDocAndWithoutDoc);
+            list.Show();
+
+            Field<SimpleButton>(list, "btnShow").PerformClick();
+
+            AST_CardRPTBase listed = ((List<AST_CardRPTBase>)Field<DevExpress.XtraGrid.GridControl>(list, "grd").DataSource).Single(c => c.Id == lamp.Id);
+            Assert.Equal(new object[] { 650000.0, 520000.0 }, new object[] { listed.Buy, listed.RecordPriceFinal });
+        }
+
+        /// <summary>
+        /// The per-year depreciation report ("گزارش استهلاک") of the user's own unit shows, for the goods class chosen, each
+        /// card's depreciation to the year's end and its book value.
+        /// </summary>
+        [Fact]
+        public void DepreciationByYearReport_OfTheUsersUnit_ShowsTwoCardsFigures()
+        {
+            LogIn();
+            Articles table = Furniture("201010135", "ميز جلسه");
+            CardInitiallItems twoYears = Card(table, "AST-2135", 1200000, 10, 1, new HSDate(1401, 1, 1, true));
+            CardInitiallItems oneYear = Card(table, "AST-2136", 3000000, 5, 1, new HSDate(1402, 1, 1, true));
+            var report = OnForm(new UC_AST_CardsAmorByYearReport(UC_AST_CardsAmorByYearReport.CardsListType.WithDocAndWithoutDoc));
+            Messages(report);
+
+            Field<RATES.UI.STK.Controls.UC_STK_ArticlesSelector>(report, "uc_Art_Lev3").SelectedItem = Articles.GetByCode(1, "2010101");
+            Field<SimpleButton>(report, "btnShow").PerformClick();
+
+            var rows = (List<AST_CardRPTBaseAmor>)Field<DevExpress.XtraGrid.GridControl>(report, "grd").DataSource;
+            Assert.Equal((240000.0, 960000.0), (rows.Single(r => r.Id == twoYears.Id).Y_6, rows.Single(r => r.Id == twoYears.Id).RecPriceY));
+            Assert.Equal((600000.0, 2400000.0), (rows.Single(r => r.Id == oneYear.Id).Y_6, rows.Single(r => r.Id == oneYear.Id).RecPriceY));
         }
     }
 }

@@ -59,7 +59,7 @@ namespace RATES.Tests
         }
 
         /// <summary>Runs act on the dialog of type TForm once it is shown (a dialog's modal loop runs the timer).</summary>
-        static void WhenShown<TForm>(Action<TForm> act) where TForm : Form
+        internal static void WhenShown<TForm>(Action<TForm> act) where TForm : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
