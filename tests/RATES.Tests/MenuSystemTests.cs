@@ -25,7 +25,8 @@ namespace RATES.Tests
     /// stand-in's menu list holds (credit-code report 334, units' state 354): each visible item, clicked through its nav
     /// link, opens its screen in mainController1, or its window (closed by the test), or tells its message; an
     /// appropriation saved through the allocation screen the menu opened shows in the subordinate units' budget report
-    /// the menu opened.
+    /// the menu opened; the screens the menu opens show their toolbars and keep their drop-down panels hidden until asked;
+    /// a VIP password and a unit's activity saved on the menu's screens are listed and read back.
     /// </summary>
     [Collection("Data server")]
     public sealed class MenuSystemTests : IDisposable
@@ -225,8 +226,88 @@ namespace RATES.Tests
             Assert.False(main.Visible);
         }
 
+        /// <summary>A VIP password given for unit 001001 on the screen the menu opened is listed there, with its unit.</summary>
+        [Fact]
+        public void VipPassword_SavedOnTheMenusScreen_IsListed()
+        {
+            Click("ni_SYS_VIPPassword");
+            var screen = Assert.IsType<RATES.UI.Utils.Controls.UC_VIPPasswords>(host.Current);
+            Field<RATES.UI.ORG.Controls.T3.T3Selector>(screen, "t3Selector1").SelectedItem = T3.GetById(3);
+            Field<DevExpress.XtraEditors.TextEdit>(screen, "txtPassword").Text = "vip-4747";
+            Field<TextEdit_Date>(screen, "txtDate").Text = "1403/12/20";
+            ((IButtonControl)Field<Control>(screen, "btnAdd")).PerformClick();
+
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvList");
+            int row = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "Password") == "vip-4747");
+            Assert.Equal(("001001", "Finance", "1403/12/20"), ((string)grid.GetRowCellValue(row, "T3Code"), (string)grid.GetRowCellValue(row, "T3Name"),
+                ((string)grid.GetRowCellValue(row, "ValidityDateStr")).Substring(0, 10)));
+        }
+
+        /// <summary>
+        /// The unit-activity screen the menu opened lists the children of the admin's head office (001001 under 001, not
+        /// the office or the organisation above it); a unit ticked and saved inactive is read back inactive, and active
+        /// again once saved so.
+        /// </summary>
+        [Fact]
+        public void UnitActivity_ListsTheChildrenOfTheUnit_AndASavedStateIsReadBack()
+        {
+            Click("ni_ORG_T3ActivityEditor");
+            var screen = Assert.IsType<RATES.UI.ORG.Controls.UC_ORG_T3Activity>(host.Current);
+            var rows = Field<List<RATES.UI.ORG.Controls.UC_ORG_T3Activity.UnitRow>>(screen, "rows");
+            Assert.Contains(rows, r => r.Code == "001001");
+            Assert.All(rows, r => Assert.Equal(1, r.Unit.PId));
+
+            foreach (bool active in new[] { false, true })
+            {
+                Field<List<RATES.UI.ORG.Controls.UC_ORG_T3Activity.UnitRow>>(screen, "rows").Single(r => r.Code == "001001").Selected = true;
+                Field<DevExpress.XtraEditors.CheckEdit>(screen, "chkActive").Checked = active;
+                Field<DevExpress.XtraEditors.CheckEdit>(screen, "chkKeepIndep").Checked = true;
+                ((IButtonControl)Field<Control>(screen, "btnSave")).PerformClick();
+                Assert.Equal(active ? "فعال" : "غير فعال", Field<List<RATES.UI.ORG.Controls.UC_ORG_T3Activity.UnitRow>>(screen, "rows").Single(r => r.Code == "001001").ActiveName);
+            }
+        }
+
         static void ClickBarItem(Control root, string caption) =>
             All(root).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+
+        /// <summary>
+        /// The drop-down panels of the org chart and of the user-access screen stay hidden when the menu opens them; the
+        /// move-unit and add-user buttons show theirs at the first click.
+        /// </summary>
+        [Fact]
+        public void DropDownPanels_HiddenUntilTheirButtonsFirstClick()
+        {
+            var unit = new OrganizationUnit();
+            unit.SetDefaults();
+            unit.Name = "واحد منوي سيستم";
+            unit.OrganizationType = OrganizationType.Administration;
+            Assert.True(unit.Save());
+            Click("ni_ORG_chart");
+            var chart = Assert.IsType<RATES.UI.ORG.Controls.ORGUnitEditor>(host.Current);
+            var move = Field<DevExpress.XtraEditors.PopupContainerControl>(chart, "popChangeUnit");
+            Assert.False(move.Visible);
+            Field<RATES.UI.ORG.Controls.ORGUnitsTrv>(chart, "trv").SelectedObject = unit;     // a unit to move
+            ClickBarItem(chart, "جابه جایی واحد سازمانی");
+            Assert.True(move.Visible);
+
+            Click("ni_SYS_RPTUserAccessWithPMA");
+            var access = Assert.IsType<RATES.UI.ORG.Controls.US_PMA_UserInfo>(host.Current);
+            var add = Field<DevExpress.XtraEditors.PopupContainerControl>(access, "popAddUser");
+            Assert.False(add.Visible || Field<DevExpress.XtraEditors.PopupContainerControl>(access, "popDelUser").Visible);
+            ((IButtonControl)access.Controls.Find("btnAddUser", true).Single()).PerformClick();
+            Assert.True(add.Visible);
+        }
+
+        /// <summary>The credit sources' editor, whose designer gives its bar's dock controls no side, shows its toolbar.</summary>
+        [Fact]
+        public void CreditSourcesEditor_ShowsItsToolbar()
+        {
+            Click("ni_FMS_editT2M");
+            Control screen = Assert.IsType<RATES.UI.CRDT.Controls.UC_CRDT_T2M_CRSC>(host.Current);
+            ToolStrip bar = All(screen).OfType<ToolStrip>().Single(s => s.Items.Cast<ToolStripItem>().Any(i => i.Text == "جديد"));
+            Assert.True(bar.Visible && bar.Parent.Height >= bar.Height && bar.Height > 0);
+            Assert.All(new[] { "جديد", "ويرايش", "حذف" }, caption => Assert.Contains(bar.Items.Cast<ToolStripItem>(), i => i.Text == caption && i.Visible));
+        }
 
         [Fact]
         public void Appropriation_SavedThroughTheMenusScreen_ShowsInTheMenusBudgetReport()
