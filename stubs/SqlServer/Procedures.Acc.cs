@@ -10,18 +10,15 @@ namespace SqlServerStandIn
         /// <summary>
         /// Saves a voucher header into ACC_DOC. A new voucher is dated when it is made (its Date, the date reports
         /// go by), and the answer starts with Id, T3Id and Date, the three columns AccDoc.Save reads by position.
-        /// A voucher of a year (@Year) its unit (@T3Id) has finalized, or a user has locked (ACC_ACTICEYEARS' Final,
-        /// FinalByUser), is refused, as the database's procedures do (update step 4029).
+        /// A voucher of a year (@Year) of its unit (@T3Id) that its user (@AuditorId) has locked (ACC_ACTICEYEARS'
+        /// FinalByUser, set by USP_ACC_SAVE_FinalYearByUser with FinalByUserId) is refused with the database's message
+        /// (update step 4029's procedure text).
         /// </summary>
         [Procedure("usp_ACC_Save_Doc")]
         ProcResult SaveDoc(List<Param> ps, List<Action> undo)
         {
             var year = Peek("ACC_ACTICEYEARS")?.Rows.FirstOrDefault(y => SameId(Get(y, "T3Id"), Value(ps, "@T3Id")) && SameId(Get(y, "Year"), Value(ps, "@Year")));
-            if (Of(year, "Final") is bool final && final)
-            {
-                throw new SqlError(50000, "سال مالي انتخابي در واحد نهايي شده\u200Fاست.");
-            }
-            if (Of(year, "FinalByUser") is bool locked && locked)
+            if (Of(year, "FinalByUser") is bool locked && locked && SameId(Of(year, "FinalByUserId"), Value(ps, "@AuditorId")))
             {
                 throw new SqlError(50000, "سال مالي انتخابي در واحد توسط کاربر نهايي شده\u200Fاست.");
             }
@@ -449,7 +446,10 @@ namespace SqlServerStandIn
             return years == null ? new ProcResult() : new ProcResult { Sets = { years.Select(found) }, RowCount = found.Count };
         }
 
-        /// <summary>Locks (@FinalByU) or unlocks year @Year of unit @T3Id (ACC_ACTICEYEARS' FinalByUser); usp_ACC_Save_Doc then refuses its vouchers.</summary>
+        /// <summary>
+        /// Locks (@FinalByU) or unlocks year @Year of unit @T3Id for user @UserId (ACC_ACTICEYEARS' FinalByUser and
+        /// FinalByUserId); usp_ACC_Save_Doc then refuses that user's vouchers of the year.
+        /// </summary>
         [Procedure("USP_ACC_SAVE_FinalYearByUser")]
         ProcResult SaveFinalYearByUser(List<Param> ps, List<Action> undo)
         {
@@ -458,6 +458,7 @@ namespace SqlServerStandIn
             foreach (var year in found)
             {
                 SetValue(years, year, "FinalByUser", Convert.ToBoolean(Value(ps, "@FinalByU")), undo);
+                SetValue(years, year, "FinalByUserId", Convert.ToInt32(Value(ps, "@UserId")), undo);
             }
             return new ProcResult { RowCount = found.Count };
         }
