@@ -143,8 +143,8 @@ namespace RATES.Tests
         public void Balance4Columns_ShowsEachAccountsDebitAndCreditOnThePageAndInTheGrid()
         {
             string detail = "تراز 045 " + Guid.NewGuid().ToString("N"), today = HSDate.Now.ToString();
-            Save(detail, ("120101", 2500, 0), ("210101", 0, 2500));
-            Save(detail, ("120101", 500, 0), ("110101", 0, 500));
+            Save(detail, ("100201", 2500, 0), ("600101", 0, 2500));
+            Save(detail, ("100201", 500, 0), ("800101", 0, 500));
             var messages = new List<string>();
             BaseForm owner = Owner(messages);
 
@@ -153,9 +153,9 @@ namespace RATES.Tests
 
             // The detail line of an account: credit and debit remain, credit and debit turnover, name, code, row.
             List<List<string>> lines = PageLines(preview);
-            Assert.Equal(new[] { "", N(3000), "", N(3000) }, lines.Single(l => l.Count == 7 && l[5] == "12").Take(4));
-            Assert.Equal(new[] { N(2500), "", N(2500), "" }, lines.Single(l => l.Count == 7 && l[5] == "21").Take(4));
-            Assert.Equal(new[] { N(500), "", N(500), "" }, lines.Single(l => l.Count == 7 && l[5] == "11").Take(4));
+            Assert.Equal(new[] { "", N(3000), "", N(3000) }, lines.Single(l => l.Count == 7 && l[5] == "10").Take(4));
+            Assert.Equal(new[] { N(2500), "", N(2500), "" }, lines.Single(l => l.Count == 7 && l[5] == "60").Take(4));
+            Assert.Equal(new[] { N(500), "", N(500), "" }, lines.Single(l => l.Count == 7 && l[5] == "80").Take(4));
             // The period's turnover and the opening remain (6 and 8 columns) are not on a 4-column page.
             Assert.DoesNotContain(lines, l => l.Contains("گردش طي دوره") || l.Contains("مانده ابتداي دوره"));
             // Closing the report opens its setup again, for the next report; the user cancels it.
@@ -168,9 +168,9 @@ namespace RATES.Tests
             ColumnView grid = (ColumnView)Find<DevExpress.XtraGrid.GridControl>(gridForm, "grd").MainView;
             var rows = Enumerable.Range(0, grid.DataRowCount).ToDictionary(i => (string)grid.GetRowCellValue(i, "RealCode"),
                 i => ((long)grid.GetRowCellValue(i, "BedChangeToTheEnd"), (long)grid.GetRowCellValue(i, "BesChangeToTheEnd"), (long)grid.GetRowCellValue(i, "BedRemain"), (long)grid.GetRowCellValue(i, "BesRemain")));
-            Assert.Equal(new[] { "11", "12", "21" }, rows.Keys.OrderBy(k => k));
-            Assert.Equal((3000L, 0L, 3000L, 0L), rows["12"]);
-            Assert.Equal((0L, 2500L, 0L, 2500L), rows["21"]);
+            Assert.Equal(new[] { "10", "60", "80" }, rows.Keys.OrderBy(k => k));
+            Assert.Equal((3000L, 0L, 3000L, 0L), rows["10"]);
+            Assert.Equal((0L, 2500L, 0L, 2500L), rows["60"]);
             Assert.Empty(messages);
             gridForm.Close();
         }
@@ -198,7 +198,7 @@ namespace RATES.Tests
         [Fact]
         public void Voucher_PrintsItsRowsThroughPrintAccDocs()
         {
-            AccDoc doc = Save("چاپ سند 045", ("120101", 1750, 0), ("210101", 0, 1750));
+            AccDoc doc = Save("چاپ سند 045", ("100201", 1750, 0), ("600101", 0, 1750));
             BaseForm owner = Owner(new List<string>());
             List<List<string>> lines = null;
 
@@ -207,8 +207,8 @@ namespace RATES.Tests
 
             Assert.Contains(lines, l => l.Contains("چاپ سند 045"));
             // A row: credit, debit, detailed account, description, account name, code ...
-            Assert.Contains(lines, l => l.Contains("120101") && l.IndexOf(N(1750)) == 1);
-            Assert.Contains(lines, l => l.Contains("210101") && l.IndexOf(N(1750)) == 0);
+            Assert.Contains(lines, l => l.Contains("100201") && l.IndexOf(N(1750)) == 1);
+            Assert.Contains(lines, l => l.Contains("600101") && l.IndexOf(N(1750)) == 0);
         }
     }
 }

@@ -25,26 +25,22 @@ namespace RATES.Tests
         static readonly Lazy<Dictionary<string, int>> Codes = new Lazy<Dictionary<string, int>>(LogInAndSeedCodes);
 
         /// <summary>
-        /// The user logs in as frmLogin does, and the chart of accounts is there as an install has it: groups under
-        /// the no-parent marker -100, each code under its parent's id. "110102" needs a detailed account (HT).
+        /// The user logs in as frmLogin does; the chart of accounts is the install's (Data.json), with control accounts
+        /// (code 9...), which it does not hold, added under the no-parent marker -100 as it holds its groups.
         /// </summary>
         static Dictionary<string, int> LogInAndSeedCodes()
         {
             BELDEVAN.SetThisRunTime();
             Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, ActiveYear, "m", 0));
             var ids = new Dictionary<string, int>();
-            foreach (string code in new[] { "1", "11", "1101", "110101", "110102", "12", "1201", "120101", "2", "21", "2101", "210101", "9", "91", "9101", "910101" })
+            foreach (string code in new[] { "9", "91", "9101", "910101" })
             {
                 string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
-                // A group another test put in already is the install's one.
-                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Load_ACCCodesFull", new SP_Parameter("@Code", ParamType.NVarChar, code));
-                if (saved.Data.Count == 0)
-                    saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                        new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
-                        new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
-                        new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
-                        new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]),
-                        new SP_Parameter("@HT1", ParamType.Bit, code == "110102"));
+                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
+                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
+                    new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
+                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
+                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]));
                 ids[code] = (int)saved.GetCurrent()["Id"].Value;
             }
             RATES.BL.Cache.CacheControl.ClearAllCachedData();   // the APS reads the chart with the codes just added
@@ -75,22 +71,22 @@ namespace RATES.Tests
         [Fact]
         public void AccountHierarchy_ParentsAndLevelPrefixes()
         {
-            AccCode leaf = Code("110101");
+            AccCode leaf = Code("800101");
 
-            Assert.Equal(new[] { "1", "11", "1101", "110101" }, AccCode.GetParentLists(leaf).Select(c => c.Code));
-            Assert.Equal("11", leaf.CodeK().Code);
-            Assert.Equal(Codes.Value["1101"], leaf.CodeM().Id);
-            Assert.Equal(new[] { "1", "11", "1101", "110101" }, AccCode.AllLevelsBySort.Select(leaf.GetCodeForLevel));
-            Assert.Equal("", Code("1101").GetCodeForLevel(AccCode.LastLevel));
+            Assert.Equal(new[] { "8", "80", "8001", "800101" }, AccCode.GetParentLists(leaf).Select(c => c.Code));
+            Assert.Equal("80", leaf.CodeK().Code);
+            Assert.Equal(Code("8001").Id, leaf.CodeM().Id);
+            Assert.Equal(new[] { "8", "80", "8001", "800101" }, AccCode.AllLevelsBySort.Select(leaf.GetCodeForLevel));
+            Assert.Equal("", Code("8001").GetCodeForLevel(AccCode.LastLevel));
             // A five-digit code finds the first last-level code that starts with it.
-            Assert.Equal("110101", AccCode.LoadByCode("11010").Code);
-            Assert.Null(AccCode.LoadByCode("110109"));
+            Assert.Equal("800101", AccCode.LoadByCode("80010").Code);
+            Assert.Null(AccCode.LoadByCode("800109"));
         }
 
         [Fact]
         public void Voucher_WithTwoRows_IsSavedThroughApsAndDs()
         {
-            AccDoc doc = Voucher(("110101", 1500, 0), ("110101", 0, 1500));
+            AccDoc doc = Voucher(("800101", 1500, 0), ("800101", 0, 1500));
 
             Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
 
@@ -110,7 +106,7 @@ namespace RATES.Tests
         [Fact]
         public void UnbalancedVoucher_IsRefused_ButADraftIsNotChecked()
         {
-            AccDoc doc = Voucher(("110101", 1000.4, 0), ("110101", 0, 900.6));
+            AccDoc doc = Voucher(("800101", 1000.4, 0), ("800101", 0, 900.6));
 
             Exception e = Assert.ThrowsAny<Exception>(() => doc.Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
             Assert.Contains("اين سند بالانس نيست", e.Message);
@@ -130,10 +126,10 @@ namespace RATES.Tests
         public void Validate_RefusesABalancedVoucher_WithABadRow(string fault, string message)
         {
             AccDoc doc =
-                fault == "one row" ? Voucher(("110101", 500, 500)) :
-                fault == "empty row" ? Voucher(("110101", 500, 0), ("110101", 0, 0), ("110101", 0, 500)) :
-                fault == "no detailed account" ? Voucher(("110102", 500, 0), ("110101", 0, 500)) :
-                Voucher(("910101", 500, 0), ("110101", 0, 500));
+                fault == "one row" ? Voucher(("800101", 500, 500)) :
+                fault == "empty row" ? Voucher(("800101", 500, 0), ("800101", 0, 0), ("800101", 0, 500)) :
+                fault == "no detailed account" ? Voucher(("100101", 500, 0), ("800101", 0, 500)) :
+                Voucher(("910101", 500, 0), ("800101", 0, 500));
             doc.setState(DocStateTypes.NeedAudit);
 
             Exception e = Assert.ThrowsAny<Exception>(() => AccDoc.Validate(doc));
@@ -145,7 +141,7 @@ namespace RATES.Tests
         [Fact]
         public void MergeDocRows_SumsAnAccount_AndNetsDebitAgainstCredit()
         {
-            AccDoc doc = Voucher(("110101", 700, 0), ("910101", 0, 400), ("110101", 0, 300));
+            AccDoc doc = Voucher(("800101", 700, 0), ("910101", 0, 400), ("800101", 0, 300));
             doc.Rows[1].Detail = "other";
 
             AccDoc summed = AccDoc.MergeDocRows(doc, false, false, false, false, false, false, false, false, false, false);
@@ -159,22 +155,30 @@ namespace RATES.Tests
 
         /// <summary>
         /// The trial balance of level 1 (كل) through the APS (no screen builds RequestDaftarKol; it is filled with the
-        /// fields GetParams sends): one voucher made before the period and one in it. Each account's totals run to the end of the period, the earlier part is
-        /// taken off for the period, and the period's remainder sits on its larger side (debit for 12, credit for 21).
+        /// fields GetParams sends), over the vouchers of its own description: one made before the period and one in it.
+        /// Each account's totals run to the end of the period, the earlier part is taken off for the period, and the
+        /// period's remainder sits on its larger side (debit for cash, 10, credit for income, 60).
         /// </summary>
         [Fact]
         public void TrialBalance_SumsTheUnitsVouchersPerAccount_AndSplitsOffTheEarlierPart()
         {
-            Assert.True(Voucher(("120101", 1000, 0), ("210101", 0, 1000)).Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
+            string detail = "تراز آزمايشي " + Guid.NewGuid().ToString("N");
+            AccDoc Own(double amount)
+            {
+                AccDoc doc = Voucher(("100201", amount, 0), ("600101", 0, amount));
+                doc.Detail = detail;
+                return doc;
+            }
+            Assert.True(Own(1000).Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
             Thread.Sleep(20);
             DateTime periodStart = DateTime.Now;
             Thread.Sleep(20);
-            Assert.True(Voucher(("120101", 300, 0), ("210101", 0, 300)).Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
+            Assert.True(Own(300).Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
 
-            var request = new RequestDaftarKol(BELDEVAN.Client.LogedUser.GetT3()) { Clevel = 1, ReportType = 0, FromDate = periodStart, ToDate = DateTime.Now.AddDays(1) };
-            List<RecordDaftarKol> balance = RequestDaftarKol.GetDaftarKol(request).Where(r => r.Code != 11).ToList();   // 11: other tests' vouchers
+            var request = new RequestDaftarKol(BELDEVAN.Client.LogedUser.GetT3()) { Clevel = 1, ReportType = 0, FromDate = periodStart, ToDate = DateTime.Now.AddDays(1), DocDetail = detail };
+            List<RecordDaftarKol> balance = RequestDaftarKol.GetDaftarKol(request);
 
-            Assert.Equal(new[] { 12, 21 }, balance.Select(r => r.Code));
+            Assert.Equal(new[] { 10, 60 }, balance.Select(r => r.Code));
             Assert.Equal((1300L, 0L, 1000L, 0L), (balance[0].Bed, balance[0].Bes, balance[0].BeforeBed, balance[0].BeforeBes));
             Assert.Equal((300L, 0L, 300L, 0L), (balance[0].FinalBed, balance[0].FinalBes, balance[0].RemainBed, balance[0].RemainBes));
             Assert.Equal((0L, 300L, 0L, 300L), (balance[1].FinalBed, balance[1].FinalBes, balance[1].RemainBed, balance[1].RemainBes));

@@ -30,25 +30,6 @@ namespace RATES.Tests
     [Collection("Data server")]
     public class AccUITests : IDisposable
     {
-        static readonly Lazy<Dictionary<string, int>> Codes = new Lazy<Dictionary<string, int>>(SeedCodes);
-
-        /// <summary>A group of the chart of accounts as an install has it, down to its last level.</summary>
-        static Dictionary<string, int> SeedCodes()
-        {
-            var ids = new Dictionary<string, int>();
-            foreach (string code in new[] { "8", "81", "8101", "810101", "810102" })
-            {
-                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
-                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
-                    new SP_Parameter("@Name", ParamType.NVarChar, "هزينه " + code),
-                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
-                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]));
-                ids[code] = (int)saved.GetCurrent()["Id"].Value;
-            }
-            return ids;
-        }
-
         /// <summary>Closes the message boxes the screens' host window shows (the tests read the screens' messages from the screens).</summary>
         readonly Timer watchdog = new Timer { Interval = 100 };
 
@@ -66,10 +47,8 @@ namespace RATES.Tests
             var main = new BaseForm { Text = "main" };
             main.Show();
             BELDEVAN.Client.MainForm = main;        // the screens' wait window and owner
-            Assert.NotNull(Codes.Value);
             // No unfinished voucher of an earlier run for the editor to offer back.
             System.IO.File.Delete(TELVEVIO.IO.Helper.Folders.ProgramFolderPerUser + BELDEVAN.Client.IDofLogedUser + @"\tmpDoc.RAD");
-            CacheControl.ClearAllCachedData();      // the APS reads the chart with the accounts just added
         }
 
         /// <summary>The APS's cached accounts are dropped again, so other tests read the chart as they left it.</summary>
@@ -140,9 +119,9 @@ namespace RATES.Tests
             UC_ACC_DocCreator editor = NewVoucher("سند آزمون صفحه");
             List<string> messages = Messages(editor);
 
-            EnterRow(editor, "810101", 2500, true);
+            EnterRow(editor, "800101", 2500, true);
             ClickBarItem(editor, "رديف جديد");
-            EnterRow(editor, "810101", 2500, false);
+            EnterRow(editor, "800101", 2500, false);
             ClickBarItem(editor, "ذخيره");
 
             Assert.DoesNotContain(messages, m => m.Contains("خطا") || m.Contains("نيست"));
@@ -150,7 +129,8 @@ namespace RATES.Tests
             Assert.Contains(messages, m => m.Contains("ذخيره شد"));
             DocListItem saved = Assert.Single(Drafts(), d => d.Detail == "سند آزمون صفحه");
             AccDoc doc = AccDoc.LoadById(saved.Id);
-            Assert.Equal(new[] { (Codes.Value["810101"], 2500.0, 0.0), (Codes.Value["810101"], 0.0, 2500.0) },
+            int expenses = AccCode.LoadByCode("800101").Id;
+            Assert.Equal(new[] { (expenses, 2500.0, 0.0), (expenses, 0.0, 2500.0) },
                 doc.RowsLoaded.Select(r => (r.CodeId, r.TotalBed, r.TotalBes)));
 
             var list = new frmAccDocList(DocStateTypes.NeedToConfirmByAccManager, frmAccDocList.DoclistItemsT3.All);
@@ -167,9 +147,9 @@ namespace RATES.Tests
             UC_ACC_DocCreator editor = NewVoucher("سند ناتراز صفحه");
             List<string> messages = Messages(editor);
 
-            EnterRow(editor, "810101", 2500, true);
+            EnterRow(editor, "800101", 2500, true);
             ClickBarItem(editor, "رديف جديد");
-            EnterRow(editor, "810101", 2400, false);
+            EnterRow(editor, "800101", 2400, false);
             ClickBarItem(editor, "ذخيره");
 
             string refusal = Assert.Single(messages, m => m.Contains("اين سند تراز نيست"));
@@ -197,18 +177,18 @@ namespace RATES.Tests
                 for (TreeListNode n = tree.FocusedNode; n != null; n = n.ParentNode) path.Insert(0, ((AccCode)n.Tag).Code);
                 TreeListNode parent = tree.FocusedNode.ParentNode;
                 siblings = parent.Nodes.Cast<TreeListNode>().Select(n => ((AccCode)n.Tag).Name).ToList();
-                tree.FocusedNode = parent.Nodes.Cast<TreeListNode>().Single(n => ((AccCode)n.Tag).Code == "810102");
+                tree.FocusedNode = parent.Nodes.Cast<TreeListNode>().Single(n => ((AccCode)n.Tag).Code == "800102");
                 Named<SimpleButton>(form, "btnOk").PerformClick();
             };
             timer.Start();
-            List<AccCode> chosen = frmSelectAccCode.SelectAccCodeFromRoot(owner, AccCode.LoadByCode("810101"));
+            List<AccCode> chosen = frmSelectAccCode.SelectAccCodeFromRoot(owner, AccCode.LoadByCode("800101"));
             timer.Dispose();
 
             Assert.Contains("8", groups);
-            Assert.DoesNotContain("81", groups);
-            Assert.Equal(new[] { "8", "81", "8101", "810101" }, path);
-            Assert.Equal(new[] { "هزينه 810101", "هزينه 810102" }, siblings);
-            Assert.Equal(new[] { "8", "81", "8101", "810102" }, chosen.Select(c => c.Code));
+            Assert.DoesNotContain("80", groups);
+            Assert.Equal(new[] { "8", "80", "8001", "800101" }, path);
+            Assert.Equal(new[] { "ملزومات مصرفي", "اياب و ذهاب" }, siblings);
+            Assert.Equal(new[] { "8", "80", "8001", "800102" }, chosen.Select(c => c.Code));
         }
     }
 }

@@ -85,24 +85,6 @@ namespace RATES.Tests
             return card;
         }
 
-        /// <summary>An account of the chart, with the accounts above it that the chart reads it through: its id.</summary>
-        static int Account(string code)
-        {
-            int id = -100;
-            foreach (int length in AccCode.LevelLength.Where(l => l <= code.Length))
-            {
-                string part = code.Substring(0, length);
-                DataContainer found = DALCaller.DoExecute(10301, "usp_ACC_Load_ACCCodesFull", new SP_Parameter("@Code", ParamType.NVarChar, part));
-                if (found.Data.Count == 0)
-                    found = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                        new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, part),
-                        new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + part), new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(length)),
-                        new SP_Parameter("@ParentId", ParamType.Int, id));
-                id = (int)found.GetCurrent()["Id"].Value;
-            }
-            return id;
-        }
-
         [Fact]
         public void AssetCard_SavedOnTheInitialRecordsScreen_IsListedByTheCardListScreen()
         {
@@ -193,24 +175,25 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// The general depreciation report of the asset account chosen lists each card of its goods with the
-        /// depreciation to the end of the year and the book value left: down to each card's minimum value.
+        /// The general depreciation report of the asset account chosen (the install's furniture 200101, which goods of its
+        /// class take) lists each card of its goods with the depreciation to the end of the year and the book value left:
+        /// down to each card's minimum value.
         /// </summary>
         [Fact]
         public void GeneralDepreciationReport_OfAnAssetAccount_GivesEachCardsDepreciation()
         {
             LogIn();
-            Articles furniture = Articles.Save(new Articles(null) { Code = "2104", Name = "ميز كنفرانس", AssetAccCodeId = Account("105001") }, 1, 1);
+            Articles furniture = Articles.Save(new Articles(StkUITests.GoodsClass("2010101")) { Code = "2104", Name = "ميز كنفرانس" }, 1, 1);
             CardInitiallItems large = Card(furniture, "AST-2104", 3000000, 5, 1);
             CardInitiallItems small = Card(furniture, "AST-2105", 1200000, 10, 200000);
             Card(Goods("2106", "رايانه"), "AST-2106", 5000000, 4, 1);
             UC_AST_GeneralAmorReport report = OnForm(new UC_AST_GeneralAmorReport(UC_AST_GeneralAmorReport.CardsListType.T3AndChiledsData));
             Messages(report);
 
-            Field<RATES.UI.ACC.Controls.ExtraIndividualCodeSelector>(report, "daraeCode").SelectedItem = AccCode.LoadByCode("105001");
+            Field<RATES.UI.ACC.Controls.ExtraIndividualCodeSelector>(report, "daraeCode").SelectedItem = AccCode.LoadByCode("200101");
             Field<SimpleButton>(report, "btnShowGeneral").PerformClick();
 
-            var rows = (List<AST_CardRPTBaseAmor>)Field<DevExpress.XtraGrid.GridControl>(report, "grd").DataSource;
+            var rows = ((List<AST_CardRPTBaseAmor>)Field<DevExpress.XtraGrid.GridControl>(report, "grd").DataSource).Where(r => r.GoodsId == furniture.Id).ToList();
             Assert.Equal(new[] { large.Id, small.Id }, rows.Select(r => r.Id).OrderBy(id => id));
             Assert.Equal(new object[] { 2999999.0, 1.0 }, new object[] { rows.Single(r => r.Id == large.Id).Y_6, rows.Single(r => r.Id == large.Id).RecPriceY });
             Assert.Equal(new object[] { 1000000.0, 200000.0 }, new object[] { rows.Single(r => r.Id == small.Id).Y_6, rows.Single(r => r.Id == small.Id).RecPriceY });

@@ -67,13 +67,9 @@ namespace RATES.Tests
         static void ClickBarItem(Control root, string caption) =>
             All(root).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
 
-        /// <summary>The lookups an appropriation is chosen from, and a credit code (T2) of unit 001001.</summary>
+        /// <summary>A credit code (T2) of unit 001001 (the basis and states an appropriation is chosen from are the install's).</summary>
         static void Lookups()
         {
-            if (!BgtAppropriationBase.LoadAppropriationBases().Any(b => b.Name == "مصوبه‌ي شورا"))
-                BgtAppropriationBase.SaveAppropriationBases(new BgtAppropriationBase { Id = -1, Name = "مصوبه‌ي شورا" });
-            if (!BgtAppropriationStates.LoadAppropriationStates().Any(s => s.Name == "ابلاغ نهايي"))
-                BgtAppropriationStates.SaveAppropriationStates(new BgtAppropriationStates("ابلاغ نهايي", true) { Id = -1 }, 1);
             if (!RATES.BL.CRDT.T2.GetAll(3, true).Any())
             {
                 // a credit code is saved under its source (a bare one is not marked for saving)

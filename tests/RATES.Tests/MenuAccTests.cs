@@ -28,30 +28,11 @@ namespace RATES.Tests
     /// The Finance tab's accounting items (and those of the Budget tab's that share their handlers) in client mode:
     /// each item of a group, clicked through its nav link on the main form, opens its screen in mainController1, or its
     /// dialog (voucher lists, report setups, pickers, previews), which the test closes; a voucher entered in the editor
-    /// the menu opened is found through the menu's draft-voucher list and opens from it. Accounts of group 7.
+    /// the menu opened is found through the menu's draft-voucher list and opens from it.
     /// </summary>
     [Collection("Data server")]
     public sealed class MenuAccTests : IDisposable
     {
-        static readonly Lazy<int> Account = new Lazy<int>(SeedCodes);
-
-        /// <summary>A group of the chart of accounts down to its last level; the id of its last account.</summary>
-        static int SeedCodes()
-        {
-            var ids = new Dictionary<string, int>();
-            foreach (string code in new[] { "7", "71", "7101", "710101" })
-            {
-                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
-                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
-                    new SP_Parameter("@Name", ParamType.NVarChar, "منو " + code),
-                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
-                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]));
-                ids[code] = (int)saved.GetCurrent()["Id"].Value;
-            }
-            return ids["710101"];
-        }
-
         readonly TELVEVIO.DATA.Interfaces.UI.Forms.IBaseForm previousMainForm = BELDEVAN.Client.MainForm;
         readonly List<string> messages = new List<string>();
         readonly frmMain main;
@@ -320,12 +301,9 @@ namespace RATES.Tests
         static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) =>
             items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Items(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
 
-        /// <summary>A voucher entered in the editor the menu opens: 4,100 to the debit and the credit of the group's account; its id.</summary>
+        /// <summary>A voucher entered in the editor the menu opens: 4,100 to the debit and the credit of an expense account; its id.</summary>
         long EnterVoucher(string detail)
         {
-            Assert.True(Account.Value > 0);
-            CacheControl.ClearAllCachedData();      // the APS reads the chart with the accounts just added
-
             AssertOpensInHost("nv_ACC_CreateDoc", "UC_ACC_DocCreator");
             var editor = (UC_ACC_DocCreator)host.Current;
             var editorMessages = new List<string>();
@@ -335,9 +313,9 @@ namespace RATES.Tests
                 if (t == MessageType.Question) r = DialogResult.Yes;
             };
             Named<TextEdit>(editor, "D_TxtDocDetail").Text = detail;
-            EnterRow(editor, "710101", 4100, true);
+            EnterRow(editor, "800101", 4100, true);
             ClickBarItem(editor, "رديف جديد");
-            EnterRow(editor, "710101", 4100, false);
+            EnterRow(editor, "800101", 4100, false);
             ClickBarItem(editor, "ذخيره");
             Assert.Contains(editorMessages, m => m.Contains("ذخيره شد"));
             Assert.True(editor.DocInForm.Id > 0);

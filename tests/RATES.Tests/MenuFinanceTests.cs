@@ -262,36 +262,18 @@ namespace RATES.Tests
             Assert.All(messages, m => Assert.EndsWith(TELVEVIO.DATA.Messages.DataSaved, m));   // under the program's title
         }
 
-        /// <summary>The accounts of the test's voucher: a bank account (1001...) and received credits (6601...).</summary>
-        static void SeedCodes()
-        {
-            var ids = new Dictionary<string, int>();
-            foreach (string code in new[] { "1", "10", "1001", "100101", "6", "66", "6601", "660101" })
-            {
-                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
-                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Load_ACCCodesFull", new SP_Parameter("@Code", ParamType.NVarChar, code));
-                if (saved.Data.Count == 0)
-                    saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                        new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
-                        new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
-                        new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
-                        new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]));
-                ids[code] = (int)saved.GetCurrent()["Id"].Value;
-            }
-            CacheControl.ClearAllCachedData();      // the APS reads the chart with the accounts just added
-        }
-
         [Fact]
         public void BankBalance_OpenedFromTheReportsTab_ShowsTheBalanceOfAVoucherSavedThroughTheBL()
         {
             var main = Main();
-            SeedCodes();
-            string detail = "اعتبار دريافتي 034 " + Guid.NewGuid().ToString("N"), today = HSDate.Now.ToString();
+            string detail = "درآمد 034 " + Guid.NewGuid().ToString("N"), today = HSDate.Now.ToString();
+            int bank = T1.Save(new T1 { Code = "10340", Name = "بانک منوي مالي", T3Id = 3 }, BELDEVAN.Client.IDofLogedUser);
             var doc = new AccDoc { Detail = detail, T3Id = 3 };     // of the sub-unit "Finance": the report takes every unit's, the head office's balances stay as other tests leave them
-            foreach (var (code, bed, bes) in new[] { ("100101", 7340000.0, 0.0), ("660101", 0.0, 7340000.0) })
+            foreach (var (code, bed, bes) in new[] { ("100101", 7340000.0, 0.0), ("600101", 0.0, 7340000.0) })
             {
                 AccDocRow row = doc.GetNewAddedRow();
                 row.ACCCode = AccCode.LoadByCode(code);
+                row.T1Id = code == "100101" ? bank : -1;
                 row.Bed = bed;
                 row.Bes = bes;
             }

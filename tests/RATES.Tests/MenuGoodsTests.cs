@@ -85,20 +85,10 @@ namespace RATES.Tests
             return main;
         }
 
-        static Stock OwnStock()
-        {
-            Stock stock = Stock.LoadAllForUserId(1, 1).FirstOrDefault(s => s.Code == "35");
-            if (stock != null) return stock;
-            stock = new Stock { Code = "35", Name = "انبار آزمون منو", T3Id = 1 };
-            Assert.True(stock.Save(1));
-            return stock;
-        }
+        static Stock OwnStock() => StkUITests.CentralStock();
 
-        static Articles Good(string code, string name)
-        {
-            Articles group = Articles.Save(new Articles(null) { Code = code.Substring(0, 2), Name = "گروه " + name, LevelCode = 3 }, 1, 1);
-            return Articles.Save(new Articles(group) { Code = code, Name = name }, 1, 1);
-        }
+        static Articles Good(string code, string name) =>
+            Articles.Save(new Articles(StkUITests.GoodsClass("1010101")) { Code = code, Name = name }, 1, 1);
 
         /// <summary>
         /// Clicks the item through its link in its group while a timer plays the user: the stock picker answered with the

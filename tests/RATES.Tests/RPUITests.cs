@@ -138,37 +138,23 @@ namespace RATES.Tests
             screen.TopLevelControl.Dispose();
         }
         /// <summary>
-        /// A voucher whose credit row pays from a bank account by cheque (an account with cheques, the bank as its
-        /// detailed account, a cash credit), with a two-cheque book of that bank whose cheque layout is set. The
-        /// accounts are put in as an install has them; the book and layout as their editors save them.
+        /// A voucher whose credit row pays from a bank account by cheque (the install's bank account 100101, which takes
+        /// the bank as its detailed account and cheques, a cash credit), with a two-cheque book of that bank on the unit's
+        /// cheque format; the book as its editor saves it.
         /// </summary>
         static (AccDoc doc, CheckBook book) VoucherPayingByCheque()
         {
             int userId = BELDEVAN.Client.IDofLogedUser, t3Id = BELDEVAN.Client.LogedUserT3Id;
-            var ids = new Dictionary<string, int>();
-            foreach (string code in new[] { "5", "51", "5101", "510101", "510102" })
-            {
-                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
-                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
-                    new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
-                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
-                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]),
-                    new SP_Parameter("@HT1", ParamType.Bit, code == "510101"), new SP_Parameter("@HasCheck", ParamType.Bit, code == "510101"));
-                ids[code] = (int)saved.GetCurrent()["Id"].Value;
-            }
             int bankId = T1.Save(new T1 { Code = "10202", Name = "بانک صادرات", T3Id = t3Id }, userId);
-            var layout = new CheckPicAndSets(t3Id) { DateNoLocX = 400, DateNoLocY = 40, DateNoWidth = 90, DateNoH = 20, DateNoFontName = "Tahoma", DateNoFontSize = 10 };
-            Assert.True(layout.Save(userId));
-            var book = new CheckBook(t3Id, bankId) { FromSerial = 6001, PagesCount = 2, CpsId = layout.Id };
+            var book = new CheckBook(t3Id, bankId) { FromSerial = 6001, PagesCount = 2, CpsId = CheckPicAndSets.GetAllIds(t3Id).First() };
             Assert.True(book.Save(userId));
 
             var doc = new AccDoc { Detail = "پرداخت با چک" };
             AccDocRow cost = doc.GetNewAddedRow();
-            cost.ACCCode = AccCode.LoadByCode("510102");
+            cost.ACCCode = AccCode.LoadByCode("800101");
             cost.NBed = 1200000;
             AccDocRow bank = doc.GetNewAddedRow();
-            bank.ACCCode = AccCode.LoadByCode("510101");
+            bank.ACCCode = AccCode.LoadByCode("100101");
             bank.T1Id = bankId;
             bank.NBes = 1200000;
             Assert.True(doc.Save(userId, ActiveYear));

@@ -32,8 +32,7 @@ namespace RATES.Tests
         [Fact]
         public void GoodsIssue_IsSavedWithItsRows_AndLoadedBack()
         {
-            var stock = new Stock { Code = "12", Name = "انبار فرعي", T3Id = 1 };
-            Assert.True(stock.Save(1));
+            Stock stock = StkUITests.CentralStock();
             Articles good = Articles.Save(new Articles(null) { Code = "1001", Name = "كاغذ A4" }, 1, 1);
             var issue = new ExportArticle(stock) { Description = "مصرف اداري", ExportDate = new DateTime(2024, 5, 1) };
             List<ExportArticleRow> rows = null;
@@ -51,15 +50,14 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// The stock job as a client does it: a good and a stock are defined, 4 are received (usp_STK_Save_GoodsImport /
+        /// The stock job as a client does it: a good is defined, 4 are received into the install's stock (usp_STK_Save_GoodsImport /
         /// _GoodsImportRows) and the receipt is loaded back with its row and listed for its month, 3 are issued, and the
         /// stock's quantity report (USP_STK_RPT_GoodsQuantity) holds the issue as pre-issued until it is confirmed.
         /// </summary>
         [Fact]
         public void Good_IsReceivedIssuedAndReportedWithItsRemainder()
         {
-            var stock = new Stock { Code = "13", Name = "انبار ورودي", T3Id = 1 };
-            Assert.True(stock.Save(1));
+            Stock stock = StkUITests.CentralStock();
             Articles good = Articles.Save(new Articles(null) { Code = "1002", Name = "خودكار" }, 1, 1);
             GoodsImport receipt = Receive(stock, good, 4, 2500);
 
@@ -78,8 +76,7 @@ namespace RATES.Tests
 
             double[] Report()
             {
-                GoodsQuantity q = Assert.Single(GoodsQuantity.GetGoodsQuantityByStockId(stock.Id, 1, receipt.ImportDate, new DateTime(2000, 1, 1)));
-                Assert.Equal(good.Id, q.GoodsId);
+                GoodsQuantity q = Assert.Single(GoodsQuantity.GetGoodsQuantityByStockId(stock.Id, 1, receipt.ImportDate, new DateTime(2000, 1, 1)), r => r.GoodsId == good.Id);
                 return new[] { q.ImportGoodsQuantity, q.ExportGoodsQuantity, q.PreExportGoodsQuantity, q.Remainder };
             }
         }
@@ -113,8 +110,7 @@ namespace RATES.Tests
         [Fact]
         public void Kardex_ComputesStockOnHandAndItsValue()
         {
-            var stock = new Stock { Code = "14", Name = "انبار كاردكس", T3Id = 1 };
-            Assert.True(stock.Save(1));
+            Stock stock = StkUITests.CentralStock();
             Articles good = Articles.Save(new Articles(null) { Code = "1003", Name = "مداد" }, 1, 1);
             DateTime day = Receive(stock, good, 4, 2500).ImportDate, end = day.AddDays(3);
             Receive(stock, good, 6, 1000);

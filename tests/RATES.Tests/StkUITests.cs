@@ -174,19 +174,21 @@ namespace RATES.Tests
             return texts;
         }
 
-        static Stock NewStock(string code, string name, int stockManagerId = 0)
+        /// <summary>The head office's stock, which the admin keeps (the install's, Data.json).</summary>
+        internal static Stock CentralStock() => Stock.LoadAllForUserId(1, 1).Single(s => s.Code == "10");
+
+        /// <summary>The install's goods class of this code (levels 1-3), read down from the first level as the goods editor reads it.</summary>
+        internal static Articles GoodsClass(string code)
         {
-            var stock = new Stock { Code = code, Name = name, T3Id = 1, StockManagerId = stockManagerId };
-            Assert.True(stock.Save(1));
-            return stock;
+            Articles found = Articles.GetFirstLevelData().Single(a => a.Code == code.Substring(0, 3));
+            for (int length = 5; length <= code.Length; length += 2)
+                found = Articles.GetByParent(1, found).Single(a => a.Code == code.Substring(0, length));
+            return found;
         }
 
-        /// <summary>A good filed under a goods group of the third level, as the goods editor files goods.</summary>
-        static Articles NewGood(string code, string name)
-        {
-            Articles group = Articles.Save(new Articles(null) { Code = code.Substring(0, 2), Name = "گروه " + name, LevelCode = 3 }, 1, 1);
-            return Articles.Save(new Articles(group) { Code = code, Name = name }, 1, 1);
-        }
+        /// <summary>A good filed under the install's stationery class (third level), as the goods editor files goods.</summary>
+        static Articles NewGood(string code, string name) =>
+            Articles.Save(new Articles(GoodsClass("1010101")) { Code = code, Name = name }, 1, 1);
 
         /// <summary>A receipt of the goods (each with its quantity and fee) entered row by row and saved in the receipt editor.</summary>
         static void Receive(Stock stock, params (Articles good, double quantity, double fee)[] rows)
@@ -259,7 +261,7 @@ namespace RATES.Tests
         [Fact]
         public void ReceiptAndIssue_ThroughTheirEditors_LeaveTheRemainderOnTheTurnoverReport()
         {
-            Stock stock = NewStock("21", "انبار آزمون صفحه");
+            Stock stock = CentralStock();
             Articles paper = NewGood("2101", "كاغذ آزمون"), pen = NewGood("2102", "خودكار آزمون");
             Receive(stock, (paper, 5, 1000), (pen, 3, 200));
             int issue = Issue(stock, paper, 2, Receiver());
@@ -270,7 +272,8 @@ namespace RATES.Tests
             Field<UC_STKCMB>(report, "R_STKSelector").SelectedStock = stock;
             Click(report, "btnShowRep");
             var rows = (List<ArticleActivity>)Field<DevExpress.XtraGrid.GridControl>(report, "grd").DataSource;
-            Assert.Equal(new[] { ("2101", 5.0, 2.0, 3.0), ("2102", 3.0, 0.0, 3.0) }, rows.Select(r => (r.Code, r.Import, r.Export, r.AllSum)));
+            Assert.Equal(new[] { ("2101", 5.0, 2.0, 3.0), ("2102", 3.0, 0.0, 3.0) },
+                rows.Where(r => r.Code == "2101" || r.Code == "2102").Select(r => (r.Code, r.Import, r.Export, r.AllSum)));
 
             var owner = new BaseForm();
             Shown.Add(owner);
@@ -290,7 +293,7 @@ namespace RATES.Tests
         [Fact]
         public void AnIssueOfMoreThanTheStockHolds_IsRefusedAtConfirmation_WithTheListsMessage()
         {
-            Stock stock = NewStock("22", "انبار آزمون كسري");
+            Stock stock = CentralStock();
             Articles ink = NewGood("2201", "جوهر آزمون");
             Receive(stock, (ink, 2, 500));
             int issue = Issue(stock, ink, 3, Receiver());
@@ -318,7 +321,7 @@ namespace RATES.Tests
         [Fact]
         public void GoodsRequest_SavedInTheRequestScreen_ReachesTheStockManagersCartable_OnceTheUnitConfirmsIt()
         {
-            Stock stock = NewStock("23", "انبار آزمون درخواست", 1);
+            Stock stock = CentralStock();
             Articles folder = NewGood("2301", "پوشه آزمون");
 
             var screen = new UC_STM_Request();
@@ -360,7 +363,7 @@ namespace RATES.Tests
         [Fact]
         public void ReportLauncher_PrintsTheKardexOfAGood_WithTheQuantityOnHandAfterEachReceipt()
         {
-            Stock stock = NewStock("24", "انبار آزمون گزارش");
+            Stock stock = CentralStock();
             Articles glue = NewGood("2401", "چسب آزمون");
             Receive(stock, (glue, 4, 300));
             Receive(stock, (glue, 3, 300));
