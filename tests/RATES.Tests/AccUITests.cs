@@ -11,7 +11,6 @@ using RATES.BL.Acc.Enums;
 using RATES.BL.Cache;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
-using RATES.DAL.Helper;
 using RATES.UI.ACC.Controls;
 using RATES.UI.ACC.Forms;
 using TELVEVIO.DATA.Types;
@@ -73,9 +72,9 @@ namespace RATES.Tests
 
         static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
-        static T Named<T>(Control root, string name) where T : Control => All(root).OfType<T>().Single(c => c.Name == name);
+        internal static T Named<T>(Control root, string name) where T : Control => All(root).OfType<T>().Single(c => c.Name == name);
 
-        static void ClickBarItem(Control root, string caption) =>
+        internal static void ClickBarItem(Control root, string caption) =>
             All(root).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Text == caption).PerformClick();
 
         static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) =>
@@ -94,7 +93,7 @@ namespace RATES.Tests
         }
 
         /// <summary>One row as the user enters it: the account's code typed, the amount and its side.</summary>
-        static void EnterRow(UC_ACC_DocCreator editor, string code, double amount, bool debit)
+        internal static void EnterRow(UC_ACC_DocCreator editor, string code, double amount, bool debit)
         {
             Named<ButtonEdit>(Named<ExtraCodeSelector>(editor, "R_Code"), "btns").Text = code;
             var value = Named<UC_ACC_RowValueANDBedBes>(editor, "R_ValuAndBedBes");

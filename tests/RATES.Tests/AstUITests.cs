@@ -10,7 +10,6 @@ using RATES.BL.AST.Enums;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.BL.STK;
-using RATES.DAL.Helper;
 using RATES.UI.AST.Controls;
 using RATES.UI.AST.Forms;
 using TELVEVIO.DATA.Types;

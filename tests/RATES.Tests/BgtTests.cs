@@ -37,8 +37,8 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// An appropriation (a budget line granted to a unit of the head office) on a base and in a state chosen from
-        /// their lists, a payment recorded against it, and the list loaded back: the payment is there and Remain is
+        /// An appropriation (a budget line granted to a unit of the head office) on the install's base and final state,
+        /// chosen from their lists, a payment recorded against it, and the list loaded back: the payment is there and Remain is
         /// the approved amount less the payments. The head office's admin is in the personnel table as an install has
         /// him (the payment's load asks for the appropriation's recording user).
         /// </summary>
@@ -49,14 +49,12 @@ namespace RATES.Tests
             Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
             DALCaller.DoExecute(10301, "usp_ORG_Save_Personnel", new SP_Parameter("@Id", ParamType.Int, 1),
                 new SP_Parameter("@T3Id", ParamType.Int, 1), new SP_Parameter("@UserName", ParamType.NVarChar, "admin"));
-            BgtAppropriationBase.SaveAppropriationBases(new BgtAppropriationBase { Id = -1, Name = "مصوبه" });
-            BgtAppropriationStates.SaveAppropriationStates(new BgtAppropriationStates("ابلاغ شده", true) { Id = -1 }, 1);
 
             var app = new BgtAppropriation
             {
                 ApplicantT3 = T3.GetById(3), T2 = new RATES.BL.CRDT.T2(3, 1), Date = new DateTime(2024, 5, 1),
-                AppropriationBase = BgtAppropriationBase.LoadAppropriationBases().Single(b => b.Name == "مصوبه"),
-                AppropriationState = BgtAppropriationStates.LoadAppropriationStates().Single(s => s.Name == "ابلاغ شده"),
+                AppropriationBase = BgtAppropriationBase.LoadAppropriationBases().Single(b => b.Name == "مصوبه‌ي شورا"),
+                AppropriationState = BgtAppropriationStates.LoadAppropriationStates().Single(s => s.Name == "ابلاغ نهايي"),
                 RequestedAmount = 1200, ApprovedAmount = 1000, Detail = "تخصيص", ControlCode = "", Year = 3,
                 UserId = BELDEVAN.Client.IDofLogedUser,
             };
@@ -70,7 +68,7 @@ namespace RATES.Tests
             Assert.True(BgtAppropriationPayment.SaveAppropriation(pay) > 0);
 
             BgtAppropriation loaded = Assert.Single(BgtAppropriation.LoadAppropriations(3, BELDEVAN.Client.LogedUserT3Id), a => a.Id == app.Id);
-            Assert.Equal((3, "مصوبه", "ابلاغ شده"), (loaded.ApplicantT3.Id, loaded.AppropriationBase.Name, loaded.AppropriationState.Name));
+            Assert.Equal((3, "مصوبه‌ي شورا", "ابلاغ نهايي"), (loaded.ApplicantT3.Id, loaded.AppropriationBase.Name, loaded.AppropriationState.Name));
             BgtAppropriationPayment loadedPay = Assert.Single(loaded.Payments);
             Assert.Equal((300d, app.Id), (loadedPay.Amount, loadedPay.Parent.Id));
             Assert.Equal(700, loaded.Remain);

@@ -12,7 +12,6 @@ using RATES.BL.Cache;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.Controls;
-using RATES.DAL.Helper;
 using RATES.Forms;
 using RATES.UI.ACC.Controls;
 using RATES.UI.ACC.Forms;

@@ -204,13 +204,11 @@ namespace RATES.Tests
         public void AssetAndStockAccountingItem_OpensItsScreen(string item, string screen)
         {
             // The receipt list asks for "مشاهده‌ی رسيدها" (808), which the stand-in's admin is not given, and reads the
-            // receipts of the user's stocks: the unit is given one.
+            // receipts of the user's stocks (the install's stock of the unit).
             if (item == "ni_ACC_ImportExportList")
             {
                 rights = Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0).PMAString;
                 Grant(rights + ",808");
-                if (!RATES.BL.STK.Stock.LoadAllForUserId(1, 1).Any(st => st.Code == "34"))
-                    Assert.True(new RATES.BL.STK.Stock { Code = "34", Name = "انبار آزمون 034", T3Id = 1 }.Save(1));
             }
             Assert.Equal(screen, Opened(Main(), item));
             Assert.Empty(messages);

@@ -231,10 +231,6 @@ namespace RATES.Tests
         [Fact]
         public void Appropriation_SavedThroughTheMenusScreen_ShowsInTheMenusBudgetReport()
         {
-            if (!BgtAppropriationBase.LoadAppropriationBases().Any(b => b.Name == "مبناي منوي بودجه"))
-                BgtAppropriationBase.SaveAppropriationBases(new BgtAppropriationBase { Id = -1, Name = "مبناي منوي بودجه" });
-            if (!BgtAppropriationStates.LoadAppropriationStates().Any(s => s.Name == "وضعيت منوي بودجه"))
-                BgtAppropriationStates.SaveAppropriationStates(new BgtAppropriationStates("وضعيت منوي بودجه", true) { Id = -1 }, 1);
             var source = new RATES.BL.CRDT.T2Base { Level = 0, Code = "36", Name = "منبع منوي بودجه", T3Id = 1 };
             Assert.True(source.Save(1));
             var code = new RATES.BL.CRDT.T2(3, 3) { T2MId = source.Id };
@@ -250,9 +246,9 @@ namespace RATES.Tests
             Field<ComboBoxEdit_>(screen, "cmbAppType").SelectedIndex = 0;
             Field<TextEdit_Date>(screen, "UserDate").Text = "1403/06/15";
             Field<UC_BGT_SelectAppropriationBase>(screen, "AppropriationBase").SelectedBase =
-                BgtAppropriationBase.LoadAppropriationBases().First(b => b.Name == "مبناي منوي بودجه");
+                BgtAppropriationBase.LoadAppropriationBases().First(b => b.Name == "مصوبه‌ي شورا");     // the install's
             Field<UC_BGT_SelectAppropriationState>(screen, "AppropriationState").SelectedState =
-                BgtAppropriationStates.LoadAppropriationStates().First(s => s.Name == "وضعيت منوي بودجه");
+                BgtAppropriationStates.LoadAppropriationStates().First(s => s.Name == "ابلاغ نهايي");
             var credit = Field<RATES.UI.CRDT.Controls.T2Selector>(screen, "t2Selector1");
             credit.SelectedItem = credit.Data().First(t => t.Id == code.Id);
             ClickBarItem(screen, "تأييد");
@@ -264,7 +260,7 @@ namespace RATES.Tests
             var report = Assert.IsType<UC_BGT_SubordinateUnitsReport>(host.Current);
             var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(report, "grvList");
             int row = Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "Detail") == "تخصيص از منوي بودجه");
-            Assert.Equal(("001001", "Finance", 3600d, 3300d, 3300d, "وضعيت منوي بودجه", "1403/06/15"),
+            Assert.Equal(("001001", "Finance", 3600d, 3300d, 3300d, "ابلاغ نهايي", "1403/06/15"),
                 ((string)grid.GetRowCellValue(row, "T3Code"), (string)grid.GetRowCellValue(row, "T3Name"), (double)grid.GetRowCellValue(row, "RequestedAmount"),
                  (double)grid.GetRowCellValue(row, "ApprovedAmount"), (double)grid.GetRowCellValue(row, "Remain"),
                  (string)grid.GetRowCellValue(row, "State"), (string)grid.GetRowCellValue(row, "Date")));

@@ -9,7 +9,6 @@ using RATES.BL.RP;
 using RATES.BL.RP.Enums;
 using RATES.UI.RP.Controls;
 using RATES.UI.RP.Forms;
-using RATES.DAL.Helper;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraEditors;

@@ -86,7 +86,7 @@ namespace RATES.Tests
         }
 
         /// <summary>A field of a screen (or of the screen it extends).</summary>
-        static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)
             {
@@ -96,13 +96,13 @@ namespace RATES.Tests
             throw new ArgumentException(name);
         }
 
-        static void Click(Control root, string button) => ((IButtonControl)root.Controls.Find(button, true).Single()).PerformClick();
+        internal static void Click(Control root, string button) => ((IButtonControl)root.Controls.Find(button, true).Single()).PerformClick();
 
-        static void Click(BarItem item) =>
+        internal static void Click(BarItem item) =>
             typeof(BarItem).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
 
         /// <summary>The messages a screen sends; its questions are answered yes, as the user does.</summary>
-        static List<string> Messages(TELVEVIO.UI.Controls.BaseControl screen)
+        internal static List<string> Messages(TELVEVIO.UI.Controls.BaseControl screen)
         {
             var messages = new List<string>();
             screen.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) =>
@@ -113,7 +113,7 @@ namespace RATES.Tests
             return messages;
         }
 
-        static List<string> Messages(BaseForm form)
+        internal static List<string> Messages(BaseForm form)
         {
             var messages = new List<string>();
             form.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) =>
@@ -128,7 +128,7 @@ namespace RATES.Tests
         /// Runs act (which opens modal windows) while a timer plays the user's part: each step is tried on every tick
         /// until it acts (answers true), then the next one; all must have acted.
         /// </summary>
-        static void WithUser(Action act, params Func<bool>[] steps)
+        internal static void WithUser(Action act, params Func<bool>[] steps)
         {
             int next = 0;
             var stuck = new List<string>();
