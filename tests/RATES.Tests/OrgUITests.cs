@@ -109,6 +109,38 @@ namespace RATES.Tests
             Assert.Contains("Audit", TreeChildren(chart.TrvCodes, root).Split(','));
         }
 
+        /// <summary>
+        /// A unit saved on the chart without a cost centre takes the general one (909999, the install's) when the user
+        /// agrees, and the unit picker of a person's move, which refuses a unit without a cost centre, hands it back.
+        /// </summary>
+        [Fact]
+        public void OrgUnit_SavedOnTheGeneralCostCentre_IsTakenByTheMovesUnitPicker()
+        {
+            ORGUnitEditor editor = OnForm(new ORGUnitEditor());
+            editor.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => r = DialogResult.Yes;
+            ORGUnitsTrv chart = Field<ORGUnitsTrv>(editor, "trv");
+            chart.TrvCodes.FocusedNode = chart.TrvCodes.Nodes.Cast<TreeListNode>().Single();
+            Click(Field<BarButtonItem>(editor, "iAdd"));
+            Field<ComboBoxEdit_>(editor, "cmbOrganizationType").SelectedItem = OrganizationType.Administration;
+            Field<TextEdit_>(editor, "txtName").Text = "Treasury";
+            Click(editor, "btnSave");   // asked whether to save it on the general cost centre: yes
+
+            OrganizationUnit unit = OrganizationUnit.GetByParentId(-1).Single(u => u.Name == "Treasury");
+            Assert.Equal("909999", unit.GetCostCenter().Code);
+            List<string> refused = null;
+            WhenShown<frmEditOrganizationUnits>(form =>
+            {
+                refused = StkUITests.Messages(form);
+                ORGUnitEditor picker = Field<ORGUnitEditor>(form, "editor");
+                Field<ORGUnitsTrv>(picker, "trv").SelectedObject = unit;
+                Click(picker, "btnSelect");
+                form.Close();       // when the pick is refused
+            });
+            OrganizationUnit picked = frmEditOrganizationUnits.ShowFormAndSelect(editor.FindForm(), true);
+            Assert.Empty(refused);
+            Assert.Equal(unit.Id, picked?.Id);
+        }
+
         [Fact]
         public void Person_RegisteredInAUnit_IsListedByThePersonnelPicker()
         {
