@@ -123,7 +123,8 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// The bank settings of a bank account (BankAccounts.Save): a bank account is a detailed account (ACC_T1), and its
-        /// settings are kept in RP_BANKACCOUNTS, one row per @T1Id. Answers the account's id.
+        /// settings are kept in RP_BANKACCOUNTS, one row per @T1Id; its "needs a transfer number" tick (@NeedBankTransfer)
+        /// is also the detailed account's, which voucher rows read (T1.NeedBankTransfer). Answers the account's id.
         /// </summary>
         [Procedure("usp_RP_Save_BankAccounts")]
         ProcResult SaveBankAccounts(List<Param> ps, List<Action> undo)
@@ -132,6 +133,9 @@ namespace SqlServerStandIn
             var row = new List<Param> { new Param { Name = "@Id", Type = typeof(int), Value = t1Id } };
             row.AddRange(ps.Where(p => !new[] { "Id", "T1Id", "UserId", "ISFromSP", "Code", "Name" }.Contains(p.Column, StringComparer.OrdinalIgnoreCase)));
             Save("RP_BANKACCOUNTS", TableNamed("RP_BANKACCOUNTS"), row, undo);
+            Table t1s = TableNamed("ACC_T1");
+            if (t1s != null && t1s.Rows.Any(r => LeafHas(r, "Id", t1Id)) && Value(ps, "@NeedBankTransfer") != null)
+                Save("ACC_T1", t1s, row.Where(p => p.Column == "Id" || p.Column.Equals("NeedBankTransfer", StringComparison.OrdinalIgnoreCase)).ToList(), undo);
             var answer = new ResultSet { Columns = { new Column { Name = "Id", Type = typeof(int) } } };
             answer.Rows.Add(new object[] { Convert.ToInt32(t1Id) });
             return new ProcResult { Sets = { answer }, RowCount = 1 };
@@ -143,7 +147,114 @@ namespace SqlServerStandIn
         /// its settings from RP_BANKACCOUNTS.
         /// </summary>
         [Procedure("usp_RP_Load_Banks")]
-        ProcResult LoadBanks(List<Param> ps, List<Action> undo)
+        ProcResult LoadBanks(List<Param> ps, List<Action> undo) =>
+            Banks(t1 => (Get(t1, "Code") as string ?? "").StartsWith("1") && LeafHas(t1, "T3Id", Value(ps, "@T3Id")));
+
+        /// <summary>
+        /// The bank account that voucher @DocId pays from with a transfer (frmMain's cheque item opens the transfer screen for
+        /// it): the bank, with its settings, of a credit row (NBes above 0) of the voucher whose bank needs a transfer number.
+        /// </summary>
+        [Procedure("USP_RP_Load_BankTransferByDocId")]
+        ProcResult LoadBankTransferByDocId(List<Param> ps, List<Action> undo)
+        {
+            var rows = (TableNamed("ACC_DOCROW")?.Rows ?? new List<Dictionary<string, object>>())
+                .Where(r => LeafHas(r, "DId", Value(ps, "@DocId") ?? 0) && IsNumber(Get(r, "NBes")) && Convert.ToDouble(Get(r, "NBes")) > 0).ToList();
+            var settings = TableNamed("RP_BANKACCOUNTS");
+            return Banks(t1 => (Get(t1, "Code") as string ?? "").StartsWith("1") && rows.Any(r => LeafHas(r, "T1Id", Get(t1, "Id")))
+                && settings?.Rows.FirstOrDefault(b => Same(Get(b, "Id"), Get(t1, "Id"))) is Dictionary<string, object> bank && Get(bank, "NeedBankTransfer") as bool? == true);
+        }
+
+        /// <summary>
+        /// Writes the transfer number (@CheckNo) and date (@Date) a voucher row (@RowId) pays with (AccDocRow.SaveTransfer:
+        /// the row's ChekNo and CheckDate); with @SetDocNo (the last row, when no row of the voucher needs a cheque or slip
+        /// any more) the voucher, if it has none, takes its number (DocNo): the next of its unit's vouchers of its year.
+        /// </summary>
+        [Procedure("USP_RP_SAVE_DocRowBankTransfer")]
+        ProcResult SaveDocRowBankTransfer(List<Param> ps, List<Action> undo)
+        {
+            Table rows = TableNamed("ACC_DOCROW");
+            object id = Value(ps, "@RowId");
+            var row = rows?.Rows.FirstOrDefault(r => IsNumber(id) && LeafHas(r, "Id", id) && LeafHas(r, "DId", Value(ps, "@DId")));
+            if (row == null)
+                throw new SqlError(50000, "SP: رديف سند با شناسه " + id + " شناسايي نشد.");
+            ProcResult saved = Save("ACC_DOCROW", rows, new List<Param>
+            {
+                new Param { Name = "@Id", Type = rows.Column("Id").Type, Value = Get(row, "Id") },
+                new Param { Name = "@ChekNo", Type = typeof(string), Value = Value(ps, "@CheckNo") },
+                new Param { Name = "@CheckDate", Type = typeof(DateTime), Value = Value(ps, "@Date") },
+            }, undo);
+            Table docs = TableNamed("ACC_DOC");
+            var doc = docs?.Rows.FirstOrDefault(d => LeafHas(d, "Id", Get(row, "DId")));
+            if (Value(ps, "@SetDocNo") as bool? == true && doc != null && !(IsNumber(Get(doc, "DocNo")) && Convert.ToInt64(Get(doc, "DocNo")) > 0))
+            {
+                int number = docs.Rows.Where(d => Same(Get(d, "T3Id"), Get(doc, "T3Id")) && Same(Get(d, "Year"), Get(doc, "Year")) && IsNumber(Get(d, "DocNo")))
+                    .Select(d => Convert.ToInt32(Get(d, "DocNo"))).DefaultIfEmpty(0).Max() + 1;
+                Save("ACC_DOC", docs, new List<Param>
+                {
+                    new Param { Name = "@Id", Type = docs.Column("Id").Type, Value = Get(doc, "Id") },
+                    new Param { Name = "@DocNo", Type = typeof(int), Value = number },
+                }, undo);
+            }
+            return saved;
+        }
+
+        /// <summary>
+        /// The voucher rows of a bank (CHConflict.LoadFromDocs), as the database's USP_RP_LOAD_CHConflictDocRow (update
+        /// 4031) answers them: the rows with detailed account @T1Id on a bank account (code 1001..., or 110101) of unit
+        /// @T3Id's vouchers of year @yy (numbered ones only, unless @WithPre) that carry a cheque or slip number (CH_D_No:
+        /// the row's Document and ChekNo, 110101 before them for that account), dated (Date: the row's cheque date, else its
+        /// date, else the voucher's; FilterDATE by @ReportDateType) before @Todate and from @fromDate on (or earlier too,
+        /// with @WithPreOpenItem), by date; each with its amount (Value) and side (IsDebit), YYMM 9999 and Code 0: no
+        /// reconciliation code is kept for voucher rows here, so earlier years' open rows (@WithPreYYOpenItem) are none.
+        /// </summary>
+        [Procedure("USP_RP_LOAD_CHCONFLICTDOCROW")]
+        ProcResult LoadChConflictDocRows(List<Param> ps, List<Action> undo)
+        {
+            var set = new ResultSet();
+            foreach (var (name, type) in new[] { ("Id", typeof(long)), ("DId", typeof(long)), ("T1Id", typeof(int)), ("YYMM", typeof(short)), ("Date", typeof(DateTime)),
+                ("UserDate", typeof(DateTime)), ("DocDate", typeof(DateTime)), ("FilterDATE", typeof(DateTime)), ("Value", typeof(long)), ("IsDebit", typeof(bool)),
+                ("Code", typeof(int)), ("CH_D_No", typeof(string)), ("Note", typeof(string)), ("Detail", typeof(string)), ("DocNO", typeof(int)), ("AccCodes", typeof(int)),
+                ("CodeDescription", typeof(string)), ("SerialText", typeof(string)), ("DocControlCode", typeof(string)), ("DocSayadId", typeof(long)), ("DocSayadNationalCode", typeof(string)) })
+                set.Columns.Add(new Column { Name = name, Type = type });
+            var result = new ProcResult { Sets = { set } };
+            Table docs = TableNamed("ACC_DOC"), rows = TableNamed("ACC_DOCROW"), codes = TableNamed("ACC_ACCCODESFULL"), checks = TableNamed("RP_CHECK"), books = TableNamed("RP_CHECKBOOK");
+            if (docs == null || rows == null || codes == null || Value(ps, "@WithPreYYOpenItem") as bool? == true)
+                return result;
+            DateTime from = Convert.ToDateTime(Value(ps, "@fromDate")), to = Convert.ToDateTime(Value(ps, "@Todate"));
+            bool withPre = Value(ps, "@WithPre") as bool? == true, preOpen = Value(ps, "@WithPreOpenItem") as bool? != false;
+            int dateType = Convert.ToInt32(Value(ps, "@ReportDateType") ?? 0);
+            DateTime? Dated(object v) => v is DateTime d && d > new DateTime(1900, 1, 1) ? d : (DateTime?)null;
+            double Sum(Dictionary<string, object> r, params string[] columns) => columns.Sum(c => IsNumber(Get(r, c)) ? Convert.ToDouble(Get(r, c)) : 0);
+            var found = new List<object[]>();
+            foreach (var row in rows.Rows.Where(r => LeafHas(r, "T1Id", Value(ps, "@T1Id") ?? 0)))
+            {
+                var doc = docs.Rows.FirstOrDefault(d => IsNumber(Get(row, "DId")) && LeafHas(d, "Id", Get(row, "DId")));
+                string code = codes.Rows.Where(c => IsNumber(Get(row, "CodeId")) && LeafHas(c, "Id", Get(row, "CodeId"))).Select(c => Get(c, "Code") as string).FirstOrDefault() ?? "";
+                if (doc == null || !LeafHas(doc, "T3Id", Value(ps, "@T3Id") ?? 0) || !LeafHas(doc, "Year", Value(ps, "@yy") ?? 0)
+                    || !(withPre || IsNumber(Get(doc, "DocNo")) && Convert.ToInt64(Get(doc, "DocNo")) > 0) || !(code.StartsWith("1001") || code == "110101"))
+                    continue;
+                string number = (code == "110101" ? "110101" : "") + (Get(row, "Document") as string ?? "") + (Get(row, "ChekNo") as string ?? "");
+                DateTime docDate = Dated(Get(doc, "Date")) ?? DateTime.MinValue, date = Dated(Get(row, "CheckDate")) ?? Dated(Get(row, "Date")) ?? docDate;
+                DateTime userDate = Dated(Get(doc, "UserDate")) ?? docDate;
+                bool opening = IsNumber(Get(doc, "DocType")) && Convert.ToInt32(Get(doc, "DocType")) == 0;
+                DateTime filter = opening && dateType != 0 ? Convert.ToDateTime(Value(ps, "@FirstDayOfYear")) : dateType == 0 ? date : dateType == 1 ? userDate : docDate;
+                if (number.Replace(" ", "").Length == 0 || filter >= to || !(preOpen || filter >= from))
+                    continue;
+                double bed = Sum(row, "Bed", "NBed"), bes = Sum(row, "Bes", "NBes");
+                var check = checks?.Rows.FirstOrDefault(c => IsNumber(Get(row, "CheckId")) && LeafHas(c, "Id", Get(row, "CheckId")) && Same(Get(c, "T3Id"), Get(doc, "T3Id")));
+                var book = check == null ? null : books?.Rows.FirstOrDefault(b => IsNumber(Get(check, "BookId")) && LeafHas(b, "Id", Get(check, "BookId")));
+                found.Add(new object[] { Convert.ToInt64(Get(row, "Id")), Convert.ToInt64(Get(row, "DId")), Convert.ToInt32(Get(row, "T1Id")), (short)9999, date, userDate, docDate,
+                    filter, (long)Math.Abs(bed - bes), bed > 0, 0, number, Get(row, "Detail"), Get(doc, "Detail"), IsNumber(Get(doc, "DocNo")) ? (object)Convert.ToInt32(Get(doc, "DocNo")) : null,
+                    int.TryParse(code, out int accCode) ? (object)accCode : null, "", book == null ? null : Get(book, "SerialText"), Get(doc, "ControlCode") as string ?? "",
+                    check != null && IsNumber(Get(check, "SayadId")) ? Convert.ToInt64(Get(check, "SayadId")) : 0L, check == null ? "" : Get(check, "NationalCode") as string ?? "" });
+            }
+            set.Rows.AddRange(found.OrderBy(r => (DateTime)r[4]));
+            result.RowCount = set.Rows.Count;
+            return result;
+        }
+
+        /// <summary>The detailed accounts (ACC_T1) that are chosen, each with its bank settings from RP_BANKACCOUNTS.</summary>
+        ProcResult Banks(Func<Dictionary<string, object>, bool> chosen)
         {
             var result = new ProcResult();
             Table t1s = TableNamed("ACC_T1"), settings = TableNamed("RP_BANKACCOUNTS");
@@ -151,7 +262,7 @@ namespace SqlServerStandIn
             var set = new ResultSet { Columns = t1s.Columns.ToList() };
             if (settings != null)
                 set.Columns.AddRange(settings.Columns.Where(c => t1s.Column(c.Name) == null));
-            foreach (var t1 in t1s.Rows.Where(r => (Get(r, "Code") as string ?? "").StartsWith("1") && LeafHas(r, "T3Id", Value(ps, "@T3Id"))))
+            foreach (var t1 in t1s.Rows.Where(chosen))
             {
                 var bank = settings?.Rows.FirstOrDefault(r => Same(Get(r, "Id"), Get(t1, "Id")));
                 set.Rows.Add(set.Columns.Select(c => t1s.Column(c.Name) != null ? Get(t1, c.Name) : bank == null ? null : Get(bank, c.Name)).ToArray());

@@ -219,7 +219,7 @@ namespace SqlServerStandIn
         /// cartable of @CartableType for user @UserId in T3 @T3Id, not archived unless @IsArchived: the user's own
         /// requests (-1), those waiting for the unit manager (1, not reviewed), for the head of administration (3,
         /// reviewed, not by the head) and for the stock manager (2, reviewed by the head, with a row in a stock the user
-        /// manages), of receiver @RecieverId when it is 1 or more.
+        /// manages), of receiver @RecieverId when it is 1 or more; each with its requester's and receiver's names.
         /// </summary>
         [Procedure("USP_STM_LOAD_ArticleRequest")]
         ProcResult LoadArticleRequests(List<Param> ps, List<Action> undo)
@@ -231,7 +231,7 @@ namespace SqlServerStandIn
             }
             if (Value(ps, "@Id") != null)
             {
-                return Load(requests, ps.Where(p => p.Column == "Id").ToList());
+                return WithNames(requests, Matching(requests, ps.Where(p => p.Column == "Id").ToList()).ToList());
             }
             int cartable = Convert.ToInt32(Value(ps, "@CartableType") ?? -1), receiver = Convert.ToInt32(Value(ps, "@RecieverId") ?? -1);
             object user = Value(ps, "@UserId");
@@ -244,7 +244,7 @@ namespace SqlServerStandIn
                     : cartable == 3 ? Flag(r, "IsReviewed") && !Flag(r, "IsReviewedBoss")
                     : cartable == 2 ? Flag(r, "IsReviewedBoss") && ManagedByUser(r)
                     : Same(Get(r, "UserId"), user))).ToList();
-            return new ProcResult { Sets = { requests.Select(found) }, RowCount = found.Count };
+            return WithNames(requests, found);
         }
 
         static ResultSet NewSet(params (string name, Type type)[] columns)

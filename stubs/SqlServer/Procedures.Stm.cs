@@ -1,0 +1,139 @@
+// Stands in for the database's goods-request and purchase (STM) procedures that do more than the one-table rule (see
+// Procedures.cs); the request cartable itself is in Procedures.Stk.cs.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace SqlServerStandIn
+{
+    partial class Database
+    {
+        /// <summary>
+        /// The rows of request @ArticleRequestId (the table USP_STM_Save_ArticleRequestDetail fills), whoever asks (@UserId,
+        /// @CartableType), by id and numbered (RowNum), each with its good's code and name (AssetCode, AssetCodeName), its
+        /// unit (MeasureUnitId and the measure's UnitName), its stock's name, the good's quantity on hand in that stock
+        /// (Inventory: its receipts less its confirmed issues in the stock's unit), what the request's issues gave of it
+        /// (ReadyNoDelivered while the issue has no serial, ReadyDelevered once it has) and what its purchase requests ask
+        /// (RequestWithoutPurchaseQuantity).
+        /// </summary>
+        [Procedure("USP_STM_LOAD_ArticleRequestDetail")]
+        ProcResult LoadArticleRequestDetail(List<Param> ps, List<Action> undo)
+        {
+            Table rows = TableNamed("STM_ArticleRequestDetail");
+            if (rows == null)
+            {
+                return new ProcResult();
+            }
+            Table goods = TableNamed("STK_Goods"), measures = TableNamed("STK_Measure"), stocks = TableNamed("STK_Stock");
+            Table issues = TableNamed("STM_ImportAndExport"), issueRows = TableNamed("STM_ImportAndExportRow"), purchases = TableNamed("STM_PurchaseRequestDetail");
+            object request = Value(ps, "@ArticleRequestId");
+            var found = rows.Rows.Where(r => IsNumber(Get(r, "ArticleRequestId")) && IsNumber(request) && Convert.ToInt64(Get(r, "ArticleRequestId")) == Convert.ToInt64(request))
+                .OrderBy(r => Convert.ToInt64(Get(r, "Id"))).ToList();
+            var set = rows.Select(found);
+            var extra = NewSet(("RowNum", typeof(int)), ("MeasureUnitId", typeof(short)), ("AssetCode", typeof(string)), ("AssetCodeName", typeof(string)),
+                ("UnitName", typeof(string)), ("StockName", typeof(string)), ("Inventory", typeof(double)), ("ReadyNoDelivered", typeof(double)),
+                ("ReadyDelevered", typeof(double)), ("RequestWithoutPurchaseQuantity", typeof(double)));
+            set.Columns.AddRange(extra.Columns);
+            for (int i = 0; i < found.Count; i++)
+            {
+                var row = found[i];
+                var good = RowById(goods, Get(row, "ArticleId"));
+                var stock = RowById(stocks, Get(row, "StockId"));
+                double onHand = stock == null ? 0 : Movements(new List<Param>
+                {
+                    new Param { Name = "@StockId", Type = typeof(int), Value = Get(stock, "Id") },
+                    new Param { Name = "@T3Id", Type = typeof(int), Value = Get(stock, "T3Id") },
+                    new Param { Name = "@GoodsId", Type = typeof(int), Value = Get(row, "ArticleId") },
+                }).Where(m => m.kind == "I" || m.serial > 0).Sum(m => m.kind == "I" ? m.quantity : -m.quantity);
+                var given = (issueRows?.Rows ?? new List<Dictionary<string, object>>()).Where(r => SameNumber(Get(r, "ArticleRequestDetailId"), Get(row, "Id")))
+                    .Select(r => (quantity: Convert.ToDouble(Get(r, "Quantity") ?? 0.0), serial: SerialOf(RowById(issues, Get(r, "ImportAndExportId")) ?? new Dictionary<string, object>(), "PublicSerial")))
+                    .ToList();
+                double asked = (purchases?.Rows ?? new List<Dictionary<string, object>>()).Where(r => SameNumber(Get(r, "ArticleRequestDetailId"), Get(row, "Id")))
+                    .Sum(r => Convert.ToDouble(Get(r, "Quantity") ?? 0.0));
+                set.Rows[i] = set.Rows[i].Concat(new object[]
+                {
+                    i + 1, ConvertTo(Get(row, "UnitId"), typeof(short)), good == null ? null : Get(good, "Code"), good == null ? null : Get(good, "Name"),
+                    RowById(measures, Get(row, "UnitId")) is Dictionary<string, object> unit ? Get(unit, "Name") : null, stock == null ? null : Get(stock, "Name"),
+                    onHand, given.Where(g => g.serial < 1).Sum(g => g.quantity), given.Where(g => g.serial > 0).Sum(g => g.quantity), asked,
+                }).ToArray();
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// Saves a purchase request (STM_PurchaseRequest) as the one-table rule does, dating it: CreateDate when it is made,
+        /// LstEditDate on each save, which the BL reads back.
+        /// </summary>
+        [Procedure("USP_STM_Save_PurchaseRequest")]
+        ProcResult SavePurchaseRequest(List<Param> ps, List<Action> undo)
+        {
+            var dated = ps.ToList();
+            dated.Add(new Param { Name = "@LstEditDate", Type = typeof(DateTime), Value = DateTime.Now });
+            if (!IsNumber(Value(ps, "@Id")) || Convert.ToInt64(Value(ps, "@Id")) < 1)
+            {
+                dated.Add(new Param { Name = "@CreateDate", Type = typeof(DateTime), Value = DateTime.Now });
+            }
+            return Save("STM_PurchaseRequest", TableNamed("STM_PurchaseRequest"), dated, undo);
+        }
+
+        /// <summary>
+        /// Purchase requests: one by @Id; otherwise those of unit @T3Id made from @FromDate to @ToDate (by day), of stock
+        /// @StockId (-1: every stock) and of kind @TypeIndex when sent; numbered (RowNum), with their maker's name (CreateName).
+        /// </summary>
+        [Procedure("USP_STM_LOAD_PurchaseRequest")]
+        ProcResult LoadPurchaseRequests(List<Param> ps, List<Action> undo)
+        {
+            Table requests = TableNamed("STM_PurchaseRequest");
+            if (requests == null)
+            {
+                return new ProcResult();
+            }
+            IEnumerable<Dictionary<string, object>> found;
+            if (Value(ps, "@Id") != null)
+            {
+                found = requests.Rows.Where(r => SameNumber(Get(r, "Id"), Value(ps, "@Id")));
+            }
+            else
+            {
+                object stock = Value(ps, "@StockId"), kind = Value(ps, "@TypeIndex");
+                DateTime from = Convert.ToDateTime(Value(ps, "@FromDate") ?? DateTime.MinValue).Date, to = Convert.ToDateTime(Value(ps, "@ToDate") ?? DateTime.MaxValue).Date;
+                found = requests.Rows.Where(r => SameNumber(Get(r, "T3Id"), Value(ps, "@T3Id")) && (Convert.ToInt32(stock ?? -1) == -1 || SameNumber(Get(r, "StockId"), stock))
+                    && (kind == null || SameNumber(Get(r, "TypeIndex"), kind)) && Get(r, "CreateDate") is DateTime made && made.Date >= from && made.Date <= to);
+            }
+            var list = found.OrderBy(r => Convert.ToInt64(Get(r, "Id"))).ToList();
+            var set = requests.Select(list);
+            set.Columns.AddRange(NewSet(("RowNum", typeof(int)), ("CreateName", typeof(string))).Columns);
+            for (int i = 0; i < list.Count; i++)
+            {
+                set.Rows[i] = set.Rows[i].Concat(new object[] { i + 1, PersonName(Get(list[i], "UserId")) }).ToArray();
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>Goods requests (USP_STM_LOAD_ArticleRequest) with the names of their requester (UserName) and receiver (ReceiverName).</summary>
+        ProcResult WithNames(Table requests, List<Dictionary<string, object>> found)
+        {
+            var set = requests.Select(found);
+            set.Columns.AddRange(NewSet(("UserName", typeof(string)), ("ReceiverName", typeof(string))).Columns);
+            for (int i = 0; i < found.Count; i++)
+            {
+                set.Rows[i] = set.Rows[i].Concat(new object[] { PersonName(Get(found[i], "UserId")), PersonName(Get(found[i], "ReceiverId")) }).ToArray();
+            }
+            return new ProcResult { Sets = { set }, RowCount = found.Count };
+        }
+
+        /// <summary>The full name of person @id (ORG_PERSONNEL: first name and last name, as Personnel.FullName), or null.</summary>
+        string PersonName(object id)
+        {
+            var person = RowById(TableNamed("ORG_PERSONNEL"), id);
+            return person == null ? null : Get(person, "FirstName") + " " + Get(person, "LastName");
+        }
+
+        /// <summary>A table's row by its Id, or null.</summary>
+        static Dictionary<string, object> RowById(Table table, object id) => table?.Rows.FirstOrDefault(r => SameNumber(Get(r, "Id"), id));
+
+        static bool SameNumber(object a, object b) => IsNumber(a) && IsNumber(b) && Convert.ToDecimal(a) == Convert.ToDecimal(b);
+
+        static int SerialOf(Dictionary<string, object> row, string column) => IsNumber(Get(row, column)) ? Convert.ToInt32(Get(row, column)) : 0;
+    }
+}
