@@ -300,14 +300,52 @@ namespace RATES.Tests
             Assert.True(messages.Any(m => m.EndsWith("متاسفانه براي حداقل يکي از کالاهاي انتخاب شده در حواله، موجودي کمتر از تعداد ثبت شده است.")), string.Join(" ||| ", messages));
             Assert.Equal(0, ExportArticle.Load(issue).Serial);
         }
-        /// <summary>The ids of the requests the goods-request cartable of a stage lists to the admin.</summary>
-        static List<int> Cartable(ArticleRequest.enumCratableType stage)
+        /// <summary>The requests the goods-request cartable of a stage lists to the user logged in, as the main form opens it.</summary>
+        static List<ArticleRequest> Cartable(ArticleRequest.enumCratableType stage)
         {
             var list = new frmRequestList(stage, -1, "", null);
             Shown.Add(list);
             list.Show();
             Application.DoEvents();
-            return ((List<ArticleRequest>)Field<DevExpress.XtraGrid.GridControl>(list, "grdList").DataSource).Select(r => r.Id).ToList();
+            return (List<ArticleRequest>)Field<DevExpress.XtraGrid.GridControl>(list, "grdList").DataSource;
+        }
+
+        static List<int> CartableIds(ArticleRequest.enumCratableType stage) => Cartable(stage).Select(r => r.Id).ToList();
+
+        /// <summary>A request of the goods (each with its quantity) from the stock, entered row by row and saved in the goods-request screen; its id.</summary>
+        static int Request(Stock stock, params (Articles good, double quantity)[] rows)
+        {
+            var screen = new UC_STM_Request();
+            List<string> messages = Messages(screen);
+            OnForm(screen);
+            foreach (var row in rows)
+            {
+                if (row.good != rows[0].good)
+                    Click(Field<BarItem>(screen, "iNew"));
+                Field<UC_STK_FullArticleSelector>(screen, "uC_STK_FullArticleSelector1").SelectedItem = row.good;
+                Field<TextEdit>(Field<UC_STM_QuantityAndUnitEditor>(screen, "uC_STM_QuantityAndUnitEditor1"), "txtQuantity").Text = row.quantity.ToString();
+                Field<StockSelector>(screen, "stockSelector1").SelectedId = stock.Id;
+                Field<MemoEdit>(screen, "txtTozihat").Text = "براي " + row.good.Name;
+                Click(Field<BarItem>(screen, "iOk"));
+            }
+            Click(Field<BarItem>(screen, "iSave"));
+            int id = Field<ArticleRequest>(screen, "request").Id;
+            Assert.True(messages.Any(m => m.StartsWith("درخواست كالا با شناسه " + id + " با موفقيت ذخيره")), string.Join(" | ", messages));
+            return id;
+        }
+
+        /// <summary>The request picked in the unit manager's cartable, confirmed in its screen with its first row's stock.</summary>
+        static void ConfirmAsUnitManager(int id, Stock stock)
+        {
+            var review = new UC_STM_Request(Cartable(ArticleRequest.enumCratableType.UnitManager).Single(r => r.Id == id), ArticleRequest.enumCratableType.UnitManager);
+            List<string> reviewMessages = Messages(review);
+            OnForm(review);
+            var rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(review, "grvList");
+            rows.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+            rows.FocusedRowHandle = rows.GetRowHandle(0);      // the unit manager picks the request's row
+            Field<StockSelector>(review, "stockSelector1").SelectedId = stock.Id;
+            Click(Field<BarItem>(review, "iConfirm"));
+            Assert.Contains("درخواست كالا با شناسه " + id + " با موفقيت تاييد شد.", reviewMessages);
         }
 
         /// <summary>
@@ -320,36 +358,82 @@ namespace RATES.Tests
         {
             Stock stock = NewStock("23", "انبار آزمون درخواست", 1);
             Articles folder = NewGood("2301", "پوشه آزمون");
+            int id = Request(stock, (folder, 4));
 
-            var screen = new UC_STM_Request();
-            List<string> messages = Messages(screen);
-            OnForm(screen);
-            Field<UC_STK_FullArticleSelector>(screen, "uC_STK_FullArticleSelector1").SelectedItem = folder;
-            Field<TextEdit>(Field<UC_STM_QuantityAndUnitEditor>(screen, "uC_STM_QuantityAndUnitEditor1"), "txtQuantity").Text = "4";
-            Field<StockSelector>(screen, "stockSelector1").SelectedId = stock.Id;
-            Field<MemoEdit>(screen, "txtTozihat").Text = "پوشه براي بايگاني";
-            Click(Field<BarItem>(screen, "iOk"));
-            Click(Field<BarItem>(screen, "iSave"));
-            int id = Field<ArticleRequest>(screen, "request").Id;
-            Assert.True(messages.Any(m => m.StartsWith("درخواست كالا با شناسه " + id + " با موفقيت ذخيره")), string.Join(" | ", messages));
+            Assert.Contains(id, CartableIds(ArticleRequest.enumCratableType.UnitManager));
+            Assert.DoesNotContain(id, CartableIds(ArticleRequest.enumCratableType.StockManager));
 
-            Assert.Contains(id, Cartable(ArticleRequest.enumCratableType.UnitManager));
-            Assert.DoesNotContain(id, Cartable(ArticleRequest.enumCratableType.StockManager));
+            ConfirmAsUnitManager(id, stock);
 
-            var review = new UC_STM_Request(ArticleRequest.getById(id, 1), ArticleRequest.enumCratableType.UnitManager);
-            List<string> reviewMessages = Messages(review);
-            OnForm(review);
-            var rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(review, "grvList");
-            rows.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
-            rows.FocusedRowHandle = rows.GetRowHandle(0);      // the unit manager picks the request's row
-            Field<StockSelector>(review, "stockSelector1").SelectedId = stock.Id;
-            Click(Field<BarItem>(review, "iConfirm"));
-            Assert.Contains("درخواست كالا با شناسه " + id + " با موفقيت تاييد شد.", reviewMessages);
-
-            Assert.Contains(id, Cartable(ArticleRequest.enumCratableType.StockManager));
-            Assert.DoesNotContain(id, Cartable(ArticleRequest.enumCratableType.UnitManager));
+            Assert.Contains(id, CartableIds(ArticleRequest.enumCratableType.StockManager));
+            Assert.DoesNotContain(id, CartableIds(ArticleRequest.enumCratableType.UnitManager));
             ArticleRequestDetail row = Assert.Single(ArticleRequest.getById(id, 1).Rows(1));
             Assert.Equal((folder.Id, 4.0, stock.Id), (row.ArticleId, row.ApprovedQuantity, row.StockId));
+        }
+
+        /// <summary>
+        /// The requester of a goods request is named in the unit manager's cartable and on the print of its confirmation,
+        /// from the requesting person's row.
+        /// </summary>
+        [Fact]
+        public void GoodsRequestCartable_AndTheConfirmationsPrint_NameTheRequester()
+        {
+            Stock stock = NewStock("26", "انبار آزمون نام", 1);
+            Articles clip = NewGood("2601", "گيره آزمون");
+            int id = Request(stock, (clip, 3));
+
+            Assert.Equal("System Administrator", Cartable(ArticleRequest.enumCratableType.UnitManager).Single(r => r.Id == id).UserName);
+            var owner = new BaseForm();
+            Shown.Add(owner);
+            owner.Show();
+            BELDEVAN.Client.MainForm = owner;
+            List<string> page = null;
+            WithUser(() => ConfirmAsUnitManager(id, stock), () => (page = ReadPreview()) != null);
+            Assert.Contains(page, t => t.Contains("درخواست كننده: System Administrator"));
+        }
+
+        /// <summary>Plays the user on the description dialog the stock manager's issue and order open: its text kept, OK.</summary>
+        static bool Describe()
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmDescription && f.Visible);
+            if (dialog == null) return false;
+            Click(dialog, "simpleButton_2");
+            return true;
+        }
+
+        /// <summary>
+        /// A request for 2 of a good the stock has none of, confirmed by the unit manager, is ordered on the stock manager's
+        /// screen: the purchase request saved there is listed in the purchase-order cartable, which the menu opens for every
+        /// stock.
+        /// </summary>
+        [Fact]
+        public void PurchaseRequest_OrderedOnTheStockManagersScreen_IsListedInThePurchaseOrderCartable()
+        {
+            Stock stock = NewStock("25", "انبار آزمون خريد", 1);
+            Articles desk = NewGood("2501", "ميز آزمون");
+            int id = Request(stock, (desk, 2));
+            ConfirmAsUnitManager(id, stock);
+
+            var screen = new UC_STM_RequestStockManager(Cartable(ArticleRequest.enumCratableType.StockManager).Single(r => r.Id == id));
+            List<string> messages = Messages(screen);
+            OnForm(screen);
+            WithUser(() => Click(screen, "btnOrder"), Describe);
+            string saved = messages.SingleOrDefault(m => m.StartsWith("درخواست خريد با شناسه "));
+            Assert.True(saved != null, string.Join(" | ", messages));
+            int order = int.Parse(saved.Split(' ')[4]);
+
+            TORRITRA.BL.STM.PurchaseRequest picked = null;
+            WithUser(() => picked = frmPurchaseList.getList(), () =>
+            {
+                Form list = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmPurchaseList && f.Visible);
+                var view = list == null ? null : Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList");
+                if (!(view?.GridControl.DataSource is List<TORRITRA.BL.STM.PurchaseRequest> listed)) return false;
+                int index = listed.FindIndex(r => r.Id == order);
+                view.FocusedRowHandle = view.GetRowHandle(index);
+                list.DialogResult = DialogResult.OK;
+                return true;
+            });
+            Assert.Equal(order, picked?.Id);
         }
 
         /// <summary>
