@@ -253,6 +253,23 @@ namespace SqlServerStandIn
             return result;
         }
 
+        /// <summary>
+        /// Whether the reconciliation of bank @T1Id up to @ToDate may still be made or changed (CHConflict.LoadCanEditConflict:
+        /// 1, else 0): not when a reconciliation of the bank, unit, year and date type saved later (RP_CHCONFLICT, which
+        /// usp_RP_Save_CHConflict fills) ends after that day.
+        /// </summary>
+        [Procedure("usp_RP_Load_CanEditConflict")]
+        ProcResult LoadCanEditConflict(List<Param> ps, List<Action> undo)
+        {
+            DateTime to = Convert.ToDateTime(Value(ps, "@ToDate"));
+            bool later = (TableNamed("RP_CHCONFLICT")?.Rows ?? new List<Dictionary<string, object>>()).Any(r => LeafHas(r, "T1Id", Value(ps, "@T1Id") ?? 0)
+                && LeafHas(r, "T3Id", Value(ps, "@T3Id") ?? 0) && LeafHas(r, "YY", Value(ps, "@YY") ?? 0) && LeafHas(r, "DateType", Value(ps, "@ReportDateType") ?? 0)
+                && Get(r, "ToDate") is DateTime end && end.Date > to.Date);
+            var answer = new ResultSet { Columns = { new Column { Name = "CanEdit", Type = typeof(int) } } };
+            answer.Rows.Add(new object[] { later ? 0 : 1 });
+            return new ProcResult { Sets = { answer }, RowCount = 1 };
+        }
+
         /// <summary>The detailed accounts (ACC_T1) that are chosen, each with its bank settings from RP_BANKACCOUNTS.</summary>
         ProcResult Banks(Func<Dictionary<string, object>, bool> chosen)
         {

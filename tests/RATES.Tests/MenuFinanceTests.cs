@@ -314,6 +314,85 @@ namespace RATES.Tests
             Assert.Empty(messages);
         }
 
+        /// <summary>
+        /// The bank reconciliation of month 5 of 1403 opened from the menu: for the bank picked it reads the bank's voucher
+        /// row of that month (a payment by transfer 9911, whose saving numbered the voucher) and not the one of month 4, and
+        /// matches it with the statement's withdrawal of the same amount and number read from the bank's file.
+        /// </summary>
+        [Fact]
+        public void BankReconciliation_ReadsTheMonthsVoucherRowsOfTheBank_AndMatchesTheStatementRowOfTheSameAmount()
+        {
+            var main = Main();
+            int userId = BELDEVAN.Client.IDofLogedUser;
+            int bankId = T1.Save(new T1 { Code = "10506", Name = "بانک ملت 050", T3Id = 1, FolderId = 1, Active = true }, userId);
+            var doc = new AccDoc { Detail = "پرداخت با حواله 050" };
+            AccDocRow cost = doc.GetNewAddedRow();
+            cost.ACCCode = AccCode.LoadByCode("800101");
+            cost.NBed = 5000000;
+            var transfers = new[] { ("9911", 2000000.0, new HSDate(1403, 5, 10, true)), ("9912", 3000000.0, new HSDate(1403, 4, 20, true)) };
+            foreach (var (_, amount, _) in transfers)
+            {
+                AccDocRow paid = doc.GetNewAddedRow();
+                paid.ACCCode = AccCode.LoadByCode("100101");
+                paid.T1Id = bankId;
+                paid.NBes = amount;
+            }
+            Assert.True(doc.Save(userId, 3));
+            List<AccDocRow> rows = AccDoc.LoadById(doc.Id).RowsLoaded.Where(r => r.T1Id == bankId).ToList();
+            foreach (var (number, amount, date) in transfers)
+            {
+                AccDocRow paid = rows.Single(r => r.NBes == amount);
+                paid.ChekNo = number;
+                paid.CheckDate = date.Miladi;
+            }
+            Assert.True(AccDocRow.SaveTransfer(userId, 1, rows, true));     // as the transfer screen saves them
+            string statement = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(statement, "1403/05/10;9911;2000000;0;برداشت حواله\n");
+
+            ClickItem(main, "ni_AUD_CheckConflict");
+            var screen = Assert.IsType<UC_RP_CheckConflict>(Field<MainControler>(main, "mainController1").Current);
+            Find<DevExpress.XtraEditors.CheckEdit>(screen, "chkOldMonth").Checked = false;
+            Func<string> picker = WhenShown(selector =>     // the month's end asks for the bank, in the detailed accounts' folder
+            {
+                var banks = Find<RATES.UI.Controls.UC_FolderDataSelector>(selector, "uC_FolderDataSelector1");
+                var list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(banks, "grvData");
+                list.FocusedRowHandle = list.GetRowHandle(((List<T1>)list.GridControl.DataSource).FindIndex(t => t.Id == bankId));
+                banks.SelectSelecteditem();
+            });
+            Find<DevExpress.XtraEditors.ComboBoxEdit>(screen, "txtMonth").SelectedIndex = 5;
+            Assert.Equal("frmACCT1Selector", picker());
+
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnDocLoad").PerformClick();
+            var read = (List<CHConflict>)Find<DevExpress.XtraGrid.GridControl>(screen, "grdDocs").DataSource;
+            CHConflict voucherRow = Assert.Single(read);
+            Assert.Equal(("9911", 2000000L, false), (voucherRow.CH_D_No, voucherRow.Value, voucherRow.IsDebit));
+
+            Func<string> file = WhenShown(reader =>
+            {
+                var layout = new RATES.BL.RP.BankCoding.BankCodingData { Spliter = ";" };
+                layout.Date = new RATES.BL.RP.BankCoding.BankCodingData.State { Part = 1 };
+                layout.CheckNumber = new RATES.BL.RP.BankCoding.BankCodingData.State { Part = 2 };
+                layout.Bed = new RATES.BL.RP.BankCoding.BankCodingData.BedState { Part = 3 };
+                layout.Bes = new RATES.BL.RP.BankCoding.BankCodingData.BedState { Part = 4 };
+                Control text = reader.Controls.Find("ucVariable", true).Single();
+                text.GetType().GetProperty("Current").SetValue(text, layout);     // the text file's layout, as the user sets it
+                Find<DevExpress.XtraEditors.ButtonEdit>(reader, "txtFile").Text = statement;
+                var fixedSize = Find<DevExpress.XtraEditors.CheckEdit>(reader, "chkFixSize");
+                fixedSize.Checked = true;       // each change of the file's kind reads it again
+                fixedSize.Checked = false;
+                Find<DevExpress.XtraEditors.SimpleButton>(reader, "btnOK").PerformClick();
+            });
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnBankLoad").PerformClick();
+            Assert.Equal("Form1", file());
+            CHConflict statementRow = Assert.Single((List<CHConflict>)Find<DevExpress.XtraGrid.GridControl>(screen, "grdBank").DataSource);
+            Assert.Equal(("9911", 2000000L, true), (statementRow.CH_D_No, statementRow.Value, statementRow.IsDebit));
+
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnCalcData").PerformClick();
+            Assert.Equal((1, 1), (voucherRow.Code, statementRow.Code));
+            Assert.Empty(messages);
+            System.IO.File.Delete(statement);
+        }
+
         /// <summary>The balance grid the report put in the host.</summary>
         static ColumnView BalanceGrid(frmMain main)
         {

@@ -374,7 +374,7 @@ namespace RATES.BL.RP.BankCoding
         }
 
         /// <summary>
-        /// Maps the debit label to "0" and any other non-empty value to "1". An empty value throws,
+        /// Maps the debit label (in text mode as strBed keeps it, padded with '0') to "0" and any other non-empty value to "1". An empty value throws,
         /// because every output line needs a debit/credit flag.
         /// </summary>
         private string strInternalBed
@@ -383,7 +383,7 @@ namespace RATES.BL.RP.BankCoding
             {
                 if (_strBed != "")
                 {
-                    if (_strBed == "بدهكار")
+                    if (_strBed.TrimStart('0') == "بدهكار")
                     {
                         return "0";
                     }
@@ -1990,7 +1990,7 @@ namespace RATES.BL.RP.BankCoding
                 }
                 else
                 {
-                    strBed = str[Bed.Part - 1].Substring(0, Math.Min(str[Bed.Part - 1].Length - 1, Bed.Length == 0 ? 15 : Bed.Length)).PadLeft(1, '0');
+                    strBed = str[Bed.Part - 1].Substring(0, Math.Min(str[Bed.Part - 1].Length, Bed.Length == 0 ? 15 : Bed.Length)).PadLeft(1, '0');
                 }
                 if (Bes.Start > 0)
                 {
@@ -1998,7 +1998,7 @@ namespace RATES.BL.RP.BankCoding
                 }
                 else
                 {
-                    strBes = str[Bes.Part - 1].Substring(0, Math.Min(str[Bes.Part - 1].Length - 1, Bes.Length == 0 ? 15 : Bes.Length)).PadLeft(1, '0');
+                    strBes = str[Bes.Part - 1].Substring(0, Math.Min(str[Bes.Part - 1].Length, Bes.Length == 0 ? 15 : Bes.Length)).PadLeft(1, '0');
                 }
                 long longBed = 0, longBes = 0;
                 try
