@@ -24,8 +24,7 @@ namespace SqlServerStandIn
             {
                 return new ProcResult();
             }
-            Table goods = TableNamed("STK_Goods"), measures = TableNamed("STK_Measure"), stocks = TableNamed("STK_Stock");
-            Table issues = TableNamed("STM_ImportAndExport"), issueRows = TableNamed("STM_ImportAndExportRow"), purchases = TableNamed("STM_PurchaseRequestDetail");
+            Table issueRows = TableNamed("STM_ImportAndExportRow"), purchases = TableNamed("STM_PurchaseRequestDetail");
             object request = Value(ps, "@ArticleRequestId");
             var found = rows.Rows.Where(r => IsNumber(Get(r, "ArticleRequestId")) && IsNumber(request) && Convert.ToInt64(Get(r, "ArticleRequestId")) == Convert.ToInt64(request))
                 .OrderBy(r => Convert.ToInt64(Get(r, "Id"))).ToList();
@@ -37,8 +36,8 @@ namespace SqlServerStandIn
             for (int i = 0; i < found.Count; i++)
             {
                 var row = found[i];
-                var good = RowById(goods, Get(row, "ArticleId"));
-                var stock = RowById(stocks, Get(row, "StockId"));
+                var good = RowById("STK_Goods", Get(row, "ArticleId"));
+                var stock = RowById("STK_Stock", Get(row, "StockId"));
                 double onHand = stock == null ? 0 : Movements(new List<Param>
                 {
                     new Param { Name = "@StockId", Type = typeof(int), Value = Get(stock, "Id") },
@@ -46,14 +45,14 @@ namespace SqlServerStandIn
                     new Param { Name = "@GoodsId", Type = typeof(int), Value = Get(row, "ArticleId") },
                 }).Where(m => m.kind == "I" || m.serial > 0).Sum(m => m.kind == "I" ? m.quantity : -m.quantity);
                 var given = (issueRows?.Rows ?? new List<Dictionary<string, object>>()).Where(r => SameNumber(Get(r, "ArticleRequestDetailId"), Get(row, "Id")))
-                    .Select(r => (quantity: Convert.ToDouble(Get(r, "Quantity") ?? 0.0), serial: SerialOf(RowById(issues, Get(r, "ImportAndExportId")) ?? new Dictionary<string, object>(), "PublicSerial")))
+                    .Select(r => (quantity: Convert.ToDouble(Get(r, "Quantity") ?? 0.0), serial: SerialOf(RowById("STM_ImportAndExport", Get(r, "ImportAndExportId")) ?? new Dictionary<string, object>(), "PublicSerial")))
                     .ToList();
                 double asked = (purchases?.Rows ?? new List<Dictionary<string, object>>()).Where(r => SameNumber(Get(r, "ArticleRequestDetailId"), Get(row, "Id")))
                     .Sum(r => Convert.ToDouble(Get(r, "Quantity") ?? 0.0));
                 set.Rows[i] = set.Rows[i].Concat(new object[]
                 {
                     i + 1, ConvertTo(Get(row, "UnitId"), typeof(short)), good == null ? null : Get(good, "Code"), good == null ? null : Get(good, "Name"),
-                    RowById(measures, Get(row, "UnitId")) is Dictionary<string, object> unit ? Get(unit, "Name") : null, stock == null ? null : Get(stock, "Name"),
+                    RowById("STK_Measure", Get(row, "UnitId")) is Dictionary<string, object> unit ? Get(unit, "Name") : null, stock == null ? null : Get(stock, "Name"),
                     onHand, given.Where(g => g.serial < 1).Sum(g => g.quantity), given.Where(g => g.serial > 0).Sum(g => g.quantity), asked,
                 }).ToArray();
             }
@@ -105,7 +104,7 @@ namespace SqlServerStandIn
             set.Columns.AddRange(NewSet(("RowNum", typeof(int)), ("CreateName", typeof(string))).Columns);
             for (int i = 0; i < list.Count; i++)
             {
-                set.Rows[i] = set.Rows[i].Concat(new object[] { i + 1, PersonName(Get(list[i], "UserId")) }).ToArray();
+                set.Rows[i] = set.Rows[i].Concat(new object[] { i + 1, FullNameOf(Get(list[i], "UserId")) }).ToArray();
             }
             return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
         }
@@ -117,22 +116,10 @@ namespace SqlServerStandIn
             set.Columns.AddRange(NewSet(("UserName", typeof(string)), ("ReceiverName", typeof(string))).Columns);
             for (int i = 0; i < found.Count; i++)
             {
-                set.Rows[i] = set.Rows[i].Concat(new object[] { PersonName(Get(found[i], "UserId")), PersonName(Get(found[i], "ReceiverId")) }).ToArray();
+                set.Rows[i] = set.Rows[i].Concat(new object[] { FullNameOf(Get(found[i], "UserId")), FullNameOf(Get(found[i], "ReceiverId")) }).ToArray();
             }
             return new ProcResult { Sets = { set }, RowCount = found.Count };
         }
-
-        /// <summary>The full name of person @id (ORG_PERSONNEL: first name and last name, as Personnel.FullName), or null.</summary>
-        string PersonName(object id)
-        {
-            var person = RowById(TableNamed("ORG_PERSONNEL"), id);
-            return person == null ? null : Get(person, "FirstName") + " " + Get(person, "LastName");
-        }
-
-        /// <summary>A table's row by its Id, or null.</summary>
-        static Dictionary<string, object> RowById(Table table, object id) => table?.Rows.FirstOrDefault(r => SameNumber(Get(r, "Id"), id));
-
-        static bool SameNumber(object a, object b) => IsNumber(a) && IsNumber(b) && Convert.ToDecimal(a) == Convert.ToDecimal(b);
 
         static int SerialOf(Dictionary<string, object> row, string column) => IsNumber(Get(row, column)) ? Convert.ToInt32(Get(row, column)) : 0;
     }

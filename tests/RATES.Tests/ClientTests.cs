@@ -88,7 +88,7 @@ namespace RATES.Tests
         /// A person added by the head office's admin in the personnel screen (ORGUnitPersonnelEditor's add, its person
         /// form filled and saved) under a unit of his own, with the user name and password given.
         /// </summary>
-        static Personnel AddedInThePersonnelEditor(string userName, string password)
+        internal static Personnel AddedInThePersonnelEditor(string userName, string password)
         {
             Personnel.SetLogedUser(LogIn("admin", 1));
             var unit = new OrganizationUnit();

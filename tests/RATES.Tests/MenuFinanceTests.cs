@@ -40,8 +40,8 @@ namespace RATES.Tests
             BELDEVAN.SetThisRunTime();
         }
 
-        static void Grant(string pmas) =>
-            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@PMA", ParamType.NVarChar, pmas));
+        static void Grant(string pmas, int userId = 1) =>
+            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, userId), new SP_Parameter("@PMA", ParamType.NVarChar, pmas));
 
         public void Dispose()
         {
@@ -59,10 +59,10 @@ namespace RATES.Tests
 
         static T Find<T>(Control owner, string name) where T : Control => (T)owner.Controls.Find(name, true).Single();
 
-        /// <summary>The main form for the stand-in's admin at the head office, as Program.Main shows it after the login.</summary>
-        frmMain Main()
+        /// <summary>The main form for a user (the stand-in's admin) at the head office, as Program.Main shows it after the login.</summary>
+        frmMain Main(string user = "admin", string password = "1")
         {
-            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
+            Personnel.SetLogedUser(Personnel.Load(user, password, TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
             BELDEVAN.Client.CurrenClientYear = 3;
             var main = new frmMain();
             main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
@@ -312,6 +312,74 @@ namespace RATES.Tests
                 (long)grid.GetRowCellValue(i, "BedRemain"), (long)grid.GetRowCellValue(i, "BesRemain"))).ToList();
             Assert.Equal(new[] { ("1001", 7340000L, 0L) }, rows);
             Assert.Empty(messages);
+        }
+
+        /// <summary>
+        /// A voucher paying from a bank that the bank editor marks as needing a transfer number: the menu's cheque item opens
+        /// the transfer screen for it (not the cheque screen), which refuses a save without a transfer number; with one (and
+        /// the user's national code) the voucher row keeps the number and date, and the voucher is numbered.
+        /// </summary>
+        [Fact]
+        public void VoucherPayingFromABankThatNeedsATransferNumber_OpensTheTransferScreen_WhichSavesOnlyWithANumber()
+        {
+            Personnel payer = ClientTests.AddedInThePersonnelEditor("payer50", "Pw-50");
+            Grant("460", payer.Id);                      // "صدور حواله"
+            var main = Main("payer50", "Pw-50");
+            int userId = BELDEVAN.Client.IDofLogedUser;
+            int bankId = T1.Save(new T1 { Code = "10507", Name = "بانک سپه 050", T3Id = 1, FolderId = 1, Active = true }, userId);
+            string saved = null;
+            Func<string> editor = WhenShown(form =>
+            {
+                ((TELVEVIO.UI.Forms.BaseForm)form).EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => saved = m;
+                Find<BankSelector>(form, "bankSelector1").SelectedId = bankId;
+                Find<CheckBox>(form, "cbTransfer").Checked = true;
+                Find<DevExpress.XtraEditors.SimpleButton>(form, "btnSave").PerformClick();
+                Cancel(form);
+            });
+            ClickItem(main, "ni_RP_EditBanks");
+            Assert.Equal("frm_RP_BankEditor", editor());
+            Assert.EndsWith(TELVEVIO.DATA.Messages.DataSaved, saved);
+
+            var doc = new AccDoc { Detail = "پرداخت با حواله 050" };
+            foreach (var (code, bed, bes) in new[] { ("800101", 1500000.0, 0.0), ("100101", 0.0, 1500000.0) })
+            {
+                AccDocRow row = doc.GetNewAddedRow();
+                row.ACCCode = AccCode.LoadByCode(code);
+                row.T1Id = code == "100101" ? bankId : row.T1Id;
+                row.NBed = bed;
+                row.NBes = bes;
+            }
+            Assert.True(doc.Save(userId, 3));
+            CacheControl.Refresh();             // the APS's timed look at the lists the save marked as changed
+            messages.Clear();
+            main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) =>
+                r = t != MessageType.Question || m.Contains("انصراف") || m.Contains("پيش نمايش") ? DialogResult.No : DialogResult.Yes;
+            Func<string> list = WhenShown(form =>
+            {
+                Assert.True(((RATES.UI.ACC.Forms.frmAccDocList)form).SelectOnGrid(doc.Id));
+                Find<DevExpress.XtraEditors.SimpleButton>(form, "btnSelect").PerformClick();
+            });
+            ClickItem(main, "ni_RP_CreateCheck");
+            Assert.Equal("frmAccDocList", list());
+            var screen = Assert.IsType<UC_AssignBankTransferToDocRow>(Field<MainControler>(main, "mainController1").Current);
+            var rows = (List<AccDocRow>)Find<DevExpress.XtraGrid.GridControl>(screen, "grdDocMain").DataSource;
+            Assert.Equal(new[] { bankId }, rows.Select(r => r.T1Id));
+
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnSave").PerformClick();
+            Assert.Contains(messages, m => m.Contains("شماره حواله  ثبت نشده است"));
+
+            Find<Control>(screen, "txtExportNo").Text = "55667";
+            Func<string> nationalCode = WhenShown(form =>
+            {
+                Find<Control>(form, "txtData").Text = "0012345679";
+                Find<DevExpress.XtraEditors.SimpleButton>(form, "btnOK").PerformClick();
+            });
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnSave").PerformClick();
+            Assert.Equal("frmGetSingleData", nationalCode());
+            Assert.Contains(messages, m => m.Contains("سند با شناسه " + doc.Id + " به مرحله‌ی تایید وصول مستندات ارسال شد"));
+            AccDoc numbered = AccDoc.LoadById(doc.Id);
+            AccDocRow paid = numbered.RowsLoaded.Single(r => r.T1Id == bankId);
+            Assert.Equal(("55667", true, true), (paid.ChekNo, paid.CheckDate.Date == DateTime.Now.Date, numbered.DocNo > 0));
         }
 
         /// <summary>

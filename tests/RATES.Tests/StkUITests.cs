@@ -52,17 +52,19 @@ namespace RATES.Tests
             BELDEVAN.Client.CurrenClientYear = 2;
         }
 
-        static Personnel LogIn()
+        /// <summary>A user of the head office (the admin) logs in, in the working year of the data server's day.</summary>
+        static Personnel LogIn(string user = "admin", string password = "1")
         {
-            Personnel admin = Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 2, "m", 0);
-            Personnel.SetLogedUser(admin);
-            return admin;
+            Personnel person = Personnel.Load(user, password, TELVEVIO.IO.Helper.Application.Version, 1, 2, "m", 0);
+            Personnel.SetLogedUser(person);
+            BELDEVAN.Client.CurrenClientYear = 2;
+            return person;
         }
 
-        /// <summary>Gives the admin the menu rights (as the rights screen saves them) and logs in again with them.</summary>
-        static void Grant(string pmas)
+        /// <summary>Gives the admin (or another user) the menu rights (as the rights screen saves them); the admin logs in again.</summary>
+        static void Grant(string pmas, int userId = 1)
         {
-            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@PMA", ParamType.Nvarchar, pmas));
+            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, userId), new SP_Parameter("@PMA", ParamType.Nvarchar, pmas));
             LogIn();
         }
 
@@ -174,6 +176,9 @@ namespace RATES.Tests
             return texts;
         }
 
+        /// <summary>The head office's stock "10" an install starts with, kept by the admin.</summary>
+        static Stock StartingStock() => Stock.LoadAllForUserId(1, 1).Single(s => s.Code == "10");
+
         static Stock NewStock(string code, string name, int stockManagerId = 0)
         {
             var stock = new Stock { Code = code, Name = name, T3Id = 1, StockManagerId = stockManagerId };
@@ -182,10 +187,12 @@ namespace RATES.Tests
         }
 
         /// <summary>A good filed under a goods group of the third level, as the goods editor files goods.</summary>
-        static Articles NewGood(string code, string name)
+        static Articles NewGood(string code, string name, Measure measure = null)
         {
             Articles group = Articles.Save(new Articles(null) { Code = code.Substring(0, 2), Name = "گروه " + name, LevelCode = 3 }, 1, 1);
-            return Articles.Save(new Articles(group) { Code = code, Name = name }, 1, 1);
+            var good = new Articles(group) { Code = code, Name = name };
+            if (measure != null) good.MeasureId = measure.Id;
+            return Articles.Save(good, 1, 1);
         }
 
         /// <summary>A receipt of the goods (each with its quantity and fee) entered row by row and saved in the receipt editor.</summary>
@@ -334,18 +341,20 @@ namespace RATES.Tests
             return id;
         }
 
-        /// <summary>The request picked in the unit manager's cartable, confirmed in its screen with its first row's stock.</summary>
-        static void ConfirmAsUnitManager(int id, Stock stock)
+        /// <summary>The request picked in the unit manager's cartable, confirmed in its screen with its first row's stock; the rows it showed.</summary>
+        static List<ArticleRequestDetail> ConfirmAsUnitManager(int id, Stock stock)
         {
             var review = new UC_STM_Request(Cartable(ArticleRequest.enumCratableType.UnitManager).Single(r => r.Id == id), ArticleRequest.enumCratableType.UnitManager);
             List<string> reviewMessages = Messages(review);
             OnForm(review);
+            var seen = ((List<ArticleRequestDetail>)Field<DevExpress.XtraGrid.GridControl>(review, "grdList").DataSource).ToList();
             var rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(review, "grvList");
             rows.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
             rows.FocusedRowHandle = rows.GetRowHandle(0);      // the unit manager picks the request's row
             Field<StockSelector>(review, "stockSelector1").SelectedId = stock.Id;
             Click(Field<BarItem>(review, "iConfirm"));
             Assert.Contains("درخواست كالا با شناسه " + id + " با موفقيت تاييد شد.", reviewMessages);
+            return seen;
         }
 
         /// <summary>
@@ -372,24 +381,61 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// The requester of a goods request is named in the unit manager's cartable and on the print of its confirmation,
-        /// from the requesting person's row.
+        /// A request of two goods made by one person is seen with its rows by the unit manager (another person) and by the
+        /// stock manager (the admin, who keeps the starting stock): each row with its number, its good's code and name, its
+        /// unit, its stock and the stock on hand; the stock manager's issue gives what is ready, which the rows then show.
+        /// </summary>
+        [Fact]
+        public void GoodsRequestOfTwoGoods_IsSeenWithItsRowsByBothManagers_AndEndsInAnIssue()
+        {
+            ClientTests.AddedInThePersonnelEditor("req50", "Pw-51");
+            Grant("7009", ClientTests.AddedInThePersonnelEditor("mgr50", "Pw-52").Id);     // may confirm others' requests
+            Stock stock = StartingStock();
+            Measure pack = Measure.Save(new Measure { Name = "بسته آزمون" });
+            Articles pencil = NewGood("2701", "مداد آزمون", pack), eraser = NewGood("2702", "پاك كن آزمون", pack);
+            Receive(stock, (pencil, 5, 100), (eraser, 2, 50));
+
+            LogIn("req50", "Pw-51");
+            int id = Request(stock, (pencil, 3), (eraser, 1));
+
+            LogIn("mgr50", "Pw-52");
+            Assert.Equal(new[] { (1, "2701", "مداد آزمون", "بسته آزمون", stock.Name, 5.0), (2, "2702", "پاك كن آزمون", "بسته آزمون", stock.Name, 2.0) },
+                ConfirmAsUnitManager(id, stock).Select(r => (r.RowNum, r.AssetCode, r.AssetCodeName, r.UnitName, r.StockName, r.Inventory)));
+
+            LogIn();
+            var screen = new UC_STM_RequestStockManager(Cartable(ArticleRequest.enumCratableType.StockManager).Single(r => r.Id == id));
+            List<string> messages = Messages(screen);
+            OnForm(screen);
+            var rows = (List<ArticleRequestDetail>)Field<DevExpress.XtraGrid.GridControl>(screen, "grdList").DataSource;
+            Assert.Equal(new[] { ("2701", 5.0, 3.0), ("2702", 2.0, 1.0) }, rows.Select(r => (r.AssetCode, r.Inventory, r.ReadyToDeliver)));
+            WithUser(() => Click(screen, "btnExport"), Describe);
+            Assert.True(messages.Any(m => m.StartsWith("حواله با شناسه ")), string.Join(" | ", messages));
+            Assert.Equal(new[] { (3.0, 0.0), (1.0, 0.0) }, ArticleRequest.getById(id, 1).Rows(1).Select(r => (r.ReadyNoDelivered, r.ReadyToDeliver)));
+        }
+
+        /// <summary>
+        /// The requester of a goods request (a person added in the personnel editor) is named in the unit manager's cartable
+        /// and on the print of its confirmation, from the requesting person's row.
         /// </summary>
         [Fact]
         public void GoodsRequestCartable_AndTheConfirmationsPrint_NameTheRequester()
         {
-            Stock stock = NewStock("26", "انبار آزمون نام", 1);
+            ClientTests.AddedInThePersonnelEditor("req52", "Pw-53");
+            Grant("7009");                      // the admin, as unit manager, may confirm others' requests
+            Stock stock = StartingStock();
             Articles clip = NewGood("2601", "گيره آزمون");
+            LogIn("req52", "Pw-53");
             int id = Request(stock, (clip, 3));
 
-            Assert.Equal("System Administrator", Cartable(ArticleRequest.enumCratableType.UnitManager).Single(r => r.Id == id).UserName);
+            LogIn();
+            Assert.Equal("Sima req52", Cartable(ArticleRequest.enumCratableType.UnitManager).Single(r => r.Id == id).UserName);
             var owner = new BaseForm();
             Shown.Add(owner);
             owner.Show();
             BELDEVAN.Client.MainForm = owner;
             List<string> page = null;
             WithUser(() => ConfirmAsUnitManager(id, stock), () => (page = ReadPreview()) != null);
-            Assert.Contains(page, t => t.Contains("درخواست كننده: System Administrator"));
+            Assert.Contains(page, t => t.Contains("درخواست كننده: Sima req52"));
         }
 
         /// <summary>Plays the user on the description dialog the stock manager's issue and order open: its text kept, OK.</summary>
@@ -409,7 +455,7 @@ namespace RATES.Tests
         [Fact]
         public void PurchaseRequest_OrderedOnTheStockManagersScreen_IsListedInThePurchaseOrderCartable()
         {
-            Stock stock = NewStock("25", "انبار آزمون خريد", 1);
+            Stock stock = StartingStock();
             Articles desk = NewGood("2501", "ميز آزمون");
             int id = Request(stock, (desk, 2));
             ConfirmAsUnitManager(id, stock);
