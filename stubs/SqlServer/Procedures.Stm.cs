@@ -26,7 +26,7 @@ namespace SqlServerStandIn
             }
             Table issueRows = TableNamed("STM_ImportAndExportRow"), purchases = TableNamed("STM_PurchaseRequestDetail");
             object request = Value(ps, "@ArticleRequestId");
-            var found = rows.Rows.Where(r => IsNumber(Get(r, "ArticleRequestId")) && IsNumber(request) && Convert.ToInt64(Get(r, "ArticleRequestId")) == Convert.ToInt64(request))
+            var found = rows.Rows.Where(r => SameNumber(Get(r, "ArticleRequestId"), request))
                 .OrderBy(r => Convert.ToInt64(Get(r, "Id"))).ToList();
             var set = rows.Select(found);
             var extra = NewSet(("RowNum", typeof(int)), ("MeasureUnitId", typeof(short)), ("AssetCode", typeof(string)), ("AssetCodeName", typeof(string)),
