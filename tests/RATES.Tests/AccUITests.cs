@@ -213,7 +213,7 @@ namespace RATES.Tests
             Assert.Contains("8", groups);
             Assert.DoesNotContain("80", groups);
             Assert.Equal(new[] { "8", "80", "8001", "800101" }, path);
-            Assert.Equal(new[] { "ملزومات مصرفي", "اياب و ذهاب" }, siblings);
+            Assert.Equal(new[] { "ملزومات مصرفي", "اياب و ذهاب", "هزينه استهلاک" }, siblings);
             Assert.Equal(new[] { "8", "80", "8001", "800102" }, chosen.Select(c => c.Code));
         }
 
@@ -242,9 +242,9 @@ namespace RATES.Tests
         public void VoucherEditor_WritesTheVoucherToAnExcelFile_HoldingItsRows()
         {
             UC_ACC_DocCreator editor = NewVoucher("سند آزمون اکسل");
-            EnterRow(editor, "810101", 3700, true);
+            EnterRow(editor, "800101", 3700, true);
             ClickBarItem(editor, "رديف جديد");
-            EnterRow(editor, "810102", 3700, false);
+            EnterRow(editor, "800102", 3700, false);
             ClickBarItem(editor, "تائيد رديف");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rates-voucher-" + Guid.NewGuid().ToString("N") + ".xlsx");
 
@@ -263,7 +263,7 @@ namespace RATES.Tests
             Assert.Contains(shown, m => m.Contains(file));      // the editor's question: open the file written there?
             List<List<object>> rows = TELVEVIO.DATA.Utils.Excel.GetFileData(file);
             // each row: its number, account, ... cash debit and credit
-            Assert.Equal(new[] { ("1", "810101", "3,700", "0"), ("2", "810102", "0", "3,700") },
+            Assert.Equal(new[] { ("1", "800101", "3,700", "0"), ("2", "800102", "0", "3,700") },
                 rows.Skip(1).Take(2).Select(r => ((string)r[0], (string)r[1], (string)r[11], (string)r[12])));
             System.IO.File.Delete(file);
         }

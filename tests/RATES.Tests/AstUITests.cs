@@ -85,12 +85,11 @@ namespace RATES.Tests
         static Articles Goods(string code, string name) => Articles.Save(new Articles(null) { Code = code, Name = name }, 1, 1);
 
         /// <summary>
-        /// Office furniture filed under the starting goods class 2010101, with the expense and accumulated accounts of its
-        /// depreciation where given.
+        /// Office furniture filed under the starting goods class 2010101, which gives it the class's asset account and the
+        /// accounts of its depreciation (expense 800103, accumulated 200901).
         /// </summary>
-        static Articles Furniture(string code, string name, string expense = null, string accumulated = null) =>
-            Articles.Save(new Articles(Articles.GetByCode(1, "2010101")) { Code = code, Name = name,
-                AmorCostAccCodeId = expense == null ? 0 : Account(expense), AmorJamAccCodeId = accumulated == null ? 0 : Account(accumulated) }, 1, 1);
+        static Articles Furniture(string code, string name) =>
+            Articles.Save(new Articles(Articles.GetByCode(1, "2010101")) { Code = code, Name = name }, 1, 1);
 
         /// <summary>
         /// A card as the initial-records screen saves one (straight line over its years), bought on the day given, by default
@@ -240,7 +239,7 @@ namespace RATES.Tests
         public void DepreciationCalculation_OfTwoCards_ShowsTheirAmounts()
         {
             LogIn(ServerYear);
-            Articles cabinet = Furniture("201010131", "کمد بايگاني", "800201", "200201");
+            Articles cabinet = Furniture("201010131", "کمد بايگاني");
             CardInitiallItems tenYears = Card(cabinet, "AST-2131", 1200000, 10, 1, new HSDate(1401, 1, 1, true));
             CardInitiallItems fiveYears = Card(cabinet, "AST-2132", 2400000, 5, 1, new HSDate(1401, 7, 1, true));
             UC_AST_CardsAmorCalc screen = OnForm(new UC_AST_CardsAmorCalc());
@@ -276,7 +275,7 @@ namespace RATES.Tests
         public void DepreciationVoucher_OfTheYearsCalculation_IsInTheVoucherList()
         {
             LogIn(ServerYear);
-            Articles shelf = Furniture("201010133", "قفسه کتاب", "800202", "200202");
+            Articles shelf = Furniture("201010133", "قفسه کتاب");
             Card(shelf, "AST-2133", 1200000, 10, 1, new HSDate(1401, 1, 1, true));
             Card(shelf, "AST-2134", 2400000, 5, 1, new HSDate(1401, 7, 1, true));
             UC_AST_CardsAmorCalc screen = OnForm(new UC_AST_CardsAmorCalc());
@@ -288,9 +287,11 @@ namespace RATES.Tests
             Assert.EndsWith("سند استهلاک دارايي\u200Cها صادر شد", said.Last());
             DocListItem listed = DocListItem.LoadList(T3.GetById(1), DocStateTypes.NeedToConfirmByAccManager, ServerYear)
                 .Last(d => d.Detail == "سند استهلاک دارايي\u200Cهاي ثابت");
-            int expense = Account("800202"), accumulated = Account("200202");
-            Assert.Equal(new[] { (expense, 450000.0, 0.0), (accumulated, 0.0, 450000.0) }, AccDoc.LoadById(listed.Id).RowsLoaded
-                .Where(r => r.CodeId == expense || r.CodeId == accumulated).Select(r => (r.CodeId, r.TotalBed, r.TotalBes)));
+            // the class's accounts, with this test's 450,000 and what other cards of the class left calculated and not posted
+            var rows = AccDoc.LoadById(listed.Id).RowsLoaded;
+            double expensed = rows.Where(r => r.CodeId == AccCode.LoadByCode("800103").Id).Sum(r => r.TotalBed);
+            Assert.True(expensed >= 450000);
+            Assert.Equal(expensed, rows.Where(r => r.CodeId == AccCode.LoadByCode("200901").Id).Sum(r => r.TotalBes));
         }
 
         /// <summary>
