@@ -40,8 +40,8 @@ namespace RATES.Tests
             BELDEVAN.SetThisRunTime();
         }
 
-        static void Grant(string pmas) =>
-            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@PMA", ParamType.NVarChar, pmas));
+        static void Grant(string pmas, int userId = 1) =>
+            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, userId), new SP_Parameter("@PMA", ParamType.NVarChar, pmas));
 
         public void Dispose()
         {
@@ -59,10 +59,10 @@ namespace RATES.Tests
 
         static T Find<T>(Control owner, string name) where T : Control => (T)owner.Controls.Find(name, true).Single();
 
-        /// <summary>The main form for the stand-in's admin at the head office, as Program.Main shows it after the login.</summary>
-        frmMain Main()
+        /// <summary>The main form for a user (the stand-in's admin) at the head office, as Program.Main shows it after the login.</summary>
+        frmMain Main(string user = "admin", string password = "1")
         {
-            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
+            Personnel.SetLogedUser(Personnel.Load(user, password, TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
             BELDEVAN.Client.CurrenClientYear = 3;
             var main = new frmMain();
             main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
@@ -373,6 +373,153 @@ namespace RATES.Tests
             Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, 3));
             Assert.Equal(before + 4820000, HeadOffice());
             Assert.Empty(messages);
+        }
+
+        /// <summary>
+        /// A voucher paying from a bank that the bank editor marks as needing a transfer number: the menu's cheque item opens
+        /// the transfer screen for it (not the cheque screen), which refuses a save without a transfer number; with one (and
+        /// the user's national code) the voucher row keeps the number and date, and the voucher is numbered.
+        /// </summary>
+        [Fact]
+        public void VoucherPayingFromABankThatNeedsATransferNumber_OpensTheTransferScreen_WhichSavesOnlyWithANumber()
+        {
+            Personnel payer = ClientTests.AddedInThePersonnelEditor("payer50", "Pw-50");
+            Grant("460", payer.Id);                      // "صدور حواله"
+            var main = Main("payer50", "Pw-50");
+            int userId = BELDEVAN.Client.IDofLogedUser;
+            int bankId = T1.Save(new T1 { Code = "10507", Name = "بانک سپه 050", T3Id = 1, FolderId = 1, Active = true }, userId);
+            string saved = null;
+            Func<string> editor = WhenShown(form =>
+            {
+                ((TELVEVIO.UI.Forms.BaseForm)form).EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => saved = m;
+                Find<BankSelector>(form, "bankSelector1").SelectedId = bankId;
+                Find<CheckBox>(form, "cbTransfer").Checked = true;
+                Find<DevExpress.XtraEditors.SimpleButton>(form, "btnSave").PerformClick();
+                Cancel(form);
+            });
+            ClickItem(main, "ni_RP_EditBanks");
+            Assert.Equal("frm_RP_BankEditor", editor());
+            Assert.EndsWith(TELVEVIO.DATA.Messages.DataSaved, saved);
+
+            var doc = new AccDoc { Detail = "پرداخت با حواله 050" };
+            foreach (var (code, bed, bes) in new[] { ("800101", 1500000.0, 0.0), ("100101", 0.0, 1500000.0) })
+            {
+                AccDocRow row = doc.GetNewAddedRow();
+                row.ACCCode = AccCode.LoadByCode(code);
+                row.T1Id = code == "100101" ? bankId : row.T1Id;
+                row.NBed = bed;
+                row.NBes = bes;
+            }
+            Assert.True(doc.Save(userId, 3));
+            CacheControl.Refresh();             // the APS's timed look at the lists the save marked as changed
+            messages.Clear();
+            main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) =>
+                r = t != MessageType.Question || m.Contains("انصراف") || m.Contains("پيش نمايش") ? DialogResult.No : DialogResult.Yes;
+            Func<string> list = WhenShown(form =>
+            {
+                Assert.True(((RATES.UI.ACC.Forms.frmAccDocList)form).SelectOnGrid(doc.Id));
+                Find<DevExpress.XtraEditors.SimpleButton>(form, "btnSelect").PerformClick();
+            });
+            ClickItem(main, "ni_RP_CreateCheck");
+            Assert.Equal("frmAccDocList", list());
+            var screen = Assert.IsType<UC_AssignBankTransferToDocRow>(Field<MainControler>(main, "mainController1").Current);
+            var rows = (List<AccDocRow>)Find<DevExpress.XtraGrid.GridControl>(screen, "grdDocMain").DataSource;
+            Assert.Equal(new[] { bankId }, rows.Select(r => r.T1Id));
+
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnSave").PerformClick();
+            Assert.Contains(messages, m => m.Contains("شماره حواله  ثبت نشده است"));
+
+            Find<Control>(screen, "txtExportNo").Text = "55667";
+            Func<string> nationalCode = WhenShown(form =>
+            {
+                Find<Control>(form, "txtData").Text = "0012345679";
+                Find<DevExpress.XtraEditors.SimpleButton>(form, "btnOK").PerformClick();
+            });
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnSave").PerformClick();
+            Assert.Equal("frmGetSingleData", nationalCode());
+            Assert.Contains(messages, m => m.Contains("سند با شناسه " + doc.Id + " به مرحله‌ی تایید وصول مستندات ارسال شد"));
+            AccDoc numbered = AccDoc.LoadById(doc.Id);
+            AccDocRow paid = numbered.RowsLoaded.Single(r => r.T1Id == bankId);
+            Assert.Equal(("55667", true, true), (paid.ChekNo, paid.CheckDate.Date == DateTime.Now.Date, numbered.DocNo > 0));
+        }
+
+        /// <summary>
+        /// The bank reconciliation of month 5 of 1403 opened from the menu: for the bank picked it reads the bank's voucher
+        /// row of that month (a payment by transfer 9911, whose saving numbered the voucher) and not the one of month 4, and
+        /// matches it with the statement's withdrawal of the same amount and number read from the bank's file.
+        /// </summary>
+        [Fact]
+        public void BankReconciliation_ReadsTheMonthsVoucherRowsOfTheBank_AndMatchesTheStatementRowOfTheSameAmount()
+        {
+            var main = Main();
+            int userId = BELDEVAN.Client.IDofLogedUser;
+            int bankId = T1.Save(new T1 { Code = "10506", Name = "بانک ملت 050", T3Id = 1, FolderId = 1, Active = true }, userId);
+            var doc = new AccDoc { Detail = "پرداخت با حواله 050" };
+            AccDocRow cost = doc.GetNewAddedRow();
+            cost.ACCCode = AccCode.LoadByCode("800101");
+            cost.NBed = 5000000;
+            var transfers = new[] { ("9911", 2000000.0, new HSDate(1403, 5, 10, true)), ("9912", 3000000.0, new HSDate(1403, 4, 20, true)) };
+            foreach (var (_, amount, _) in transfers)
+            {
+                AccDocRow paid = doc.GetNewAddedRow();
+                paid.ACCCode = AccCode.LoadByCode("100101");
+                paid.T1Id = bankId;
+                paid.NBes = amount;
+            }
+            Assert.True(doc.Save(userId, 3));
+            List<AccDocRow> rows = AccDoc.LoadById(doc.Id).RowsLoaded.Where(r => r.T1Id == bankId).ToList();
+            foreach (var (number, amount, date) in transfers)
+            {
+                AccDocRow paid = rows.Single(r => r.NBes == amount);
+                paid.ChekNo = number;
+                paid.CheckDate = date.Miladi;
+            }
+            Assert.True(AccDocRow.SaveTransfer(userId, 1, rows, true));     // as the transfer screen saves them
+            string statement = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(statement, "1403/05/10;9911;2000000;0;برداشت حواله\n");
+
+            ClickItem(main, "ni_AUD_CheckConflict");
+            var screen = Assert.IsType<UC_RP_CheckConflict>(Field<MainControler>(main, "mainController1").Current);
+            Find<DevExpress.XtraEditors.CheckEdit>(screen, "chkOldMonth").Checked = false;
+            Func<string> picker = WhenShown(selector =>     // the month's end asks for the bank, in the detailed accounts' folder
+            {
+                var banks = Find<RATES.UI.Controls.UC_FolderDataSelector>(selector, "uC_FolderDataSelector1");
+                var list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(banks, "grvData");
+                list.FocusedRowHandle = list.GetRowHandle(((List<T1>)list.GridControl.DataSource).FindIndex(t => t.Id == bankId));
+                banks.SelectSelecteditem();
+            });
+            Find<DevExpress.XtraEditors.ComboBoxEdit>(screen, "txtMonth").SelectedIndex = 5;
+            Assert.Equal("frmACCT1Selector", picker());
+
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnDocLoad").PerformClick();
+            var read = (List<CHConflict>)Find<DevExpress.XtraGrid.GridControl>(screen, "grdDocs").DataSource;
+            CHConflict voucherRow = Assert.Single(read);
+            Assert.Equal(("9911", 2000000L, false), (voucherRow.CH_D_No, voucherRow.Value, voucherRow.IsDebit));
+
+            Func<string> file = WhenShown(reader =>
+            {
+                var layout = new RATES.BL.RP.BankCoding.BankCodingData { Spliter = ";" };
+                layout.Date = new RATES.BL.RP.BankCoding.BankCodingData.State { Part = 1 };
+                layout.CheckNumber = new RATES.BL.RP.BankCoding.BankCodingData.State { Part = 2 };
+                layout.Bed = new RATES.BL.RP.BankCoding.BankCodingData.BedState { Part = 3 };
+                layout.Bes = new RATES.BL.RP.BankCoding.BankCodingData.BedState { Part = 4 };
+                Control text = reader.Controls.Find("ucVariable", true).Single();
+                text.GetType().GetProperty("Current").SetValue(text, layout);     // the text file's layout, as the user sets it
+                Find<DevExpress.XtraEditors.ButtonEdit>(reader, "txtFile").Text = statement;
+                var fixedSize = Find<DevExpress.XtraEditors.CheckEdit>(reader, "chkFixSize");
+                fixedSize.Checked = true;       // each change of the file's kind reads it again
+                fixedSize.Checked = false;
+                Find<DevExpress.XtraEditors.SimpleButton>(reader, "btnOK").PerformClick();
+            });
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnBankLoad").PerformClick();
+            Assert.Equal("Form1", file());
+            CHConflict statementRow = Assert.Single((List<CHConflict>)Find<DevExpress.XtraGrid.GridControl>(screen, "grdBank").DataSource);
+            Assert.Equal(("9911", 2000000L, true), (statementRow.CH_D_No, statementRow.Value, statementRow.IsDebit));
+
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnCalcData").PerformClick();
+            Assert.Equal((1, 1), (voucherRow.Code, statementRow.Code));
+            Assert.Empty(messages);
+            System.IO.File.Delete(statement);
         }
 
         /// <summary>The balance grid the report put in the host.</summary>

@@ -52,17 +52,19 @@ namespace RATES.Tests
             BELDEVAN.Client.CurrenClientYear = 2;
         }
 
-        static Personnel LogIn()
+        /// <summary>A user of the head office (the admin) logs in, in the working year of the data server's day.</summary>
+        static Personnel LogIn(string user = "admin", string password = "1")
         {
-            Personnel admin = Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 2, "m", 0);
-            Personnel.SetLogedUser(admin);
-            return admin;
+            Personnel person = Personnel.Load(user, password, TELVEVIO.IO.Helper.Application.Version, 1, 2, "m", 0);
+            Personnel.SetLogedUser(person);
+            BELDEVAN.Client.CurrenClientYear = 2;
+            return person;
         }
 
-        /// <summary>Gives the admin the menu rights (as the rights screen saves them) and logs in again with them.</summary>
-        static void Grant(string pmas)
+        /// <summary>Gives the admin (or another user) the menu rights (as the rights screen saves them); the admin logs in again.</summary>
+        static void Grant(string pmas, int userId = 1)
         {
-            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@PMA", ParamType.Nvarchar, pmas));
+            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, userId), new SP_Parameter("@PMA", ParamType.Nvarchar, pmas));
             LogIn();
         }
 
@@ -186,9 +188,13 @@ namespace RATES.Tests
             return found;
         }
 
-        /// <summary>A good filed under the install's stationery class (third level), as the goods editor files goods.</summary>
-        static Articles NewGood(string code, string name) =>
-            Articles.Save(new Articles(GoodsClass("1010101")) { Code = code, Name = name }, 1, 1);
+        /// <summary>A good filed under the install's stationery class (third level), as the goods editor files goods; in a measure when given.</summary>
+        static Articles NewGood(string code, string name, Measure measure = null)
+        {
+            var good = new Articles(GoodsClass("1010101")) { Code = code, Name = name };
+            if (measure != null) good.MeasureId = measure.Id;
+            return Articles.Save(good, 1, 1);
+        }
 
         /// <summary>A receipt of the goods (each with its quantity and fee) entered row by row and saved in the receipt editor.</summary>
         static void Receive(Stock stock, params (Articles good, double quantity, double fee)[] rows)
@@ -303,14 +309,54 @@ namespace RATES.Tests
             Assert.True(messages.Any(m => m.EndsWith("متاسفانه براي حداقل يکي از کالاهاي انتخاب شده در حواله، موجودي کمتر از تعداد ثبت شده است.")), string.Join(" ||| ", messages));
             Assert.Equal(0, ExportArticle.Load(issue).Serial);
         }
-        /// <summary>The ids of the requests the goods-request cartable of a stage lists to the admin.</summary>
-        static List<int> Cartable(ArticleRequest.enumCratableType stage)
+        /// <summary>The requests the goods-request cartable of a stage lists to the user logged in, as the main form opens it.</summary>
+        static List<ArticleRequest> Cartable(ArticleRequest.enumCratableType stage)
         {
             var list = new frmRequestList(stage, -1, "", null);
             Shown.Add(list);
             list.Show();
             Application.DoEvents();
-            return ((List<ArticleRequest>)Field<DevExpress.XtraGrid.GridControl>(list, "grdList").DataSource).Select(r => r.Id).ToList();
+            return (List<ArticleRequest>)Field<DevExpress.XtraGrid.GridControl>(list, "grdList").DataSource;
+        }
+
+        static List<int> CartableIds(ArticleRequest.enumCratableType stage) => Cartable(stage).Select(r => r.Id).ToList();
+
+        /// <summary>A request of the goods (each with its quantity) from the stock, entered row by row and saved in the goods-request screen; its id.</summary>
+        static int Request(Stock stock, params (Articles good, double quantity)[] rows)
+        {
+            var screen = new UC_STM_Request();
+            List<string> messages = Messages(screen);
+            OnForm(screen);
+            foreach (var row in rows)
+            {
+                if (row.good != rows[0].good)
+                    Click(Field<BarItem>(screen, "iNew"));
+                Field<UC_STK_FullArticleSelector>(screen, "uC_STK_FullArticleSelector1").SelectedItem = row.good;
+                Field<TextEdit>(Field<UC_STM_QuantityAndUnitEditor>(screen, "uC_STM_QuantityAndUnitEditor1"), "txtQuantity").Text = row.quantity.ToString();
+                Field<StockSelector>(screen, "stockSelector1").SelectedId = stock.Id;
+                Field<MemoEdit>(screen, "txtTozihat").Text = "براي " + row.good.Name;
+                Click(Field<BarItem>(screen, "iOk"));
+            }
+            Click(Field<BarItem>(screen, "iSave"));
+            int id = Field<ArticleRequest>(screen, "request").Id;
+            Assert.True(messages.Any(m => m.StartsWith("درخواست كالا با شناسه " + id + " با موفقيت ذخيره")), string.Join(" | ", messages));
+            return id;
+        }
+
+        /// <summary>The request picked in the unit manager's cartable, confirmed in its screen with its first row's stock; the rows it showed.</summary>
+        static List<ArticleRequestDetail> ConfirmAsUnitManager(int id, Stock stock)
+        {
+            var review = new UC_STM_Request(Cartable(ArticleRequest.enumCratableType.UnitManager).Single(r => r.Id == id), ArticleRequest.enumCratableType.UnitManager);
+            List<string> reviewMessages = Messages(review);
+            OnForm(review);
+            var seen = ((List<ArticleRequestDetail>)Field<DevExpress.XtraGrid.GridControl>(review, "grdList").DataSource).ToList();
+            var rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(review, "grvList");
+            rows.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+            rows.FocusedRowHandle = rows.GetRowHandle(0);      // the unit manager picks the request's row
+            Field<StockSelector>(review, "stockSelector1").SelectedId = stock.Id;
+            Click(Field<BarItem>(review, "iConfirm"));
+            Assert.Contains("درخواست كالا با شناسه " + id + " با موفقيت تاييد شد.", reviewMessages);
+            return seen;
         }
 
         /// <summary>
@@ -323,36 +369,119 @@ namespace RATES.Tests
         {
             Stock stock = CentralStock();
             Articles folder = NewGood("2301", "پوشه آزمون");
+            int id = Request(stock, (folder, 4));
 
-            var screen = new UC_STM_Request();
-            List<string> messages = Messages(screen);
-            OnForm(screen);
-            Field<UC_STK_FullArticleSelector>(screen, "uC_STK_FullArticleSelector1").SelectedItem = folder;
-            Field<TextEdit>(Field<UC_STM_QuantityAndUnitEditor>(screen, "uC_STM_QuantityAndUnitEditor1"), "txtQuantity").Text = "4";
-            Field<StockSelector>(screen, "stockSelector1").SelectedId = stock.Id;
-            Field<MemoEdit>(screen, "txtTozihat").Text = "پوشه براي بايگاني";
-            Click(Field<BarItem>(screen, "iOk"));
-            Click(Field<BarItem>(screen, "iSave"));
-            int id = Field<ArticleRequest>(screen, "request").Id;
-            Assert.True(messages.Any(m => m.StartsWith("درخواست كالا با شناسه " + id + " با موفقيت ذخيره")), string.Join(" | ", messages));
+            Assert.Contains(id, CartableIds(ArticleRequest.enumCratableType.UnitManager));
+            Assert.DoesNotContain(id, CartableIds(ArticleRequest.enumCratableType.StockManager));
 
-            Assert.Contains(id, Cartable(ArticleRequest.enumCratableType.UnitManager));
-            Assert.DoesNotContain(id, Cartable(ArticleRequest.enumCratableType.StockManager));
+            ConfirmAsUnitManager(id, stock);
 
-            var review = new UC_STM_Request(ArticleRequest.getById(id, 1), ArticleRequest.enumCratableType.UnitManager);
-            List<string> reviewMessages = Messages(review);
-            OnForm(review);
-            var rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(review, "grvList");
-            rows.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
-            rows.FocusedRowHandle = rows.GetRowHandle(0);      // the unit manager picks the request's row
-            Field<StockSelector>(review, "stockSelector1").SelectedId = stock.Id;
-            Click(Field<BarItem>(review, "iConfirm"));
-            Assert.Contains("درخواست كالا با شناسه " + id + " با موفقيت تاييد شد.", reviewMessages);
-
-            Assert.Contains(id, Cartable(ArticleRequest.enumCratableType.StockManager));
-            Assert.DoesNotContain(id, Cartable(ArticleRequest.enumCratableType.UnitManager));
+            Assert.Contains(id, CartableIds(ArticleRequest.enumCratableType.StockManager));
+            Assert.DoesNotContain(id, CartableIds(ArticleRequest.enumCratableType.UnitManager));
             ArticleRequestDetail row = Assert.Single(ArticleRequest.getById(id, 1).Rows(1));
             Assert.Equal((folder.Id, 4.0, stock.Id), (row.ArticleId, row.ApprovedQuantity, row.StockId));
+        }
+
+        /// <summary>
+        /// A request of two goods made by one person is seen with its rows by the unit manager (another person) and by the
+        /// stock manager (the admin, who keeps the starting stock): each row with its number, its good's code and name, its
+        /// unit, its stock and the stock on hand; the stock manager's issue gives what is ready, which the rows then show.
+        /// </summary>
+        [Fact]
+        public void GoodsRequestOfTwoGoods_IsSeenWithItsRowsByBothManagers_AndEndsInAnIssue()
+        {
+            ClientTests.AddedInThePersonnelEditor("req50", "Pw-51");
+            Grant("7009", ClientTests.AddedInThePersonnelEditor("mgr50", "Pw-52").Id);     // may confirm others' requests
+            Stock stock = CentralStock();
+            Measure pack = Measure.Save(new Measure { Name = "بسته آزمون" });
+            Articles pencil = NewGood("2701", "مداد آزمون", pack), eraser = NewGood("2702", "پاك كن آزمون", pack);
+            Receive(stock, (pencil, 5, 100), (eraser, 2, 50));
+
+            LogIn("req50", "Pw-51");
+            int id = Request(stock, (pencil, 3), (eraser, 1));
+
+            LogIn("mgr50", "Pw-52");
+            Assert.Equal(new[] { (1, "2701", "مداد آزمون", "بسته آزمون", stock.Name, 5.0), (2, "2702", "پاك كن آزمون", "بسته آزمون", stock.Name, 2.0) },
+                ConfirmAsUnitManager(id, stock).Select(r => (r.RowNum, r.AssetCode, r.AssetCodeName, r.UnitName, r.StockName, r.Inventory)));
+
+            LogIn();
+            var screen = new UC_STM_RequestStockManager(Cartable(ArticleRequest.enumCratableType.StockManager).Single(r => r.Id == id));
+            List<string> messages = Messages(screen);
+            OnForm(screen);
+            var rows = (List<ArticleRequestDetail>)Field<DevExpress.XtraGrid.GridControl>(screen, "grdList").DataSource;
+            Assert.Equal(new[] { ("2701", 5.0, 3.0), ("2702", 2.0, 1.0) }, rows.Select(r => (r.AssetCode, r.Inventory, r.ReadyToDeliver)));
+            WithUser(() => Click(screen, "btnExport"), Describe);
+            Assert.True(messages.Any(m => m.StartsWith("حواله با شناسه ")), string.Join(" | ", messages));
+            Assert.Equal(new[] { (3.0, 0.0), (1.0, 0.0) }, ArticleRequest.getById(id, 1).Rows(1).Select(r => (r.ReadyNoDelivered, r.ReadyToDeliver)));
+        }
+
+        /// <summary>
+        /// The requester of a goods request (a person added in the personnel editor) is named in the unit manager's cartable
+        /// and on the print of its confirmation, from the requesting person's row.
+        /// </summary>
+        [Fact]
+        public void GoodsRequestCartable_AndTheConfirmationsPrint_NameTheRequester()
+        {
+            ClientTests.AddedInThePersonnelEditor("req52", "Pw-53");
+            Grant("7009");                      // the admin, as unit manager, may confirm others' requests
+            Stock stock = CentralStock();
+            Articles clip = NewGood("2601", "گيره آزمون");
+            LogIn("req52", "Pw-53");
+            int id = Request(stock, (clip, 3));
+
+            LogIn();
+            Assert.Equal("Sima req52", Cartable(ArticleRequest.enumCratableType.UnitManager).Single(r => r.Id == id).UserName);
+            var owner = new BaseForm();
+            Shown.Add(owner);
+            owner.Show();
+            BELDEVAN.Client.MainForm = owner;
+            List<string> page = null;
+            WithUser(() => ConfirmAsUnitManager(id, stock), () => (page = ReadPreview()) != null);
+            Assert.Contains(page, t => t.Contains("درخواست كننده: Sima req52"));
+        }
+
+        /// <summary>Plays the user on the description dialog the stock manager's issue and order open: its text kept, OK.</summary>
+        static bool Describe()
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmDescription && f.Visible);
+            if (dialog == null) return false;
+            Click(dialog, "simpleButton_2");
+            return true;
+        }
+
+        /// <summary>
+        /// A request for 2 of a good the stock has none of, confirmed by the unit manager, is ordered on the stock manager's
+        /// screen: the purchase request saved there is listed in the purchase-order cartable, which the menu opens for every
+        /// stock.
+        /// </summary>
+        [Fact]
+        public void PurchaseRequest_OrderedOnTheStockManagersScreen_IsListedInThePurchaseOrderCartable()
+        {
+            Stock stock = CentralStock();
+            Articles desk = NewGood("2501", "ميز آزمون");
+            int id = Request(stock, (desk, 2));
+            ConfirmAsUnitManager(id, stock);
+
+            var screen = new UC_STM_RequestStockManager(Cartable(ArticleRequest.enumCratableType.StockManager).Single(r => r.Id == id));
+            List<string> messages = Messages(screen);
+            OnForm(screen);
+            WithUser(() => Click(screen, "btnOrder"), Describe);
+            string saved = messages.SingleOrDefault(m => m.StartsWith("درخواست خريد با شناسه "));
+            Assert.True(saved != null, string.Join(" | ", messages));
+            int order = int.Parse(saved.Split(' ')[4]);
+
+            TORRITRA.BL.STM.PurchaseRequest picked = null;
+            WithUser(() => picked = frmPurchaseList.getList(), () =>
+            {
+                Form list = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmPurchaseList && f.Visible);
+                var view = list == null ? null : Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList");
+                if (!(view?.GridControl.DataSource is List<TORRITRA.BL.STM.PurchaseRequest> listed)) return false;
+                int index = listed.FindIndex(r => r.Id == order);
+                view.FocusedRowHandle = view.GetRowHandle(index);
+                list.DialogResult = DialogResult.OK;
+                return true;
+            });
+            Assert.Equal(order, picked?.Id);
         }
 
         /// <summary>
