@@ -504,5 +504,148 @@ namespace SqlServerStandIn
         /// <summary>An amount of a voucher row in whole units (the report's columns are bigint); NULL is 0.</summary>
         static long Amount(Dictionary<string, object> row, string column) =>
             IsNumber(Get(row, column)) ? (long)Math.Round(Convert.ToDouble(Get(row, column))) : 0;
+
+        // The voucher's stages after its save (state 10, no number): the manager's confirmation and the audit on the voucher
+        // screen the lists open, its number and date, and the bookkeeper's confirmation on the list of vouchers ready for it.
+
+        const string NotValidNow = "سند مورد نظر معتبر نيست يا اين عمليات پيش از اين انجام شده است";
+
+        /// <summary>
+        /// The accounting manager's confirmation of a draft (AccDoc.ConfirmByAccManager): a voucher awaiting it (State 10)
+        /// with no number goes to audit (State 1), else it is refused; the answer is its row, as usp_ACC_Load_DocById's.
+        /// </summary>
+        [Procedure("usp_ACC_Save_ConfirmDocByAccManager")]
+        ProcResult ConfirmDocByAccManager(List<Param> ps, List<Action> undo)
+        {
+            Table docs = TableNamed("ACC_DOC");
+            var doc = VoucherOf(docs, Value(ps, "@DocId"));
+            if (!SameId(Get(doc, "State"), 10) || DocNoOf(doc) > 0)
+                throw new SqlError(50000, NotValidNow);
+            return SetVoucher(docs, doc, undo, ("State", (byte)1));
+        }
+
+        /// <summary>
+        /// The audit of a voucher (AccDoc.AuditDoc, AuditAndMergeDoc), as update step 2.0.6.3's text does it: one awaiting
+        /// audit or last audit (State 1 or 5) with no number, else refused. With @IdsForMerge ("12,15") the listed vouchers
+        /// of its unit awaiting audit are merged into it first: all their rows, by voucher id and row, become its rows
+        /// 1, 2, ...; it takes @DetailForMerge, @ControlCodeForMerge, the dates sent, State 1 and type 13; their headers
+        /// are deleted (the references other tables keep to them, moved by USP_ACC_SAVE_CHANGE_DOCID, whose text the steps
+        /// do not hold, are not). Then its next stage (NextStage): stage 6 numbers and dates it (usp_ACC_Save_SetDocDateAndNo
+        /// with the auditor @AuditorId), another is set with the auditor. The answer (unless @SELECTAFTER is 0) is its row.
+        /// </summary>
+        [Procedure("usp_ACC_Save_AuditDoc")]
+        ProcResult AuditDoc(List<Param> ps, List<Action> undo)
+        {
+            Table docs = TableNamed("ACC_DOC"), rows = TableNamed("ACC_DOCROW");
+            var doc = VoucherOf(docs, Value(ps, "@DocId"));
+            bool Awaits(Dictionary<string, object> d) => SameId(Get(d, "State"), 1) || SameId(Get(d, "State"), 5);
+            if (!Awaits(doc) || DocNoOf(doc) > 0)
+                throw new SqlError(50000, "سند پيش از اين رسيدگی شده و امکان تاييد آن وجود ندارد. اگر اين سند در ليست رسيدگي وجود دارد، وجود سند را ناديده بگيريد");
+            string ids = ((Value(ps, "@IdsForMerge") as string) ?? "").Trim();
+            if (ids.Length > 0)
+            {
+                var merged = ids.All(c => char.IsDigit(c) || c == ',' || c == ' ') ? ids.Split(',').Where(i => i.Trim().Length > 0).Select(long.Parse).ToList() : null;
+                var others = merged == null ? null : docs.Rows.Where(d => merged.Any(i => SameId(Get(d, "Id"), i)) && d != doc).ToList();
+                if (others == null || others.Any(d => !SameId(Get(d, "T3Id"), Get(doc, "T3Id")) || !Awaits(d)))
+                    throw new SqlError(50000, "امکان تجميع براي اسناد انتخابي وجود ندارد");
+                var voucherIds = others.Select(d => Get(d, "Id")).Concat(new[] { Get(doc, "Id") }).ToList();
+                var moved = (rows?.Rows ?? new List<Dictionary<string, object>>()).Where(r => voucherIds.Any(i => SameId(Get(r, "DId"), i)))
+                    .OrderBy(r => Convert.ToInt64(Get(r, "DId"))).ThenBy(r => Convert.ToInt32(Get(r, "RowNo") ?? 0)).ToList();
+                for (int i = 0; i < moved.Count; i++)
+                {
+                    SetValue(rows, moved[i], "DId", ConvertTo(Get(doc, "Id"), rows.Column("DId").Type), undo);
+                    SetValue(rows, moved[i], "RowNo", ConvertTo(i + 1, rows.Column("RowNo").Type), undo);
+                }
+                SetVoucher(docs, doc, undo, ("Detail", Value(ps, "@DetailForMerge") ?? ""), ("ControlCode", Value(ps, "@ControlCodeForMerge") ?? ""),
+                    ("Date", Value(ps, "@CreateDateForMerge") ?? Get(doc, "Date")), ("UserDate", Value(ps, "@UserDateForMerge") ?? Get(doc, "UserDate")),
+                    ("State", (byte)1), ("DocType", (byte)13));
+                Remove(docs, others, undo);
+            }
+            byte next = NextStage(doc);
+            if (next == 6)
+                SetDocDateAndNo(new List<Param> { ParamOf("@Id", Get(doc, "Id")), ParamOf("@UserId", Value(ps, "@AuditorId")), ParamOf("@NewState", next), ParamOf("@ISAUDCall", true) }, undo);
+            else
+                SetVoucher(docs, doc, undo, ("AuditorId", Value(ps, "@AuditorId")), ("State", next));
+            return Value(ps, "@SELECTAFTER") as bool? == false ? new ProcResult() : new ProcResult { Sets = { docs.Select(new[] { doc }) }, RowCount = 1 };
+        }
+
+        /// <summary>
+        /// The stage a voucher goes to from the audit (the database's usp_ACC_Save_GetNewState, whose text the steps do not
+        /// hold; here from its callers and the BL): a row on an account that asks a credit code (HT2) without one waits for
+        /// it (11, as usp_ACC_Save_SetT2ForDocRows checks); a row on an account that takes cheques (HasCheck) without its
+        /// cheque or transfer number (a cash credit, NBes, of no detailed account or one coded "1...") or its slip (another
+        /// row) waits for it (4, AccDocRow's DRNeedToCheck, DRNeedBankTransfer, DRNeedToDocument); else it is ready for the
+        /// bookkeeper's confirmation of its documents (6).
+        /// </summary>
+        byte NextStage(Dictionary<string, object> doc)
+        {
+            Dictionary<string, object> ById(string table, object id) => Peek(table)?.Rows.FirstOrDefault(r => SameId(Get(r, "Id"), id));
+            bool Has(Dictionary<string, object> row, string flag) => Of(ById("ACC_ACCCODESFULL", Get(row, "CodeId")), flag) as bool? == true;
+            bool Blank(Dictionary<string, object> row, string column) => ((Get(row, column) as string) ?? "").Trim() == "";
+            var rows = Peek("ACC_DOCROW")?.Rows.Where(r => SameId(Get(r, "DId"), Get(doc, "Id"))).ToList() ?? new List<Dictionary<string, object>>();
+            if (rows.Any(r => Has(r, "HT2") && !(IsNumber(Get(r, "T2Id")) && Convert.ToInt64(Get(r, "T2Id")) > 0)))
+                return 11;
+            if (rows.Any(r => Has(r, "HasCheck") && (Amount(r, "NBes") > 0
+                ? Blank(r, "ChekNo") && ((Of(ById("ACC_T1", Get(r, "T1Id")), "Code") as string) ?? "1").StartsWith("1") : Blank(r, "Document"))))
+                return 4;
+            return 6;
+        }
+
+        /// <summary>
+        /// Numbers and dates a voucher (AccDoc.SetDocDateAndNo; the audit calls it for stage 6): @Id takes the next number
+        /// (DocNo) of its unit's vouchers of its year and is dated now (Date, the voucher's date once numbered), at stage
+        /// @NewState (6 when not sent); called by the audit (@ISAUDCall) its auditor is @UserId. A numbered voucher is
+        /// refused. The answer: Id, State (which the BL reads), DocNo and Date.
+        /// </summary>
+        [Procedure("usp_ACC_Save_SetDocDateAndNo")]
+        ProcResult SetDocDateAndNo(List<Param> ps, List<Action> undo)
+        {
+            Table docs = TableNamed("ACC_DOC");
+            var doc = VoucherOf(docs, Value(ps, "@Id"));
+            if (DocNoOf(doc) > 0)
+                throw new SqlError(50000, NotValidNow);
+            int number = docs.Rows.Where(d => SameId(Get(d, "T3Id"), Get(doc, "T3Id")) && SameId(Get(d, "Year"), Get(doc, "Year"))).Select(DocNoOf).Max() + 1;
+            var values = new List<(string, object)> { ("DocNo", number), ("Date", DateTime.Now), ("State", Convert.ToByte(Value(ps, "@NewState") ?? 6)) };
+            if (Value(ps, "@ISAUDCall") as bool? == true)
+                values.Add(("AuditorId", Value(ps, "@UserId")));
+            SetVoucher(docs, doc, undo, values.ToArray());
+            var set = NewSet(("Id", typeof(long)), ("State", typeof(byte)), ("DocNo", typeof(int)), ("Date", typeof(DateTime)));
+            set.Rows.Add(new object[] { Convert.ToInt64(Get(doc, "Id")), Convert.ToByte(Get(doc, "State")), number, Get(doc, "Date") });
+            return new ProcResult { Sets = { set }, RowCount = 1 };
+        }
+
+        /// <summary>
+        /// The bookkeeper's confirmation that a voucher's documents arrived (AccDoc.FinishDoc, the list's "تاييد گروهی
+        /// دفترداری"): a numbered voucher at that stage (6), not confirmed yet, is marked (Finishd) with its number of
+        /// attachments (@QuanOfAttached) and goes to its last stage: final (8) in an independent unit, else ready to send to
+        /// the unit it belongs to (7). Another is refused. The answer: Id and the new State, which the list reports.
+        /// </summary>
+        [Procedure("usp_ACC_Save_FinishAndOKDoc")]
+        ProcResult FinishAndOKDoc(List<Param> ps, List<Action> undo)
+        {
+            Table docs = TableNamed("ACC_DOC");
+            var doc = VoucherOf(docs, Value(ps, "@DocId"));
+            if (Get(doc, "Finishd") as bool? == true)
+                throw new SqlError(50000, "مستندات اين سند پيش از اين توسط دفترداري تاييد وصول شده است");
+            if (!SameId(Get(doc, "State"), 6) || DocNoOf(doc) < 1)
+                throw new SqlError(50000, NotValidNow);
+            bool independent = Of(Peek("ORG_T3")?.Rows.FirstOrDefault(u => SameId(Get(u, "Id"), Get(doc, "T3Id"))), "Independent") as bool? != false;
+            byte state = (byte)(independent ? 8 : 7);
+            SetVoucher(docs, doc, undo, ("Finishd", true), ("QuanOfAttached", Convert.ToByte(Value(ps, "@QuanOfAttached") ?? 0)), ("State", state));
+            var set = NewSet(("Id", typeof(long)), ("State", typeof(byte)));
+            set.Rows.Add(new object[] { Convert.ToInt64(Get(doc, "Id")), state });
+            return new ProcResult { Sets = { set }, RowCount = 1 };
+        }
+
+        /// <summary>The voucher of ACC_DOC with this id, else the database's refusal.</summary>
+        static Dictionary<string, object> VoucherOf(Table docs, object id) =>
+            docs?.Rows.FirstOrDefault(d => SameId(Get(d, "Id"), id)) ?? throw new SqlError(50000, NotValidNow);
+
+        static int DocNoOf(Dictionary<string, object> doc) => IsNumber(Get(doc, "DocNo")) ? Convert.ToInt32(Get(doc, "DocNo")) : 0;
+
+        /// <summary>Sets columns of a voucher as a save of its header does (the lists it fed marked as changed); the answer is its row.</summary>
+        ProcResult SetVoucher(Table docs, Dictionary<string, object> doc, List<Action> undo, params (string column, object value)[] values) =>
+            Save("ACC_DOC", docs, new[] { ParamOf("@Id", Get(doc, "Id")) }
+                .Concat(values.Select(v => new Param { Name = "@" + v.column, Type = v.value?.GetType() ?? typeof(string), Value = v.value })).ToList(), undo);
     }
 }

@@ -86,16 +86,19 @@ namespace RATES.Tests
         /// </summary>
         string Open(string item, Func<Form, bool> onDialog = null) => WhenDialog(() => Click(item), onDialog);
 
-        /// <summary>As Open, for what the action shows.</summary>
+        /// <summary>As Open, for what the action shows (a dialog opened while onDialog works is left to it).</summary>
         string WhenDialog(Action show, Func<Form, bool> onDialog)
         {
             string seen = null;
-            bool shown = false;
+            bool shown = false, busy = false;
             int ticks = 0;
+            var before = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                if (busy)
+                    return;
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !before.Contains(f)).ToList())
                 {
                     if (seen == null)
                     {
@@ -105,7 +108,10 @@ namespace RATES.Tests
                         if (onDialog != null && !shown && ticks < 10)
                             return;
                         seen = dialog.GetType().Name + ": " + (dialog is frmAccBalanceCreator setup ? setup.BalanceCreator?.Title2 : dialog.Text);
-                        if (onDialog != null && onDialog(dialog))
+                        busy = true;
+                        bool closed = onDialog != null && onDialog(dialog);
+                        busy = false;
+                        if (closed)
                             continue;
                     }
                     dialog.Close();
@@ -342,14 +348,14 @@ namespace RATES.Tests
             return id;
         }
 
-        /// <summary>Clicks the item and picks the voucher in the list it shows; the list described, and the ids it held.</summary>
-        string Pick(string item, long id, out List<long> listed)
+        /// <summary>Clicks the item and picks the voucher in the list it shows; the list described, and the vouchers it held.</summary>
+        string Pick(string item, long id, out List<DocListItem> listed)
         {
-            List<long> ids = null;
+            List<DocListItem> ids = null;
             string list = Open(item, dialog =>
             {
                 ColumnView rows = All(dialog).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<ColumnView>().First();
-                ids = Enumerable.Range(0, rows.DataRowCount).Select(i => ((DocListItem)rows.GetRow(i)).Id).ToList();
+                ids = Enumerable.Range(0, rows.DataRowCount).Select(i => (DocListItem)rows.GetRow(i)).ToList();
                 if (!((frmAccDocList)dialog).SelectOnGrid(id))
                     return false;
                 Named<SimpleButton>(dialog, "btnSelect").PerformClick();
@@ -365,12 +371,82 @@ namespace RATES.Tests
             long id = EnterVoucher("سند آزمون منو");
             object editor = host.Current;
 
-            Assert.Equal("frmAccDocList: " + ListOf("NeedToConfirmByAccManager"), Pick("ni_ACC_ConfirmDocByManager", id, out List<long> listed));
-            Assert.Contains(id, listed);
+            Assert.Equal("frmAccDocList: " + ListOf("NeedToConfirmByAccManager"), Pick("ni_ACC_ConfirmDocByManager", id, out List<DocListItem> listed));
+            Assert.Contains(id, listed.Select(v => v.Id));
             Assert.Empty(messages);
             Assert.NotSame(editor, host.Current);
             long shown = host.Current is UC_ACC_DocCreator creator ? creator.DocInForm.Id : ((UC_AccDoc)host.Current).Doc.Id;
             Assert.Equal(id, shown);
+        }
+
+        /// <summary>
+        /// The voucher's next step as a user takes it: picked in the list the item opens, on the voucher screen it opens in,
+        /// the step button; what the screen told.
+        /// </summary>
+        string Step(string item, long id)
+        {
+            Assert.StartsWith("frmAccDocList: ", Pick(item, id, out _));
+            var screen = Assert.IsType<UC_AccDoc>(host.Current);
+            messages.Clear();
+            Named<TELVEVIO.UI.Controls.XtraEditors.SimpleButton_>(screen, "btnStage").PerformClick();
+            string told = string.Join(" | ", messages);
+            messages.Clear();
+            return told;
+        }
+
+        /// <summary>A voucher confirmed on the draft list's voucher screen and audited on the audit list's; its number.</summary>
+        int Number(long id)
+        {
+            Assert.Contains(DocStateTypes.NeedAudit.NameFA, Step("ni_ACC_ConfirmDocByManager", id));
+            Assert.Contains(DocStateTypes.FinishTime.NameFA, Step("ni_AUD_AccountingVoucherControl", id));
+            return AccDoc.LoadById(id).DocNo;
+        }
+
+        /// <summary>
+        /// The bookkeeper's confirmation of the voucher's documents on the list the menu opens for it, two attachments
+        /// entered in the dialog it asks them in (its question answered yes); what the list told last.
+        /// </summary>
+        string Finish(long id)
+        {
+            string told = null, asked = null;
+            Open("ni_AS_ConfirmReceiveDocumentation", dialog =>
+            {
+                ((frmAccDocList)dialog).EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => told = m;
+                if (((frmAccDocList)dialog).SelectOnGrid(id))
+                    asked = WhenDialog(() => ClickBarItem(dialog, "تاييد گروهی دفترداری"), attachments =>
+                    {
+                        Named<Control>(attachments, "txtData").Text = "2";
+                        Named<SimpleButton>(attachments, "btnOK").PerformClick();
+                        return true;
+                    });
+                return false;
+            });
+            Assert.StartsWith("frmGetSingleData: ", asked);
+            return told;
+        }
+
+        /// <summary>
+        /// A voucher's stages through the menu's lists: the bookkeeper cannot confirm a draft's documents; confirmed on the
+        /// voucher screen the draft list opens, it awaits audit unnumbered; audited on the one the audit list opens, it takes
+        /// the next number of the unit's vouchers of the year and today's date; the bookkeeper's confirmation then makes it
+        /// final with its attachments, and the final list shows its number.
+        /// </summary>
+        [Fact]
+        public void Vouchers_ConfirmedAndAuditedThroughTheLists_TakeTheNextNumber_AndTheBookkeeperMakesThemFinal()
+        {
+            long id = EnterVoucher("سند شماره منو");
+            Assert.EndsWith("مشکلي در تاييد اسناد وجود دارد. ", Finish(id));
+
+            Assert.Contains(DocStateTypes.NeedAudit.NameFA, Step("ni_ACC_ConfirmDocByManager", id));
+            Assert.Equal((DocStateTypes.NeedAudit, 0), (AccDoc.LoadById(id).State, AccDoc.LoadById(id).DocNo));
+            Assert.Contains(DocStateTypes.FinishTime.NameFA, Step("ni_AUD_AccountingVoucherControl", id));
+            Assert.EndsWith("وضعيت جديد: نهايي شده", Finish(id));
+
+            AccDoc final = AccDoc.LoadById(id);
+            Assert.Equal((DocStateTypes.Final, true, (byte)2, HSDate.Now.ToString()), (final.State, final.Finishd, final.QuanOfAttached, final.Date.ToString()));
+            Pick("ni_AS_DocumentsList", id, out List<DocListItem> listed);
+            Assert.Equal(listed.Where(v => v.Year == 3 && v.Id != id).Select(v => v.DocNo).DefaultIfEmpty(0).Max() + 1, listed.Single(v => v.Id == id).DocNo);
+            Assert.Equal(final.DocNo, listed.Single(v => v.Id == id).DocNo);
         }
 
         /// <summary>The reversing voucher of a voucher picked in the list opens in a new editor, naming it, each row's side swapped.</summary>
@@ -460,8 +536,7 @@ namespace RATES.Tests
 
         /// <summary>
         /// Clicks a report item and submits its setup for the vouchers of the period (today) whose description holds
-        /// detail, on accounts starting with code, numbered by their ids (they are drafts, not numbered yet), shown in a
-        /// grid: the lines of the report in the host.
+        /// detail, on accounts starting with code, shown in a grid: the lines of the report in the host.
         /// </summary>
         List<ACCBalanceRow> Report(string item, string code, string detail)
         {
@@ -472,7 +547,6 @@ namespace RATES.Tests
                 Named<Control>(setup, "ab_ToDate").Text = today;
                 Named<Control>(setup, "ab_DocDetail").Text = detail;
                 Named<Control>(setup, "abAccCodeCode").Text = code;
-                Named<CheckEdit>(setup, "ab_chkDocNoIsDocId").Checked = true;
                 Named<CheckEdit>(setup, "chkShowByGrd").Checked = true;
                 Named<SimpleButton>(setup, "btnSubmit").PerformClick();
                 return true;
@@ -490,17 +564,19 @@ namespace RATES.Tests
             long first = EnterVoucher(detail, said, ("800101", 5100, true), ("100201", 5100, false));
             long second = EnterVoucher(detail, said, ("800101", 2300, true), ("100201", 2300, false));
             Assert.True(first > 0 && second > 0, string.Join(" | ", said));
+            int one = Number(first), two = Number(second);
+            Assert.Equal(one + 1, two);
 
             List<ACCBalanceRow> ledger = Report("nv_ACC_RPT_BooksL2", "8001", detail);
             Assert.Equal("UC_ACC_RPT_ACCBook", host.Current.GetType().Name);
-            Assert.Equal(new[] { (first, "8001", today, 5100L, 0L), (second, "8001", today, 2300L, 0L) },
-                ledger.Select(l => ((long)l.DocNo, l.RealCode, l.UsableDocDate, l.BedChanges, l.BesChanges)));
+            Assert.Equal(new[] { (one, "8001", today, 5100L, 0L), (two, "8001", today, 2300L, 0L) },
+                ledger.Select(l => (l.DocNo, l.RealCode, l.UsableDocDate, l.BedChanges, l.BesChanges)));
             Assert.Equal(new[] { 5100L, 7400L }, ledger.Select(l => l.BedRemainToThisRow));
 
             List<ACCBalanceRow> journal = Report("nv_ACC_RPT_DailyBook", "", detail);
             Assert.Equal("UC_ACC_RPT_DaysBook", host.Current.GetType().Name);
-            Assert.Equal(new[] { (first, "10", 0L, 5100L), (first, "80", 5100L, 0L), (second, "10", 0L, 2300L), (second, "80", 2300L, 0L) },
-                journal.Select(l => ((long)l.DocNo, l.RealCode, l.BedChanges, l.BesChanges)));
+            Assert.Equal(new[] { (one, "10", 0L, 5100L), (one, "80", 5100L, 0L), (two, "10", 0L, 2300L), (two, "80", 2300L, 0L) },
+                journal.Select(l => (l.DocNo, l.RealCode, l.BedChanges, l.BesChanges)));
             Assert.All(journal, l => Assert.Equal(today, l.UsableDocDate));
         }
 
