@@ -167,7 +167,7 @@ namespace SqlServerStandIn
         /// <summary>
         /// Writes the transfer number (@CheckNo) and date (@Date) a voucher row (@RowId) pays with (AccDocRow.SaveTransfer:
         /// the row's ChekNo and CheckDate); with @SetDocNo (the last row, when no row of the voucher needs a cheque or slip
-        /// any more) the voucher, if it has none, takes its number (DocNo): the next of its unit's vouchers of its year.
+        /// any more) the voucher, if it has none, takes its number and date, ready for the bookkeeper (usp_ACC_Save_SetDocDateAndNo).
         /// </summary>
         [Procedure("USP_RP_SAVE_DocRowBankTransfer")]
         ProcResult SaveDocRowBankTransfer(List<Param> ps, List<Action> undo)
@@ -185,16 +185,8 @@ namespace SqlServerStandIn
             }, undo);
             Table docs = TableNamed("ACC_DOC");
             var doc = docs?.Rows.FirstOrDefault(d => LeafHas(d, "Id", Get(row, "DId")));
-            if (Value(ps, "@SetDocNo") as bool? == true && doc != null && !(IsNumber(Get(doc, "DocNo")) && Convert.ToInt64(Get(doc, "DocNo")) > 0))
-            {
-                int number = docs.Rows.Where(d => Same(Get(d, "T3Id"), Get(doc, "T3Id")) && Same(Get(d, "Year"), Get(doc, "Year")) && IsNumber(Get(d, "DocNo")))
-                    .Select(d => Convert.ToInt32(Get(d, "DocNo"))).DefaultIfEmpty(0).Max() + 1;
-                Save("ACC_DOC", docs, new List<Param>
-                {
-                    new Param { Name = "@Id", Type = docs.Column("Id").Type, Value = Get(doc, "Id") },
-                    new Param { Name = "@DocNo", Type = typeof(int), Value = number },
-                }, undo);
-            }
+            if (Value(ps, "@SetDocNo") as bool? == true && doc != null && DocNoOf(doc) < 1)
+                SetDocDateAndNo(new List<Param> { ParamOf("@Id", Get(doc, "Id")), ParamOf("@UserId", Value(ps, "@UserId")) }, undo);
             return saved;
         }
 
