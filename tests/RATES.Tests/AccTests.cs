@@ -22,41 +22,24 @@ namespace RATES.Tests
     public class AccTests
     {
         internal const byte ActiveYear = 3;
-        static readonly Lazy<Dictionary<string, int>> Codes = new Lazy<Dictionary<string, int>>(LogInAndSeedCodes);
-
-        /// <summary>
-        /// The user logs in as frmLogin does; the chart of accounts is the install's (Data.json), with control accounts
-        /// (code 9...), which it does not hold, added under the no-parent marker -100 as it holds its groups.
-        /// </summary>
-        static Dictionary<string, int> LogInAndSeedCodes()
+        /// <summary>The user logs in as frmLogin does; the chart of accounts is the install's (Data.json), control accounts (9...) too.</summary>
+        static readonly Lazy<bool> LoggedIn = new Lazy<bool>(() =>
         {
             BELDEVAN.SetThisRunTime();
             Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, ActiveYear, "m", 0));
-            var ids = new Dictionary<string, int>();
-            foreach (string code in new[] { "9", "91", "9101", "910101" })
-            {
-                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
-                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
-                    new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
-                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
-                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]));
-                ids[code] = (int)saved.GetCurrent()["Id"].Value;
-            }
-            RATES.BL.Cache.CacheControl.ClearAllCachedData();   // the APS reads the chart with the codes just added
-            return ids;
-        }
+            return true;
+        });
 
         static AccCode Code(string code)
         {
-            Assert.NotNull(Codes.Value);
+            Assert.True(LoggedIn.Value);
             return AccCode.LoadByCode(code);
         }
 
         /// <summary>A voucher as the voucher screen fills it: one new row per amount.</summary>
         internal static AccDoc Voucher(params (string code, double bed, double bes)[] rows)
         {
-            Assert.NotNull(Codes.Value);   // logged in first: a new voucher takes the user's unit
+            Assert.True(LoggedIn.Value);   // logged in first: a new voucher takes the user's unit
             var doc = new AccDoc { Detail = "سند آزمايشي" };
             foreach (var r in rows)
             {
@@ -129,7 +112,7 @@ namespace RATES.Tests
                 fault == "one row" ? Voucher(("800101", 500, 500)) :
                 fault == "empty row" ? Voucher(("800101", 500, 0), ("800101", 0, 0), ("800101", 0, 500)) :
                 fault == "no detailed account" ? Voucher(("100101", 500, 0), ("800101", 0, 500)) :
-                Voucher(("910101", 500, 0), ("800101", 0, 500));
+                Voucher(("912001", 500, 0), ("800101", 0, 500));
             doc.setState(DocStateTypes.NeedAudit);
 
             Exception e = Assert.ThrowsAny<Exception>(() => AccDoc.Validate(doc));
@@ -141,7 +124,7 @@ namespace RATES.Tests
         [Fact]
         public void MergeDocRows_SumsAnAccount_AndNetsDebitAgainstCredit()
         {
-            AccDoc doc = Voucher(("800101", 700, 0), ("910101", 0, 400), ("800101", 0, 300));
+            AccDoc doc = Voucher(("800101", 700, 0), ("912001", 0, 400), ("800101", 0, 300));
             doc.Rows[1].Detail = "other";
 
             AccDoc summed = AccDoc.MergeDocRows(doc, false, false, false, false, false, false, false, false, false, false);
@@ -189,7 +172,7 @@ namespace RATES.Tests
         [Fact]
         public void DetailedAccount_IsSavedAndFoundAgainThroughApsAndDs()
         {
-            Assert.NotNull(Codes.Value);
+            Assert.True(LoggedIn.Value);
             var t1 = new T1 { Code = "10001", Name = "بانک ملي" };
 
             int id = T1.Save(t1, BELDEVAN.Client.IDofLogedUser);

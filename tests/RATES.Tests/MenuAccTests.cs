@@ -464,24 +464,6 @@ namespace RATES.Tests
 
         // The accounting jobs of the menu's screens over the stand-in's written procedures (issues 51 and 48).
 
-        /// <summary>An account of the chart, with the levels above it that the chart lacks; its id.</summary>
-        internal static int SeedAccount(string code, string name)
-        {
-            int parentId = -100;
-            foreach (string part in AccCode.LevelLength.Where(l => l <= code.Length).Select(l => code.Substring(0, l)))
-            {
-                DataContainer found = DALCaller.DoExecute(10301, "usp_ACC_Load_ACCCodesFull", new SP_Parameter("@Code", ParamType.NVarChar, part));
-                if (found.Data.Count == 0)
-                    found = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                        new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, part),
-                        new SP_Parameter("@Name", ParamType.NVarChar, name + " " + part),
-                        new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(part.Length)), new SP_Parameter("@ParentId", ParamType.Int, parentId));
-                parentId = (int)found.GetCurrent()["Id"].Value;
-            }
-            CacheControl.ClearAllCachedData();      // the APS reads the chart with the accounts just added
-            return parentId;
-        }
-
         /// <summary>A voucher entered row by row in the editor the menu opens, and saved: its id (below 1 when refused); the editor's messages in said.</summary>
         long EnterVoucher(string detail, List<string> said, params (string code, double amount, bool debit)[] rows)
         {
@@ -661,26 +643,30 @@ namespace RATES.Tests
         [Fact]
         public void CodeRestrictions_ListTheUnitsForABudgetCode_AndAClosedUnitsVoucherRowIsRefused()
         {
-            SeedAccount("320101", "بودجه منو");
-            DALCaller.DoExecute(10301, "usp_ACC_Save_CodesRestriction", new SP_Parameter("@Id", ParamType.Int, -1),
-                new SP_Parameter("@RestrictionType", ParamType.TinyInt, RestrictionType.Budget.Index),
-                new SP_Parameter("@AccCode", ParamType.NVarChar, "320101"), new SP_Parameter("@AccName", ParamType.NVarChar, "بودجه منو 320101"));
-
             AssertOpensInHost("ni_Acc_AccDocSetting", "UC_ACC_CodeRestrictions");
             Named<ComboBoxEdit>(host.Current, "cmbType").SelectedItem = RestrictionType.Budget;
             ColumnView codes = (ColumnView)Named<DevExpress.XtraGrid.GridControl>(host.Current, "grdCodes").MainView;
-            Assert.Contains("320101", Enumerable.Range(0, codes.DataRowCount).Select(i => ((AccDocRestriction)codes.GetRow(i)).AccCode));
+            Assert.Equal(new[] { "912001", "912101" }, Enumerable.Range(0, codes.DataRowCount).Select(i => ((AccDocRestriction)codes.GetRow(i)).AccCode));
             ColumnView units = (ColumnView)Named<DevExpress.XtraGrid.GridControl>(host.Current, "grdAccess").MainView;
             Assert.Equal(new[] { ("001", true), ("001001", true) }, Enumerable.Range(0, units.DataRowCount)
                 .Select(i => (AccDocRestriction)units.GetRow(i)).Select(u => (u.T3Code, u.Available)));
-            units.SetRowCellValue(0, "Available", false);                       // the head office, the user's unit
-            Named<SimpleButton>(host.Current, "btnSave").PerformClick();
-            Assert.Contains(messages, m => m.Contains("ذخيره اطلاعات با موفقيت انجام شد"));
-            messages.Clear();
+            try
+            {
+                units.SetRowCellValue(0, "Available", false);                   // the head office, the user's unit
+                Named<SimpleButton>(host.Current, "btnSave").PerformClick();
+                Assert.Contains(messages, m => m.Contains("ذخيره اطلاعات با موفقيت انجام شد"));
+                messages.Clear();
 
-            var said = new List<string>();
-            Assert.True(EnterVoucher("محدوديت منو", said, ("320101", 900, true), ("100201", 900, false)) < 1);
-            Assert.Contains(said, m => m.Contains("امکان ثبت با سرفصل انتخاب شده وجود ندارد"));
+                var said = new List<string>();
+                Assert.True(EnterVoucher("محدوديت منو", said, ("912001", 900, true), ("912101", 900, false)) < 1);
+                Assert.Contains(said, m => m.Contains("امکان ثبت با سرفصل انتخاب شده وجود ندارد"));
+            }
+            finally
+            {
+                List<AccDocRestriction> access = AccDocRestriction.LoadAccCodesAccess(RestrictionType.Budget.Index, 1);
+                access.ForEach(a => a.Available = true);
+                AccDocRestriction.Save(RestrictionType.Budget.Index, access, 3, 1, 1);
+            }
         }
 
         [Fact]
@@ -708,22 +694,17 @@ namespace RATES.Tests
         }
 
         [Fact]
-        public void AccrualMap_ASavedCategoryIsListed_AndTakesTwoDetailedAccounts()
+        public void AccrualMap_TheInstallsCategoryIsListed_AndItsFurnitureLineTakesTwoDetailedAccounts()
         {
-            DataContainer category = DALCaller.DoExecute(10301, "usp_ACC_Save_AccrualT1Category", new SP_Parameter("@Id", ParamType.Int, -1),
-                new SP_Parameter("@CategoryNumber", ParamType.Int, 51), new SP_Parameter("@ExternalNote", ParamType.NVarChar, "اموال منو"));
-            int categoryId = (int)category.GetCurrent()["Id"].Value;
-            DALCaller.DoExecute(10301, "usp_ACC_Save_AccrualT1", new SP_Parameter("@Id", ParamType.BigInt, -1), new SP_Parameter("@CategoryId", ParamType.Int, categoryId),
-                new SP_Parameter("@AccrualT1Id", ParamType.Int, 5101), new SP_Parameter("@Code", ParamType.NVarChar, "5101"), new SP_Parameter("@Name", ParamType.NVarChar, "اثاثه منو"));
             int[] t1s = { T1.Save(new T1 { Code = "511", Name = "تفصيل معادل منو 1", T3Id = 1, FolderId = 1, Active = true }, 1),
                 T1.Save(new T1 { Code = "512", Name = "تفصيل معادل منو 2", T3Id = 1, FolderId = 1, Active = true }, 1) };
 
             AssertOpensInHost("ni_ACC_AccrualT1", "UC_ACC_AccrualT1Map");
             var categories = Named<ComboBox>(host.Current, "cmbCategory");
-            categories.SelectedItem = categories.Items.Cast<AccrualT1Category>().Single(c => c.Id == categoryId);
+            categories.SelectedItem = categories.Items.Cast<AccrualT1Category>().Single(c => c.ExternalNote == "اموال");
             DataGridView accruals = Named<DataGridView>(host.Current, "grdAccrualT1");
-            Assert.Equal(new[] { "5101" }, accruals.Rows.Cast<DataGridViewRow>().Select(r => ((AccrualT1)r.DataBoundItem).Code));
-            accruals.CurrentCell = accruals.Rows[0].Cells[0];
+            Assert.Equal(new[] { "201", "20101" }, accruals.Rows.Cast<DataGridViewRow>().Select(r => ((AccrualT1)r.DataBoundItem).Code));
+            accruals.CurrentCell = accruals.Rows[1].Cells[0];
             foreach (int t1 in t1s)
                 Assert.StartsWith("frmACCT1Selector: ", WhenDialog(Named<TELVEVIO.UI.Controls.XtraEditors.SimpleButton_>(host.Current, "btnAdd").PerformClick, picker =>
                 {

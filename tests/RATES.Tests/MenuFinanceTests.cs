@@ -305,7 +305,6 @@ namespace RATES.Tests
         public void ExecutiveReport_OfAListOfAccounts_ShowsTheAmountOfAVoucherOnOneOfThem(string item, string code, string shown)
         {
             var main = Main();
-            MenuAccTests.SeedAccount("311103", "بدهي منو");
             string detail = "گزارش مديريتي 048 " + Guid.NewGuid().ToString("N"), today = HSDate.Now.ToString();
             int creditor = T1.Save(new T1 { Code = "50480", Name = "بستانکار منوي مالي", T3Id = 3 }, BELDEVAN.Client.IDofLogedUser);
             var doc = new AccDoc { Detail = detail, T3Id = 3 };
