@@ -24,7 +24,7 @@ namespace SqlServerStandIn
             {
                 return new ProcResult();
             }
-            Table issueRows = TableNamed("STM_ImportAndExportRow"), purchases = TableNamed("STM_PurchaseRequestDetail");
+            Table issueRows = TableNamed("STK_GoodsExportRows"), purchases = TableNamed("STM_PurchaseRequestDetail");
             object request = Value(ps, "@ArticleRequestId");
             var found = rows.Rows.Where(r => SameNumber(Get(r, "ArticleRequestId"), request))
                 .OrderBy(r => Convert.ToInt64(Get(r, "Id"))).ToList();
@@ -45,7 +45,7 @@ namespace SqlServerStandIn
                     new Param { Name = "@GoodsId", Type = typeof(int), Value = Get(row, "ArticleId") },
                 }).Where(m => m.kind == "I" || m.serial > 0).Sum(m => m.kind == "I" ? m.quantity : -m.quantity);
                 var given = (issueRows?.Rows ?? new List<Dictionary<string, object>>()).Where(r => SameNumber(Get(r, "ArticleRequestDetailId"), Get(row, "Id")))
-                    .Select(r => (quantity: Convert.ToDouble(Get(r, "Quantity") ?? 0.0), serial: SerialOf(RowById("STM_ImportAndExport", Get(r, "ImportAndExportId")) ?? new Dictionary<string, object>(), "PublicSerial")))
+                    .Select(r => (quantity: Convert.ToDouble(Get(r, "Quantity") ?? 0.0), serial: SerialOf(RowById("STK_GoodsExport", Get(r, "GoodsExportId")) ?? new Dictionary<string, object>())))
                     .ToList();
                 double asked = (purchases?.Rows ?? new List<Dictionary<string, object>>()).Where(r => SameNumber(Get(r, "ArticleRequestDetailId"), Get(row, "Id")))
                     .Sum(r => Convert.ToDouble(Get(r, "Quantity") ?? 0.0));
@@ -121,6 +121,57 @@ namespace SqlServerStandIn
             return new ProcResult { Sets = { set }, RowCount = found.Count };
         }
 
-        static int SerialOf(Dictionary<string, object> row, string column) => IsNumber(Get(row, column)) ? Convert.ToInt32(Get(row, column)) : 0;
+        /// <summary>
+        /// An issue (@KindIndex 200 and up; a receipt is kept as the one-table rule keeps it) saved from the stock manager's
+        /// screen is an unconfirmed issue of the stock, in the table and columns the issue editor's save fills
+        /// (STK_GoodsExport): kind @KindIndex % 100 (200: consumption), dated on the server's day in year @YYYY, its receiver
+        /// the detailed account (T1Id) of the receiving person @ReceiverId. Answers its Id, CreateDate, UserDate and
+        /// PublicSerial (its serial, none until the stock confirms it).
+        /// </summary>
+        [Procedure("USP_STM_Save_ImportAndExport")]
+        ProcResult SaveImportAndExport(List<Param> ps, List<Action> undo)
+        {
+            int kind = Convert.ToInt32(Value(ps, "@KindIndex") ?? 0);
+            if (kind < 200)
+            {
+                return Save("STM_ImportAndExport", TableNamed("STM_ImportAndExport"), ps, undo);
+            }
+            DateTime today = TableNamed("PUB_GETPUBSPECV2")?.Rows.Select(r => Get(r, "Date")).OfType<DateTime>().FirstOrDefault() is DateTime d && d > DateTime.MinValue ? d.Date : DateTime.Today;
+            var header = new List<Param>
+            {
+                Typed("@Id", typeof(int), Value(ps, "@Id")), Typed("@StockId", typeof(int), Value(ps, "@StockId")), Typed("@T3Id", typeof(int), Value(ps, "@T3Id")),
+                Typed("@GoodsExportKindIndex", typeof(byte), kind % 100), Typed("@Descript", typeof(string), Value(ps, "@Description")),
+                Typed("@ExportDate", typeof(DateTime), today), Typed("@YY", typeof(byte), Convert.ToInt32(Value(ps, "@YYYY")) % 100),
+                Typed("@ReceiverId", typeof(int), Of(RowById("ORG_PERSONNEL", Value(ps, "@ReceiverId")), "T1Id") is object t1 && Convert.ToInt32(t1) > 0 ? t1 : -1),
+                Typed("@UserId", typeof(int), Value(ps, "@UserId")),
+            };
+            header.AddRange(new[] { "@ToT3Id", "@ProjectId", "@OrgUnitId", "@StkIdForMidType6", "@StkIdForDisType6" }.Select(n => Typed(n, typeof(int), -1)));
+            var issue = Save("STK_GoodsExport", TableNamed("STK_GoodsExport"), header, undo).Row;
+            var set = NewSet(("Id", typeof(int)), ("CreateDate", typeof(DateTime)), ("UserDate", typeof(DateTime)), ("PublicSerial", typeof(int)));
+            set.Rows.Add(new object[] { Get(issue, "Id"), today, today, SerialOf(issue) });
+            return new ProcResult { Sets = { set }, RowCount = 1 };
+        }
+
+        /// <summary>
+        /// A row of an issue (@IsImoprt false; a receipt's is kept as the one-table rule keeps it) is a row of the stock's
+        /// issue (STK_GoodsExportRows, the issue editor's columns), keeping the request row (@ArticleRequestDetailId) and
+        /// purchase request row it gives.
+        /// </summary>
+        [Procedure("USP_STM_Save_ImportAndExportRow")]
+        ProcResult SaveImportAndExportRow(List<Param> ps, List<Action> undo)
+        {
+            if (Convert.ToBoolean(Value(ps, "@IsImoprt") ?? true))
+            {
+                return Save("STM_ImportAndExportRow", TableNamed("STM_ImportAndExportRow"), ps, undo);
+            }
+            return Save("STK_GoodsExportRows", TableNamed("STK_GoodsExportRows"), new List<Param>
+            {
+                Typed("@Id", typeof(long), Value(ps, "@Id")), Typed("@GoodsExportId", typeof(int), Value(ps, "@ImportAndExportId")),
+                Typed("@GoodsId", typeof(int), Value(ps, "@ArticleId")), Typed("@Quantity", typeof(double), Value(ps, "@Quantity")),
+                Typed("@Descript", typeof(string), Value(ps, "@Description")), Typed("@ModifyImportRow_MainId", typeof(long), null),
+                Typed("@UserId", typeof(int), Value(ps, "@UserId")), Typed("@ArticleRequestDetailId", typeof(long), Value(ps, "@ArticleRequestDetailId")),
+                Typed("@PurchaseRequestDetailId", typeof(long), Value(ps, "@PurchaseRequestDetailId")),
+            }, undo);
+        }
     }
 }

@@ -385,7 +385,8 @@ namespace RATES.Tests
         /// <summary>
         /// A request of two goods made by one person is seen with its rows by the unit manager (another person) and by the
         /// stock manager (the admin, who keeps the starting stock): each row with its number, its good's code and name, its
-        /// unit, its stock and the stock on hand; the stock manager's issue gives what is ready, which the rows then show.
+        /// unit, its stock and the stock on hand; the stock manager's issue gives what is ready, which the rows then show, and is
+        /// an issue of the stock: confirmed in its list of unconfirmed issues, it lowers the stock on hand.
         /// </summary>
         [Fact]
         public void GoodsRequestOfTwoGoods_IsSeenWithItsRowsByBothManagers_AndEndsInAnIssue()
@@ -411,8 +412,15 @@ namespace RATES.Tests
             var rows = (List<ArticleRequestDetail>)Field<DevExpress.XtraGrid.GridControl>(screen, "grdList").DataSource;
             Assert.Equal(new[] { ("2701", 5.0, 3.0), ("2702", 2.0, 1.0) }, rows.Select(r => (r.AssetCode, r.Inventory, r.ReadyToDeliver)));
             WithUser(() => Click(screen, "btnExport"), Describe);
-            Assert.True(messages.Any(m => m.StartsWith("حواله با شناسه ")), string.Join(" | ", messages));
+            string saved = messages.FirstOrDefault(m => m.StartsWith("حواله با شناسه "));
+            Assert.True(saved != null, string.Join(" | ", messages));
             Assert.Equal(new[] { (3.0, 0.0), (1.0, 0.0) }, ArticleRequest.getById(id, 1).Rows(1).Select(r => (r.ReadyNoDelivered, r.ReadyToDeliver)));
+
+            // The issue is the stock's: listed among its unconfirmed issues and confirmed there, it lowers the stock on hand.
+            Assert.DoesNotContain(Confirm(int.Parse(saved.Split(' ')[3]), true), m => m.Contains("موجودي"));
+            Assert.Equal(new[] { 2.0, 1.0 }, GoodsQuantity.GetGoodsQuantityByStockId(stock.Id, 1, DateTime.Now.AddYears(1), new DateTime(2000, 1, 1))
+                .Where(q => q.GoodsId == pencil.Id || q.GoodsId == eraser.Id).OrderBy(q => q.GoodsId == eraser.Id).Select(q => q.Remainder));
+            Assert.Equal(new[] { (2.0, 0.0, 3.0), (1.0, 0.0, 1.0) }, ArticleRequest.getById(id, 1).Rows(1).Select(r => (r.Inventory, r.ReadyNoDelivered, r.DeliveredQuantity)));
         }
 
         /// <summary>
