@@ -247,6 +247,407 @@ namespace SqlServerStandIn
             return new ProcResult { Sets = { requests.Select(found) }, RowCount = found.Count };
         }
 
+        // Issues 52 (receipts' vouchers, local codes, counting, stagnant goods), 48 (the kardex) and 50 (the receipt/issue
+        // list and its prints).
+
+        /// <summary>Voucher type "سند انبار" (026 DocTypes.STK) and the state of a new voucher, waiting for the accounting manager (DocStateTypes.NeedToConfirmByAccManager).</summary>
+        const byte StockVoucher = 5, VoucherForManager = 10;
+
+        /// <summary>
+        /// The receipts of the voucher list (GoodsImport.LoadImportsForSaveDoc, @ForSendDoc): unit @T3Id's confirmed
+        /// receipts (a serial) without a voucher. Other calls (the BL cache's lists) load by the one-table rule.
+        /// </summary>
+        [Procedure("usp_STK_Load_GoodsImport")]
+        ProcResult LoadGoodsImport(List<Param> ps, List<Action> undo)
+        {
+            Table imports = TableNamed("STK_GoodsImport");
+            if (!(Value(ps, "@ForSendDoc") is bool forDoc && forDoc) || imports == null)
+            {
+                return Load(imports, ps);
+            }
+            var found = imports.Rows.Where(r => SameId(Get(r, "T3Id"), Value(ps, "@T3Id")) && SerialOf(r) > 0 && !HasVoucher(r)).ToList();
+            return new ProcResult { Sets = { imports.Select(found) }, RowCount = found.Count };
+        }
+
+        static bool HasVoucher(Dictionary<string, object> receipt) => IsNumber(Get(receipt, "AccDocId")) && Convert.ToInt64(Get(receipt, "AccDocId")) > 0;
+
+        /// <summary>
+        /// The voucher of receipt @Id (GoodsImport.SendDoc), saved as the voucher editor saves one (usp_ACC_Save_Doc,
+        /// ACC_DOC and ACC_DOCROW): a stock voucher of the receipt's unit and date in year @ActiveYear, a draft for the
+        /// accounting manager; per receipt row of some value (its quantity times its fee with tax, toll and other costs),
+        /// the goods' asset account (STK_Goods.AssetAccCode, else its group's) on the stock's detailed account is debited
+        /// and its final-value account (EndValueAccCode) on the provider's is credited, with the quantity. The receipt is
+        /// marked with the voucher (AccDocId); answers the voucher's id. A receipt with a voucher is refused, as
+        /// USP_STK_Save_ImportDocId refuses it, and so is a good without its accounts.
+        /// </summary>
+        [Procedure("USP_STK_SAVE_IMPORTDOC")]
+        ProcResult SaveImportDoc(List<Param> ps, List<Action> undo)
+        {
+            Table imports = TableNamed("STK_GoodsImport");
+            var receipt = RowById("STK_GoodsImport", Value(ps, "@Id"));
+            if (receipt == null)
+            {
+                return new ProcResult();
+            }
+            if (HasVoucher(receipt))
+            {
+                throw new SqlError(50000, " براي اين رسيد پيش از اين سند صادر شده است ");
+            }
+            var stock = RowById("STK_Stock", Get(receipt, "StockId"));
+            var lines = new List<(int code, object t1, double value, double quantity, string detail, bool debit)>();
+            foreach (var row in TableNamed("STK_GoodsImportRows")?.Rows.Where(r => SameId(Get(r, "GoodsImportId"), Get(receipt, "Id"))).ToList()
+                ?? new List<Dictionary<string, object>>())
+            {
+                double quantity = Convert.ToDouble(Get(row, "Quantity") ?? 0.0);
+                double value = quantity * new[] { "Fee", "tax", "toll", "EtcValue" }.Sum(c => Convert.ToDouble(Get(row, c) ?? 0.0));
+                var good = RowById("STK_Goods", Get(row, "GoodsId"));
+                if (value <= 0 || good == null)
+                {
+                    continue;
+                }
+                int asset = GoodsAccount(good, "AssetAccCode"), final = GoodsAccount(good, "EndValueAccCode");
+                if (asset < 1 || final < 1)
+                {
+                    throw new SqlError(50000, "حساب كالاي " + Get(good, "Code") + " " + Get(good, "Name") + " تعريف نشده است");
+                }
+                string detail = "رسيد " + SerialOf(receipt) + " كالاي " + Get(good, "Code") + " " + Get(good, "Name");
+                lines.Add((asset, Of(stock, "T1Id"), value, quantity, detail, true));
+                lines.Add((final, Get(receipt, "ProviderId"), value, quantity, detail, false));
+            }
+            var header = new List<Param>
+            {
+                ParamOf("@Id", 0L), ParamOf("@T3Id", Convert.ToInt32(Get(receipt, "T3Id"))), ParamOf("@DocType", StockVoucher),
+                ParamOf("@Detail", "سند رسيد " + SerialOf(receipt) + " انبار " + Of(stock, "Name") + " " + Get(receipt, "Description")),
+                ParamOf("@AuditorId", Convert.ToInt32(Value(ps, "@UserId"))), ParamOf("@State", VoucherForManager),
+                ParamOf("@Year", Convert.ToByte(Value(ps, "@ActiveYear"))), ParamOf("@UserDate", Get(receipt, "UserDate") ?? DateTime.Now),
+            };
+            object docId = Get(SaveDoc(header, undo).Row, "Id");
+            Table docRows = TableNamed("ACC_DOCROW");
+            int rowNo = 1;
+            foreach (var line in lines.OrderBy(l => !l.debit))
+            {
+                var row = new List<Param>
+                {
+                    ParamOf("@Id", 0L), ParamOf("@DId", Convert.ToInt64(docId)), ParamOf("@RowNo", rowNo++), ParamOf("@CodeId", line.code),
+                    ParamOf("@Detail", line.detail), ParamOf("@Bed", 0.0), ParamOf("@Bes", 0.0), ParamOf("@NBed", line.debit ? line.value : 0.0),
+                    ParamOf("@NBes", line.debit ? 0.0 : line.value), ParamOf("@Quantity", line.quantity),
+                };
+                if (IsNumber(line.t1) && Convert.ToInt32(line.t1) > 0)
+                {
+                    row.Add(ParamOf("@T1Id", Convert.ToInt32(line.t1)));
+                }
+                Save("ACC_DOCROW", docRows, row, undo);
+                docRows = TableNamed("ACC_DOCROW");
+            }
+            Save("STK_GoodsImport", imports, new List<Param> { ParamOf("@Id", Get(receipt, "Id")), ParamOf("@AccDocId", Convert.ToInt64(docId)) }, undo);
+            var set = NewSet(("AccDocId", typeof(long)));
+            AddRow(set, Convert.ToInt64(docId));
+            return new ProcResult { Sets = { set }, RowCount = 1 };
+        }
+
+        /// <summary>The account of a good (a column of STK_Goods), or of the nearest group above it that has one; 0 if none.</summary>
+        int GoodsAccount(Dictionary<string, object> good, string column)
+        {
+            for (var g = good; g != null; g = RowById("STK_Goods", Get(g, "ParentId")))
+            {
+                if (IsNumber(Get(g, column)) && Convert.ToInt32(Get(g, column)) > 0)
+                {
+                    return Convert.ToInt32(Get(g, column));
+                }
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// The local codes of unit @T3Id (Articles.SaveLocalCodes, a master-detail save): the first call (@Id -100) answers
+        /// the unit as the master's Id, the last (@Id -999) closes the list; each other call gives good @Id its local code
+        /// @LocalCode, one per good as the database's MERGE on GoodsId keeps it, in the goods' own row, which the goods
+        /// load answers.
+        /// </summary>
+        [Procedure("usp_STK_Save_GoodsLocalCodeList")]
+        ProcResult SaveGoodsLocalCodeList(List<Param> ps, List<Action> undo)
+        {
+            object t3Id = Value(ps, "@T3Id");
+            int id = Convert.ToInt32(Value(ps, "@Id"));
+            if (!IsNumber(t3Id) || Convert.ToInt32(t3Id) < 1 || id == -999)
+            {
+                return new ProcResult();
+            }
+            if (id == -100)
+            {
+                var set = NewSet(("Id", typeof(int)));
+                AddRow(set, Convert.ToInt32(t3Id));
+                return new ProcResult { Sets = { set }, RowCount = 1 };
+            }
+            Table goods = TableNamed("STK_Goods");
+            if (RowById("STK_Goods", id) == null)
+            {
+                return new ProcResult();
+            }
+            return Save("STK_Goods", goods, new List<Param> { ParamOf("@Id", Get(RowById("STK_Goods", id), "Id")), new Param { Name = "@LocalCode", Type = typeof(string), Value = Value(ps, "@LocalCode") } }, undo);
+        }
+
+        /// <summary>
+        /// Starts the count of stock @StockId in year @YY, during the year (@typeform) or at its end (EnumerateData.StartEnumeration),
+        /// unless the stock has that count already: a count (STK_EnumerateData, at round 0, its first round dated now) and
+        /// its sheet (STK_EnumerateDataRow), a row per good the stock holds or held, by code, with the quantity on hand
+        /// (receipts less confirmed issues) as OnSystem. Answers the count as usp_STK_LOAD_EnumerateData does.
+        /// </summary>
+        [Procedure("usp_STK_SAVE_StartEnumeration")]
+        ProcResult SaveStartEnumeration(List<Param> ps, List<Action> undo)
+        {
+            var stock = RowById("STK_Stock", Value(ps, "@StockId"));
+            if (stock == null)
+            {
+                return new ProcResult();
+            }
+            bool during = Value(ps, "@typeform") is bool b && b;
+            var count = Counts(Get(stock, "Id"), Value(ps, "@YY"), during).FirstOrDefault();
+            if (count == null)
+            {
+                count = Save("STK_EnumerateData", TableNamed("STK_EnumerateData"), new List<Param>
+                {
+                    ParamOf("@Id", 0), ParamOf("@YY", Convert.ToByte(Value(ps, "@YY"))), ParamOf("@StockId", Convert.ToInt32(Get(stock, "Id"))),
+                    ParamOf("@T3Id", Convert.ToInt32(Get(stock, "T3Id"))), ParamOf("@LastEnLevel", (byte)0), ParamOf("@Typenumerate", during),
+                    ParamOf("@DateL1", DateTime.Now), ParamOf("@UserId", Convert.ToInt32(Value(ps, "@UserId"))),
+                }, undo).Row;
+                int rowNo = 1;
+                foreach (var good in OnHand(stock).OrderBy(g => Convert.ToString(Of(RowById("STK_Goods", g.Key), "Code"))))
+                {
+                    Save("STK_EnumerateDataRow", TableNamed("STK_EnumerateDataRow"), new List<Param>
+                    {
+                        ParamOf("@Id", 0), ParamOf("@EId", Convert.ToInt32(Get(count, "Id"))), ParamOf("@ArtId", good.Key), ParamOf("@QuantityL1", 0.0),
+                        ParamOf("@QuantityL2", 0.0), ParamOf("@QuantityL3", 0.0), ParamOf("@RowNo", rowNo++), ParamOf("@OnSystem", good.Value),
+                    }, undo);
+                }
+            }
+            return CountsSet(new[] { count });
+        }
+
+        /// <summary>Per good of a stock that has a receipt there, the quantity on hand: its receipts less its confirmed issues.</summary>
+        Dictionary<int, double> OnHand(Dictionary<string, object> stock) =>
+            Movements(new List<Param> { ParamOf("@StockId", Get(stock, "Id")), ParamOf("@T3Id", Get(stock, "T3Id")) })
+                .Where(m => m.kind == "I" || m.serial > 0).GroupBy(m => Convert.ToInt32(Get(m.row, "GoodsId")))
+                .Where(g => g.Any(m => m.kind == "I")).ToDictionary(g => g.Key, g => g.Sum(m => m.kind == "I" ? m.quantity : -m.quantity));
+
+        /// <summary>The counts of a stock in a year, of one kind (during the year or at its end) unless kind is null.</summary>
+        IEnumerable<Dictionary<string, object>> Counts(object stockId, object yy, bool? during) =>
+            TableNamed("STK_EnumerateData")?.Rows.Where(c => SameId(Get(c, "StockId"), stockId) && SameId(Get(c, "YY"), yy)
+                && (during == null || (Get(c, "Typenumerate") is bool t && t) == during)) ?? Enumerable.Empty<Dictionary<string, object>>();
+
+        /// <summary>
+        /// The counts of stock @LevelId in year @Etc (EnumerateData.Load and the count list), of unit @T3Id unless it is
+        /// -100, of the kind @typenumerate when it is sent.
+        /// </summary>
+        [Procedure("usp_STK_LOAD_EnumerateData")]
+        ProcResult LoadEnumerateData(List<Param> ps, List<Action> undo)
+        {
+            long t3Id = Convert.ToInt64(Value(ps, "@T3Id") ?? -100);
+            return CountsSet(Counts(Value(ps, "@LevelId"), Value(ps, "@Etc"), Value(ps, "@typenumerate") as bool?)
+                .Where(c => t3Id == -100 || SameId(Get(c, "T3Id"), t3Id)));
+        }
+
+        /// <summary>
+        /// Counts with the columns EnumerateData reads: its stock's code and name, its round (LevelEnum, the last round
+        /// closed) and the dates of its rounds, 1900-01-01 (the database's date 0, the program's empty date) for a round
+        /// not reached.
+        /// </summary>
+        ProcResult CountsSet(IEnumerable<Dictionary<string, object>> counts)
+        {
+            var set = NewSet(("Id", typeof(int)), ("StockId", typeof(int)), ("YY", typeof(byte)), ("LastEnLevel", typeof(byte)), ("LevelEnum", typeof(int)),
+                ("Typenumerate", typeof(bool)), ("DateL1", typeof(DateTime)), ("DateL2", typeof(DateTime)), ("DateL3", typeof(DateTime)),
+                ("Stockcode", typeof(string)), ("Stockname", typeof(string)));
+            foreach (var c in counts)
+            {
+                var stock = RowById("STK_Stock", Get(c, "StockId"));
+                byte level = Convert.ToByte(Get(c, "LastEnLevel") ?? 0);
+                AddRow(set, Get(c, "Id"), Get(c, "StockId"), Convert.ToByte(Get(c, "YY")), level, (int)level, Get(c, "Typenumerate") ?? false,
+                    Get(c, "DateL1") ?? new DateTime(1900, 1, 1), Get(c, "DateL2") ?? new DateTime(1900, 1, 1), Get(c, "DateL3") ?? new DateTime(1900, 1, 1),
+                    Of(stock, "Code"), Of(stock, "Name"));
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// The sheet of count @ParentId (EnumerateDataRow.Load) by row number, with the columns the row reads: its count
+        /// (EDId), round (the count's LastEnLevel), unit (the stock's) and the quantity on hand when the count started.
+        /// </summary>
+        [Procedure("usp_STK_LOAD_EnumerateDataRow")]
+        ProcResult LoadEnumerateDataRow(List<Param> ps, List<Action> undo)
+        {
+            var count = RowById("STK_EnumerateData", Value(ps, "@ParentId"));
+            var set = NewSet(("Id", typeof(int)), ("EDId", typeof(int)), ("ArtId", typeof(int)), ("QuantityL1", typeof(double)), ("QuantityL2", typeof(double)),
+                ("QuantityL3", typeof(double)), ("RowNo", typeof(int)), ("OnSystem", typeof(double)), ("LastEnLevel", typeof(byte)), ("T3Id", typeof(int)));
+            foreach (var r in TableNamed("STK_EnumerateDataRow")?.Rows.Where(r => count != null && SameId(Get(r, "EId"), Get(count, "Id")))
+                .OrderBy(r => Convert.ToInt32(Get(r, "RowNo") ?? 0)) ?? Enumerable.Empty<Dictionary<string, object>>())
+            {
+                AddRow(set, Get(r, "Id"), Get(r, "EId"), Get(r, "ArtId"), Get(r, "QuantityL1"), Get(r, "QuantityL2"), Get(r, "QuantityL3"),
+                    Get(r, "RowNo"), Get(r, "OnSystem") ?? 0.0, Convert.ToByte(Get(count, "LastEnLevel") ?? 0), Of(RowById("STK_Stock", Get(count, "StockId")), "T3Id"));
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// Stagnant goods (StagnantAssets.Load): the goods of stock @StockId (below 1: of every stock of unit @T3Id) with some
+        /// on hand and no confirmed issue since @FromDate, by stock and code, with their measure, last receipt and last
+        /// issue (1900-01-01 and 0 when none).
+        /// </summary>
+        [Procedure("USP_STM_LOAD_StagnantAssets")]
+        ProcResult LoadStagnantAssets(List<Param> ps, List<Action> undo)
+        {
+            DateTime since = Convert.ToDateTime(Value(ps, "@FromDate"));
+            int stockId = Convert.ToInt32(Value(ps, "@StockId") ?? -1);
+            var set = NewSet(("RowNum", typeof(int)), ("AssetCode", typeof(long)), ("AssetCodeName", typeof(string)), ("UnitName", typeof(string)),
+                ("LastImportDate", typeof(DateTime)), ("LastImportId", typeof(int)), ("LastExportDate", typeof(DateTime)), ("LastExportId", typeof(int)), ("Remain", typeof(int)));
+            foreach (var stock in TableNamed("STK_Stock")?.Rows.Where(s => SameId(Get(s, "T3Id"), Value(ps, "@T3Id")) && (stockId < 1 || SameId(Get(s, "Id"), stockId)))
+                .ToList() ?? new List<Dictionary<string, object>>())
+            {
+                var moves = Movements(new List<Param> { ParamOf("@StockId", Get(stock, "Id")), ParamOf("@T3Id", Get(stock, "T3Id")) })
+                    .Where(m => m.kind == "I" || m.serial > 0).ToList();
+                foreach (var g in moves.GroupBy(m => Convert.ToInt32(Get(m.row, "GoodsId"))).Select(g => (good: RowById("STK_Goods", g.Key), moves: g.ToList()))
+                    .Where(g => g.good != null).OrderBy(g => Convert.ToString(Get(g.good, "Code"))))
+                {
+                    var lastIn = g.moves.Where(m => m.kind == "I").OrderBy(m => m.date).LastOrDefault();
+                    var lastOut = g.moves.Where(m => m.kind == "E").OrderBy(m => m.date).LastOrDefault();
+                    double remain = g.moves.Sum(m => m.kind == "I" ? m.quantity : -m.quantity);
+                    if (remain <= 0 || lastIn.header == null || lastOut.header != null && lastOut.date >= since)
+                    {
+                        continue;
+                    }
+                    AddRow(set, set.Rows.Count + 1, Convert.ToInt64(Get(g.good, "Code")), Get(g.good, "Name"),
+                        Of(RowById("STK_Measure", Get(g.good, "MeasureId")), "Name"), lastIn.date, Get(lastIn.header, "Id"),
+                        lastOut.header == null ? new DateTime(1900, 1, 1) : lastOut.date, lastOut.header == null ? 0 : Get(lastOut.header, "Id"), (int)remain);
+                }
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// The kardex of good @ArticleId in stock @StockId (ArticleRecycle.LoadRPTData), from its stored receipts and
+        /// confirmed issues as USP_STK_RPT_GoodsProcess takes them: first what was on hand before @FromDate (DataKind 0)
+        /// when anything was, then each receipt (IEKind 0) and issue (IEKind 1) from @FromDate until before @ToDate by date,
+        /// receipts first, with its document (Id, Serial, KindIndex, Date, its voucher DocId), quantity in (IRQ) or out (ERQ),
+        /// fee (@WithFee) and provider or receiver (ACC_T1). The documents keep no system date: @BySysDate reads their dates.
+        /// </summary>
+        [Procedure("usp_STK_RPT_ArticleRecycle")]
+        ProcResult RptArticleRecycle(List<Param> ps, List<Action> undo)
+        {
+            DateTime from = Convert.ToDateTime(Value(ps, "@FromDate")), to = Convert.ToDateTime(Value(ps, "@ToDate"));
+            bool withFee = Value(ps, "@WithFee") is bool f && f;
+            var stock = RowById("STK_Stock", Value(ps, "@StockId"));
+            var set = NewSet(("DataKind", typeof(bool)), ("IEKind", typeof(bool)), ("Id", typeof(long)), ("Serial", typeof(int)), ("KindIndex", typeof(byte)),
+                ("Date", typeof(DateTime)), ("SysDate", typeof(DateTime)), ("IRQ", typeof(double)), ("ERQ", typeof(double)), ("DocId", typeof(long)),
+                ("Fee", typeof(double)), ("CodeProvider", typeof(string)), ("NameProvider", typeof(string)));
+            if (stock == null)
+            {
+                return new ProcResult { Sets = { set } };
+            }
+            var moves = Movements(new List<Param> { ParamOf("@StockId", Get(stock, "Id")), ParamOf("@T3Id", Get(stock, "T3Id")), ParamOf("@GoodsId", Value(ps, "@ArticleId")) })
+                .Where(m => (m.kind == "I" || m.serial > 0) && m.date < to).ToList();
+            double before = moves.Where(m => m.date < from).Sum(m => m.kind == "I" ? m.quantity : -m.quantity);
+            if (before != 0)
+            {
+                AddRow(set, false, false, 0L, 0, (byte)0, from, from, Math.Max(before, 0), Math.Max(-before, 0), 0L, 0.0, null, null);
+            }
+            foreach (var m in moves.Where(m => m.date >= from).OrderBy(m => m.date).ThenBy(m => m.kind == "E"))
+            {
+                var party = RowById("ACC_T1", Get(m.header, m.kind == "I" ? "ProviderId" : "ReceiverId"));
+                AddRow(set, true, m.kind == "E", Convert.ToInt64(Get(m.header, "Id")), m.serial, Convert.ToByte(m.kindIndex ?? 0), m.date, m.date,
+                    m.kind == "I" ? m.quantity : 0, m.kind == "E" ? m.quantity : 0, HasVoucher(m.header) ? Convert.ToInt64(Get(m.header, "AccDocId")) : 0L,
+                    withFee ? Convert.ToDouble(Get(m.row, "Fee") ?? 0.0) : 0.0, Of(party, "Code"), Of(party, "Name"));
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// The receipt/issue list for printing (ImportExportListForPrint.LoadRPT; the database's text stands in 062's step
+        /// 2.0.6.3): with no @Etc, unit @T3Id's receipts (@isImport) or issues of Solar Hijri year @yy and month @mm and of the
+        /// month after, of kind @LevelId unless it is NULL or -100; with @Etc '000' and a year, that year's unconfirmed
+        /// receipts (serial 0), newest first. Each with its stock's code and name, its creator and its provider or receiver.
+        /// </summary>
+        [Procedure("USP_STK_Load_IorE_List")]
+        ProcResult LoadImportsOrExportsList(List<Param> ps, List<Action> undo)
+        {
+            string etc = Value(ps, "@Etc") == null ? null : Convert.ToString(Value(ps, "@Etc"));
+            bool issues = etc == null && !(Value(ps, "@isImport") is bool imp && imp);
+            Table headers = TableNamed(issues ? "STK_GoodsExport" : "STK_GoodsImport");
+            var set = NewSet(("id", typeof(int)), ("serial", typeof(int)), ("date", typeof(DateTime)), ("description", typeof(string)), ("creatorName", typeof(string)),
+                ("recieverOrProviderName", typeof(string)), ("recieverOrProviderCode", typeof(string)), ("kind", typeof(byte)), ("stokeName", typeof(string)),
+                ("stokeCode", typeof(string)), ("rptType", typeof(bool)));
+            if (headers == null || etc != null && !(etc.Length > 3 && etc.StartsWith("000")))
+            {
+                return new ProcResult { Sets = { set } };
+            }
+            var calendar = new System.Globalization.PersianCalendar();
+            int kind = Convert.ToInt32(Value(ps, "@LevelId") ?? -100);
+            (int, int) MonthOf(object date) => date is DateTime d ? (calendar.GetYear(d) % 100, calendar.GetMonth(d)) : (-1, -1);
+            var months = new List<(int, int)>();
+            if (etc == null)
+            {
+                int yy = Convert.ToInt32(Value(ps, "@yy")), mm = Convert.ToInt32(Value(ps, "@mm"));
+                months.Add((yy, mm));
+                months.Add(mm == 12 ? (yy + 1, 1) : (yy, mm + 1));
+            }
+            string dateColumn = issues ? "ExportDate" : "UserDate", kindColumn = issues ? "GoodsExportKindIndex" : "ImportKindIndex";
+            var found = headers.Rows.Where(h => SameId(Get(h, "T3Id"), Value(ps, "@T3Id")) && (kind == -100 || SameId(Get(h, kindColumn), kind))
+                && (etc == null ? months.Contains(MonthOf(Get(h, dateColumn))) : MonthOf(Get(h, dateColumn)).Item1 == int.Parse(etc.Substring(3)) && SerialOf(h) == 0));
+            foreach (var h in etc == null ? found : found.OrderByDescending(h => Get(h, dateColumn)))
+            {
+                var stock = RowById("STK_Stock", Get(h, "StockId"));
+                var creator = RowById("ORG_PERSONNEL", Get(h, "UserId"));
+                var party = RowById("ACC_T1", Get(h, issues ? "ReceiverId" : "ProviderId"));
+                AddRow(set, Convert.ToInt32(Get(h, "Id")), SerialOf(h), Get(h, dateColumn), Get(h, issues ? "Descript" : "Description"),
+                    creator == null ? null : (Of(creator, "FirstName") + " " + Of(creator, "LastName")).Trim(), Of(party, "Name"), Of(party, "Code"),
+                    Convert.ToByte(Get(h, kindColumn) ?? 0), Of(stock, "Name"), Of(stock, "Code"), issues);
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>The printed receipts (Import.LoadRPTImportData): receipt @Id, or with @Id -100 those @IdList names ("12,15"), a line per row.</summary>
+        [Procedure("USP_STK_Load_RPTImportById")]
+        ProcResult LoadRptImportById(List<Param> ps, List<Action> undo) => PrintedRows(ps, false);
+
+        /// <summary>The printed issues (Export.LoadRPTExportData): issue @Id, or with @Id -100 those @IdList names, a line per row.</summary>
+        [Procedure("USP_STK_Load_RPT_ExportById")]
+        ProcResult LoadRptExportById(List<Param> ps, List<Action> undo) => PrintedRows(ps, true);
+
+        /// <summary>
+        /// The lines of the receipts or issues asked, document by document, with the columns Import and Export read: the
+        /// document (id, serial, kind, date, description), its stock and provider or receiver, each row's good (code, name,
+        /// local code, measure), quantity and fee (a receipt's with its tax, toll and other costs as its total fee).
+        /// </summary>
+        ProcResult PrintedRows(List<Param> ps, bool issues)
+        {
+            var ids = Convert.ToInt64(Value(ps, "@Id") ?? -100) == -100
+                ? ((Value(ps, "@IdList") as string) ?? "").Split(',').Select(s => s.Trim()).Where(s => s.Length > 0).Select(long.Parse).ToList()
+                : new List<long> { Convert.ToInt64(Value(ps, "@Id")) };
+            string rowsTable = issues ? "STK_GoodsExportRows" : "STK_GoodsImportRows", idColumn = issues ? "GoodsExportId" : "GoodsImportId";
+            var set = NewSet(("id", typeof(int)), ("t3Id", typeof(int)), ("serial", typeof(int)), (issues ? "exportKind" : "improtKind", typeof(byte)),
+                ("date", typeof(DateTime)), (issues ? "exportDetail" : "importDetail", typeof(string)), ("rowDescription", typeof(string)), ("stockName", typeof(string)),
+                ("stockCode", typeof(string)), (issues ? "receiverName" : "providerName", typeof(string)), ("receiverCode", typeof(string)), ("goodsCode", typeof(string)),
+                ("goodsName", typeof(string)), ("articleLocalCode", typeof(string)), ("measureName", typeof(string)), (issues ? "quantity" : "receiverQuantity", typeof(double)),
+                ("fee", typeof(double)), ("totalFee", typeof(double)));
+            foreach (var h in ids.Select(id => RowById(issues ? "STK_GoodsExport" : "STK_GoodsImport", id)).Where(h => h != null))
+            {
+                var stock = RowById("STK_Stock", Get(h, "StockId"));
+                var party = RowById("ACC_T1", Get(h, issues ? "ReceiverId" : "ProviderId"));
+                foreach (var r in TableNamed(rowsTable)?.Rows.Where(r => SameId(Get(r, idColumn), Get(h, "Id"))).ToList() ?? new List<Dictionary<string, object>>())
+                {
+                    var good = RowById("STK_Goods", Get(r, "GoodsId"));
+                    double fee = Convert.ToDouble(Get(r, "Fee") ?? 0.0);
+                    AddRow(set, Convert.ToInt32(Get(h, "Id")), Get(h, "T3Id"), SerialOf(h), Convert.ToByte(Get(h, issues ? "GoodsExportKindIndex" : "ImportKindIndex") ?? 0),
+                        Get(h, issues ? "ExportDate" : "UserDate"), Get(h, issues ? "Descript" : "Description"), Get(r, issues ? "Descript" : "RowDescription"),
+                        Of(stock, "Name"), Of(stock, "Code"), Of(party, "Name"), Of(party, "Code"), Of(good, "Code"), Of(good, "Name"), Of(good, "LocalCode"),
+                        Of(RowById("STK_Measure", Of(good, "MeasureId")), "Name") ?? "عدد", Convert.ToDouble(Get(r, "Quantity") ?? 0.0), fee,
+                        fee + new[] { "tax", "toll", "EtcValue" }.Sum(c => Convert.ToDouble(Get(r, c) ?? 0.0)));
+                }
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>Adds a row to a result set, each value as its column's type (the TDS answer writes each as its column).</summary>
+        static void AddRow(ResultSet set, params object[] values) => set.Rows.Add(values.Select((v, i) => ConvertTo(v, set.Columns[i].Type)).ToArray());
+
         static ResultSet NewSet(params (string name, Type type)[] columns)
         {
             var set = new ResultSet();

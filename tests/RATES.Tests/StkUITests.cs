@@ -35,7 +35,7 @@ namespace RATES.Tests
     /// way from the unit manager's cartable to the stock manager's.
     /// </summary>
     [Collection("Data server")]
-    public class StkUITests : IDisposable
+    public partial class StkUITests : IDisposable
     {
         /// <summary>The windows a test shows, closed when it ends.</summary>
         static readonly List<Form> Shown = new List<Form>();

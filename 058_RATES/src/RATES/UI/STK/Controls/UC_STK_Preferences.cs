@@ -8,13 +8,13 @@ using RATES.BL.STK;
 
 namespace RATES.UI.STK.Controls
 {
-    /// <summary>تنظيمات كلي: the stock settings of the user's unit (tax percents, numbering methods, purchase limits), one editor each.</summary>
+    /// <summary>تنظيمات كلي: the stock settings of the user's unit (tax percent and account, numbering methods, purchase limits), one editor each.</summary>
     public class UC_STK_Preferences : TELVEVIO.UI.Controls.BaseControl
     {
         /// <summary>The members of Preferences edited, each with its caption.</summary>
         static readonly string[] Members =
         {
-            "ValueAddedTaxPercent", "درصد ماليات بر ارزش افزوده", "ValueAddedTollPercent", "درصد عوارض بر ارزش افزوده",
+            "ValueAddedTaxPercent", "درصد ماليات بر ارزش افزوده",
             "ImportSerializeMethod", "روش شماره گذاري رسيد", "ExportSerializeMethod", "روش شماره گذاري حواله",
             "LittlePurchaseLimit", "نصاب خريد جزئي", "MediumPurchaseLimit", "نصاب خريد متوسط", "BigPurchaseLimit", "نصاب خريد عمده",
             "MainPurchaseLimit", "نصاب خريد اصلي", "EnormousPurchaseLimit", "نصاب خريد كلان"
@@ -44,6 +44,7 @@ namespace RATES.UI.STK.Controls
             preferences = preferences ?? new Preferences { T3Id = t3Id };
             foreach (KeyValuePair<string, DevExpress.XtraEditors.TextEdit> editor in editors)
                 editor.Value.Text = Convert.ToString(typeof(Preferences).GetProperty(editor.Key).GetValue(preferences, null));
+            cdsTaxAcc.SelectedId = preferences.TaxAccCodeId;
         }
 
         void Save()
@@ -61,6 +62,7 @@ namespace RATES.UI.STK.Controls
                     throw new Exception("مقدار وارد شده پذيرفته نشد");
                 }
             }
+            preferences.TaxAccCodeId = Math.Max(0, cdsTaxAcc.SelectedId);
             if (!Preferences.Save(preferences, BELDEVAN.Client.IDofLogedUser))
                 throw new Exception("تغييري براي ذخيره نيست");
             CallObjectSaved();
@@ -92,6 +94,7 @@ namespace RATES.UI.STK.Controls
         {
             this.tblEditors = new System.Windows.Forms.TableLayoutPanel();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
+            this.cdsTaxAcc = new RATES.UI.ACC.Controls.ExtraCodeSelector();
             ((System.ComponentModel.ISupportInitialize)(this.pnlBase)).BeginInit();
             this.pnlBase.SuspendLayout();
             this.SuspendLayout();
@@ -110,11 +113,16 @@ namespace RATES.UI.STK.Controls
                 this.tblEditors.Controls.Add(new System.Windows.Forms.Label { Text = Members[i + 1], AutoSize = true }, 0, i / 2);
                 this.tblEditors.Controls.Add(editor, 1, i / 2);
             }
+            this.cdsTaxAcc.Name = "cdsTaxAcc";
+            this.cdsTaxAcc.LableText = "حساب ماليات بر ارزش افزوده";
+            this.cdsTaxAcc.Size = new System.Drawing.Size(300, 50);
+            this.tblEditors.Controls.Add(new System.Windows.Forms.Label { Text = "حساب ماليات بر ارزش افزوده", AutoSize = true }, 0, Members.Length / 2);
+            this.tblEditors.Controls.Add(this.cdsTaxAcc, 1, Members.Length / 2);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(87, 23);
             this.btnSave.Text = "ذخيره";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            this.tblEditors.Controls.Add(this.btnSave, 1, Members.Length / 2);
+            this.tblEditors.Controls.Add(this.btnSave, 1, Members.Length / 2 + 1);
             this.pnlBase.Controls.Add(this.tblEditors);
             this.pnlBase.Size = new System.Drawing.Size(520, 420);
             this.LableText = "تنظيمات كلي";
@@ -129,5 +137,6 @@ namespace RATES.UI.STK.Controls
 
         private System.Windows.Forms.TableLayoutPanel tblEditors;
         private DevExpress.XtraEditors.SimpleButton btnSave;
+        private RATES.UI.ACC.Controls.ExtraCodeSelector cdsTaxAcc;
     }
 }

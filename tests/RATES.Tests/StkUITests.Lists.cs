@@ -1,0 +1,256 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using RATES.BL.Acc;
+using RATES.BL.Helper;
+using RATES.BL.STK;
+using RATES.BL.STK.RPT;
+using RATES.UI.RPT.STK.Controls;
+using RATES.UI.STK.Controls;
+using RATES.UI.STK.Forms;
+using TORRITRA.UI.STM.Controls;
+using Stock = RATES.BL.STK.Stock;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// The stock screens written for the main form's menu and the lists and reports over the stored receipts and issues,
+    /// each created as the Goods and Services tab creates it: the vouchers of receipts, local codes, a count, stagnant
+    /// goods, the preferences, the kardex and the receipt/issue list with its prints.
+    /// </summary>
+    public partial class StkUITests
+    {
+        /// <summary>The id of an account of the starting chart, by its code.</summary>
+        static int Account(string code)
+        {
+            AccCode found = AccCode.LoadByCode(code);
+            if (found != null) return found.Id;
+            int parent = -100;
+            foreach (string c in new[] { code.Substring(0, 1), code.Substring(0, 2), code })
+            {
+                AccCode has = AccCode.LoadByCode(c);
+                if (has != null) { parent = has.Id; continue; }
+                var saved = RATES.DAL.Helper.DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
+                    new TELVEVIO.DATA.Types.SP_Parameter("@Id", TELVEVIO.DATA.Types.ParamType.Int, -1), new TELVEVIO.DATA.Types.SP_Parameter("@Code", TELVEVIO.DATA.Types.ParamType.NVarChar, c),
+                    new TELVEVIO.DATA.Types.SP_Parameter("@Name", TELVEVIO.DATA.Types.ParamType.NVarChar, "TEMP " + c),
+                    new TELVEVIO.DATA.Types.SP_Parameter("@Codelevel", TELVEVIO.DATA.Types.ParamType.TinyInt, AccCode.GetLengthLev(c.Length)),
+                    new TELVEVIO.DATA.Types.SP_Parameter("@ParentId", TELVEVIO.DATA.Types.ParamType.Int, parent));
+                parent = (int)saved.GetCurrent()["Id"].Value;
+            }
+            BL.Cache.CacheControl.ClearAllCachedData();
+            return parent;
+        }
+
+        /// <summary>A good (under its own group) whose asset and final-value accounts are the starting chart's, as the goods editor files them.</summary>
+        static Articles GoodWithAccounts(string code, string name)
+        {
+            Articles good = NewGood(code, name);
+            good.AssetAccCodeId = Account("1301");
+            good.EndValueAccCodeId = Account("8101");
+            return Articles.Save(good, 1, 1);
+        }
+
+        static void SelectRows<T>(ColumnView view, Func<T, bool> which)
+        {
+            view.ClearSelection();
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (which((T)view.GetRow(i)))
+                    view.SelectRow(i);
+        }
+
+        /// <summary>
+        /// Two receipts posted from the list of receipts without a voucher (the Finance tab's "رسيدهاي آماده ثبت سند") make
+        /// their vouchers, each found in the unit's voucher list with the receipt's value debited and credited, and leave
+        /// the list.
+        /// </summary>
+        [Fact]
+        public void Receipts_PostedFromTheListWithoutAVoucher_MakeTheirVouchers_AndLeaveTheList()
+        {
+            Stock stock = NewStock("25", "انبار آزمون سند");
+            Articles chair = GoodWithAccounts("2501", "صندلي آزمون"), desk = GoodWithAccounts("2502", "ميز آزمون");
+            Receive(stock, (chair, 2, 1500));
+            Receive(stock, (desk, 1, 4000));
+
+            var screen = OnForm(new UC_STK_ListOfImportWithoutDoc());
+            List<string> messages = Messages(screen);
+            List<GoodsImport> mine = screen.Imports.Where(i => i.StockId == stock.Id).ToList();
+            Assert.Equal(2, mine.Count);
+            SelectRows<GoodsImport>(Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvImports"), i => i.StockId == stock.Id);
+            Click(screen, "btnSendDoc");
+
+            Assert.Equal(new[] { "سند حسابداري 2 رسيد صادر شد" }, messages);
+            Assert.DoesNotContain(screen.Imports, i => i.StockId == stock.Id);
+            BL.Cache.CacheControl.Refresh();        // the APS's timed look at the lists the posting marked as changed
+            List<long> listed = DocListItem.LoadList(BELDEVAN.Client.LogedUserT3, BL.Acc.Enums.DocStateTypes.All, 2).Select(d => d.Id).ToList();
+            foreach (var (receipt, value) in new[] { (mine.Single(i => i.Rows().Single().GoodsId == chair.Id), 3000.0), (mine.Single(i => i.Rows().Single().GoodsId == desk.Id), 4000.0) })
+            {
+                Assert.Contains(receipt.AccDocId, listed);
+                List<AccDocRow> rows = AccDoc.LoadById(receipt.AccDocId).RowsLoaded;
+                Assert.Equal(new[] { (Account("1301"), value, 0.0), (Account("8101"), 0.0, value) }, rows.Select(r => (r.CodeId, r.NBed, r.NBes)));
+            }
+        }
+
+        /// <summary>A local code typed for a good of a group in "معرفي كد محلي كالا" and saved is read back on the good, by a new screen.</summary>
+        [Fact]
+        public void LocalCodes_SavedForAGroupsGoods_AreReadBackOnTheGoods()
+        {
+            Articles pencil = NewGood("2601", "مداد آزمون");
+            Articles group = Articles.FindById(pencil.ParentId, 1);
+
+            var screen = OnForm(new UC_STK_GoodsLocalCodes());
+            List<string> messages = Messages(screen);
+            Field<UC_STK_3LevelSelector>(screen, "uC_STK_3LevelSelector1").SelectedItem = group;
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvList");
+            Assert.Equal(new[] { pencil.Id }, Enumerable.Range(0, view.DataRowCount).Select(i => ((Articles)view.GetRow(i)).Id));
+            view.SetRowCellValue(0, "LocalCode", "م-۱");
+            Click(screen, "btnSave");
+            Assert.Equal(new[] { "كدهاي محلي ذخيره شد" }, messages);
+
+            var again = OnForm(new UC_STK_GoodsLocalCodes());
+            Field<UC_STK_3LevelSelector>(again, "uC_STK_3LevelSelector1").SelectedItem = group;
+            var read = (IEnumerable)Field<DevExpress.XtraGrid.Views.Grid.GridView>(again, "grvList").GridControl.DataSource;
+            Assert.Equal(new[] { ("2601", "م-۱") }, read.Cast<Articles>().Select(a => (a.Code, a.LocalCode)));
+        }
+
+        /// <summary>
+        /// A count started in "شمارش كالا" for a stock lists the goods received there with what is on hand; the quantities
+        /// typed are saved, come back on the count, and the count is listed in the list of counts.
+        /// </summary>
+        [Fact]
+        public void ACountOfAStock_ListsItsGoods_IsSaved_AndIsListed()
+        {
+            Stock stock = NewStock("27", "انبار آزمون شمارش");
+            Articles bolt = NewGood("2701", "پيچ آزمون"), nut = NewGood("2702", "مهره آزمون");
+            Receive(stock, (bolt, 6, 10), (nut, 4, 5));
+
+            var screen = OnForm(new UC_STK_EnumerateArticles(false));
+            List<string> messages = Messages(screen);
+            Field<UC_STKCMB>(screen, "cmbStock").SelectedStock = stock;
+            Click(screen, "btnStart");
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvList");
+            var rows = ((IEnumerable)view.GridControl.DataSource).Cast<EnumerateDataRow>().ToList();
+            Assert.Equal(new[] { ("2701", 6.0), ("2702", 4.0) }, rows.Select(r => (r.Code.ToString(), Field<double>(r, "onSystem"))));
+            view.SetRowCellValue(0, "QuantityL1", 5.0);
+            view.SetRowCellValue(1, "QuantityL1", 4.0);
+            Click(screen, "btnSave");
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, messages);
+
+            var reopened = OnForm(new UC_STK_EnumerateArticles(false));
+            Field<UC_STKCMB>(reopened, "cmbStock").SelectedStock = stock;
+            Click(reopened, "btnLoad");
+            var counted = ((IEnumerable)Field<DevExpress.XtraGrid.Views.Grid.GridView>(reopened, "grvList").GridControl.DataSource).Cast<EnumerateDataRow>();
+            Assert.Equal(new[] { 5.0, 4.0 }, counted.Select(r => r.QuantityL1));
+
+            var list = OnForm(new UC_STK_EnumerateArticlesList());
+            Field<UC_STKCMB>(list, "cmbStock").SelectedStock = stock;
+            Click(list, "btnLoad");
+            EnumerateData listed = Assert.Single((IEnumerable<EnumerateData>)Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList").GridControl.DataSource);
+            Assert.Equal(("27", "پردازش نشده"), (listed.Stockcode, listed.Stateenumerat));
+        }
+
+        /// <summary>
+        /// Stagnant goods ("کالاهاي راکد") of a stock up to today: a good received and never issued is listed with its
+        /// remainder; one issued today is not.
+        /// </summary>
+        [Fact]
+        public void StagnantGoods_ListTheGoodsReceivedAndNeverIssued()
+        {
+            Stock stock = NewStock("28", "انبار آزمون راكد");
+            Articles lamp = NewGood("2801", "لامپ آزمون"), fuse = NewGood("2802", "فيوز آزمون");
+            Receive(stock, (lamp, 3, 200), (fuse, 5, 50));
+            Assert.DoesNotContain(Confirm(Issue(stock, fuse, 2, Receiver()), true), m => m.Contains("موجودي"));
+
+            var screen = OnForm(new UC_STM_StagnantAssets());
+            Field<UC_STKCMB>(screen, "cmbStock").SelectedStock = stock;
+            Click(screen, "btnLoad");
+            var rows = (List<StagnantAssets>)Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvList").GridControl.DataSource;
+            Assert.Equal(new[] { (2801L, "لامپ آزمون", 3) }, rows.Select(r => (r.AssetCode, r.AssetCodeName, r.Remain)));
+        }
+
+        /// <summary>
+        /// The preferences ("تنظيمات كلي") saved with a tax percent, a purchase limit and the tax account, the business
+        /// layer's members, are shown when the screen is opened again.
+        /// </summary>
+        [Fact]
+        public void Preferences_Saved_AreShownOnReopening()
+        {
+            var screen = OnForm(new UC_STK_Preferences());
+            List<string> messages = Messages(screen);
+            Assert.Empty(screen.Controls.Find("txtValueAddedTollPercent", true));
+            screen.Controls.Find("txtValueAddedTaxPercent", true).Single().Text = "9";
+            screen.Controls.Find("txtBigPurchaseLimit", true).Single().Text = "250000000";
+            var account = Field<RATES.UI.ACC.Controls.ExtraCodeSelector>(screen, "cdsTaxAcc");
+            account.Controls.Find("btns", true).Single().Text = "2101";
+            Application.DoEvents();
+            Click(screen, "btnSave");
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved, "تنظيمات ذخيره شد" }, messages);
+            screen.FindForm().Dispose();
+
+            var reopened = OnForm(new UC_STK_Preferences());
+            Assert.Equal(("9", "250000000", "2101"), (reopened.Controls.Find("txtValueAddedTaxPercent", true).Single().Text,
+                reopened.Controls.Find("txtBigPurchaseLimit", true).Single().Text, Field<RATES.UI.ACC.Controls.ExtraCodeSelector>(reopened, "cdsTaxAcc").SelectedItem?.Code));
+        }
+
+        /// <summary>The kardex ("كاردكس كالا") of a good received (5) and issued (2) shows both lines with what remains after each.</summary>
+        [Fact]
+        public void Kardex_OfAGoodReceivedAndIssued_ShowsBothLinesAndTheRemainder()
+        {
+            Stock stock = NewStock("29", "انبار آزمون كاردكس");
+            Articles tape = NewGood("2901", "نوار آزمون");
+            Receive(stock, (tape, 5, 120));
+            Assert.DoesNotContain(Confirm(Issue(stock, tape, 2, Receiver()), true), m => m.Contains("موجودي"));
+
+            var screen = OnForm(new UC_ArticleRecycle(false));
+            Field<UC_STKCMB>(screen, "R_STKSelector").SelectedStock = stock;
+            Field<UC_STK_FullArticleSelector>(screen, "R_ArticleSeector").SelectedItem = tape;
+            Click(screen, "btnOK");
+            var rows = (List<ArticleRecycle>)Field<DevExpress.XtraGrid.GridControl>(screen, "grdData").DataSource;
+            Assert.Equal(new[] { ("رسيد", 5.0, 0.0, 5.0), ("حواله", 0.0, 2.0, 3.0) }, rows.Select(r => (r.IEKindName, r.IRQ, r.ERQ, r.Remain)));
+        }
+
+        /// <summary>
+        /// The receipt/issue list ("ليست رسيد /حواله") of the month lists a receipt and, on its issues tab, an issue of the
+        /// stock; each prints from it with its good.
+        /// </summary>
+        [Fact]
+        public void ReceiptAndIssueList_ListsAReceiptAndAnIssue_AndPrintsEach()
+        {
+            Stock stock = NewStock("30", "انبار آزمون فهرست");
+            Articles clip = NewGood("3001", "گيره آزمون");
+            Receive(stock, (clip, 8, 30));
+            int issue = Issue(stock, clip, 3, Receiver());
+            Grant("807,808,312");   // the lists of receipts and issues and their print, which the admin is not given
+            var owner = new TELVEVIO.UI.Forms.BaseForm();
+            Shown.Add(owner);
+            owner.Show();
+            BELDEVAN.Client.MainForm = owner;
+
+            var list = new frm_STK_I_E_List(frm_STK_I_E_List.FormType.Imports);
+            Shown.Add(list);
+            List<string> messages = Messages(list);
+            list.Show();
+            Application.DoEvents();
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+            foreach (var (tab, id) in new[] { ("tabImport", -1), ("tabExport", issue) })
+            {
+                var tabs = Field<DevExpress.XtraTab.XtraTabControl>(list, "tabFormType");
+                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(list, tab);
+                Application.DoEvents();
+                var mine = ((IEnumerable)view.GridControl.DataSource).Cast<ImportExportListForPrint>().Where(r => r.StokeCode == "30").ToList();
+                Assert.Equal(id < 0 ? "رسيد" : "حواله", Assert.Single(mine).RptTypeStr);
+                Assert.True(id < 0 || mine[0].Id == id);
+                SelectRows<ImportExportListForPrint>(view, r => r.StokeCode == "30");
+                List<string> page = null;
+                WithUser(() => Click(Field<BarItem>(list, "iPrint")), () => (page = ReadPreview()) != null);
+                Assert.Contains("گيره آزمون", page);
+            }
+            Assert.Empty(messages);
+        }
+    }
+}
