@@ -27,33 +27,13 @@ namespace RATES.Tests
     public partial class StkUITests
     {
         /// <summary>The id of an account of the starting chart, by its code.</summary>
-        static int Account(string code)
-        {
-            AccCode found = AccCode.LoadByCode(code);
-            if (found != null) return found.Id;
-            int parent = -100;
-            foreach (string c in new[] { code.Substring(0, 1), code.Substring(0, 2), code })
-            {
-                AccCode has = AccCode.LoadByCode(c);
-                if (has != null) { parent = has.Id; continue; }
-                var saved = RATES.DAL.Helper.DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                    new TELVEVIO.DATA.Types.SP_Parameter("@Id", TELVEVIO.DATA.Types.ParamType.Int, -1), new TELVEVIO.DATA.Types.SP_Parameter("@Code", TELVEVIO.DATA.Types.ParamType.NVarChar, c),
-                    new TELVEVIO.DATA.Types.SP_Parameter("@Name", TELVEVIO.DATA.Types.ParamType.NVarChar, "TEMP " + c),
-                    new TELVEVIO.DATA.Types.SP_Parameter("@Codelevel", TELVEVIO.DATA.Types.ParamType.TinyInt, AccCode.GetLengthLev(c.Length)),
-                    new TELVEVIO.DATA.Types.SP_Parameter("@ParentId", TELVEVIO.DATA.Types.ParamType.Int, parent));
-                parent = (int)saved.GetCurrent()["Id"].Value;
-            }
-            BL.Cache.CacheControl.ClearAllCachedData();
-            return parent;
-        }
+        static int Account(string code) => AccCode.LoadByCode(code).Id;
 
-        /// <summary>A good (under its own group) whose asset and final-value accounts are the starting chart's, as the goods editor files them.</summary>
-        static Articles GoodWithAccounts(string code, string name)
+        /// <summary>A good filed under a goods class of the starting data (its third level), as the goods editor files goods.</summary>
+        static Articles GoodOfClass(string classCode, string code, string name, int endValueAccount = 0)
         {
-            Articles good = NewGood(code, name);
-            good.AssetAccCodeId = Account("1301");
-            good.EndValueAccCodeId = Account("8101");
-            return Articles.Save(good, 1, 1);
+            Articles goodsClass = Articles.GetByCode(1, classCode);
+            return Articles.Save(new Articles(goodsClass) { Code = code, Name = name, EndValueAccCodeId = endValueAccount }, 1, 1);
         }
 
         static void SelectRows<T>(ColumnView view, Func<T, bool> which)
@@ -73,7 +53,8 @@ namespace RATES.Tests
         public void Receipts_PostedFromTheListWithoutAVoucher_MakeTheirVouchers_AndLeaveTheList()
         {
             Stock stock = NewStock("25", "انبار آزمون سند");
-            Articles chair = GoodWithAccounts("2501", "صندلي آزمون"), desk = GoodWithAccounts("2502", "ميز آزمون");
+            // Office furniture: its class's asset account (200101), and the consumables' expense account (800101) as its final value's.
+            Articles chair = GoodOfClass("2010101", "201010125", "صندلي آزمون", Account("800101")), desk = GoodOfClass("2010101", "201010126", "ميز آزمون", Account("800101"));
             Receive(stock, (chair, 2, 1500));
             Receive(stock, (desk, 1, 4000));
 
@@ -92,7 +73,7 @@ namespace RATES.Tests
             {
                 Assert.Contains(receipt.AccDocId, listed);
                 List<AccDocRow> rows = AccDoc.LoadById(receipt.AccDocId).RowsLoaded;
-                Assert.Equal(new[] { (Account("1301"), value, 0.0), (Account("8101"), 0.0, value) }, rows.Select(r => (r.CodeId, r.NBed, r.NBes)));
+                Assert.Equal(new[] { (Account("200101"), value, 0.0), (Account("800101"), 0.0, value) }, rows.Select(r => (r.CodeId, r.NBed, r.NBes)));
             }
         }
 
@@ -100,22 +81,21 @@ namespace RATES.Tests
         [Fact]
         public void LocalCodes_SavedForAGroupsGoods_AreReadBackOnTheGoods()
         {
-            Articles pencil = NewGood("2601", "مداد آزمون");
+            Articles pencil = GoodOfClass("1010101", "101010126", "مداد آزمون");
             Articles group = Articles.FindById(pencil.ParentId, 1);
 
             var screen = OnForm(new UC_STK_GoodsLocalCodes());
             List<string> messages = Messages(screen);
             Field<UC_STK_3LevelSelector>(screen, "uC_STK_3LevelSelector1").SelectedItem = group;
             var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvList");
-            Assert.Equal(new[] { pencil.Id }, Enumerable.Range(0, view.DataRowCount).Select(i => ((Articles)view.GetRow(i)).Id));
-            view.SetRowCellValue(0, "LocalCode", "م-۱");
+            view.SetRowCellValue(Enumerable.Range(0, view.DataRowCount).Single(i => ((Articles)view.GetRow(i)).Id == pencil.Id), "LocalCode", "م-۱");
             Click(screen, "btnSave");
-            Assert.Equal(new[] { "كدهاي محلي ذخيره شد" }, messages);
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved, "كدهاي محلي ذخيره شد" }, messages);
 
             var again = OnForm(new UC_STK_GoodsLocalCodes());
             Field<UC_STK_3LevelSelector>(again, "uC_STK_3LevelSelector1").SelectedItem = group;
             var read = (IEnumerable)Field<DevExpress.XtraGrid.Views.Grid.GridView>(again, "grvList").GridControl.DataSource;
-            Assert.Equal(new[] { ("2601", "م-۱") }, read.Cast<Articles>().Select(a => (a.Code, a.LocalCode)));
+            Assert.Equal("م-۱", read.Cast<Articles>().Single(a => a.Id == pencil.Id).LocalCode);
         }
 
         /// <summary>
@@ -186,14 +166,14 @@ namespace RATES.Tests
             screen.Controls.Find("txtValueAddedTaxPercent", true).Single().Text = "9";
             screen.Controls.Find("txtBigPurchaseLimit", true).Single().Text = "250000000";
             var account = Field<RATES.UI.ACC.Controls.ExtraCodeSelector>(screen, "cdsTaxAcc");
-            account.Controls.Find("btns", true).Single().Text = "2101";
+            account.Controls.Find("btns", true).Single().Text = "300101";
             Application.DoEvents();
             Click(screen, "btnSave");
             Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved, "تنظيمات ذخيره شد" }, messages);
             screen.FindForm().Dispose();
 
             var reopened = OnForm(new UC_STK_Preferences());
-            Assert.Equal(("9", "250000000", "2101"), (reopened.Controls.Find("txtValueAddedTaxPercent", true).Single().Text,
+            Assert.Equal(("9", "250000000", "300101"), (reopened.Controls.Find("txtValueAddedTaxPercent", true).Single().Text,
                 reopened.Controls.Find("txtBigPurchaseLimit", true).Single().Text, Field<RATES.UI.ACC.Controls.ExtraCodeSelector>(reopened, "cdsTaxAcc").SelectedItem?.Code));
         }
 
