@@ -276,13 +276,15 @@ namespace SqlServerStandIn
         static bool HasVoucher(Dictionary<string, object> receipt) => IsNumber(Get(receipt, "AccDocId")) && Convert.ToInt64(Get(receipt, "AccDocId")) > 0;
 
         /// <summary>
-        /// The voucher of receipt @Id (GoodsImport.SendDoc), saved as the voucher editor saves one (usp_ACC_Save_Doc,
-        /// ACC_DOC and ACC_DOCROW): a stock voucher of the receipt's unit and date in year @ActiveYear, a draft for the
-        /// accounting manager; per receipt row of some value (its quantity times its fee with tax, toll and other costs),
-        /// the goods' asset account (STK_Goods.AssetAccCode, else its group's) on the stock's detailed account is debited
-        /// and its final-value account (EndValueAccCode) on the provider's is credited, with the quantity. The receipt is
-        /// marked with the voucher (AccDocId); answers the voucher's id. A receipt with a voucher is refused, as
-        /// USP_STK_Save_ImportDocId refuses it, and so is a good without its accounts.
+        /// Posts receipt @Id (GoodsImport.SendDoc) on the voucher of the receipts of its unit and date in year @ActiveYear,
+        /// saved as the voucher editor saves one (usp_ACC_Save_Doc, ACC_DOC and ACC_DOCROW): a stock voucher, a draft for
+        /// the accounting manager, naming the receipts it holds as its external rows (ExtSPName, ExtSPintIds); it is made
+        /// by the first receipt posted and takes the others while it waits for the manager. Per receipt row of some value
+        /// (its quantity times its fee with tax, toll and other costs), the goods' asset account (STK_Goods.AssetAccCode,
+        /// else its group's) on the stock's detailed account is debited and its final-value account (EndValueAccCode) on
+        /// the provider's is credited, with the quantity. The receipt is marked with the voucher (AccDocId); answers the
+        /// voucher's id. A receipt with a voucher is refused, as USP_STK_Save_ImportDocId refuses it, and so is a good
+        /// without its accounts.
         /// </summary>
         [Procedure("USP_STK_SAVE_IMPORTDOC")]
         ProcResult SaveImportDoc(List<Param> ps, List<Action> undo)
@@ -318,16 +320,25 @@ namespace SqlServerStandIn
                 lines.Add((asset, Of(stock, "T1Id"), value, quantity, detail, true));
                 lines.Add((final, Get(receipt, "ProviderId"), value, quantity, detail, false));
             }
-            var header = new List<Param>
+            Table docs = TableNamed("ACC_DOC"), docRows = TableNamed("ACC_DOCROW");
+            DateTime date = Get(receipt, "UserDate") as DateTime? ?? DateTime.Now;
+            var open = docs?.Rows.FirstOrDefault(v => Same(Get(v, "ExtSPName"), "USP_STK_SAVE_IMPORTDOC") && SameId(Get(v, "T3Id"), Get(receipt, "T3Id"))
+                && SameId(Get(v, "Year"), Value(ps, "@ActiveYear")) && SameId(Get(v, "State"), VoucherForManager) && Get(v, "UserDate") is DateTime d && d.Date == date.Date);
+            object docId = Of(open, "Id");
+            if (open == null)
             {
-                ParamOf("@Id", 0L), ParamOf("@T3Id", Convert.ToInt32(Get(receipt, "T3Id"))), ParamOf("@DocType", StockVoucher),
-                ParamOf("@Detail", "سند رسيد " + SerialOf(receipt) + " انبار " + Of(stock, "Name") + " " + Get(receipt, "Description")),
-                ParamOf("@AuditorId", Convert.ToInt32(Value(ps, "@UserId"))), ParamOf("@State", VoucherForManager),
-                ParamOf("@Year", Convert.ToByte(Value(ps, "@ActiveYear"))), ParamOf("@UserDate", Get(receipt, "UserDate") ?? DateTime.Now),
-            };
-            object docId = Get(SaveDoc(header, undo).Row, "Id");
-            Table docRows = TableNamed("ACC_DOCROW");
-            int rowNo = 1;
+                docId = Get(SaveDoc(new List<Param>
+                {
+                    ParamOf("@Id", 0L), ParamOf("@T3Id", Convert.ToInt32(Get(receipt, "T3Id"))), ParamOf("@DocType", StockVoucher), ParamOf("@Detail", "سند رسيدهاي انبار"),
+                    ParamOf("@AuditorId", Convert.ToInt32(Value(ps, "@UserId"))), ParamOf("@State", VoucherForManager), ParamOf("@ExtSPName", "USP_STK_SAVE_IMPORTDOC"),
+                    ParamOf("@ExtSPintIds", Convert.ToString(Get(receipt, "Id"))), ParamOf("@Year", Convert.ToByte(Value(ps, "@ActiveYear"))), ParamOf("@UserDate", date),
+                }, undo).Row, "Id");
+            }
+            else
+            {
+                Save("ACC_DOC", docs, new List<Param> { ParamOf("@Id", docId), ParamOf("@ExtSPintIds", Get(open, "ExtSPintIds") + "," + Get(receipt, "Id")) }, undo);
+            }
+            int rowNo = 1 + (docRows?.Rows.Where(r => SameId(Get(r, "DId"), docId)).Select(r => Convert.ToInt32(Get(r, "RowNo") ?? 0)).DefaultIfEmpty(0).Max() ?? 0);
             foreach (var line in lines.OrderBy(l => !l.debit))
             {
                 var row = new List<Param>

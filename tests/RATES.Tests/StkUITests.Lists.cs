@@ -46,11 +46,11 @@ namespace RATES.Tests
 
         /// <summary>
         /// Two receipts posted from the list of receipts without a voucher (the Finance tab's "رسيدهاي آماده ثبت سند") make
-        /// their vouchers, each found in the unit's voucher list with the receipt's value debited and credited, and leave
-        /// the list.
+        /// one voucher, found in the unit's voucher list with each receipt's value debited to the goods' asset account and
+        /// credited to their final-value account, and leave the list.
         /// </summary>
         [Fact]
-        public void Receipts_PostedFromTheListWithoutAVoucher_MakeTheirVouchers_AndLeaveTheList()
+        public void TwoReceipts_PostedFromTheListWithoutAVoucher_MakeOneVoucher_AndLeaveTheList()
         {
             Stock stock = NewStock("25", "انبار آزمون سند");
             // Office furniture: its class's asset account (200101), and the consumables' expense account (800101) as its final value's.
@@ -67,14 +67,11 @@ namespace RATES.Tests
 
             Assert.Equal(new[] { "سند حسابداري 2 رسيد صادر شد" }, messages);
             Assert.DoesNotContain(screen.Imports, i => i.StockId == stock.Id);
+            long voucher = Assert.Single(mine.Select(i => i.AccDocId).Distinct());
             BL.Cache.CacheControl.Refresh();        // the APS's timed look at the lists the posting marked as changed
-            List<long> listed = DocListItem.LoadList(BELDEVAN.Client.LogedUserT3, BL.Acc.Enums.DocStateTypes.All, 2).Select(d => d.Id).ToList();
-            foreach (var (receipt, value) in new[] { (mine.Single(i => i.Rows().Single().GoodsId == chair.Id), 3000.0), (mine.Single(i => i.Rows().Single().GoodsId == desk.Id), 4000.0) })
-            {
-                Assert.Contains(receipt.AccDocId, listed);
-                List<AccDocRow> rows = AccDoc.LoadById(receipt.AccDocId).RowsLoaded;
-                Assert.Equal(new[] { (Account("200101"), value, 0.0), (Account("800101"), 0.0, value) }, rows.Select(r => (r.CodeId, r.NBed, r.NBes)));
-            }
+            Assert.Contains(voucher, DocListItem.LoadList(BELDEVAN.Client.LogedUserT3, BL.Acc.Enums.DocStateTypes.All, 2).Select(d => d.Id));
+            Assert.Equal(new[] { (Account("200101"), 3000.0, 0.0), (Account("800101"), 0.0, 3000.0), (Account("200101"), 4000.0, 0.0), (Account("800101"), 0.0, 4000.0) },
+                AccDoc.LoadById(voucher).RowsLoaded.Select(r => (r.CodeId, r.NBed, r.NBes)));
         }
 
         /// <summary>A local code typed for a good of a group in "معرفي كد محلي كالا" and saved is read back on the good, by a new screen.</summary>
