@@ -394,12 +394,9 @@ namespace SqlServerStandIn
                 AddRow(set, Convert.ToInt32(t3Id));
                 return new ProcResult { Sets = { set }, RowCount = 1 };
             }
-            Table goods = TableNamed("STK_Goods");
-            if (RowById("STK_Goods", id) == null)
-            {
-                return new ProcResult();
-            }
-            return Save("STK_Goods", goods, new List<Param> { ParamOf("@Id", Get(RowById("STK_Goods", id), "Id")), new Param { Name = "@LocalCode", Type = typeof(string), Value = Value(ps, "@LocalCode") } }, undo);
+            var good = RowById("STK_Goods", id);
+            return good == null ? new ProcResult() : Save("STK_Goods", TableNamed("STK_Goods"),
+                new List<Param> { ParamOf("@Id", Get(good, "Id")), new Param { Name = "@LocalCode", Type = typeof(string), Value = Value(ps, "@LocalCode") } }, undo);
         }
 
         /// <summary>
