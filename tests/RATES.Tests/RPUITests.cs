@@ -153,6 +153,7 @@ namespace RATES.Tests
                     new SP_Parameter("@HT1", ParamType.Bit, code == "510101"), new SP_Parameter("@HasCheck", ParamType.Bit, code == "510101"));
                 ids[code] = (int)saved.GetCurrent()["Id"].Value;
             }
+            RATES.BL.Cache.CacheControl.Refresh();     // the APS's timed look at the chart the saves marked as changed
             return true;
         });
 
