@@ -10,7 +10,6 @@ using RATES.BL.RP;
 using RATES.BL.RP.Enums;
 using RATES.UI.RP.Controls;
 using RATES.UI.RP.Forms;
-using RATES.DAL.Helper;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraEditors;
@@ -138,35 +137,19 @@ namespace RATES.Tests
             Assert.DoesNotContain(CheckBook.LoadAllForBank(BELDEVAN.Client.LogedUserT3Id, bankId), b => b.FromSerial == 4010);
             screen.TopLevelControl.Dispose();
         }
-        /// <summary>The accounts a voucher paying by cheque uses (an account with cheques, a bank as its detailed account), as an install has them.</summary>
-        static readonly Lazy<bool> ChequeAccounts = new Lazy<bool>(() =>
-        {
-            var ids = new Dictionary<string, int>();
-            foreach (string code in new[] { "5", "51", "5101", "510101", "510102" })
-            {
-                string parent = code.Length == 1 ? null : AccCode.LevelLength.Where(l => l < code.Length).Select(l => code.Substring(0, l)).Last();
-                DataContainer saved = DALCaller.DoExecute(10301, "usp_ACC_Save_ACCCodesFull",
-                    new SP_Parameter("@Id", ParamType.Int, -1), new SP_Parameter("@Code", ParamType.NVarChar, code),
-                    new SP_Parameter("@Name", ParamType.NVarChar, "حساب " + code),
-                    new SP_Parameter("@Codelevel", ParamType.TinyInt, AccCode.GetLengthLev(code.Length)),
-                    new SP_Parameter("@ParentId", ParamType.Int, parent == null ? -100 : ids[parent]),
-                    new SP_Parameter("@HT1", ParamType.Bit, code == "510101"), new SP_Parameter("@HasCheck", ParamType.Bit, code == "510101"));
-                ids[code] = (int)saved.GetCurrent()["Id"].Value;
-            }
-            RATES.BL.Cache.CacheControl.Refresh();     // the APS's timed look at the chart the saves marked as changed
-            return true;
-        });
 
-        /// <summary>A voucher whose credit row pays 1200000 from the bank by cheque (a cash credit).</summary>
+        /// <summary>
+        /// A voucher whose credit row pays 1200000 from the bank by cheque (the install's bank account 100101, which takes
+        /// the bank as its detailed account and cheques, a cash credit).
+        /// </summary>
         static AccDoc VoucherPayingByCheque(int bankId)
         {
-            Assert.True(ChequeAccounts.Value);
             var doc = new AccDoc { Detail = "پرداخت با چک" };
             AccDocRow cost = doc.GetNewAddedRow();
-            cost.ACCCode = AccCode.LoadByCode("510102");
+            cost.ACCCode = AccCode.LoadByCode("800101");
             cost.NBed = 1200000;
             AccDocRow bank = doc.GetNewAddedRow();
-            bank.ACCCode = AccCode.LoadByCode("510101");
+            bank.ACCCode = AccCode.LoadByCode("100101");
             bank.T1Id = bankId;
             bank.NBes = 1200000;
             Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, ActiveYear));
@@ -236,7 +219,7 @@ namespace RATES.Tests
         public void AssignCheckToDocRow_GivesTheRowTheBanksFirstUnusedCheque_AndMarksItUsed()
         {
             int bankId = T1.Save(new T1 { Code = "10202", Name = "بانک صادرات", T3Id = BELDEVAN.Client.LogedUserT3Id }, BELDEVAN.Client.IDofLogedUser);
-            var book = new CheckBook(BELDEVAN.Client.LogedUserT3Id, bankId) { FromSerial = 6001, PagesCount = 2, CpsId = ChequeLayout().Id };
+            var book = new CheckBook(BELDEVAN.Client.LogedUserT3Id, bankId) { FromSerial = 6001, PagesCount = 2, CpsId = CheckPicAndSets.GetAllIds(BELDEVAN.Client.LogedUserT3Id).First() };
             Assert.True(book.Save(BELDEVAN.Client.IDofLogedUser));
             UC_AssignCheckToDocRow screen = OnScreen(new UC_AssignCheckToDocRow(VoucherPayingByCheque(bankId)), out Said said);
             said.Answer = q => q.Contains("به درستي صادر شده") ? DialogResult.Yes : DialogResult.No;
