@@ -29,12 +29,9 @@ namespace RATES.Tests
         /// <summary>The id of an account of the starting chart, by its code.</summary>
         static int Account(string code) => AccCode.LoadByCode(code).Id;
 
-        /// <summary>A good filed under a goods class of the starting data (its third level), as the goods editor files goods.</summary>
-        static Articles GoodOfClass(string classCode, string code, string name, int endValueAccount = 0)
-        {
-            Articles goodsClass = Articles.GetByCode(1, classCode);
-            return Articles.Save(new Articles(goodsClass) { Code = code, Name = name, EndValueAccCodeId = endValueAccount }, 1, 1);
-        }
+        /// <summary>A good of the install's office furniture class (its asset account 200101), filed with the consumables' expense account (800101) as its final value's.</summary>
+        static Articles Furniture(string code, string name) =>
+            Articles.Save(new Articles(GoodsClass("2010101")) { Code = code, Name = name, EndValueAccCodeId = Account("800101") }, 1, 1);
 
         static void SelectRows<T>(ColumnView view, Func<T, bool> which)
         {
@@ -52,21 +49,21 @@ namespace RATES.Tests
         [Fact]
         public void TwoReceipts_PostedFromTheListWithoutAVoucher_MakeOneVoucher_AndLeaveTheList()
         {
-            Stock stock = NewStock("25", "انبار آزمون سند");
-            // Office furniture: its class's asset account (200101), and the consumables' expense account (800101) as its final value's.
-            Articles chair = GoodOfClass("2010101", "201010125", "صندلي آزمون", Account("800101")), desk = GoodOfClass("2010101", "201010126", "ميز آزمون", Account("800101"));
+            Stock stock = CentralStock();
+            Articles chair = Furniture("2501", "صندلي آزمون"), desk = Furniture("2502", "ميز آزمون");
             Receive(stock, (chair, 2, 1500));
             Receive(stock, (desk, 1, 4000));
 
             var screen = OnForm(new UC_STK_ListOfImportWithoutDoc());
             List<string> messages = Messages(screen);
-            List<GoodsImport> mine = screen.Imports.Where(i => i.StockId == stock.Id).ToList();
+            Func<GoodsImport, bool> ours = i => i.Rows().Any(r => r.GoodsId == chair.Id || r.GoodsId == desk.Id);
+            List<GoodsImport> mine = screen.Imports.Where(ours).ToList();
             Assert.Equal(2, mine.Count);
-            SelectRows<GoodsImport>(Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvImports"), i => i.StockId == stock.Id);
+            SelectRows(Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvImports"), ours);
             Click(screen, "btnSendDoc");
 
             Assert.Equal(new[] { "سند حسابداري 2 رسيد صادر شد" }, messages);
-            Assert.DoesNotContain(screen.Imports, i => i.StockId == stock.Id);
+            Assert.DoesNotContain(screen.Imports, i => ours(i));
             long voucher = Assert.Single(mine.Select(i => i.AccDocId).Distinct());
             BL.Cache.CacheControl.Refresh();        // the APS's timed look at the lists the posting marked as changed
             Assert.Contains(voucher, DocListItem.LoadList(BELDEVAN.Client.LogedUserT3, BL.Acc.Enums.DocStateTypes.All, 2).Select(d => d.Id));
@@ -78,7 +75,7 @@ namespace RATES.Tests
         [Fact]
         public void LocalCodes_SavedForAGroupsGoods_AreReadBackOnTheGoods()
         {
-            Articles pencil = GoodOfClass("1010101", "101010126", "مداد آزمون");
+            Articles pencil = NewGood("2601", "مداد آزمون");
             Articles group = Articles.FindById(pencil.ParentId, 1);
 
             var screen = OnForm(new UC_STK_GoodsLocalCodes());
@@ -102,7 +99,7 @@ namespace RATES.Tests
         [Fact]
         public void ACountOfAStock_ListsItsGoods_IsSaved_AndIsListed()
         {
-            Stock stock = NewStock("27", "انبار آزمون شمارش");
+            Stock stock = CentralStock();
             Articles bolt = NewGood("2701", "پيچ آزمون"), nut = NewGood("2702", "مهره آزمون");
             Receive(stock, (bolt, 6, 10), (nut, 4, 5));
 
@@ -112,9 +109,9 @@ namespace RATES.Tests
             Click(screen, "btnStart");
             var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvList");
             var rows = ((IEnumerable)view.GridControl.DataSource).Cast<EnumerateDataRow>().ToList();
-            Assert.Equal(new[] { ("2701", 6.0), ("2702", 4.0) }, rows.Select(r => (r.Code.ToString(), Field<double>(r, "onSystem"))));
-            view.SetRowCellValue(0, "QuantityL1", 5.0);
-            view.SetRowCellValue(1, "QuantityL1", 4.0);
+            Assert.Equal(new[] { ("2701", 6.0), ("2702", 4.0) }, rows.Where(r => r.GoodId == bolt.Id || r.GoodId == nut.Id).Select(r => (r.Code.ToString(), Field<double>(r, "onSystem"))));
+            view.SetRowCellValue(rows.FindIndex(r => r.GoodId == bolt.Id), "QuantityL1", 5.0);
+            view.SetRowCellValue(rows.FindIndex(r => r.GoodId == nut.Id), "QuantityL1", 4.0);
             Click(screen, "btnSave");
             Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, messages);
 
@@ -122,13 +119,13 @@ namespace RATES.Tests
             Field<UC_STKCMB>(reopened, "cmbStock").SelectedStock = stock;
             Click(reopened, "btnLoad");
             var counted = ((IEnumerable)Field<DevExpress.XtraGrid.Views.Grid.GridView>(reopened, "grvList").GridControl.DataSource).Cast<EnumerateDataRow>();
-            Assert.Equal(new[] { 5.0, 4.0 }, counted.Select(r => r.QuantityL1));
+            Assert.Equal(new[] { 5.0, 4.0 }, new[] { bolt, nut }.Select(g => counted.Single(r => r.GoodId == g.Id).QuantityL1));
 
             var list = OnForm(new UC_STK_EnumerateArticlesList());
             Field<UC_STKCMB>(list, "cmbStock").SelectedStock = stock;
             Click(list, "btnLoad");
             EnumerateData listed = Assert.Single((IEnumerable<EnumerateData>)Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList").GridControl.DataSource);
-            Assert.Equal(("27", "پردازش نشده"), (listed.Stockcode, listed.Stateenumerat));
+            Assert.Equal(("10", "پردازش نشده"), (listed.Stockcode, listed.Stateenumerat));
         }
 
         /// <summary>
@@ -138,7 +135,7 @@ namespace RATES.Tests
         [Fact]
         public void StagnantGoods_ListTheGoodsReceivedAndNeverIssued()
         {
-            Stock stock = NewStock("28", "انبار آزمون راكد");
+            Stock stock = CentralStock();
             Articles lamp = NewGood("2801", "لامپ آزمون"), fuse = NewGood("2802", "فيوز آزمون");
             Receive(stock, (lamp, 3, 200), (fuse, 5, 50));
             Assert.DoesNotContain(Confirm(Issue(stock, fuse, 2, Receiver()), true), m => m.Contains("موجودي"));
@@ -147,7 +144,7 @@ namespace RATES.Tests
             Field<UC_STKCMB>(screen, "cmbStock").SelectedStock = stock;
             Click(screen, "btnLoad");
             var rows = (List<StagnantAssets>)Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvList").GridControl.DataSource;
-            Assert.Equal(new[] { (2801L, "لامپ آزمون", 3) }, rows.Select(r => (r.AssetCode, r.AssetCodeName, r.Remain)));
+            Assert.Equal(new[] { (2801L, "لامپ آزمون", 3) }, rows.Where(r => r.AssetCode == 2801 || r.AssetCode == 2802).Select(r => (r.AssetCode, r.AssetCodeName, r.Remain)));
         }
 
         /// <summary>
@@ -178,7 +175,7 @@ namespace RATES.Tests
         [Fact]
         public void Kardex_OfAGoodReceivedAndIssued_ShowsBothLinesAndTheRemainder()
         {
-            Stock stock = NewStock("29", "انبار آزمون كاردكس");
+            Stock stock = CentralStock();
             Articles tape = NewGood("2901", "نوار آزمون");
             Receive(stock, (tape, 5, 120));
             Assert.DoesNotContain(Confirm(Issue(stock, tape, 2, Receiver()), true), m => m.Contains("موجودي"));
@@ -198,7 +195,7 @@ namespace RATES.Tests
         [Fact]
         public void ReceiptAndIssueList_ListsAReceiptAndAnIssue_AndPrintsEach()
         {
-            Stock stock = NewStock("30", "انبار آزمون فهرست");
+            Stock stock = CentralStock();
             Articles clip = NewGood("3001", "گيره آزمون");
             Receive(stock, (clip, 8, 30));
             int issue = Issue(stock, clip, 3, Receiver());
@@ -214,15 +211,15 @@ namespace RATES.Tests
             list.Show();
             Application.DoEvents();
             var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
-            foreach (var (tab, id) in new[] { ("tabImport", -1), ("tabExport", issue) })
+            // The receipt just saved is the stock's newest; the issue is known by its id.
+            foreach (var (tab, kind) in new[] { ("tabImport", "رسيد"), ("tabExport", "حواله") })
             {
-                var tabs = Field<DevExpress.XtraTab.XtraTabControl>(list, "tabFormType");
-                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(list, tab);
+                Field<DevExpress.XtraTab.XtraTabControl>(list, "tabFormType").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(list, tab);
                 Application.DoEvents();
-                var mine = ((IEnumerable)view.GridControl.DataSource).Cast<ImportExportListForPrint>().Where(r => r.StokeCode == "30").ToList();
-                Assert.Equal(id < 0 ? "رسيد" : "حواله", Assert.Single(mine).RptTypeStr);
-                Assert.True(id < 0 || mine[0].Id == id);
-                SelectRows<ImportExportListForPrint>(view, r => r.StokeCode == "30");
+                var rows = ((IEnumerable)view.GridControl.DataSource).Cast<ImportExportListForPrint>().Where(r => r.StokeCode == stock.Code).ToList();
+                ImportExportListForPrint mine = kind == "رسيد" ? rows.OrderBy(r => r.Id).Last() : rows.Single(r => r.Id == issue);
+                Assert.Equal(kind, mine.RptTypeStr);
+                SelectRows<ImportExportListForPrint>(view, r => r == mine);
                 List<string> page = null;
                 WithUser(() => Click(Field<BarItem>(list, "iPrint")), () => (page = ReadPreview()) != null);
                 Assert.Contains("گيره آزمون", page);
