@@ -28,9 +28,9 @@ namespace RATES.Tests
         /// <summary>The id of an account of the starting chart, by its code.</summary>
         static int Account(string code) => AccCode.LoadByCode(code).Id;
 
-        /// <summary>A good of the install's office furniture class (its asset account 200101), filed with the consumables' expense account (800101) as its final value's.</summary>
+        /// <summary>A good of the install's office furniture class, which gives it its asset account 200101 and final-value account 300101.</summary>
         static Articles Furniture(string code, string name) =>
-            Articles.Save(new Articles(GoodsClass("2010101")) { Code = code, Name = name, EndValueAccCodeId = Account("800101") }, 1, 1);
+            Articles.Save(new Articles(GoodsClass("2010101")) { Code = code, Name = name }, 1, 1);
 
         static void SelectRows<T>(ColumnView view, Func<T, bool> which)
         {
@@ -66,7 +66,7 @@ namespace RATES.Tests
             long voucher = Assert.Single(mine.Select(i => i.AccDocId).Distinct());
             BL.Cache.CacheControl.Refresh();        // the APS's timed look at the lists the posting marked as changed
             Assert.Contains(voucher, DocListItem.LoadList(BELDEVAN.Client.LogedUserT3, BL.Acc.Enums.DocStateTypes.All, 2).Select(d => d.Id));
-            Assert.Equal(new[] { (Account("200101"), 3000.0, 0.0), (Account("800101"), 0.0, 3000.0), (Account("200101"), 4000.0, 0.0), (Account("800101"), 0.0, 4000.0) },
+            Assert.Equal(new[] { (Account("200101"), 3000.0, 0.0), (Account("300101"), 0.0, 3000.0), (Account("200101"), 4000.0, 0.0), (Account("300101"), 0.0, 4000.0) },
                 AccDoc.LoadById(voucher).RowsLoaded.Select(r => (r.CodeId, r.NBed, r.NBes)));
         }
 
