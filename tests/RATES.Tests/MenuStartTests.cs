@@ -124,12 +124,14 @@ namespace RATES.Tests
             }
         }
 
-        /// <summary>A click on a side button of a button editor, as the mouse gives it.</summary>
+        /// <summary>A click on a side button of a button editor, as the mouse gives it (pressed, then clicked).</summary>
         static void Press(ButtonEdit editor, DevExpress.XtraEditors.Controls.EditorButton button)
         {
             var faces = (Dictionary<Control, DevExpress.XtraEditors.Controls.EditorButton>)typeof(ButtonEdit)
                 .GetField("buttonOf", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(faces.Single(f => f.Value == button).Key, new object[] { EventArgs.Empty });
+            Control face = faces.Single(f => f.Value == button).Key;
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(face, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(face, new object[] { EventArgs.Empty });
         }
 
         /// <summary>
@@ -185,7 +187,7 @@ namespace RATES.Tests
         /// <summary>
         /// A bank account made as a new user makes one: the bank, a detailed account in the starting banks' folder
         /// (code 1-...), then its settings in the bank editor; a voucher on the starting bank and income accounts then
-        /// takes it as the bank row's detailed account.
+        /// takes it as the bank row's detailed account, picked in the row's picker from the banks' folder.
         /// </summary>
         [Fact]
         public void BankAccount_MadeInTheDetailedAccountAndBankEditors_TakesAVoucherOnTheStartingAccounts()
@@ -218,7 +220,24 @@ namespace RATES.Tests
             List<string> said = StkUITests.Messages(voucher);
             AccUITests.Named<TextEdit>(voucher, "D_TxtDocDetail").Text = "واريز شروع";
             AccUITests.EnterRow(voucher, "100101", 9100, true);
-            AccUITests.Named<UC_ACC_CC_OR_T1_Selector>(voucher, "ccT1Selector").SelectedT1 = bank;
+            // the row's tree button opens the detailed-account picker on the starting root: the banks' folder opened under it
+            Func<bool> pick = () =>
+            {
+                var picker = Shown<RATES.UI.ACC.Forms.frmACCT1Selector>();
+                var folders = picker == null ? null : StkUITests.Field<RATES.UI.Controls.UC_FolderDataSelector>(picker, "uC_FolderDataSelector1");
+                TreeView tree = folders == null ? null : StkUITests.Field<TreeView>(StkUITests.Field<RATES.UI.Controls.FolderBrowser>(folders, "folderBrowser1"), "trvFolders");
+                TreeNode banks = tree?.SelectedNode?.Nodes.Cast<TreeNode>().SingleOrDefault(n => n.Text == "بانک‌ها");
+                if (banks == null) return false;
+                tree.SelectedNode.Expand();
+                tree.SelectedNode = banks;
+                var list = StkUITests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(folders, "grvData");
+                list.FocusedRowHandle = list.GetRowHandle(((List<T1>)list.GridControl.DataSource).FindIndex(t => t.Id == bank.Id));
+                StkUITests.Click(folders, "btnSelect");
+                return true;
+            };
+            var detailed = AccUITests.Named<ButtonEdit>(AccUITests.Named<ExtraT1Selector>(voucher, "t1Selector"), "btns");
+            StkUITests.WithUser(() => Press(detailed, detailed.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>()
+                .Single(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)), pick);
             AccUITests.ClickBarItem(voucher, "رديف جديد");
             AccUITests.EnterRow(voucher, "600101", 9100, false);
             AccUITests.ClickBarItem(voucher, "ذخيره");

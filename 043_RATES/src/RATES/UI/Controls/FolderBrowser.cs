@@ -367,12 +367,14 @@ namespace RATES.UI.Controls
                     newNode.ToolTipText = dat.Name;
                     childs.Add(newNode);
                 }
-                // Raised while appendigMode is still set, so a handler that selects one of the new
-                // folders starts no load of its own.
-                OnFoldareAppended(data);
             }
             catch (Exception ex) { CallSendError(String.Format("FB5244Ln331:{0}{1}", Environment.NewLine, ex.Message)); }
             finally { StopWaitCu(); appendigMode = false; }
+            // Raised for the first level only, once appendigMode is cleared: a folder a handler selects loads its
+            // children as a user's choice does. Under AfterSelect, its reselect would undo the handler's choice and
+            // start the selection over without end.
+            if (parent == null)
+                OnFoldareAppended(data);
         }
 
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
