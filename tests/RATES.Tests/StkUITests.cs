@@ -20,6 +20,7 @@ using TORRITRA.BL.STM;
 using TORRITRA.UI.STM.Controls;
 using TORRITRA.UI.STM.Forms;
 using Stock = RATES.BL.STK.Stock;
+using PurchaseOrder = TORRITRA.BL.STM.PurchaseOrder;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Forms;
@@ -448,26 +449,41 @@ namespace RATES.Tests
             Assert.Contains(page, t => t.Contains("درخواست كننده: Sima req52"));
         }
 
-        /// <summary>Plays the user on the description dialog the stock manager's issue and order open: its text kept, OK.</summary>
+        /// <summary>Plays the user on the description dialog the stock manager's issue and order and the purchase receipt open: its text kept, OK.</summary>
         static bool Describe()
         {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmDescription && f.Visible);
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => (f is frmDescription || f is frmDescriptionDirect) && f.Visible);
             if (dialog == null) return false;
             Click(dialog, "simpleButton_2");
             return true;
         }
 
+        /// <summary>Plays the user on a list of purchase orders (frmOrderList): the order focused, OK.</summary>
+        static Func<bool> PickOrder(int order) => () =>
+        {
+            Form list = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmOrderList && f.Visible);
+            var view = list == null ? null : Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList");
+            if (!(view?.GridControl.DataSource is List<PurchaseOrder> listed) || !listed.Exists(o => o.Id == order)) return false;
+            view.FocusedRowHandle = view.GetRowHandle(listed.FindIndex(o => o.Id == order));
+            list.DialogResult = DialogResult.OK;
+            return true;
+        };
+
         /// <summary>
-        /// A request for 2 of a good the stock has none of, confirmed by the unit manager, is ordered on the stock manager's
-        /// screen: the purchase request saved there is listed in the purchase-order cartable, which the menu opens for every
-        /// stock.
+        /// A request for 2 of a good and 3 of another, both of which the stock has none of, confirmed by the unit manager,
+        /// is ordered on the stock manager's screen: the purchase request saved there is listed in the purchase-order
+        /// cartable, which the menu opens for every stock. Its rows ordered (a regular order of the first, a direct-delivery
+        /// one of the second, as the purchase-order screens save them) are received in the purchase-receipt screen opened
+        /// from the menu's list of the stock's orders: two receipts of the stock, the direct one confirmed at save and the
+        /// other waiting for the stock, both listed in the month's receipts, raise its stock on hand, and the request's rows
+        /// read them as received.
         /// </summary>
         [Fact]
-        public void PurchaseRequest_OrderedOnTheStockManagersScreen_IsListedInThePurchaseOrderCartable()
+        public void PurchaseRequest_OrderedOnTheStockManagersScreen_IsListedInThePurchaseOrderCartable_AndReceivedIntoTheStock()
         {
             Stock stock = CentralStock();
-            Articles desk = NewGood("2501", "ميز آزمون");
-            int id = Request(stock, (desk, 2));
+            Articles desk = NewGood("2501", "ميز آزمون"), chair = NewGood("2502", "صندلي آزمون");
+            int id = Request(stock, (desk, 2), (chair, 3));
             ConfirmAsUnitManager(id, stock);
 
             var screen = new UC_STM_RequestStockManager(Cartable(ArticleRequest.enumCratableType.StockManager).Single(r => r.Id == id));
@@ -490,6 +506,42 @@ namespace RATES.Tests
                 return true;
             });
             Assert.Equal(order, picked?.Id);
+
+            // No screen of the tree makes purchase orders (047's order buttons have no rows to order): the orders are saved
+            // through their BL as those screens save them, of the purchase request's rows.
+            var rows = picked.Rows();
+            int regular = PurchaseOrder.Save(new PurchaseOrder(1) { Description = "سفارش آزمون" }, 1, rows.Single(r => r.ArticleId == desk.Id).Id.ToString()).Id;
+            int direct = PurchaseOrder.Save(new PurchaseOrder(0) { Description = "سفارش مستقيم آزمون" }, 1, rows.Single(r => r.ArticleId == chair.Id).Id.ToString()).Id;
+            PurchaseOrder first = null;
+            WithUser(() => first = frmOrderList.getList(), () =>
+            {
+                // The stock is asked for where the user keeps more than one.
+                if (Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frm_STK_StockSelector && f.Visible) is frm_STK_StockSelector picker)
+                {
+                    picker.SelectedStock = stock;
+                    Click(picker, "btnSelect");
+                }
+                return PickOrder(regular)();
+            });
+            var receipt = new UC_STM_PurchaseImport(first);
+            messages = Messages(receipt);
+            OnForm(receipt);
+            WithUser(() => Click(receipt, "btnAdd"), PickOrder(direct));
+            WithUser(() => Click(receipt, "btnImport"), Describe);
+            string received = messages.SingleOrDefault(m => m.StartsWith("رسيد‌هاي خريد با شناسه‌هاي "));
+            Assert.True(received != null, string.Join(" | ", messages));
+            int[] receipts = received.Split(' ').Where(w => w.All(char.IsDigit) && w.Length > 0).Select(int.Parse).ToArray();
+
+            Assert.Equal(new[] { 2.0, 3.0 }, GoodsQuantity.GetGoodsQuantityByStockId(stock.Id, 1, DateTime.Now.AddYears(1), new DateTime(2000, 1, 1))
+                .Where(q => q.GoodsId == desk.Id || q.GoodsId == chair.Id).OrderBy(q => q.GoodsId == chair.Id).Select(q => q.Remainder));
+            Grant("808");   // the list of receipts
+            var list = new frm_STK_I_E_List(frm_STK_I_E_List.FormType.Imports);
+            Shown.Add(list);
+            list.Show();
+            Application.DoEvents();
+            var listed = ((IEnumerable)Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1").GridControl.DataSource).Cast<ImportExportListForPrint>();
+            Assert.Equal(new[] { (stock.Code, false), (stock.Code, true) }, receipts.Select(r => listed.Single(l => l.Id == r)).Select(l => (l.StokeCode, l.Serial > 0)));
+            Assert.Equal(new[] { (2.0, 0.0, 2.0), (3.0, 0.0, 3.0) }, ArticleRequest.getById(id, 1).Rows(1).Select(r => (r.Inventory, r.PurchaseWithoutImportQuantity, r.ImportQuantity)));
         }
 
         /// <summary>
