@@ -14,19 +14,53 @@ namespace SqlServerStandIn
         [Procedure("usp_CRDT_Save_T2Base")]
         ProcResult SaveT2Base(List<Param> ps, List<Action> undo) => Save("CRDT_T2BASELIST", TableNamed("CRDT_T2BASELIST"), ps, undo);
 
-        /// <summary>The parts of unit @T3Id of level @LevelId (the cache's -100 for either: any).</summary>
+        /// <summary>
+        /// The parts of unit @T3Id of level @LevelId (the cache's -100 for either: any). A part of no unit (T3Id 0: the
+        /// credit-source screen gives a source none) is one of every unit's.
+        /// </summary>
         [Procedure("usp_CRDT_Load_T2BaseList")]
-        ProcResult LoadT2BaseList(List<Param> ps, List<Action> undo) =>
-            Load(TableNamed("CRDT_T2BASELIST"), ps.Concat(new[] { new Param { Name = "@Level", Type = typeof(long), Value = Value(ps, "@LevelId") } }).ToList());
+        ProcResult LoadT2BaseList(List<Param> ps, List<Action> undo)
+        {
+            Table parts = TableNamed("CRDT_T2BASELIST");
+            if (parts == null) return new ProcResult();
+            object unit = Value(ps, "@T3Id");
+            var found = Matching(parts, ps.Where(p => !string.Equals(p.Column, "T3Id", StringComparison.OrdinalIgnoreCase))
+                    .Concat(new[] { new Param { Name = "@Level", Type = typeof(long), Value = Value(ps, "@LevelId") } }).ToList())
+                .Where(r => !IsNumber(unit) || Convert.ToInt64(unit) == -100 || !IsNumber(Get(r, "T3Id")) || Convert.ToInt64(Get(r, "T3Id")) < 1
+                    || Convert.ToInt64(Get(r, "T3Id")) == Convert.ToInt64(unit)).ToList();
+            return new ProcResult { Sets = { parts.Select(found) }, RowCount = found.Count };
+        }
 
         /// <summary>
-        /// A credit document's rows, one call a row (@Id -1) into the table of its form; the closing call (@Id -600)
+        /// Credit sources (CreditSource, the screen UC_CRDT_T2M_CRSC) are the level-0 parts of credit codes: saved into,
+        /// and deleted from, the parts' one table, so that a source is listed as a source and offered as a code's source.
+        /// </summary>
+        [Procedure("usp_CRDT_Save_T2CreditSource")]
+        ProcResult SaveT2CreditSource(List<Param> ps, List<Action> undo) => Save("CRDT_T2BASELIST", TableNamed("CRDT_T2BASELIST"), ps, undo);
+
+        [Procedure("usp_CRDT_Load_T2CreditSourceList")]
+        ProcResult LoadT2CreditSourceList(List<Param> ps, List<Action> undo) => LoadT2BaseList(ps, undo);
+
+        [Procedure("usp_CRDT_Del_T2CreditSource")]
+        ProcResult DelT2CreditSource(List<Param> ps, List<Action> undo) =>
+            Delete(TableNamed("CRDT_T2BASELIST"), ps.Where(p => string.Equals(p.Column, "Id", StringComparison.OrdinalIgnoreCase)).ToList(), undo);
+
+        /// <summary>
+        /// A credit document's rows, one call a row (@Id -1) into the table of its form; a document's first row (@Serial 0)
+        /// gets the next number of its unit, year and form, which its other rows are sent with. The closing call (@Id -600)
         /// stores nothing and answers the document's last row.
         /// </summary>
         ProcResult SaveCreditRow(string table, List<Param> ps, List<Action> undo)
         {
             if (Convert.ToInt64(Value(ps, "@Id")) != -600)
             {
+                if (!IsNumber(Value(ps, "@Serial")) || Convert.ToInt64(Value(ps, "@Serial")) < 1)
+                {
+                    long highest = TableNamed(table)?.Rows.Where(r => Same(Get(r, "T3Id"), Value(ps, "@T3Id")) && Same(Get(r, "Year"), Value(ps, "@Year")))
+                        .Select(r => Get(r, "Serial")).Where(IsNumber).Select(Convert.ToInt64).DefaultIfEmpty(0).Max() ?? 0;
+                    ps = ps.Select(p => string.Equals(p.Column, "Serial", StringComparison.OrdinalIgnoreCase)
+                        ? new Param { Name = p.Name, Type = p.Type, Value = highest + 1 } : p).ToList();
+                }
                 return Save(table, TableNamed(table), ps, undo);
             }
             var keys = ps.Where(p => new[] { "T3Id", "T2Id", "RowNo", "Serial" }.Contains(p.Column, StringComparer.OrdinalIgnoreCase)).ToList();
@@ -57,13 +91,50 @@ namespace SqlServerStandIn
         ProcResult SaveIndecisiveUsingCredit(List<Param> ps, List<Action> undo) => SaveCreditRow("CRDT_INDECISIVEUSINGCREDIT", ps, undo);
 
         /// <summary>
+        /// A credit provision's header (UsingCredit.Save) into CRDT_USINGCREDIT, as the database's procedure (update step
+        /// 2.0.5.9): a new one (@Id below 0) is dated now and gets the next number of its unit and year (@YY); a saved one
+        /// keeps its number and creation date. Creator and editor ids below 1 are kept as none. Answers Id, Serial,
+        /// UserDate and CreateDate. (The database also keeps the date within the unit's fiscal year, ACC_YEARS, which
+        /// the stand-in does not hold.)
+        /// </summary>
+        [Procedure("usp_CRDT_Save_UsingCredit")]
+        ProcResult SaveUsingCredit(List<Param> ps, List<Action> undo)
+        {
+            Table docs = TableNamed("CRDT_USINGCREDIT");
+            var values = ps.Select(p => (string.Equals(p.Column, "CreatorId", StringComparison.OrdinalIgnoreCase) || string.Equals(p.Column, "EditorId", StringComparison.OrdinalIgnoreCase))
+                && IsNumber(p.Value) && Convert.ToInt64(p.Value) < 1 ? new Param { Name = p.Name, Type = p.Type } : p).ToList();
+            DateTime now = DateTime.Now;
+            var stamps = new List<string> { "@ConfirmDate", "@EditDate" };
+            if (Convert.ToInt64(Value(ps, "@Id")) < 0)
+            {
+                stamps.Add("@CreateDate");
+                int last = docs?.Rows.Where(r => Same(Get(r, "T3Id"), Value(ps, "@T3Id")) && Same(Get(r, "YY"), Value(ps, "@YY")))
+                    .Select(r => Get(r, "Serial")).Where(IsNumber).Select(Convert.ToInt32).DefaultIfEmpty(0).Max() ?? 0;
+                values.Add(new Param { Name = "@Serial", Type = typeof(int), Value = last + 1 });
+            }
+            values.AddRange(stamps.Select(n => new Param { Name = n, Type = typeof(DateTime), Value = now }));
+            ProcResult saved = Save("CRDT_USINGCREDIT", docs, values, undo);
+            var answer = NewSet(("Id", typeof(long)), ("Serial", typeof(int)), ("UserDate", typeof(DateTime)), ("CreateDate", typeof(DateTime)));
+            answer.Rows.Add(answer.Columns.Select(c => ConvertTo(Get(saved.Row, c.Name), c.Type)).ToArray());
+            saved.Sets[0] = answer;
+            return saved;
+        }
+
+        /// <summary>
+        /// A credit provision's rows (UsingCredit.Save, after its header): each row into CRDT_USINGCREDITROW; the calls
+        /// that open and close the rows (@Id -500, -600) store nothing.
+        /// </summary>
+        [Procedure("usp_CRDT_Save_UsingCreditRow")]
+        ProcResult SaveUsingCreditRow(List<Param> ps, List<Action> undo) =>
+            new[] { -500L, -600L }.Contains(Convert.ToInt64(Value(ps, "@Id"))) ? new ProcResult()
+                : Save("CRDT_USINGCREDITROW", TableNamed("CRDT_USINGCREDITROW"), ps, undo);
+
+        /// <summary>
         /// The credit balance of unit @UT3Id: the balance rows stored as such (CRDT_CREDITBALANCE, by the one-table rule),
-        /// then the balance of the unit's stored credit documents: agreements give the approved credit, credit
-        /// provisions the assigned credit, final consumptions the used credit; a debit row adds its value and a credit
-        /// row takes it off. Document rows are summed by the levels chosen (@NT2M source, @NT2R row, @NT2B programme,
-        /// @NT2RH notifier, @NT2F chapter, @NT2AZ from-place; @NT2D the period), each titled as the report's rows are
-        /// ("منبع: 11 - عمومي $L$..."), and limited to the codes given in @T2M ... @T2AZ. A credit code's parts are read
-        /// from CRDT_T2 (T2.Save) and CRDT_T2BASELIST.
+        /// then the balance of the unit's credit documents (CreditEntries). Document rows are summed by the levels chosen
+        /// (@NT2M source, @NT2R row, @NT2B programme, @NT2RH notifier, @NT2F chapter, @NT2AZ from-place; @NT2D the period),
+        /// each titled as the report's rows are ("منبع: 11 - عمومي $L$..."), and limited to the codes given in @T2M ...
+        /// @T2AZ (CreditCodeFits).
         /// </summary>
         [Procedure("usp_CRDT_RPT_CreditBalance")]
         ProcResult CreditBalance(List<Param> ps, List<Action> undo)
@@ -80,47 +151,172 @@ namespace SqlServerStandIn
                     balance.Columns.Add(new Column { Name = name, Type = type });
                 }
             }
-            Table codes = TableNamed("CRDT_T2"), parts = TableNamed("CRDT_T2BASELIST");
-            // A part's code and name by its id; the chapter is a letter of the credit code itself.
+            string[] labels = { "منبع", "رديف", "برنامه", "رديف متمركز", "فصل", "از محل" };
+            var sums = new Dictionary<string, Dictionary<string, object>>();
+            foreach (var entry in CreditEntries(Value(ps, "@UT3Id")))
+            {
+                string[][] levels = CreditCodeParts(entry.code);
+                string period = (Get(entry.code, "T2DCode") as string ?? "").Trim();
+                if (!CreditCodeFits(ps, levels, period))
+                {
+                    continue;
+                }
+                string title = string.Concat(labels.Select((l, i) => Value(ps, LevelFlags[i]) is bool on && on ? $"{l}: {levels[i][0]} - {levels[i][1]} $L$" : ""));
+                string byPeriod = Value(ps, "@NT2D") is bool d && d ? period : "";
+                if (!sums.TryGetValue(title + "|" + byPeriod, out var sum))
+                {
+                    sums[title + "|" + byPeriod] = sum = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
+                    {
+                        ["Title"] = title, ["T3OrGCode"] = "", ["T2DCode"] = byPeriod, ["MonyTypeId"] = (short)1, ["MonyRatio"] = 1.0,
+                        ["ApprovedCredit"] = 0.0, ["AssignedCredit"] = 0.0, ["PureUsedCredit"] = 0.0,
+                    };
+                }
+                sum[entry.column] = (double)sum[entry.column] + entry.value;
+            }
+            rows.AddRange(sums.Values);
+            return new ProcResult { Sets = { balance.Select(rows) }, RowCount = rows.Count };
+        }
+
+        /// <summary>The level flags and code filters of the credit reports, in the order of CreditCodeParts.</summary>
+        static readonly string[] LevelFlags = { "@NT2M", "@NT2R", "@NT2B", "@NT2RH", "@NT2F", "@NT2AZ" };
+        static readonly string[] LevelFilters = { "@T2M", "@T2R", "@T2B", "@T2RH", "@T2F", "@T2AZ" };
+
+        /// <summary>
+        /// The rows of unit @UT3Id's credit documents, as the credit reports count them: an agreement's rows give the approved
+        /// credit, an allocation's the assigned credit, a final consumption's the used credit, and so does a provision's
+        /// (usp_CRDT_Save_UsingCredit, its rows in CRDT_USINGCREDITROW: its voucher debits account 912001, the pure used
+        /// credit of AccCode.CodeIs_PureUsedCredit, usp_CRDT_Save_UsingCreditDoc). A debit row adds its value; a credit row
+        /// or a reversed provision row takes it off. Each comes with its credit code (CRDT_T2) and its document: kind, id,
+        /// number, date and description.
+        /// </summary>
+        IEnumerable<(string column, Dictionary<string, object> code, double value, string kind, object docId, object docNo, object date, string detail)>
+            CreditEntries(object t3Id)
+        {
+            Table codes = TableNamed("CRDT_T2");
+            Dictionary<string, object> Code(object id) =>
+                codes?.Rows.FirstOrDefault(c => Same(Get(c, "Id"), id)) ?? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            double Amount(Dictionary<string, object> row) => IsNumber(Get(row, "Value")) ? Convert.ToDouble(Get(row, "Value")) : 0;
+            var none = Enumerable.Empty<Dictionary<string, object>>();
+            foreach (var (table, column) in new[] { ("CRDT_AGREEMENT", "ApprovedCredit"), ("CRDT_ALLOCATION", "AssignedCredit"), ("CRDT_CONSUMERCREDIT", "PureUsedCredit") })
+            {
+                foreach (var row in TableNamed(table)?.Rows.Where(r => Same(Get(r, "T3Id"), t3Id)) ?? none)
+                {
+                    yield return (column, Code(Get(row, "T2Id")), Get(row, "IsBed") is bool bed && bed ? Amount(row) : -Amount(row),
+                        table, Get(row, "Id"), Get(row, "Serial"), Get(row, "UserDate"), Get(row, "Detail") as string);
+                }
+            }
+            Table provisionRows = TableNamed("CRDT_USINGCREDITROW");
+            foreach (var doc in TableNamed("CRDT_USINGCREDIT")?.Rows.Where(r => Same(Get(r, "T3Id"), t3Id)) ?? none)
+            {
+                foreach (var row in provisionRows?.Rows.Where(r => Same(Get(r, "ParentId"), Get(doc, "Id"))) ?? none)
+                {
+                    yield return ("PureUsedCredit", Code(Get(row, "T2Id")), Get(row, "IsReverse") is bool back && back ? -Amount(row) : Amount(row),
+                        "CRDT_USINGCREDIT", Get(doc, "Id"), Get(doc, "Serial"), Get(doc, "UserDate"), Get(doc, "Detail") as string);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A credit code's parts as {code, name}: source, row, programme, notifier (read from CRDT_T2BASELIST by the code's
+        /// ids), chapter (a letter of the code itself) and from-place.
+        /// </summary>
+        string[][] CreditCodeParts(Dictionary<string, object> code)
+        {
+            Table parts = TableNamed("CRDT_T2BASELIST");
             string[] Part(object id)
             {
                 var part = parts?.Rows.FirstOrDefault(r => IsNumber(id) && Same(Get(r, "Id"), Convert.ToInt32(id))) ?? new Dictionary<string, object>();
                 return new[] { (Get(part, "Code") as string ?? "").Trim(), (Get(part, "Name") as string ?? "").Trim() };
             }
-            string[] labels = { "منبع", "رديف", "برنامه", "رديف متمركز", "فصل", "از محل" };
-            string[] flags = { "@NT2M", "@NT2R", "@NT2B", "@NT2RH", "@NT2F", "@NT2AZ" };
-            string[] filters = { "@T2M", "@T2R", "@T2B", "@T2RH", "@T2F", "@T2AZ" };
-            var sums = new Dictionary<string, Dictionary<string, object>>();
-            foreach (var (table, column) in new[] { ("CRDT_AGREEMENT", "ApprovedCredit"), ("CRDT_ALLOCATION", "AssignedCredit"), ("CRDT_CONSUMERCREDIT", "PureUsedCredit") })
+            return new[] { Part(Get(code, "T2MId")), Part(Get(code, "T2RId")), Part(Get(code, "T2BId")), Part(Get(code, "T2RHId")),
+                new[] { (Get(code, "T2FCode") as string ?? " ").Trim().PadRight(1), "" }, Part(Get(code, "T2AZId")) };
+        }
+
+        /// <summary>Whether a credit code's parts and period are those asked: @T2D the period, @T2M ... @T2AZ the parts' codes (empty: any).</summary>
+        static bool CreditCodeFits(List<Param> ps, string[][] levels, string period)
+        {
+            string Filter(string name) => (Value(ps, name) as string ?? "").Trim();
+            return (Filter("@T2D").Length == 0 || Filter("@T2D") == period)
+                && LevelFilters.Select((f, i) => Filter(f).Length == 0 || Filter(f) == levels[i][0].Trim()).All(fits => fits);
+        }
+
+        /// <summary>
+        /// The credit book's lines (CreditBookCreator.Load): the lines stored as such (CRDT_REMAINCREDIT, by the one-table
+        /// rule), then one line per credit document of unit @UT3Id dated from @FDate to before @TDate (a null date: open)
+        /// and per credit code of the levels chosen (@NT2M ..., @NT2D, as in the balance), in date order: the document's
+        /// id, number, date and description and the credits it gives (CreditEntries), and with @ISSETAD the unit's code
+        /// @T3SendecCode as DT3Code, as the database's text has it (update step 2.0.6.0). The codes are limited as in the
+        /// balance and the numbers to @FDocNo ... @TDocNo (above 0); a credit document has no detailed account, cost
+        /// centre, project or other unit, so a filter on one (@T1Code, @CCCode, ...) leaves its lines out. The year is not
+        /// filtered on: a document's date places it.
+        /// </summary>
+        [Procedure("usp_CRDT_RPT_RemainCredit")]
+        ProcResult RemainCredit(List<Param> ps, List<Action> undo) => CreditBook("CRDT_REMAINCREDIT", ps, true);
+
+        /// <summary>The credit book's opening lines: as usp_CRDT_RPT_RemainCredit over its period (the book's start as @TDate), one line per credit code.</summary>
+        [Procedure("usp_CRDT_RPT_RemainCreditLSTData")]
+        ProcResult RemainCreditBefore(List<Param> ps, List<Action> undo) => CreditBook("CRDT_REMAINCREDITLSTDATA", ps, false);
+
+        ProcResult CreditBook(string storedTable, List<Param> ps, bool byDocument)
+        {
+            Table stored = TableNamed(storedTable);
+            var book = new Table { Columns = stored?.Columns.ToList() ?? new List<Column>() };
+            var lines = stored == null ? new List<Dictionary<string, object>>() : Matching(stored, ps).ToList();
+            string[] levelNames = { "T2M", "T2R", "T2B", "T2RH", "T2F", "T2AZ" };
+            var columns = new List<(string, Type)> { ("DocId", typeof(long)), ("DocNo", typeof(int)), ("DocDate", typeof(DateTime)), ("Detail", typeof(string)),
+                ("DT3Code", typeof(string)), ("ApprovedCredit", typeof(double)), ("AssignedCredit", typeof(double)), ("PureUsedCredit", typeof(double)), ("T2DCode", typeof(string)) };
+            columns.AddRange(levelNames.SelectMany(n => new[] { (n + "Code", typeof(string)), (n + "Name", typeof(string)) }));
+            foreach (var (name, type) in columns.Where(c => book.Column(c.Item1) == null))
             {
-                foreach (var row in TableNamed(table)?.Rows.Where(r => Same(Get(r, "T3Id"), Value(ps, "@UT3Id"))) ?? Enumerable.Empty<Dictionary<string, object>>())
-                {
-                    var code = codes?.Rows.FirstOrDefault(c => Same(Get(c, "Id"), Get(row, "T2Id"))) ?? new Dictionary<string, object>();
-                    string period = (Get(code, "T2DCode") as string ?? "").Trim();
-                    var levels = new[] { Part(Get(code, "T2MId")), Part(Get(code, "T2RId")), Part(Get(code, "T2BId")), Part(Get(code, "T2RHId")),
-                        new[] { (Get(code, "T2FCode") as string ?? " ").Trim().PadRight(1), "" }, Part(Get(code, "T2AZId")) };
-                    string periodFilter = (Value(ps, "@T2D") as string ?? "").Trim();
-                    if ((periodFilter.Length > 0 && periodFilter != period)
-                        || filters.Where((f, i) => (Value(ps, f) as string ?? "").Trim().Length > 0 && (Value(ps, f) as string).Trim() != levels[i][0].Trim()).Any())
-                    {
-                        continue;
-                    }
-                    string title = string.Concat(labels.Select((l, i) => Value(ps, flags[i]) is bool on && on ? $"{l}: {levels[i][0]} - {levels[i][1]} $L$" : ""));
-                    string byPeriod = Value(ps, "@NT2D") is bool d && d ? period : "";
-                    if (!sums.TryGetValue(title + "|" + byPeriod, out var sum))
-                    {
-                        sums[title + "|" + byPeriod] = sum = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
-                        {
-                            ["Title"] = title, ["T3OrGCode"] = "", ["T2DCode"] = byPeriod, ["MonyTypeId"] = (short)1, ["MonyRatio"] = 1.0,
-                            ["ApprovedCredit"] = 0.0, ["AssignedCredit"] = 0.0, ["PureUsedCredit"] = 0.0,
-                        };
-                    }
-                    double value = IsNumber(Get(row, "Value")) ? Convert.ToDouble(Get(row, "Value")) : 0;
-                    sum[column] = (double)sum[column] + (Get(row, "IsBed") is bool bed && bed ? value : -value);
-                }
+                book.Columns.Add(new Column { Name = name, Type = type });
             }
-            rows.AddRange(sums.Values);
-            return new ProcResult { Sets = { balance.Select(rows) }, RowCount = rows.Count };
+            bool Flag(string name) => Value(ps, name) is bool on && on;
+            long Number(object v) => IsNumber(v) ? Convert.ToInt64(v) : 0;
+            string[] notOnDocuments = { "@T1Code", "@T1Name", "@DocOrgT3Code", "@DocOrgT3Name", "@CCCode", "@CCName", "@CCGroupCode", "@CCGroupName",
+                "@CCMainGroupCode", "@CCMainGroupName", "@PRCode", "@PRName" };
+            var entries = notOnDocuments.Any(f => (Value(ps, f) as string ?? "").Trim().Length > 0) ? Enumerable.Empty<(string column, Dictionary<string, object> code,
+                double value, string kind, object docId, object docNo, object date, string detail)>() : CreditEntries(Value(ps, "@UT3Id"));
+            var sums = new Dictionary<string, Dictionary<string, object>>();
+            foreach (var entry in entries.OrderBy(e => e.date as DateTime? ?? DateTime.MinValue).ThenBy(e => Number(e.docNo)))
+            {
+                DateTime date = entry.date as DateTime? ?? DateTime.MinValue;
+                long number = Number(entry.docNo);
+                string[][] levels = CreditCodeParts(entry.code);
+                string period = (Get(entry.code, "T2DCode") as string ?? "").Trim();
+                if ((Value(ps, "@FDate") is DateTime from && date < from) || (Value(ps, "@TDate") is DateTime to && date >= to)
+                    || (Number(Value(ps, "@FDocNo")) > 0 && number < Number(Value(ps, "@FDocNo"))) || (Number(Value(ps, "@TDocNo")) > 0 && number > Number(Value(ps, "@TDocNo")))
+                    || !CreditCodeFits(ps, levels, period))
+                {
+                    continue;
+                }
+                var line = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                for (int i = 0; i < levelNames.Length; i++)
+                {
+                    if (Flag(LevelFlags[i]))
+                    {
+                        line[levelNames[i] + "Code"] = levels[i][0].Trim();
+                        line[levelNames[i] + "Name"] = levels[i][1];
+                    }
+                }
+                if (Flag("@NT2D")) line["T2DCode"] = period;
+                string key = (byDocument ? entry.kind + "|" + number + "|" : "") + string.Join("|", line.Values);
+                if (!sums.TryGetValue(key, out var sum))
+                {
+                    sums[key] = sum = line;
+                    foreach (string amount in new[] { "ApprovedCredit", "AssignedCredit", "PureUsedCredit" }) sum[amount] = 0.0;
+                    if (Flag("@ISSETAD")) sum["DT3Code"] = Value(ps, "@T3SendecCode");
+                    if (byDocument)
+                    {
+                        sum["DocId"] = Number(entry.docId);
+                        sum["DocNo"] = (int)number;
+                        sum["DocDate"] = date;
+                        sum["Detail"] = entry.detail ?? "";
+                    }
+                }
+                sum[entry.column] = (double)sum[entry.column] + entry.value;
+            }
+            lines.AddRange(sums.Values);
+            return new ProcResult { Sets = { book.Select(lines) }, RowCount = lines.Count };
         }
 
         /// <summary>The control code @ControlCode of credit code @Id (T2.SaveControlCode), kept in the code's own row (CRDT_T2).</summary>

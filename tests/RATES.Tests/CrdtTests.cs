@@ -32,10 +32,10 @@ namespace RATES.Tests
             Assert.True(source.Save(1));
             Assert.True(source.Id > 0);
             Assert.False(source.Save(1));   // unchanged: not sent again
-            DataContainer.DataRow stored = Assert.Single(Rows("usp_CRDT_Load_T2CreditSource", new SP_Parameter("@T3Id", ParamType.Int, 32201)));
+            // A source is a level-0 part of the credit codes: the parts' list holds it.
+            DataContainer.DataRow stored = Assert.Single(Rows("usp_CRDT_Load_T2BaseList", new SP_Parameter("@T3Id", ParamType.Int, 32201)), r => (int)r["T3Id"].Value == 32201);
             Assert.Equal(("11", true), ((string)stored["Code"].Value, (bool)stored["HProg"].Value));
 
-            // The install's database lists the sources from one table; the stand-in keeps the list's own table.
             Seed("usp_CRDT_Save_T2BaseList", ("Id", ParamType.Int, -1), ("T3Id", ParamType.Int, 32202), ("Code", ParamType.VarChar, "21"),
                 ("Name", ParamType.NVarChar, "اختصاصي"), ("Level", ParamType.TinyInt, (byte)0));
             int id = (int)Rows("usp_CRDT_Load_T2BaseList", new SP_Parameter("@T3Id", ParamType.Int, 32202))[0]["Id"].Value;

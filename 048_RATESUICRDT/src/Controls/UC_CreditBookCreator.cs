@@ -65,10 +65,15 @@ namespace RATES.UI.CRDT.Controls
             try
             {
                 Cbc.T1Code = txtT1Code.Text.Trim();
-                if (txtFDate.Text.Trim().Length > 0)
-                    Cbc.FDate = (DateTime)(TELVEVIO.DATA.Types.HSDate)txtFDate.Text.Trim();
-                if (txtTDate.Text.Trim().Length > 0)
-                    Cbc.TDate = (DateTime)(TELVEVIO.DATA.Types.HSDate)txtTDate.Text.Trim();
+                // Both dates are needed: an empty or wrong one is refused, as the other report setups do.
+                TELVEVIO.DATA.Types.HSDate from = txtFDate.Text.Trim(), to = txtTDate.Text.Trim();
+                if (from == TELVEVIO.DATA.Types.HSDate.DefaultDateTimeForAPPHS || to == TELVEVIO.DATA.Types.HSDate.DefaultDateTimeForAPPHS)
+                {
+                    CallSendError("تاريخ " + (from == TELVEVIO.DATA.Types.HSDate.DefaultDateTimeForAPPHS ? "شروع" : "اتمام") + " معتبر نيست. لطفا تاريخ معتبر را وارد نماييد.");
+                    return;
+                }
+                Cbc.FDate = from;
+                Cbc.TDate = to;
                 List<CreditBookRow> rows = CreditBookCreator.Load(Cbc);
                 grvRows.GridControl.DataSource = rows;
                 if (rows == null || rows.Count == 0)

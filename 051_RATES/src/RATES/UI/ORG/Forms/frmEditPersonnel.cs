@@ -53,6 +53,12 @@ namespace RATES.UI.ORG.Forms
                 (txtFirstName.Text.Trim().Length < 1 ? txtFirstName : txtLastName).Select();
                 return;
             }
+            if (!Personnel.NationalCodeIsValid(txtNationalCode.Text))
+            {
+                CallSendError("کد ملي وارد شده معتبر نيست");
+                txtNationalCode.Select();
+                return;
+            }
             personnel.FirstName = txtFirstName.Text.Trim();
             personnel.LastName = txtLastName.Text.Trim();
             personnel.FatherName = txtFatherName.Text.Trim();
