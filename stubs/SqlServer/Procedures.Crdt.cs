@@ -274,10 +274,9 @@ namespace SqlServerStandIn
             long Number(object v) => IsNumber(v) ? Convert.ToInt64(v) : 0;
             string[] notOnDocuments = { "@T1Code", "@T1Name", "@DocOrgT3Code", "@DocOrgT3Name", "@CCCode", "@CCName", "@CCGroupCode", "@CCGroupName",
                 "@CCMainGroupCode", "@CCMainGroupName", "@PRCode", "@PRName" };
-            var entries = notOnDocuments.Any(f => (Value(ps, f) as string ?? "").Trim().Length > 0) ? Enumerable.Empty<(string column, Dictionary<string, object> code,
-                double value, string kind, object docId, object docNo, object date, string detail)>() : CreditEntries(Value(ps, "@UT3Id"));
+            bool outOfDocuments = notOnDocuments.Any(f => (Value(ps, f) as string ?? "").Trim().Length > 0);
             var sums = new Dictionary<string, Dictionary<string, object>>();
-            foreach (var entry in entries.OrderBy(e => e.date as DateTime? ?? DateTime.MinValue).ThenBy(e => Number(e.docNo)))
+            foreach (var entry in CreditEntries(Value(ps, "@UT3Id")).Where(e => !outOfDocuments).OrderBy(e => e.date as DateTime? ?? DateTime.MinValue).ThenBy(e => Number(e.docNo)))
             {
                 DateTime date = entry.date as DateTime? ?? DateTime.MinValue;
                 long number = Number(entry.docNo);

@@ -32,17 +32,13 @@ namespace RATES.Tests
             Assert.True(source.Save(1));
             Assert.True(source.Id > 0);
             Assert.False(source.Save(1));   // unchanged: not sent again
-            // A source is a level-0 part of the credit codes: the parts' list holds it.
+            // A source is a level-0 part of the credit codes: the parts' list holds it, and a code finds it there by id.
             DataContainer.DataRow stored = Assert.Single(Rows("usp_CRDT_Load_T2BaseList", new SP_Parameter("@T3Id", ParamType.Int, 32201)), r => (int)r["T3Id"].Value == 32201);
             Assert.Equal(("11", true), ((string)stored["Code"].Value, (bool)stored["HProg"].Value));
 
-            Seed("usp_CRDT_Save_T2BaseList", ("Id", ParamType.Int, -1), ("T3Id", ParamType.Int, 32202), ("Code", ParamType.VarChar, "21"),
-                ("Name", ParamType.NVarChar, "اختصاصي"), ("Level", ParamType.TinyInt, (byte)0));
-            int id = (int)Rows("usp_CRDT_Load_T2BaseList", new SP_Parameter("@T3Id", ParamType.Int, 32202))[0]["Id"].Value;
-
-            CreditSource found = CreditSource.GetById(id, 32202);
-            Assert.Equal(("21", "اختصاصي"), (found.Code, found.Name));
-            Assert.Null(CreditSource.GetById(id + 1000, 32202));
+            CreditSource found = CreditSource.GetById(source.Id, 32201);
+            Assert.Equal(("11", "عمومي"), (found.Code, found.Name));
+            Assert.Null(CreditSource.GetById(source.Id + 1000, 32201));
         }
 
         [Fact]
@@ -117,7 +113,9 @@ namespace RATES.Tests
             BalanceRow("C", "", assigned: 200);
 
             var creator = new CreditBalanceCreator(T3.GetById(1)) { NT2M = false, NT2D = false };
-            List<CreditBalanceRow> balance = CreditBalanceCreator.Load(creator);
+            // The stored rows only: the lines of the credit documents other tests enter for the unit are left aside.
+            Func<List<CreditBalanceRow>> load = () => CreditBalanceCreator.Load(creator).Where(r => !r.RowTitle.StartsWith("منبع:")).ToList();
+            List<CreditBalanceRow> balance = load();
 
             Assert.True(creator.NT2M);   // no grouping level chosen: the source level is used
             Assert.Equal(new[] { "A   \r\n", "C", "B" }, balance.Select(r => r.RowTitle));
@@ -127,7 +125,7 @@ namespace RATES.Tests
             Assert.Equal((500.0, 0.0, 500.0, -500.0), (b.ApprovedCredit, b.ConnectorBed, b.ConnectorBes, b.Connector));
 
             creator.ShowZeroRemain = true;
-            Assert.Equal(new[] { "1", "2", "1", "2" }, CreditBalanceCreator.Load(creator).Select(r => r.RowNo));
+            Assert.Equal(new[] { "1", "2", "1", "2" }, load().Select(r => r.RowNo));
         }
     }
 }

@@ -220,31 +220,7 @@ namespace RATES.Tests
                 Click(editor, "btnSave");
                 Assert.Contains(editorMessages, m => m.StartsWith("تامين اعتبار با شماره"));
 
-                var owner = new BaseForm();
-                Shown.Add(owner);
-                owner.Show();
-                List<string> page = null;
-                WithUser(() => frmCRDTBalance.CreateBalnaceReport(owner), () =>
-                {
-                    var criteria = Open<frmCRDTBalance>();
-                    if (criteria == null) return false;
-                    Click(criteria, "btnOK");
-                    return true;
-                }, () =>
-                {
-                    Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Print Preview" && f.Visible);
-                    if (preview == null) return false;
-                    page = PageTexts(preview);
-                    preview.Close();
-                    return true;
-                }, () =>
-                {
-                    var criteria = Open<frmCRDTBalance>();
-                    if (criteria == null) return false;
-                    Click(criteria, "btnCancel");
-                    return true;
-                });
-
+                List<string> page = BalancePage();
                 int line = page.FindIndex(t => t.StartsWith("منبع: 64 - منبع تراز آزمون"));
                 Assert.True(line >= 0, string.Join(" | ", page));
                 Assert.Contains("250,000", page.Skip(line - 3).Take(12));
@@ -253,6 +229,191 @@ namespace RATES.Tests
             {
                 LogIn("admin", 1);
             }
+        }
+
+        /// <summary>The first page of the credit balance the main form shows (its criteria dialog accepted as it opens, then the preview).</summary>
+        static List<string> BalancePage()
+        {
+            var owner = new BaseForm();
+            Shown.Add(owner);
+            owner.Show();
+            List<string> page = null;
+            WithUser(() => frmCRDTBalance.CreateBalnaceReport(owner), () =>
+            {
+                var criteria = Open<frmCRDTBalance>();
+                if (criteria == null) return false;
+                Click(criteria, "btnOK");
+                return true;
+            }, () =>
+            {
+                Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Print Preview" && f.Visible);
+                if (preview == null) return false;
+                page = PageTexts(preview);
+                preview.Close();
+                return true;
+            }, () =>
+            {
+                var criteria = Open<frmCRDTBalance>();
+                if (criteria == null) return false;
+                Click(criteria, "btnCancel");
+                return true;
+            });
+            return page;
+        }
+
+        /// <summary>A credit code of the logged-in user's unit on a source and a row of its own.</summary>
+        static T2 Code(string source, string name)
+        {
+            int unit = BELDEVAN.Client.LogedUserT3Id;
+            var code = new T2(3, unit) { T2MId = Part(0, source, "منبع " + name, unit).Id, T2RId = Part(2, source + "01", "رديف " + name, unit).Id };
+            Assert.True(code.Save(1));
+            return code;
+        }
+
+        /// <summary>
+        /// Enters a credit document on its screen (created as the main form creates it): a debit row of each amount on the
+        /// code, then Save; answers the number its message gives.
+        /// </summary>
+        static int Enter(TELVEVIO.UI.Controls.BaseControl screen, T2 code, params double[] amounts)
+        {
+            List<string> messages = Messages(OnForm(screen));
+            Pick(screen, r => ((T2)r).Id == code.Id);
+            foreach (double amount in amounts)
+            {
+                All(screen).OfType<TextEdit>().Single(t => t.Name == "txtValue").Text = amount.ToString();
+                foreach (CheckEdit debit in All(screen).OfType<CheckEdit>().Where(c => c.Name == "chkIsBed"))
+                    debit.Checked = true;
+                Click(screen, "btnAddRow");
+            }
+            Click(screen, "btnSave");
+            string saved = messages.Single(m => m.Contains(" با شماره "));
+            return int.Parse(System.Text.RegularExpressions.Regex.Match(saved, @"با شماره (\d+) ثبت شد").Groups[1].Value);
+        }
+
+        /// <summary>
+        /// Two credit provisions ("تامين اعتبار", the menu's UC_CRDT_UsingCredit) get the next numbers of the unit, one after
+        /// the other, whatever a final consumption ("مصرف اعتبار") saved between them was given: each kind is numbered on
+        /// its own. (The clerk's unit, whose provisions no other test saves: numbers 1 and 2 on a fresh stand-in.)
+        /// </summary>
+        [Fact]
+        public void CreditDocuments_AreNumberedPerUnitAndKind()
+        {
+            LogIn("clerk", 3);
+            try
+            {
+                T2 code = Code("65", "شماره آزمون");
+                int first = Enter(new UC_CRDT_UsingCredit(), code, 1000);
+                int consumption = Enter(new UC_CRDT_CreditEditor(3), code, 400);
+                int second = Enter(new UC_CRDT_UsingCredit(), code, 2000);
+
+                Assert.True(first >= 1 && consumption >= 1, first + ", " + consumption);
+                Assert.Equal(first + 1, second);
+            }
+            finally
+            {
+                LogIn("admin", 1);
+            }
+        }
+
+        /// <summary>
+        /// A provision of 700,000 + 300,000 on one code and a final consumption of 250,000 on another, entered on the menu's
+        /// screens, show in the credit balance the main form opens as each source's used credit.
+        /// </summary>
+        [Fact]
+        public void CreditBalance_ShowsTheProvisionAndTheConsumptionOfEachCode()
+        {
+            LogIn("clerk", 3);
+            try
+            {
+                Enter(new UC_CRDT_UsingCredit(), Code("66", "تامين تراز"), 700000, 300000);
+                Enter(new UC_CRDT_CreditEditor(3), Code("67", "مصرف تراز"), 250000);
+
+                List<string> page = BalancePage();
+                foreach (var (source, used) in new[] { ("منبع: 66 - منبع تامين تراز", "1,000,000"), ("منبع: 67 - منبع مصرف تراز", "250,000") })
+                {
+                    int line = page.FindIndex(t => t.StartsWith(source));
+                    Assert.True(line >= 0, string.Join(" | ", page));
+                    Assert.Contains(used, page.Skip(line - 7).Take(9));   // the line's cells, from the remainder to its number
+                }
+            }
+            finally
+            {
+                LogIn("admin", 1);
+            }
+        }
+
+        /// <summary>
+        /// The credit book of a code (the Finance tab's item: UC_CreditBookCreator given the code) lists the period's
+        /// documents of the code entered on the menu's screens, an agreement and two provisions, each with its number and
+        /// amount, and the code's remainder after them.
+        /// </summary>
+        [Fact]
+        public void CreditBook_ListsTheDocumentsOfThePeriod()
+        {
+            LogIn("admin", 1);
+            T2 code = Code("68", "دفتر آزمون");
+            int agreement = Enter(new UC_CRDT_CreditEditor(2), code, 2000000);
+            int first = Enter(new UC_CRDT_UsingCredit(), code, 700000);
+            int second = Enter(new UC_CRDT_UsingCredit(), code, 300000);
+
+            var book = OnForm(new UC_CreditBookCreator());
+            book.SetT2(code);
+            All(book).OfType<TextEdit>().Single(t => t.Name == "txtFDate").Text = TELVEVIO.DATA.Types.HSDate.Now.FirstDayOfYear.ToString();
+            All(book).OfType<TextEdit>().Single(t => t.Name == "txtTDate").Text = new TELVEVIO.DATA.Types.HSDate(DateTime.Now.AddDays(1)).ToString();
+            Click(book, "btnShow");
+
+            var lines = (List<RATES.BL.RPT.CRDT.CreditBookRow>)All(book).OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource;
+            Assert.Equal(new[] { (agreement, 2000000L, 0L), (first, 0L, 700000L), (second, 0L, 300000L) },
+                lines.Select(l => (l.DocNo, l.ApprovedCredit, l.UsedCredit)).OrderBy(l => l.Item2 == 0).ThenBy(l => l.DocNo));
+            Assert.All(lines, l => Assert.Equal(("68", 1000000L), (l.T2MCode, l.RemainCreditForLastRow)));
+        }
+
+        /// <summary>The credit book (as the System tab's item opens it) with an empty date refuses to show, with a message.</summary>
+        [Fact]
+        public void CreditBook_WithAnEmptyDate_IsRefused()
+        {
+            LogIn("admin", 1);
+            var book = OnForm(new UC_CreditBookCreator());
+            List<string> messages = Messages(book);
+            All(book).OfType<TextEdit>().Single(t => t.Name == "txtTDate").Text = "1403/12/29";
+            Click(book, "btnShow");
+
+            Assert.EndsWith("تاريخ شروع معتبر نيست. لطفا تاريخ معتبر را وارد نماييد.", Assert.Single(messages));
+            Assert.Null(All(book).OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource);
+        }
+
+        /// <summary>
+        /// A credit source saved on its screen (the Budget tab's "ويرايش منابع", UC_CRDT_T2M_CRSC) is listed there, and the
+        /// credit-code screen (UC_CRDT_InitialCR) offers it as a source: the code saved on it starts with the source's code.
+        /// </summary>
+        [Fact]
+        public void CreditSource_SavedOnItsScreen_IsListed_AndGivesItsCodeToACreditCode()
+        {
+            LogIn("admin", 1);
+            var sources = OnForm(new UC_CRDT_T2M_CRSC());
+            List<string> messages = Messages(sources);
+            OrgUITests.Click(OrgUITests.Field<DevExpress.XtraBars.BarItem>(sources, "iNewM"));   // "جديد"
+            All(sources).OfType<TextEdit>().Single(t => t.Name == "txtCode").Text = "69";
+            All(sources).OfType<TextEdit>().Single(t => t.Name == "txtName").Text = "منبع صفحه آزمون";
+            All(sources).OfType<CheckEdit>().Single(c => c.Name == "chkHasEblagh").Checked = false;   // no accounts to give
+            Click(sources, "btnSave");
+            Assert.Empty(messages);
+            Assert.Contains((IEnumerable<CreditSource>)All(sources).OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource,
+                s => s.Code == "69" && s.Name == "منبع صفحه آزمون");
+
+            Part(2, "6901", "رديف منبع صفحه", 1);
+            var screen = OnForm(new UC_CRDT_InitialCR());
+            messages = Messages(screen);
+            var pickers = All(screen).OfType<T2BaseSelector>().ToDictionary(p => p.Name);
+            Pick(pickers["t2bM"], r => ((T2Base)r).Code == "69");
+            Pick(pickers["t2BD"], r => true);
+            Pick(pickers["t2BR"], r => ((T2Base)r).Code == "6901");
+            All(screen).OfType<TextEdit>().Single(t => t.Name == "txtValue").Text = "5000";
+            Click(screen, "btnSave");
+
+            Assert.True(screen.Saved != null, string.Join(" | ", messages));
+            Assert.StartsWith("69,", screen.Saved.Code);
+            Assert.Contains(T2.GetAll(1, false), t => t.Id == screen.Saved.Id && t.CreditSourceName == "منبع صفحه آزمون");
         }
 
         /// <summary>The texts printed on the first page the preview shows, in printing order.</summary>

@@ -42,10 +42,10 @@ namespace RATES.Tests
             return control;
         }
 
-        static T Field<T>(object owner, string name) =>
+        internal static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
-        static void Click(BarItem item) =>
+        internal static void Click(BarItem item) =>
             typeof(BarItem).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
 
         static void Click(Control owner, string button) => ((IButtonControl)owner.Controls.Find(button, true)[0]).PerformClick();
@@ -152,6 +152,72 @@ namespace RATES.Tests
 
             Assert.EndsWith("نام وارد شده معتبر نيست", messages.Single());
             Assert.Empty(Field<List<Personnel>>(screen, "_CurrentDataSource"));
+        }
+
+        [Fact]
+        public void Person_WithAWrongNationalCode_IsRefusedByThePersonForm()
+        {
+            OrganizationUnit unit = NewUnit("Registry");
+            ORGUnitPersonnelEditor screen = OnForm(new ORGUnitPersonnelEditor());
+            Field<ORGUnitsTrv>(screen, "TrvOrg").SelectedObject = unit;
+            var messages = new List<string>();
+            WhenShown<frmEditPersonnel>(form =>
+            {
+                form.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
+                form.Controls.Find("txtFirstName", true)[0].Text = "Omid";
+                form.Controls.Find("txtLastName", true)[0].Text = "Naderi";
+                form.Controls.Find("txtNationalCode", true)[0].Text = "0012345678";   // its check digit is 9
+                Click(form, "btnSave");
+                Assert.True(form.Visible);
+                Click(form, "btnCancel");
+            });
+            Click(Field<BarItem>(screen, "mi_Add"));
+
+            Assert.EndsWith("کد ملي وارد شده معتبر نيست", messages.Single());
+            Assert.Empty(Field<List<Personnel>>(screen, "_CurrentDataSource"));
+        }
+
+        /// <summary>
+        /// A person added in a unit on the personnel screen has a detailed account rebuilt there (its name and code
+        /// accepted as the screen offers them: the person's name, "2-" and the national code), and is then moved to the
+        /// head office's unit that has a cost centre ("Management", as an install starts).
+        /// </summary>
+        [Fact]
+        public void Person_HasTheDetailedAccountRebuilt_AndIsMovedToAnotherUnit()
+        {
+            OrganizationUnit unit = NewUnit("Payroll");
+            ORGUnitPersonnelEditor screen = OnForm(new ORGUnitPersonnelEditor());
+            var messages = new List<string>();
+            screen.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => { messages.Add(m); r = DialogResult.Yes; };
+            Field<ORGUnitsTrv>(screen, "TrvOrg").SelectedObject = unit;
+            WhenShown<frmEditPersonnel>(form =>
+            {
+                form.Controls.Find("txtFirstName", true)[0].Text = "Nima";
+                form.Controls.Find("txtLastName", true)[0].Text = "Rahimi";
+                form.Controls.Find("txtNationalCode", true)[0].Text = "0012345687";
+                Click(form, "btnSave");
+            });
+            Click(Field<BarItem>(screen, "mi_Add"));
+            Personnel person = Field<List<Personnel>>(screen, "_CurrentDataSource").Single();
+
+            WhenShown<TELVEVIO.UI.Forms.frmGetSingleData>(name =>
+            {
+                Click(name, "btnOK");
+                WhenShown<TELVEVIO.UI.Forms.frmGetSingleData>(code => Click(code, "btnOK"));
+            });
+            Click(Field<BarItem>(screen, "mi_T1OK"));
+            var account = Personnel.GetById(person.Id).T1_Get();
+            Assert.True(account != null, string.Join(" | ", messages));
+            Assert.Equal(("2-0012345687", "Nima Rahimi"), (account.Code, account.Name));
+
+            WhenShown<frmEditOrganizationUnits>(form =>
+            {
+                ORGUnitEditor units = Field<ORGUnitEditor>(form, "editor");
+                Field<ORGUnitsTrv>(units, "trv").SelectedObject = OrganizationUnit.GetById(1);
+                Click(units, "btnSelect");
+            });
+            Click(Field<BarItem>(screen, "mi_ChangeUnit"));
+            Assert.Equal((1, account.Id), (Personnel.GetById(person.Id).OrgUnitId, Personnel.GetById(person.Id).T1Id));
         }
 
         [Fact]
