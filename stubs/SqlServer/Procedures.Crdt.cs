@@ -42,8 +42,7 @@ namespace SqlServerStandIn
         ProcResult LoadT2CreditSourceList(List<Param> ps, List<Action> undo) => LoadT2BaseList(ps, undo);
 
         [Procedure("usp_CRDT_Del_T2CreditSource")]
-        ProcResult DelT2CreditSource(List<Param> ps, List<Action> undo) =>
-            Delete(TableNamed("CRDT_T2BASELIST"), ps.Where(p => string.Equals(p.Column, "Id", StringComparison.OrdinalIgnoreCase)).ToList(), undo);
+        ProcResult DelT2CreditSource(List<Param> ps, List<Action> undo) => Delete(TableNamed("CRDT_T2BASELIST"), ps, undo);
 
         /// <summary>
         /// A credit document's rows, one call a row (@Id -1) into the table of its form; a document's first row (@Serial 0)

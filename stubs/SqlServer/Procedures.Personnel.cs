@@ -24,7 +24,7 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// Rebuilds person @Id's detailed account in unit @T3Id: the account @CurrentT1Id (when above 0) takes the code
-        /// @NewOneCode and name @NewOneName, else a new active account of the unit is made with them; the person's rows then name
+        /// @NewOneCode and name @NewOneName, else a new active account of the unit is made with them; the person's row then names
         /// it (T1Id). A code or name that another account of the unit has is refused as the database's unique indexes do
         /// (IX_ACC_T1UniqueCodeAtT3, IX_ACC_T1UniqueNameAtT3). Answers the account's id.
         /// </summary>
@@ -67,23 +67,21 @@ namespace SqlServerStandIn
             return new ProcResult { Sets = { set }, RowCount = 1 };
         }
 
-        /// <summary>Sets a column of person @Id of unit @T3Id in the personnel table and, for a user, in the logins' table; answers how many rows.</summary>
+        /// <summary>Sets a column of person @Id of unit @T3Id in the personnel table; answers how many rows.</summary>
         int SetOnPerson(List<Param> ps, string column, object value, List<Action> undo)
         {
-            int count = 0;
-            foreach (Table table in new[] { "ORG_PERSONNEL", "ORG_PERSONNELBYUP" }.Select(TableNamed).Where(t => t != null))
+            Table personnel = TableNamed("ORG_PERSONNEL");
+            var persons = personnel?.Rows.Where(r => Same(Get(r, "Id"), ConvertTo(Value(ps, "@Id"), personnel.Column("Id").Type))
+                && Same(Get(r, "T3Id"), Value(ps, "@T3Id"))).ToList() ?? new List<Dictionary<string, object>>();
+            foreach (var person in persons)
             {
-                foreach (var person in table.Rows.Where(r => Same(Get(r, "Id"), ConvertTo(Value(ps, "@Id"), table.Column("Id").Type)) && Same(Get(r, "T3Id"), Value(ps, "@T3Id"))).ToList())
+                Save(personnel.Name, personnel, new List<Param>
                 {
-                    Save(table.Name, table, new List<Param>
-                    {
-                        new Param { Name = "@Id", Type = table.Column("Id").Type, Value = Get(person, "Id") },
-                        new Param { Name = "@" + column, Type = typeof(int), Value = value },
-                    }, undo);
-                    count++;
-                }
+                    new Param { Name = "@Id", Type = personnel.Column("Id").Type, Value = Get(person, "Id") },
+                    new Param { Name = "@" + column, Type = typeof(int), Value = value },
+                }, undo);
             }
-            return count;
+            return persons.Count;
         }
     }
 }

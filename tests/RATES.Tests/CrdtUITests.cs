@@ -392,7 +392,7 @@ namespace RATES.Tests
             LogIn("admin", 1);
             var sources = OnForm(new UC_CRDT_T2M_CRSC());
             List<string> messages = Messages(sources);
-            OrgUITests.Click(OrgUITests.Field<DevExpress.XtraBars.BarItem>(sources, "iNewM"));   // "جديد"
+            ClickBarItem(sources, "جديد");
             All(sources).OfType<TextEdit>().Single(t => t.Name == "txtCode").Text = "69";
             All(sources).OfType<TextEdit>().Single(t => t.Name == "txtName").Text = "منبع صفحه آزمون";
             All(sources).OfType<CheckEdit>().Single(c => c.Name == "chkHasEblagh").Checked = false;   // no accounts to give
