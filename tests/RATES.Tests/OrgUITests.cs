@@ -198,6 +198,7 @@ namespace RATES.Tests
             {
                 form.Controls.Find("txtFirstName", true)[0].Text = "Nima";
                 form.Controls.Find("txtLastName", true)[0].Text = "Rahimi";
+                form.Controls.Find("txtNationalCode", true)[0].Text = "0012345679";
                 Click(form, "btnSave");
             });
             Click(Field<BarItem>(screen, "mi_Add"));
@@ -249,8 +250,8 @@ namespace RATES.Tests
             Field<ORGUnitsTrv>(screen, "TrvOrg").SelectedObject = unit;
             WhenShown<frmEditPersonnel>(form =>
             {
-                form.Controls.Find("txtFirstName", true)[0].Text = "Nima";
-                form.Controls.Find("txtLastName", true)[0].Text = "Rahimi";
+                form.Controls.Find("txtFirstName", true)[0].Text = "Kaveh";
+                form.Controls.Find("txtLastName", true)[0].Text = "Sadeghi";
                 form.Controls.Find("txtNationalCode", true)[0].Text = "0012345687";
                 Click(form, "btnSave");
             });
@@ -265,7 +266,7 @@ namespace RATES.Tests
             Click(Field<BarItem>(screen, "mi_T1OK"));
             var account = Personnel.GetById(person.Id).T1_Get();
             Assert.True(account != null, string.Join(" | ", messages));
-            Assert.Equal(("2-0012345687", "Nima Rahimi"), (account.Code, account.Name));
+            Assert.Equal(("2-0012345687", "Kaveh Sadeghi"), (account.Code, account.Name));
 
             WhenShown<frmEditOrganizationUnits>(form =>
             {
