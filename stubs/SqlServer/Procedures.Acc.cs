@@ -647,5 +647,62 @@ namespace SqlServerStandIn
         ProcResult SetVoucher(Table docs, Dictionary<string, object> doc, List<Action> undo, params (string column, object value)[] values) =>
             Save("ACC_DOC", docs, new[] { ParamOf("@Id", Get(doc, "Id")) }
                 .Concat(values.Select(v => new Param { Name = "@" + v.column, Type = v.value?.GetType() ?? typeof(string), Value = v.value })).ToList(), undo);
+
+        // The voucher lists of the menu (DocListItem.LoadList), one list a stage or kind.
+
+        /// <summary>
+        /// A voucher list (DocListItem.LoadList, with the cache's list parameters): the vouchers (ACC_DOC) of unit @T3Id and
+        /// year @Etc in the states list @LevelId means (DocStateTypes): a stage, its own state, the audit's list (1) with
+        /// the last audit's (5), as the database marks it changed by them; 50 (registered) the numbered ones; 55 those
+        /// whose credit codes are booked (T2Flg); 56 (audited) those past the audit (3, 4, 6, 7, 8, 9, 11); 100 all. By
+        /// number, then id, with the columns DocListItem reads: the header's, its unit's and sending unit's (T3IdOrg, the
+        /// unit itself when it has none) code and name, the rows' debit (Total) and cash debit (NTotal), the names of its
+        /// maker (PrinterId, Creator) and of its last user (AuditorId, Auditor), ControlCodeInt (the control code as a
+        /// number) and NeedBankTransfer (a row that waits for a transfer number, as AccDocRow.DRNeedBankTransfer).
+        /// </summary>
+        [Procedure("usp_ACC_Load_DocListByState")]
+        ProcResult LoadDocListByState(List<Param> ps, List<Action> undo)
+        {
+            var set = NewSet(("Id", typeof(long)), ("Date", typeof(DateTime)), ("Detail", typeof(string)), ("DocNo", typeof(int)), ("DaybookNo", typeof(short)),
+                ("T3Id", typeof(int)), ("T3Code", typeof(string)), ("T3Name", typeof(string)), ("T3IdOrg", typeof(int)), ("T3OrgCode", typeof(string)),
+                ("T3OrgName", typeof(string)), ("Total", typeof(double)), ("NTotal", typeof(double)), ("Finishd", typeof(bool)), ("SendForT3owner", typeof(bool)),
+                ("DocIdAtOrg", typeof(long)), ("RejectedByAouditor", typeof(bool)), ("State", typeof(byte)), ("ControlCode", typeof(string)),
+                ("T2FlgDate", typeof(DateTime)), ("UserDate", typeof(DateTime)), ("ControlCodeInt", typeof(int)), ("T2Flg", typeof(bool)), ("Year", typeof(byte)),
+                ("Creator", typeof(string)), ("Auditor", typeof(string)), ("NeedBankTransfer", typeof(bool)), ("DocType", typeof(byte)));
+            Table docs = TableNamed("ACC_DOC"), rows = TableNamed("ACC_DOCROW");
+            int list = Convert.ToInt32(Value(ps, "@LevelId"));
+            bool Listed(Dictionary<string, object> d)
+            {
+                int state = IsNumber(Get(d, "State")) ? Convert.ToInt32(Get(d, "State")) : 0;
+                switch (list)
+                {
+                    case 1: return state == 1 || state == 5;
+                    case 50: return DocNoOf(d) > 0;
+                    case 55: return Get(d, "T2Flg") as bool? == true;
+                    case 56: return new[] { 3, 4, 6, 7, 8, 9, 11 }.Contains(state);
+                    case 100: return true;
+                    default: return state == list;
+                }
+            }
+            var found = (docs?.Rows ?? new List<Dictionary<string, object>>())
+                .Where(d => SameId(Get(d, "T3Id"), Value(ps, "@T3Id")) && SameId(Get(d, "Year"), Value(ps, "@Etc")) && Listed(d))
+                .OrderBy(DocNoOf).ThenBy(d => Convert.ToInt64(Get(d, "Id"))).ToList();
+            foreach (var doc in found)
+            {
+                var lines = rows?.Rows.Where(r => SameId(Get(r, "DId"), Get(doc, "Id"))).ToList() ?? new List<Dictionary<string, object>>();
+                bool NeedsTransfer(Dictionary<string, object> r) => Amount(r, "NBes") > 0 && ((Get(r, "ChekNo") as string) ?? "").Trim() == ""
+                    && Of(RowById("ACC_ACCCODESFULL", Get(r, "CodeId")), "HasCheck") as bool? == true && RowById("ACC_T1", Get(r, "T1Id")) is Dictionary<string, object> t1
+                    && ((Get(t1, "Code") as string) ?? "").StartsWith("1") && Get(t1, "NeedBankTransfer") as bool? == true;
+                object origin = Get(doc, "T3IdOrg") ?? Get(doc, "T3Id");
+                Dictionary<string, object> unit = RowById("ORG_T3", Get(doc, "T3Id")), sender = RowById("ORG_T3", origin);
+                string control = ((Get(doc, "ControlCode") as string) ?? "").Trim();
+                AddRow(set, Get(doc, "Id"), Get(doc, "Date"), Get(doc, "Detail"), DocNoOf(doc), Get(doc, "DaybookNo"), Get(doc, "T3Id"), Of(unit, "Code"), Of(unit, "Name"),
+                    origin, Of(sender, "Code"), Of(sender, "Name"), (double)lines.Sum(r => Amount(r, "Bed") + Amount(r, "NBed")), (double)lines.Sum(r => Amount(r, "NBed")),
+                    Get(doc, "Finishd"), Get(doc, "SendForT3owner"), Get(doc, "DocIdAtOrg"), Get(doc, "RejectedByAouditor"), Get(doc, "State"), Get(doc, "ControlCode"),
+                    Get(doc, "T2FlgDate"), Get(doc, "UserDate"), int.TryParse(control, out int number) ? (object)number : null, Get(doc, "T2Flg"), Get(doc, "Year"),
+                    FullNameOf(Get(doc, "PrinterId")), FullNameOf(Get(doc, "AuditorId")), lines.Any(NeedsTransfer), Get(doc, "DocType"));
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
     }
 }

@@ -356,7 +356,7 @@ namespace RATES.Tests
             {
                 ColumnView rows = All(dialog).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView).OfType<ColumnView>().First();
                 ids = Enumerable.Range(0, rows.DataRowCount).Select(i => (DocListItem)rows.GetRow(i)).ToList();
-                if (!((frmAccDocList)dialog).SelectOnGrid(id))
+                if (!ids.Any(v => v.Id == id) || !((frmAccDocList)dialog).SelectOnGrid(id))
                     return false;
                 Named<SimpleButton>(dialog, "btnSelect").PerformClick();
                 return true;
@@ -426,16 +426,18 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// A voucher's stages through the menu's lists: the bookkeeper cannot confirm a draft's documents; confirmed on the
-        /// voucher screen the draft list opens, it awaits audit unnumbered; audited on the one the audit list opens, it takes
-        /// the next number of the unit's vouchers of the year and today's date; the bookkeeper's confirmation then makes it
-        /// final with its attachments, and the final list shows its number.
+        /// A voucher's stages through the menu's lists: a draft is listed in the draft list, not in the bookkeeper's or the
+        /// final list; confirmed on the voucher screen the draft list opens, it awaits audit unnumbered; audited on the one the
+        /// audit list opens, it takes the next number of the unit's vouchers of the year and today's date; the bookkeeper's
+        /// confirmation then makes it final with its attachments, and the final list shows its number, the others not it.
         /// </summary>
         [Fact]
         public void Vouchers_ConfirmedAndAuditedThroughTheLists_TakeTheNextNumber_AndTheBookkeeperMakesThemFinal()
         {
             long id = EnterVoucher("سند شماره منو");
-            Assert.EndsWith("مشکلي در تاييد اسناد وجود دارد. ", Finish(id));
+            string[] lists = { "ni_ACC_ConfirmDocByManager", "ni_AS_ConfirmReceiveDocumentation", "ni_AS_DocumentsList" };
+            bool[] Listed() => lists.Select(item => { Pick(item, id, out List<DocListItem> held); return held.Any(v => v.Id == id); }).ToArray();
+            Assert.Equal(new[] { true, false, false }, Listed());
 
             Assert.Contains(DocStateTypes.NeedAudit.NameFA, Step("ni_ACC_ConfirmDocByManager", id));
             Assert.Equal((DocStateTypes.NeedAudit, 0), (AccDoc.LoadById(id).State, AccDoc.LoadById(id).DocNo));
@@ -445,8 +447,10 @@ namespace RATES.Tests
             AccDoc final = AccDoc.LoadById(id);
             Assert.Equal((DocStateTypes.Final, true, (byte)2, HSDate.Now.ToString()), (final.State, final.Finishd, final.QuanOfAttached, final.Date.ToString()));
             Pick("ni_AS_DocumentsList", id, out List<DocListItem> listed);
-            Assert.Equal(listed.Where(v => v.Year == 3 && v.Id != id).Select(v => v.DocNo).DefaultIfEmpty(0).Max() + 1, listed.Single(v => v.Id == id).DocNo);
             Assert.Equal(final.DocNo, listed.Single(v => v.Id == id).DocNo);
+            Pick("ni_ACC_SavedDocs", id, out List<DocListItem> numbered);
+            Assert.Equal(numbered.Where(v => v.Id != id).Select(v => v.DocNo).DefaultIfEmpty(0).Max() + 1, final.DocNo);
+            Assert.Equal(new[] { false, false, true }, Listed());
         }
 
         /// <summary>The reversing voucher of a voucher picked in the list opens in a new editor, naming it, each row's side swapped.</summary>

@@ -410,6 +410,7 @@ namespace RATES.Tests
                 row.NBes = bes;
             }
             Assert.True(doc.Save(userId, 3));
+            Assert.True(doc.ConfirmByAccManager(userId) && doc.AuditDoc());    // the audit sends it to wait for its payment (state 4)
             CacheControl.Refresh();             // the APS's timed look at the lists the save marked as changed
             messages.Clear();
             main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) =>
