@@ -702,5 +702,107 @@ namespace SqlServerStandIn
                 }
             }
         }
+
+        // Receipts numbered as the database numbers them (usp_STK_Save_GoodsImport, usp_STK_Save_ChangePreToImport).
+
+        /// <summary>
+        /// A receipt's header (GoodsImport.Save), as the database's text in 062's step 2.0.6.3 saves it. A new receipt takes the
+        /// next serial of its unit, stock, kind and year and the next OrderSerial of its unit only when @SetSerial asks (its
+        /// default); else, as the receipt editor saves every receipt, it is a pre-receipt, serial 0, until it is confirmed. It
+        /// is dated as created now, by @UserId. A new opening receipt (kind 1) is the stock's last opening receipt again, the
+        /// last without a voucher first, when the stock has one. A stored receipt keeps its serial, stock, kind and dates: only
+        /// its voucher (@AccDocId) is saved, or else its description, dealer, warehousing person, order, process report,
+        /// provider and (when sent) receiver; it is refused once it has a voucher or is priced (State above 0). With
+        /// @ForChagePreToImport a pre-receipt is confirmed (ConfirmReceipt) with the dealer, warehousing person, order, report,
+        /// provider and stock sent. Answers its Id, Serial, UserDate and CreateDate (a confirmation the whole receipt).
+        /// </summary>
+        [Procedure("usp_STK_Save_GoodsImport")]
+        ProcResult SaveGoodsImport(List<Param> ps, List<Action> undo)
+        {
+            Table imports = TableNamed("STK_GoodsImport");
+            var stored = RowById("STK_GoodsImport", Value(ps, "@Id"));
+            bool Given(Param p) => p.Value != null && !(IsNumber(p.Value) && Convert.ToDecimal(p.Value) < 1);
+            if (Value(ps, "@ForChagePreToImport") is bool confirm && confirm)
+            {
+                var changes = ps.Where(p => new[] { "DealerId", "WareHousingId", "PurchaseOrderId", "ProcessReport", "ProviderId", "StockId" }.Contains(p.Column) && Given(p));
+                return stored == null ? new ProcResult() : ConfirmReceipt(stored, changes.ToList(), undo);
+            }
+            bool opening = Convert.ToInt32(Value(ps, "@ImportKindIndex") ?? 0) == 1;
+            if (stored == null && opening && Convert.ToInt64(Value(ps, "@Id") ?? 0) < 1)
+            {
+                var openings = imports?.Rows.Where(r => SameId(Get(r, "ImportKindIndex"), 1) && SameId(Get(r, "T3Id"), Value(ps, "@T3Id"))
+                    && SameId(Get(r, "StockId"), Value(ps, "@StockId"))).OrderBy(r => Convert.ToInt64(Get(r, "Id"))).ToList();
+                stored = openings?.LastOrDefault(r => !HasVoucher(r)) ?? openings?.LastOrDefault();
+            }
+            var set = NewSet(("Id", typeof(int)), ("Serial", typeof(int)), ("UserDate", typeof(DateTime)), ("CreateDate", typeof(DateTime)));
+            if (stored != null)
+            {
+                if (HasVoucher(stored))
+                {
+                    throw new SqlError(50000, opening ? "براي اين انبار پيش از اين، رسيد ابتداي دوره (سوابق کالا) صادر و براي آن سند ثبت شده است. ثبت بيش از يک رسيد ابتداي دوره مجاز نيست"
+                        : "براي اين رسيد سند صادر شده است و قابل ويرايش نيست");
+                }
+                if (Convert.ToInt32(Get(stored, "State") ?? 0) > 0)
+                {
+                    throw new SqlError(50000, opening ? "براي اين انبار پيش از اين، رسيد ابتداي دوره (سوابق کالا) صادر و از مرحله نرخ گذاري گذشته و قابل ويرايش نيست"
+                        : "اين رسيد از مرحله نرخ گذاري گذشته است و قابل ويرايش نيست ");
+                }
+                var changes = Given(ps.FirstOrDefault(p => p.Column == "AccDocId") ?? new Param()) ? ps.Where(p => p.Column == "AccDocId")
+                    : ps.Where(p => new[] { "Description", "DealerId", "WareHousingId", "PurchaseOrderId", "ProcessReport", "ProviderId" }.Contains(p.Column)
+                        || p.Column == "ReceiverId" && Given(p));
+                Save("STK_GoodsImport", imports, changes.Append(Typed("@Id", imports.Column("Id").Type, Get(stored, "Id"))).ToList(), undo);
+                AddRow(set, Get(stored, "Id"), SerialOf(stored), Get(stored, "UserDate"), Get(stored, "createDate"));
+                return new ProcResult { Sets = { set }, RowCount = 1 };
+            }
+            var receipt = ps.Where(p => !new[] { "Serial", "ForChagePreToImport", "SetSerial", "SelectAndReturn" }.Contains(p.Column)).ToList();
+            var key = receipt.ToDictionary(p => p.Column, p => p.Value, StringComparer.OrdinalIgnoreCase);
+            bool numbered = !(Value(ps, "@SetSerial") is bool serial) || serial;
+            receipt.AddRange(new[] { Typed("@Serial", typeof(int), numbered ? NextReceiptSerial(key) : 0), Typed("@OrderSerial", typeof(int), numbered ? NextOrderSerial(key) : 0),
+                ParamOf("@createDate", DateTime.Now), Typed("@CreatorId", typeof(int), Value(ps, "@UserId")) });
+            var saved = Save("STK_GoodsImport", imports, receipt, undo).Row;
+            AddRow(set, Get(saved, "Id"), SerialOf(saved), Get(saved, "UserDate"), Get(saved, "createDate"));
+            return new ProcResult { Sets = { set }, RowCount = 1 };
+        }
+
+        /// <summary>
+        /// Confirms pre-receipt @ImpId from the list of unconfirmed receipts (GoodsImport.SavePreImportAsImport) as the receipt's
+        /// own save confirms one (usp_STK_Save_GoodsImport with @ForChagePreToImport, to which SavePreImportAsImport's other
+        /// form sends the user confirming, @UserId, as the receipt's warehousing person): it takes its number and so leaves the
+        /// list. Answers the receipt.
+        /// </summary>
+        [Procedure("usp_STK_Save_ChangePreToImport")]
+        ProcResult SaveChangePreToImport(List<Param> ps, List<Action> undo)
+        {
+            var receipt = RowById("STK_GoodsImport", Value(ps, "@ImpId"));
+            return receipt == null ? new ProcResult() : ConfirmReceipt(receipt, new List<Param> { Typed("@WareHousingId", typeof(int), Value(ps, "@UserId")) }, undo);
+        }
+
+        /// <summary>
+        /// A pre-receipt (serial 0) confirmed with the changes given: the next serial of its unit, stock, kind and year, the next
+        /// OrderSerial of its unit, created now, priced (State 1) when it is a move between stocks (kind 6; a return's state
+        /// comes from a function the tree does not hold, 0 here). A receipt with a serial stays as it is. Answers the receipt.
+        /// </summary>
+        ProcResult ConfirmReceipt(Dictionary<string, object> receipt, List<Param> changes, List<Action> undo)
+        {
+            Table imports = TableNamed("STK_GoodsImport");
+            if (SerialOf(receipt) < 1)
+            {
+                var key = new Dictionary<string, object>(receipt, StringComparer.OrdinalIgnoreCase);
+                changes.ForEach(p => key[p.Column] = p.Value);
+                changes.AddRange(new[] { Typed("@Id", imports.Column("Id").Type, Get(receipt, "Id")), Typed("@Serial", typeof(int), NextReceiptSerial(key)),
+                    Typed("@OrderSerial", typeof(int), NextOrderSerial(key)), ParamOf("@createDate", DateTime.Now),
+                    Typed("@State", typeof(byte), SameId(Get(receipt, "ImportKindIndex"), 6) ? 1 : 0) });
+                Save("STK_GoodsImport", imports, changes, undo);
+            }
+            return new ProcResult { Sets = { imports.Select(new[] { receipt }) }, RowCount = 1 };
+        }
+
+        /// <summary>The serial after the highest of the receipts of a receipt's unit, stock, kind and year.</summary>
+        int NextReceiptSerial(Dictionary<string, object> receipt) => 1 + (TableNamed("STK_GoodsImport")?.Rows
+            .Where(r => new[] { "T3Id", "StockId", "ImportKindIndex", "YY" }.All(c => SameId(Get(r, c), Get(receipt, c)))).Select(SerialOf).DefaultIfEmpty(0).Max() ?? 0);
+
+        /// <summary>The OrderSerial after the highest of the receipts of a receipt's unit.</summary>
+        int NextOrderSerial(Dictionary<string, object> receipt) => 1 + (TableNamed("STK_GoodsImport")?.Rows
+            .Where(r => SameId(Get(r, "T3Id"), Get(receipt, "T3Id"))).Select(r => Convert.ToInt32(Get(r, "OrderSerial") ?? 0)).DefaultIfEmpty(0).Max() ?? 0);
     }
 }

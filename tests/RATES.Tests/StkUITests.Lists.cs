@@ -41,17 +41,17 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// Two receipts posted from the list of receipts without a voucher (the Finance tab's "رسيدهاي آماده ثبت سند") make
-        /// one voucher, found in the unit's voucher list with each receipt's value debited to the goods' asset account and
-        /// credited to their final-value account, and leave the list.
+        /// Two receipts, once confirmed in the list of unconfirmed receipts, posted from the list of receipts without a voucher
+        /// (the Finance tab's "رسيدهاي آماده ثبت سند") make one voucher, found in the unit's voucher list with each receipt's
+        /// value debited to the goods' asset account and credited to their final-value account, and leave the list.
         /// </summary>
         [Fact]
         public void TwoReceipts_PostedFromTheListWithoutAVoucher_MakeOneVoucher_AndLeaveTheList()
         {
             Stock stock = CentralStock();
             Articles chair = Furniture("2501", "صندلي آزمون"), desk = Furniture("2502", "ميز آزمون");
-            Receive(stock, (chair, 2, 1500));
-            Receive(stock, (desk, 1, 4000));
+            Confirm(Receive(stock, (chair, 2, 1500)).Id, true, true);
+            Confirm(Receive(stock, (desk, 1, 4000)).Id, true, true);
 
             var screen = OnForm(new UC_STK_ListOfImportWithoutDoc());
             List<string> messages = Messages(screen);

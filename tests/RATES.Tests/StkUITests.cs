@@ -197,8 +197,8 @@ namespace RATES.Tests
             return Articles.Save(good, 1, 1);
         }
 
-        /// <summary>A receipt of the goods (each with its quantity and fee) entered row by row and saved in the receipt editor.</summary>
-        static void Receive(Stock stock, params (Articles good, double quantity, double fee)[] rows)
+        /// <summary>A receipt of the goods (each with its quantity and fee) entered row by row and saved in the receipt editor; the editor's receipt.</summary>
+        static GoodsImport Receive(Stock stock, params (Articles good, double quantity, double fee)[] rows)
         {
             var editor = new UC_STK_ImportGoods(stock, ImportKind.Purchase);
             List<string> messages = Messages(editor);
@@ -211,8 +211,10 @@ namespace RATES.Tests
                 Click(editor, "btnAddRow");
             }
             Field<TextEdit>(editor, "txtImportDescript").Text = "خريد آزمون";
+            GoodsImport receipt = Field<GoodsImport>(editor, "_ImportOnForm");
             Click(editor, "btnSave");
             Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, messages);
+            return receipt;
         }
 
         /// <summary>An issue of quantity of the good from the stock to the receiver, entered and saved in the issue editor; its id.</summary>
@@ -231,25 +233,35 @@ namespace RATES.Tests
             return Field<ExportArticle>(editor, "_Export").Id;
         }
 
-        /// <summary>
-        /// The unconfirmed issues list with the issue focused and confirmed (its question answered yes); the print
-        /// preview a confirmation opens is closed. The list's messages.
-        /// </summary>
-        static List<string> Confirm(int issueId, bool printed)
+        /// <summary>The list of unconfirmed issues (or receipts), with its right, shown; the documents it lists.</summary>
+        static List<RATES.BL.Interfaces.STK.I_IEList> Unconfirmed(out frm_STK_I_E_List list, bool receipts = false)
         {
-            Grant("301");   // "حواله‌های تاييد نشده"
-            var list = new frm_STK_I_E_List(frm_STK_I_E_List.FormType.PreExports);
+            Grant(receipts ? "302" : "301");   // "رسيدهاي تاييد نشده" / "حواله‌های تاييد نشده"
+            list = new frm_STK_I_E_List(receipts ? frm_STK_I_E_List.FormType.PreImports : frm_STK_I_E_List.FormType.PreExports);
             Shown.Add(list);
-            List<string> messages = Messages(list);
             list.Show();
             Application.DoEvents();
+            return ((IList)Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1").GridControl.DataSource).Cast<RATES.BL.Interfaces.STK.I_IEList>().ToList();
+        }
+
+        /// <summary>
+        /// The unconfirmed issues (or receipts) list with the document focused and confirmed (its question answered yes); the
+        /// print preview a confirmation opens is read (into page, when given) and closed. The list's messages.
+        /// </summary>
+        static List<string> Confirm(int id, bool printed, bool receipt = false, List<string> page = null)
+        {
+            int index = Unconfirmed(out frm_STK_I_E_List list, receipt).FindIndex(r => r.Id == id);
+            List<string> messages = Messages(list);
+            Assert.True(index >= 0, "the document is listed as unconfirmed");
             var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
-            var rows = (IList)view.GridControl.DataSource;
-            int index = rows.Cast<RATES.BL.Interfaces.STK.I_IEList>().ToList().FindIndex(r => r.Id == issueId);
-            Assert.True(index >= 0, "the issue is listed as unconfirmed");
             view.FocusedRowHandle = view.GetRowHandle(index);
-            var steps = printed ? new Func<bool>[] { () => ReadPreview() != null } : new Func<bool>[0];
-            WithUser(() => Click(Field<BarItem>(list, "iOKSelected")), steps);
+            Func<bool> print = () =>
+            {
+                List<string> read = ReadPreview();
+                page?.AddRange(read ?? new List<string>());
+                return read != null;
+            };
+            WithUser(() => Click(Field<BarItem>(list, "iOKSelected")), printed ? new[] { print } : new Func<bool>[0]);
             return messages;
         }
 

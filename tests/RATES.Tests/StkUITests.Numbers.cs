@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using System.Linq;
+using DevExpress.XtraEditors;
+using RATES.BL.Helper;
+using RATES.BL.STK;
+using RATES.UI.STK.Controls;
+using TELVEVIO.UI.Controls.XtraEditors;
+using Stock = RATES.BL.STK.Stock;
+using Xunit;
+
+namespace RATES.Tests
+{
+    /// <summary>
+    /// The numbers the database gives the stock's documents and goods, through the screens: the receipt editor's receipts,
+    /// unconfirmed until the list of unconfirmed receipts confirms them and numbered then, and the goods editor's codes.
+    /// </summary>
+    public partial class StkUITests
+    {
+        /// <summary>
+        /// Two receipts of a stock saved in the receipt editor wait without a number in the list of unconfirmed receipts;
+        /// confirmed there, they take consecutive numbers of the stock, and the first, edited again in the editor, keeps its
+        /// number.
+        /// </summary>
+        [Fact]
+        public void TwoReceiptsOfTheReceiptEditor_WaitUnconfirmed_AndTakeConsecutiveNumbersOnceConfirmed()
+        {
+            Stock stock = CentralStock();
+            Articles soap = NewGood("3101", "صابون آزمون");
+            GoodsImport first = Receive(stock, (soap, 2, 100)), second = Receive(stock, (soap, 3, 100));
+            Assert.Equal(("", ""), (first.SerialStr, second.SerialStr));
+            Assert.Equal(2, Unconfirmed(out _, true).Count(r => r.Id == first.Id || r.Id == second.Id));
+
+            Confirm(first.Id, true, true);
+            Confirm(second.Id, true, true);
+            int number = GoodsImport.LoadById(first.Id).Serial;
+            Assert.Equal((true, number + 1), (number > 0, GoodsImport.LoadById(second.Id).Serial));
+
+            var editor = OnForm(new UC_STK_ImportGoods(GoodsImport.LoadById(first.Id)));     // as the receipt list's Edit opens it
+            List<string> messages = Messages(editor);
+            Field<TextEdit>(editor, "txtImportDescript").Text = "خريد آزمون ويرايش شده";
+            Click(editor, "btnSave");
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, messages);
+            GoodsImport edited = GoodsImport.LoadById(first.Id);
+            Assert.Equal((number, "خريد آزمون ويرايش شده"), (edited.Serial, edited.Description));
+        }
+
+        /// <summary>A receipt of the receipt editor confirmed in the list of unconfirmed receipts is printed with its number and leaves the list.</summary>
+        [Fact]
+        public void AnUnconfirmedReceipt_ConfirmedInItsList_IsPrintedWithItsNumber_AndLeavesTheList()
+        {
+            Stock stock = CentralStock();
+            Articles towel = NewGood("3102", "حوله آزمون");
+            GoodsImport receipt = Receive(stock, (towel, 4, 250));
+            var page = new List<string>();
+            Confirm(receipt.Id, true, true, page);
+
+            int number = GoodsImport.LoadById(receipt.Id).Serial, line = page.IndexOf("حوله آزمون");
+            // The row's cells from its good's name: name, code, kind, number.
+            Assert.True(number > 0 && line >= 0 && page[line + 3] == number.ToString(), number + ": " + string.Join(" | ", page));
+            Assert.DoesNotContain(Unconfirmed(out _, true), r => r.Id == receipt.Id);
+        }
+    }
+}
