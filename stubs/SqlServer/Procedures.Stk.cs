@@ -703,7 +703,8 @@ namespace SqlServerStandIn
             }
         }
 
-        // Receipts numbered as the database numbers them (usp_STK_Save_GoodsImport, usp_STK_Save_ChangePreToImport).
+        // Receipts numbered as the database numbers them (usp_STK_Save_GoodsImport, usp_STK_Save_ChangePreToImport) and goods
+        // coded by the system (usp_STK_Save_Goods).
 
         /// <summary>
         /// A receipt's header (GoodsImport.Save), as the database's text in 062's step 2.0.6.3 saves it. A new receipt takes the
@@ -804,5 +805,27 @@ namespace SqlServerStandIn
         /// <summary>The OrderSerial after the highest of the receipts of a receipt's unit.</summary>
         int NextOrderSerial(Dictionary<string, object> receipt) => 1 + (TableNamed("STK_GoodsImport")?.Rows
             .Where(r => SameId(Get(r, "T3Id"), Get(receipt, "T3Id"))).Select(r => Convert.ToInt32(Get(r, "OrderSerial") ?? 0)).DefaultIfEmpty(0).Max() ?? 0);
+
+        /// <summary>
+        /// Goods saved by the one-table rule, but goods sent without a code (Articles.Save sends none when the goods editor's
+        /// "کد: سيستمي" is ticked, as it is for new goods) keep their stored code or, new, take the system's: the next code of
+        /// their class (@ParentId, none for a first-level class) of the length of their level (@CodeLen), the class's code
+        /// followed by the number after the highest of its codes of that length, zero-padded (1010101 gives 101010100001).
+        /// </summary>
+        [Procedure("usp_STK_Save_Goods")]
+        ProcResult SaveGoods(List<Param> ps, List<Action> undo)
+        {
+            Table goods = TableNamed("STK_Goods");
+            string prefix = Of(RowById("STK_Goods", Value(ps, "@ParentId")), "Code") as string ?? "";
+            int length = Convert.ToInt32(Value(ps, "@CodeLen") ?? 0);
+            object code = Of(RowById("STK_Goods", Value(ps, "@Id")), "Code");
+            if (Value(ps, "@Code") == null && (code != null || length > prefix.Length))
+            {
+                code = code ?? prefix + (1 + (goods?.Rows.Select(g => Get(g, "Code") as string).Where(c => c != null && c.Length == length && c.StartsWith(prefix))
+                    .Select(c => long.TryParse(c.Substring(prefix.Length), out long n) ? n : 0).DefaultIfEmpty(0).Max() ?? 0)).ToString().PadLeft(length - prefix.Length, '0');
+                ps = ps.Where(p => p.Column != "Code").Append(Typed("@Code", typeof(string), code)).ToList();
+            }
+            return Save("STK_Goods", goods, ps, undo);
+        }
     }
 }

@@ -125,7 +125,7 @@ namespace RATES.Tests
         }
 
         /// <summary>A click on a side button of a button editor, as the mouse gives it (pressed, then clicked).</summary>
-        static void Press(ButtonEdit editor, DevExpress.XtraEditors.Controls.EditorButton button)
+        internal static void Press(ButtonEdit editor, DevExpress.XtraEditors.Controls.EditorButton button)
         {
             var faces = (Dictionary<Control, DevExpress.XtraEditors.Controls.EditorButton>)typeof(ButtonEdit)
                 .GetField("buttonOf", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);

@@ -59,5 +59,38 @@ namespace RATES.Tests
             Assert.True(number > 0 && line >= 0 && page[line + 3] == number.ToString(), number + ": " + string.Join(" | ", page));
             Assert.DoesNotContain(Unconfirmed(out _, true), r => r.Id == receipt.Id);
         }
+
+        /// <summary>
+        /// Two goods saved in the goods editor under the install's stationery class with the system's code (its "کد: سيستمي",
+        /// ticked for new goods) take the class's next codes of the goods' length, one after the other.
+        /// </summary>
+        [Fact]
+        public void GoodsOfTheGoodsEditor_TakeTheNextCodesOfTheirClass()
+        {
+            Measure measure = Measure.Save(new Measure { Name = "بسته كد آزمون" });
+            var editor = OnForm(new UC_STK_GoodsEditor_N());
+            List<string> messages = Messages(editor);
+            var levels = Field<UC_STK_3LevelSelector>(editor, "uC_STK_3LevelSelector1");
+            for (int level = 1; level <= 3; level++)
+            {
+                var combo = Field<ComboBoxEdit>(levels, "fi_cboLevel" + level);
+                combo.SelectedItem = combo.Properties.Items.Cast<Articles>().Single(a => a.Code == "1010101".Substring(0, 1 + 2 * level));
+            }
+            var codes = new List<string>();
+            foreach (string name in new[] { "گوني كد آزمون", "طناب كد آزمون" })
+            {
+                var goods = Field<BtnsForGrv>(editor, "btnsGoodList");
+                MenuStartTests.Press(goods, goods.BtnAdd);
+                Assert.True(Field<CheckEdit>(editor, "chkAoutoCode").Checked);
+                Field<TextEdit>(editor, "fi_txtName").Text = name;
+                var measures = Field<ComboBoxEdit>(editor, "fi_cmbMeasure");
+                measures.EditValue = measures.Properties.Items.Cast<Measure>().Single(m => m.Id == measure.Id);
+                Click(editor, "btnOK");
+                codes.Add(Field<TextEdit>(editor, "fi_txtCode").Text);
+            }
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved, TELVEVIO.DATA.Messages.DataSaved }, messages);
+            Assert.Matches("^1010101[0-9]{5}$", codes[0]);
+            Assert.Equal(long.Parse(codes[0]) + 1, long.Parse(codes[1]));
+        }
     }
 }

@@ -37,13 +37,14 @@ namespace RATES.UI.STK.Controls
             }
         }
 
-        /// <summary>The goods of the group picked, the active ones only when asked.</summary>
+        /// <summary>The goods of the group picked, the active ones only when asked; the goods shown stays shown (the list's first row, once bound, is picked).</summary>
         void LoadGoods()
         {
+            Articles shown = good;
             List<Articles> goods = group == null ? null : Articles.GetByParent(BELDEVAN.Client.LogedUserT3Id, group);
             goods = goods == null ? new List<Articles>() : goods.Where(a => !chkShowActiveArticlesOnly.Checked || a.Active).ToList();
             uccn_ArticlesList.SetDataSource(goods);
-            ShowGood(goods.FirstOrDefault(a => good != null && a.Id == good.Id) ?? goods.FirstOrDefault());
+            ShowGood(goods.FirstOrDefault(a => shown != null && a.Id == shown.Id) ?? goods.FirstOrDefault());
         }
 
         static Measure MeasureOf(DevExpress.XtraEditors.ComboBoxEdit combo)
