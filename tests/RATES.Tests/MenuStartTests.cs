@@ -161,8 +161,11 @@ namespace RATES.Tests
             return Measure.GetFullList().Single(m => m.Name == name);
         }
 
-        /// <summary>A new good saved in the menu's goods editor, filed under the starting class picked level by level.</summary>
-        Articles Good(string classCode, string code, string name, Measure measure)
+        /// <summary>
+        /// A new good saved in the menu's goods editor, filed under the starting class picked level by level; its code is
+        /// the system's (the editor's "كد: سيستمي" stays ticked for new goods).
+        /// </summary>
+        Articles Good(string classCode, string name, Measure measure)
         {
             var editor = Click<UC_STK_GoodsEditor_N>("ni_STK_GoodEditor");
             List<string> said = StkUITests.Messages(editor);
@@ -174,14 +177,12 @@ namespace RATES.Tests
             }
             var goods = StkUITests.Field<BtnsForGrv>(editor, "btnsGoodList");
             Press(goods, goods.BtnAdd);        // the class's first good is shown: a new one is started
-            StkUITests.Field<CheckEdit>(editor, "chkAoutoCode").Checked = false;
-            StkUITests.Field<TextEdit>(editor, "fi_txtCode").Text = code;
             StkUITests.Field<TextEdit>(editor, "fi_txtName").Text = name;
             var measures = StkUITests.Field<ComboBoxEdit>(editor, "fi_cmbMeasure");
             measures.EditValue = measures.Properties.Items.Cast<Measure>().Single(m => m.Id == measure.Id);
             StkUITests.Click(editor, "btnOK");
             Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, said);
-            return Articles.GetByParent(1, levels.SelectedLstLevel).Single(a => a.Code == code);
+            return Articles.GetByParent(1, levels.SelectedLstLevel).Single(a => a.Name == name);
         }
 
         /// <summary>
@@ -259,7 +260,7 @@ namespace RATES.Tests
         {
             Main(2);
             Stock stock = Stock.LoadAllForUserId(1, 1).Single(s => s.Code == "10");
-            Articles pencil = Good("1010101", "4501", "مداد شروع", UnitOfMeasure("عدد شروع"));
+            Articles pencil = Good("1010101", "مداد شروع", UnitOfMeasure("عدد شروع"));
             T1 seller = DetailedAccount("اشخاص", "فروشنده شروع", "4501", "10000000451");
 
             UC_STK_ImportGoods receipt = null;
@@ -296,7 +297,7 @@ namespace RATES.Tests
         public void AssetCard_OfTheStartingFurnitureClass_IsOnItsAccount_AndMovedToANewRoom()
         {
             Main(3);
-            Articles desk = Good("2010101", "4502", "ميز شروع", UnitOfMeasure("دستگاه شروع"));
+            Articles desk = Good("2010101", "ميز شروع", UnitOfMeasure("دستگاه شروع"));
             Assert.Equal(AccCode.LoadByCode("200101").Id, desk.AssetAccCodeId);
 
             var initial = Click<AST_Initiall>("ni_PS_GroupsPlus");
