@@ -166,6 +166,28 @@ namespace RATES.Tests
             Assert.False(LogIn("reza47", 1, "Pw-48").Access().CheckHasAccessOnPma(354));
         }
 
+        /// <summary>
+        /// A right ticked for a person added in the personnel editor in the rights editor (UsersAndPMAEditor) and saved:
+        /// after his log-in the main form shows its item and hides those of the rights not ticked.
+        /// </summary>
+        [Fact]
+        public void RightTickedInTheRightsEditor_ShowsItsItem_InThePersonsMainForm()
+        {
+            Personnel added = AddedInThePersonnelEditor("nima49", "Pw-49");
+            var editor = OnForm(new UsersAndPMAEditor(added.Id));
+            editor.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
+            TreeList tree = Field<TreeList>(editor, "trvAllCodes");
+            TreeListNode chart = tree.Nodes.Cast<TreeListNode>().Single(n => ((PMA)n.Tag).EName == "ni_ORG_chart");
+            tree.FocusedNode = chart;
+            OrgUITests.ClickCell(tree, chart, Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(editor, "colCode"));
+            Click(editor, "btnSave");
+            Assert.Equal("اطلاعات مورد نظر ذخيره شد.", Assert.Single(messages));
+
+            var main = MainFor("nima49", 1, "Pw-49");
+            Assert.True(Field<NavBarItem>(main, "ni_ORG_chart").Visible);
+            Assert.False(Field<NavBarItem>(main, "ni_ORG_costcenters").Visible);
+        }
+
         [Fact]
         public void Login_StopsAtTheRegistrationCheck_WithTheProgramsMessage()
         {
@@ -182,7 +204,7 @@ namespace RATES.Tests
         }
 
         [Theory]
-        [InlineData("admin", 1, "Head Office", "ni_ORG_chart", "ni_ORG_PersonnelEdit")]       // no menu rights at all
+        [InlineData("admin", 1, "Head Office", "ni_ORG_chart", "ni_ORG_PersonnelEdit")]       // not the items checked by number
         [InlineData("clerk", 3, "Finance", "ni_ORG_PersonnelEdit", "ni_ORG_T3ActivityEditor")] // rights 5, 291, 310
         public void MainForm_ShowsTheUserUnitAndYear_AndHidesItemsWithoutRight(string user, int t3Id, string unit, string shownItem, string hiddenItem)
         {

@@ -12,7 +12,6 @@ using RATES.BL.ORG;
 using RATES.BL.RP;
 using RATES.BL.RP.Enums;
 using RATES.Controls;
-using RATES.DAL.Helper;
 using RATES.Forms;
 using RATES.UI.Helper;
 using RATES.UI.RP.Controls;
@@ -40,13 +39,10 @@ namespace RATES.Tests
             BELDEVAN.SetThisRunTime();
         }
 
-        static void Grant(string pmas, int userId = 1) =>
-            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, userId), new SP_Parameter("@PMA", ParamType.NVarChar, pmas));
-
         public void Dispose()
         {
             if (rights != null)
-                Grant(rights);
+                MenuSystemTests.Grant(rights, only: true);
             HELPER.SetActivatorByMainForm(null);
             BELDEVAN.Client.MainForm = previousMainForm;
             BELDEVAN.Client.CurrenClientYear = 3;
@@ -208,7 +204,7 @@ namespace RATES.Tests
             if (item == "ni_ACC_ImportExportList")
             {
                 rights = Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0).PMAString;
-                Grant(rights + ",808");
+                MenuSystemTests.Grant("808");
             }
             Assert.Equal(screen, Opened(Main(), item));
             Assert.Empty(messages);
@@ -383,7 +379,7 @@ namespace RATES.Tests
         public void VoucherPayingFromABankThatNeedsATransferNumber_OpensTheTransferScreen_WhichSavesOnlyWithANumber()
         {
             Personnel payer = ClientTests.AddedInThePersonnelEditor("payer50", "Pw-50");
-            Grant("460", payer.Id);                      // "صدور حواله"
+            MenuSystemTests.Grant("460", payer.Id);                      // "صدور حواله"
             var main = Main("payer50", "Pw-50");
             int userId = BELDEVAN.Client.IDofLogedUser;
             int bankId = T1.Save(new T1 { Code = "10507", Name = "بانک سپه 050", T3Id = 1, FolderId = 1, Active = true }, userId);

@@ -10,7 +10,6 @@ using RATES.BL.ORG;
 using RATES.BL.STK;
 using RATES.BL.STK.RPT;
 using RATES.Controls;
-using RATES.DAL.Helper;
 using RATES.Forms;
 using RATES.UI.ACC.RPT.Controls;
 using RATES.UI.Helper;
@@ -21,7 +20,6 @@ using RATES.UI.RPT.STK.Controls;
 using RATES.UI.RPT.STK.Forms;
 using RATES.UI.STK.Controls;
 using RATES.UI.STK.Forms;
-using TELVEVIO.DATA.Types;
 using TELVEVIO.UI;
 using TORRITRA.UI.STM.Controls;
 using TORRITRA.UI.STM.Forms;
@@ -50,16 +48,13 @@ namespace RATES.Tests
 
         public void Dispose()
         {
-            Grant(rights);
+            MenuSystemTests.Grant(rights, only: true);
             HELPER.SetActivatorByMainForm(null);
             BELDEVAN.Client.MainForm = previousMainForm;
             BELDEVAN.Client.CurrenClientYear = previousYear;
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
         }
-
-        static void Grant(string pmas) =>
-            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@PMA", ParamType.Nvarchar, pmas));
 
         static T Field<T>(object owner, string name)
         {
@@ -228,7 +223,7 @@ namespace RATES.Tests
         [InlineData("ni_STM_StagnantAssets", typeof(UC_STM_StagnantAssets))]
         public void GoodsAndAssetReports_OpenTheirScreens(string item, Type expected)
         {
-            Grant(rights + ",301,302,807,808");     // the receipt/issue lists' own rights, which the admin is not given
+            MenuSystemTests.Grant("301,302,807,808");     // the receipt/issue lists' own rights, which the admin is not given
             OpensItsScreen(item, expected);
         }
 
@@ -239,7 +234,7 @@ namespace RATES.Tests
         [InlineData("ni_ORG_costcenters", typeof(ORGUnitEditor))]
         public void Organisation_OpensItsScreens(string item, Type expected)
         {
-            Grant("5");     // "معرفي پرسنل", which the admin is not given
+            MenuSystemTests.Grant("5");     // "معرفي پرسنل", which the admin is not given
             OpensItsScreen(item, expected);
         }
 

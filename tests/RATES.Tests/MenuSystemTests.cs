@@ -8,12 +8,10 @@ using RATES.BL.BGT;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.Controls;
-using RATES.DAL.Helper;
 using RATES.Forms;
 using RATES.UI.BGT.BGTV4.Forms;
 using RATES.UI.BGT.Controls;
 using RATES.UI.Helper;
-using TELVEVIO.DATA.Types;
 using TELVEVIO.UI;
 using TELVEVIO.UI.Controls.XtraEditors;
 using Xunit;
@@ -21,8 +19,8 @@ using Xunit;
 namespace RATES.Tests
 {
     /// <summary>
-    /// The main form's Budget and System tabs in client mode, for the head office's admin given the two rights the
-    /// stand-in's menu list holds (credit-code report 334, units' state 354): each visible item, clicked through its nav
+    /// The main form's Budget and System tabs in client mode, for the head office's admin given the items' rights he is not
+    /// given (credit-code report 334, credit book 335, units' state 354): each visible item, clicked through its nav
     /// link, opens its screen in mainController1, or its window (closed by the test), or tells its message; an
     /// appropriation saved through the allocation screen the menu opened shows in the subordinate units' budget report
     /// the menu opened; the screens the menu opens show their toolbars and keep their drop-down panels hidden until asked;
@@ -37,14 +35,14 @@ namespace RATES.Tests
         readonly frmMain main;
         readonly MainControler host;
 
-        /// <summary>The admin with the two rights, logged in once: the APS keeps only the last 200 log-ins, which BLCoreTests counts.</summary>
+        /// <summary>The admin with those rights, logged in once: the APS keeps only the last 200 log-ins, which BLCoreTests counts.</summary>
         static Personnel admin;
 
         public MenuSystemTests()
         {
             BELDEVAN.SetThisRunTime();
             rights = Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0).PMAString;
-            Grant("334,354");
+            Grant("334,335,354");
             admin = admin ?? Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0);
             if (!ReferenceEquals(BELDEVAN.Client.LogedUser, admin))
                 Personnel.SetLogedUser(admin);
@@ -60,7 +58,7 @@ namespace RATES.Tests
         /// <summary>Admin's rights and the window layout as before; other tests find the activator unset and their main form.</summary>
         public void Dispose()
         {
-            Grant(rights);
+            Grant(rights, only: true);
             TELVEVIO.UI.Utils.FRTPro.CleareFiles("frmMain LAYOUT ");
             HELPER.SetActivatorByMainForm(null);
             BELDEVAN.Client.MainForm = previousMainForm;
@@ -68,8 +66,17 @@ namespace RATES.Tests
                 form.Dispose();
         }
 
-        static void Grant(string pmas) =>
-            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@PMA", ParamType.Nvarchar, pmas ?? ""));
+        /// <summary>
+        /// Gives user userId the rights of the comma list ids as the rights editor (UsersAndPMAEditor) saves them: the list
+        /// of rights it loads for him, those ticked beside the ones he holds (or alone, only), saved whole through PMA.Save.
+        /// </summary>
+        internal static void Grant(string ids, int userId = 1, bool only = false)
+        {
+            List<PMA> rights = PMA.LoadFullFor(userId);
+            foreach (PMA right in rights)
+                right.Access = ("," + ids + ",").Contains("," + right.Id + ",") || !only && right.Access;
+            Assert.True(PMA.Save(rights));
+        }
 
         static T Field<T>(object owner, string name)
         {

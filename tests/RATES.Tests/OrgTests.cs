@@ -33,7 +33,9 @@ namespace RATES.Tests
 
             Assert.Equal("System Administrator", admin.FullName());
             Assert.Equal("001", admin.GetT3().Code);
-            Assert.Equal(new[] { "ni_ORG_PersonnelEdit", "ni_CRDT_RPT_T2s", "ni_ORG_T3ActivityEditor" }, PMA.LoadFULLEnNamesOnlyForLogedUser(admin));
+            List<string> denied = PMA.LoadFULLEnNamesOnlyForLogedUser(admin);
+            Assert.Contains("ni_ORG_PersonnelEdit", denied);
+            Assert.DoesNotContain("ni_ORG_chart", denied);
             Assert.Equal(new byte[] { 2, 3 }, ActiceYears.GetLocalActiveYears(admin.T3Id).Select(y => y.Year));
         }
 
@@ -80,8 +82,8 @@ namespace RATES.Tests
         {
             Personnel clerk = LogIn("clerk", "1", 3);
 
-            Assert.Equal(new[] { "ni_CRDT_RPT_T2s", "ni_ORG_T3ActivityEditor" }, PMA.LoadFULLEnNamesOnlyForLogedUser(clerk));
-            Assert.Equal(3, PMA.LoadFULLEnNamesOnlyForLogedUser("35,4,3340").Count);
+            Assert.Equal(PMA.StaticList().Where(p => p.Id != 5 && p.Id != 291 && p.Id != 310).Select(p => p.EName), PMA.LoadFULLEnNamesOnlyForLogedUser(clerk));
+            Assert.Equal(PMA.StaticList().Select(p => p.EName), PMA.LoadFULLEnNamesOnlyForLogedUser("35,4,3340"));
         }
 
         [Fact]

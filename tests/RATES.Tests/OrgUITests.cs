@@ -50,7 +50,7 @@ namespace RATES.Tests
         static void Click(Control owner, string button) => ((IButtonControl)owner.Controls.Find(button, true)[0]).PerformClick();
 
         /// <summary>A left click in the middle of a tree's cell, as the user ticks a check cell.</summary>
-        static void ClickCell(TreeList tree, TreeListNode node, DevExpress.XtraTreeList.Columns.TreeListColumn column)
+        internal static void ClickCell(TreeList tree, TreeListNode node, DevExpress.XtraTreeList.Columns.TreeListColumn column)
         {
             var cell = (Rectangle)typeof(TreeList).GetMethod("CellBounds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { node, column });
             var down = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);

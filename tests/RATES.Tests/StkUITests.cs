@@ -11,7 +11,6 @@ using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.BL.STK;
 using RATES.BL.STK.RPT;
-using RATES.DAL.Helper;
 using RATES.UI.RPT.STK.Controls;
 using RATES.UI.STK.Controls;
 using RATES.UI.STK.Forms;
@@ -61,16 +60,16 @@ namespace RATES.Tests
             return person;
         }
 
-        /// <summary>Gives the admin (or another user) the menu rights (as the rights screen saves them); the admin logs in again.</summary>
-        static void Grant(string pmas, int userId = 1)
+        /// <summary>Gives the admin (or another user) the rights through the rights editor's save; the admin logs in again.</summary>
+        static void Grant(string ids, int userId = 1, bool only = false)
         {
-            DALCaller.DoExecute(10301, "usp_ORG_Save_USERPMA", new SP_Parameter("@UserId", ParamType.Int, userId), new SP_Parameter("@PMA", ParamType.Nvarchar, pmas));
+            MenuSystemTests.Grant(ids, userId, only);
             LogIn();
         }
 
         public void Dispose()
         {
-            Grant(rights);
+            Grant(rights, only: true);
             BELDEVAN.Client.MainForm = null;
             Shown.ForEach(f => f.Dispose());
             Shown.Clear();
