@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Rates.UpdaterCore;
 using RATES.DAL.Helper;
@@ -18,6 +19,12 @@ namespace RATES.Tests
     [Collection("Data server")]
     public class UpdaterTests
     {
+        [DllImport("libX11")]
+        static extern IntPtr XSetErrorHandler(IntPtr handler);
+
+        [DllImport("libc")]
+        static extern IntPtr dlsym(IntPtr handle, string name);
+
         static DataContainer.DataRow VersionRow() =>
             DALCaller.DoExecute(10301, "USP_PUB_LOAD_GETPUBSPECV2", new SP_Parameter("@EXName", ParamType.VarChar, "")).AllRows()[0];
 
@@ -81,6 +88,10 @@ namespace RATES.Tests
         [Fact]
         public void ClientUpdater_WithoutTheRegistryValue_EndsByItselfOnceTheFolderDialogIsCancelled()
         {
+            // Mono's X11 driver in the updater's domain sets the process's X error handler, which would point at freed code
+            // once the domain is unloaded: the test host's handler (ServerFixture) is put back.
+            IntPtr handler = XSetErrorHandler(dlsym(IntPtr.Zero, "sched_yield"));
+            XSetErrorHandler(handler);
             AppDomain domain = AppDomain.CreateDomain("RATES.Updater", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
             var user = (UpdaterUser)domain.CreateInstanceAndUnwrap(typeof(UpdaterUser).Assembly.FullName, typeof(UpdaterUser).FullName);
             try
@@ -97,6 +108,7 @@ namespace RATES.Tests
             }
             finally
             {
+                XSetErrorHandler(handler);
                 AppDomain.Unload(domain);
             }
         }
