@@ -9,7 +9,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using RATES.BL.Acc;
 using RATES.BL.Acc.Enums;
-using RATES.BL.Cache;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.UI.ACC.Controls;
@@ -51,11 +50,9 @@ namespace RATES.Tests
             System.IO.File.Delete(TELVEVIO.IO.Helper.Folders.ProgramFolderPerUser + BELDEVAN.Client.IDofLogedUser + @"\tmpDoc.RAD");
         }
 
-        /// <summary>The APS's cached accounts are dropped again, so other tests read the chart as they left it.</summary>
         public void Dispose()
         {
             watchdog.Dispose();
-            CacheControl.ClearAllCachedData();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
         }

@@ -6,7 +6,6 @@ using RATES.BL.BGT.BGTV4;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.BL.RP;
-using RATES.DAL.Helper;
 using TELVEVIO.DATA.Types;
 using Xunit;
 
@@ -47,8 +46,6 @@ namespace RATES.Tests
         {
             BELDEVAN.SetThisRunTime();
             Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
-            DALCaller.DoExecute(10301, "usp_ORG_Save_Personnel", new SP_Parameter("@Id", ParamType.Int, 1),
-                new SP_Parameter("@T3Id", ParamType.Int, 1), new SP_Parameter("@UserName", ParamType.NVarChar, "admin"));
 
             var app = new BgtAppropriation
             {

@@ -260,7 +260,7 @@ namespace RATES.Tests
         public void BankBalance_OpenedFromTheReportsTab_ShowsTheBalanceOfAVoucherSavedThroughTheBL()
         {
             var main = Main();
-            string detail = "درآمد 034 " + Guid.NewGuid().ToString("N"), today = HSDate.Now.ToString();
+            string detail = "درآمد 034 " + Guid.NewGuid().ToString("N");
             int bank = T1.Save(new T1 { Code = "10340", Name = "بانک منوي مالي", T3Id = 3 }, BELDEVAN.Client.IDofLogedUser);
             var doc = new AccDoc { Detail = detail, T3Id = 3 };     // of the sub-unit "Finance": the report takes every unit's, the head office's balances stay as other tests leave them
             foreach (var (code, bed, bes) in new[] { ("100101", 7340000.0, 0.0), ("600101", 0.0, 7340000.0) })
@@ -273,20 +273,7 @@ namespace RATES.Tests
             }
             Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, 3));
 
-            Func<string> dialog = WhenShown(setup =>
-            {
-                Find<Control>(setup, "ab_DateFrom").Text = today;
-                Find<Control>(setup, "ab_ToDate").Text = today;
-                Find<Control>(setup, "ab_DocDetail").Text = detail;
-                Find<DevExpress.XtraEditors.SimpleButton>(setup, "btnSubmit").PerformClick();
-            });
-            ClickItem(main, "nbi_BFS_Reports_BankValue_T1");
-
-            Assert.Equal("frmAccBalanceCreator", dialog());
-            ColumnView grid = BalanceGrid(main);
-            var rows = Enumerable.Range(0, grid.DataRowCount).Select(i => ((string)grid.GetRowCellValue(i, "RealCode"),
-                (long)grid.GetRowCellValue(i, "BedRemain"), (long)grid.GetRowCellValue(i, "BesRemain"))).ToList();
-            Assert.Equal(new[] { ("1001", 7340000L, 0L) }, rows);
+            Assert.Equal(new[] { ("1001", 7340000L, 0L) }, BalanceOfTheDay(main, "nbi_BFS_Reports_BankValue_T1", detail));
             Assert.Empty(messages);
         }
 
@@ -301,7 +288,7 @@ namespace RATES.Tests
         public void ExecutiveReport_OfAListOfAccounts_ShowsTheAmountOfAVoucherOnOneOfThem(string item, string code, string shown)
         {
             var main = Main();
-            string detail = "گزارش مديريتي 048 " + Guid.NewGuid().ToString("N"), today = HSDate.Now.ToString();
+            string detail = "گزارش مديريتي 048 " + Guid.NewGuid().ToString("N");
             int creditor = T1.Save(new T1 { Code = "50480", Name = "بستانکار منوي مالي", T3Id = 3 }, BELDEVAN.Client.IDofLogedUser);
             var doc = new AccDoc { Detail = detail, T3Id = 3 };
             foreach (var (account, bed, bes) in new[] { ("100201", 4810000.0, 0.0), (code, 0.0, 4810000.0) })
@@ -314,19 +301,7 @@ namespace RATES.Tests
             }
             Assert.True(doc.Save(BELDEVAN.Client.IDofLogedUser, 3));
 
-            Func<string> dialog = WhenShown(setup =>
-            {
-                Find<Control>(setup, "ab_DateFrom").Text = today;
-                Find<Control>(setup, "ab_ToDate").Text = today;
-                Find<Control>(setup, "ab_DocDetail").Text = detail;
-                Find<DevExpress.XtraEditors.SimpleButton>(setup, "btnSubmit").PerformClick();
-            });
-            ClickItem(main, item);
-
-            Assert.Equal("frmAccBalanceCreator", dialog());
-            ColumnView grid = BalanceGrid(main);
-            Assert.Equal(new[] { (shown, 0L, 4810000L) }, Enumerable.Range(0, grid.DataRowCount).Select(i => ((string)grid.GetRowCellValue(i, "RealCode"),
-                (long)grid.GetRowCellValue(i, "BedRemain"), (long)grid.GetRowCellValue(i, "BesRemain"))));
+            Assert.Equal(new[] { (shown, 0L, 4810000L) }, BalanceOfTheDay(main, item, detail));
             Assert.Empty(messages);
         }
 
@@ -519,6 +494,28 @@ namespace RATES.Tests
         }
 
         /// <summary>The balance grid the report put in the host.</summary>
+        /// <summary>
+        /// Clicks a Reports-tab balance item, fills its setup with today and the vouchers' description and submits it:
+        /// the rows (code, debit remain, credit remain) of the balance the menu opened.
+        /// </summary>
+        List<(string, long, long)> BalanceOfTheDay(frmMain main, string item, string detail)
+        {
+            string today = HSDate.Now.ToString();
+            Func<string> dialog = WhenShown(setup =>
+            {
+                Find<Control>(setup, "ab_DateFrom").Text = today;
+                Find<Control>(setup, "ab_ToDate").Text = today;
+                Find<Control>(setup, "ab_DocDetail").Text = detail;
+                Find<DevExpress.XtraEditors.SimpleButton>(setup, "btnSubmit").PerformClick();
+            });
+            ClickItem(main, item);
+
+            Assert.Equal("frmAccBalanceCreator", dialog());
+            ColumnView grid = BalanceGrid(main);
+            return Enumerable.Range(0, grid.DataRowCount).Select(i => ((string)grid.GetRowCellValue(i, "RealCode"),
+                (long)grid.GetRowCellValue(i, "BedRemain"), (long)grid.GetRowCellValue(i, "BesRemain"))).ToList();
+        }
+
         static ColumnView BalanceGrid(frmMain main)
         {
             Control result = Field<MainControler>(main, "mainController1").Current;
