@@ -26,9 +26,11 @@ namespace RATES.Tests
     {
         /// <summary>The windows a test shows, closed when it ends.</summary>
         static readonly List<Form> Shown = new List<Form>();
+        readonly byte previousYear = BELDEVAN.Client.CurrenClientYear;
 
         public void Dispose()
         {
+            BELDEVAN.Client.CurrenClientYear = previousYear;
             Shown.ForEach(f => f.Dispose());
             Shown.Clear();
         }
@@ -343,14 +345,15 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// The credit book of a code (the Finance tab's item: UC_CreditBookCreator given the code) lists the period's
-        /// documents of the code entered on the menu's screens, an agreement and two provisions, each with its number and
-        /// amount, and the code's remainder after them.
+        /// The credit book of a code (the Finance tab's item: UC_CreditBookCreator given the code) for working year 1402 lists
+        /// the documents of the code entered in that year on the menu's screens (dated the server's day, 1402/10/11, not the
+        /// client's), an agreement and two provisions, each with its number and amount, and the code's remainder after them.
         /// </summary>
         [Fact]
         public void CreditBook_ListsTheDocumentsOfThePeriod()
         {
             LogIn("admin", 1);
+            BELDEVAN.Client.CurrenClientYear = 2;
             T2 code = Code("68", "دفتر آزمون");
             int agreement = Enter(new UC_CRDT_CreditEditor(2), code, 2000000);
             int first = Enter(new UC_CRDT_UsingCredit(), code, 700000);
@@ -358,8 +361,8 @@ namespace RATES.Tests
 
             var book = OnForm(new UC_CreditBookCreator());
             book.SetT2(code);
-            All(book).OfType<TextEdit>().Single(t => t.Name == "txtFDate").Text = TELVEVIO.DATA.Types.HSDate.Now.FirstDayOfYear.ToString();
-            All(book).OfType<TextEdit>().Single(t => t.Name == "txtTDate").Text = new TELVEVIO.DATA.Types.HSDate(DateTime.Now.AddDays(1)).ToString();
+            All(book).OfType<TextEdit>().Single(t => t.Name == "txtFDate").Text = "1402/01/01";
+            All(book).OfType<TextEdit>().Single(t => t.Name == "txtTDate").Text = "1402/12/29";
             Click(book, "btnShow");
 
             var lines = (List<RATES.BL.RPT.CRDT.CreditBookRow>)All(book).OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource;

@@ -29,7 +29,7 @@ namespace RATES.UI.CRDT.Controls
 
         void NewDoc()
         {
-            doc = new UsingCredit(BELDEVAN.RUNTIME ? BELDEVAN.Client.LogedUserT3Id : 0, BELDEVAN.RUNTIME ? BELDEVAN.Client.IDofLogedUser : 0, HSDate.Now);
+            doc = new UsingCredit(BELDEVAN.RUNTIME ? BELDEVAN.Client.LogedUserT3Id : 0, BELDEVAN.RUNTIME ? BELDEVAN.Client.IDofLogedUser : 0, BELDEVAN.DSRealDateOnActiveYear);
             grvRows.GridControl.DataSource = doc.Rows();
             txtDetail.Text = "";
         }
