@@ -93,15 +93,23 @@ namespace SqlServerStandIn
         /// A credit provision's header (UsingCredit.Save) into CRDT_USINGCREDIT, as the database's procedure (update step
         /// 2.0.5.9): a new one (@Id below 0) is dated now and gets the next number of its unit and year (@YY); a saved one
         /// keeps its number and creation date. Creator and editor ids below 1 are kept as none. Answers Id, Serial,
-        /// UserDate and CreateDate. (The database also keeps the date within the unit's fiscal year, ACC_YEARS, which
-        /// the stand-in does not hold.)
+        /// UserDate and CreateDate. A date outside year @YY of the unit (its row in ACC_ACTICEYEARS) is brought into it, as
+        /// that procedure's text does: a later one to its last day (an hour before the next year, as update step 4037
+        /// makes a year) with month 12, an earlier one to its first day with month 1.
         /// </summary>
         [Procedure("usp_CRDT_Save_UsingCredit")]
         ProcResult SaveUsingCredit(List<Param> ps, List<Action> undo)
         {
             Table docs = TableNamed("CRDT_USINGCREDIT");
+            int yy = Convert.ToInt32(Value(ps, "@YY")), yyyy = yy + (yy < 70 ? 1400 : 1300);
+            var calendar = new System.Globalization.PersianCalendar();
+            DateTime firstDay = calendar.ToDateTime(yyyy, 1, 1, 0, 0, 0, 0), lastDay = calendar.ToDateTime(yyyy + 1, 1, 1, 0, 0, 0, 0).AddHours(-1);
+            DateTime? date = Value(ps, "@UserDate") as DateTime?;
+            bool outside = (date > lastDay || date < firstDay) && Peek("ACC_ACTICEYEARS")?.Rows.Any(y => SameId(Get(y, "T3Id"), Value(ps, "@T3Id")) && SameId(Get(y, "Year"), yy)) == true;
             var values = ps.Select(p => (string.Equals(p.Column, "CreatorId", StringComparison.OrdinalIgnoreCase) || string.Equals(p.Column, "EditorId", StringComparison.OrdinalIgnoreCase))
-                && IsNumber(p.Value) && Convert.ToInt64(p.Value) < 1 ? new Param { Name = p.Name, Type = p.Type } : p).ToList();
+                && IsNumber(p.Value) && Convert.ToInt64(p.Value) < 1 ? new Param { Name = p.Name, Type = p.Type }
+                : outside && p.Name == "@UserDate" ? Typed(p.Name, p.Type, date > lastDay ? lastDay : firstDay)
+                : outside && p.Name == "@MM" ? Typed(p.Name, p.Type, date > lastDay ? 12 : 1) : p).ToList();
             DateTime now = DateTime.Now;
             var stamps = new List<string> { "@ConfirmDate", "@EditDate" };
             if (Convert.ToInt64(Value(ps, "@Id")) < 0)
