@@ -192,8 +192,9 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// Goods from the table their save fills (usp_STK_Save_Goods): one by @Id, or those of a T3 (with those of no unit,
-        /// the organisation's, as the goods classes), a level (@LevelId, the goods' LevelCode) and a parent (@ParentId) as
-        /// the BL cache lists them; -100 and -200 (any) filter nothing.
+        /// the organisation's, as the goods classes), a level (@LevelId, the goods' LevelCode) and a parent (@ParentId, or the
+        /// class in @Etc when it is above 0, as Articles.GetByParent sends it with @ParentId -100) as the BL cache lists them;
+        /// -100 and -200 (any) filter nothing.
         /// </summary>
         [Procedure("usp_STK_Load_Articles")]
         ProcResult LoadArticles(List<Param> ps, List<Action> undo)
@@ -204,10 +205,10 @@ namespace SqlServerStandIn
                 return new ProcResult();
             }
             var where = ps.Where(p => p.Column == "Id").ToList();
-            foreach (var (param, column) in new[] { ("LevelId", "LevelCode"), ("ParentId", "ParentId") })
+            foreach (var (param, column, any) in new[] { ("LevelId", "LevelCode", -100L), ("ParentId", "ParentId", -100L), ("Etc", "ParentId", 0L) })
             {
                 object v = Value(ps, param);
-                if (v != null && Convert.ToInt64(v) > -100)
+                if (v != null && Convert.ToInt64(v) > any)
                 {
                     where.Add(new Param { Name = "@" + column, Type = typeof(long), Value = v });
                 }
@@ -460,22 +461,49 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// Closes round @Currentlevel of count @Id ("پايان نوبت", EnumerateData.FinalizeLevel): the count moves to the next
+        /// round (LastEnLevel + 1), that round dated now with @UserId its enumerator, as the count's start dates its first; a
+        /// count no longer at @Currentlevel, or at its last round (3, which the BL refuses before it asks), stays as it is.
+        /// Answers the count as usp_STK_LOAD_EnumerateData does.
+        /// </summary>
+        [Procedure("USP_STK_SAVE_EnumerateDataFinalize")]
+        ProcResult SaveEnumerateDataFinalize(List<Param> ps, List<Action> undo)
+        {
+            var count = RowById("STK_EnumerateData", Value(ps, "@Id"));
+            if (count == null)
+            {
+                return new ProcResult();
+            }
+            int level = Convert.ToInt32(Get(count, "LastEnLevel") ?? 0) + 1;
+            if (level <= 3 && SameId(level - 1, Value(ps, "@Currentlevel")))
+            {
+                count = Save("STK_EnumerateData", TableNamed("STK_EnumerateData"), new List<Param>
+                {
+                    ParamOf("@Id", Get(count, "Id")), ParamOf("@LastEnLevel", (byte)level), ParamOf("@DateL" + level, DateTime.Now),
+                    ParamOf("@EnumeratorIdL" + level, Convert.ToString(Value(ps, "@UserId"))),
+                }, undo).Row;
+            }
+            return CountsSet(new[] { count });
+        }
+
+        /// <summary>
         /// Counts with the columns EnumerateData reads: its stock's code and name, its round (LevelEnum, the last round
-        /// closed) and the dates of its rounds, 1900-01-01 (the database's date 0, the program's empty date) for a round
-        /// not reached.
+        /// closed) and the dates and enumerators of its rounds, 1900-01-01 (the database's date 0, the program's empty date)
+        /// for a round not reached.
         /// </summary>
         ProcResult CountsSet(IEnumerable<Dictionary<string, object>> counts)
         {
             var set = NewSet(("Id", typeof(int)), ("StockId", typeof(int)), ("YY", typeof(byte)), ("LastEnLevel", typeof(byte)), ("LevelEnum", typeof(int)),
                 ("Typenumerate", typeof(bool)), ("DateL1", typeof(DateTime)), ("DateL2", typeof(DateTime)), ("DateL3", typeof(DateTime)),
-                ("Stockcode", typeof(string)), ("Stockname", typeof(string)));
+                ("Stockcode", typeof(string)), ("Stockname", typeof(string)), ("EnumeratorIdL1", typeof(string)), ("EnumeratorIdL2", typeof(string)),
+                ("EnumeratorIdL3", typeof(string)));
             foreach (var c in counts)
             {
                 var stock = RowById("STK_Stock", Get(c, "StockId"));
                 byte level = Convert.ToByte(Get(c, "LastEnLevel") ?? 0);
                 AddRow(set, Get(c, "Id"), Get(c, "StockId"), Convert.ToByte(Get(c, "YY")), level, (int)level, Get(c, "Typenumerate") ?? false,
                     Get(c, "DateL1") ?? new DateTime(1900, 1, 1), Get(c, "DateL2") ?? new DateTime(1900, 1, 1), Get(c, "DateL3") ?? new DateTime(1900, 1, 1),
-                    Of(stock, "Code"), Of(stock, "Name"));
+                    Of(stock, "Code"), Of(stock, "Name"), Get(c, "EnumeratorIdL1"), Get(c, "EnumeratorIdL2"), Get(c, "EnumeratorIdL3"));
             }
             return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
         }

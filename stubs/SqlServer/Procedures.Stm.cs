@@ -243,6 +243,57 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// The order point settings of good @GoodsCode (the good's id, OrderPointSetting.Id) in unit @T3Id (OrderPointSetting.Save),
+        /// a row per stock: the setting of stock @StockId (-1: the default settings) and, with @ForAllStocks ("براي تمام
+        /// انبارهاي داراي گردش"), of each other stock of the unit that the good has a receipt or issue in; each updated where
+        /// the unit, stock and good have one, else added. Answers the key of @StockId's setting.
+        /// </summary>
+        [Procedure("USP_STM_Save_OrderPointSettings")]
+        ProcResult SaveOrderPointSettings(List<Param> ps, List<Action> undo)
+        {
+            object t3Id = Value(ps, "@T3Id"), good = Value(ps, "@GoodsCode");
+            var stocks = new List<object> { Value(ps, "@StockId") };
+            if (Value(ps, "@ForAllStocks") is bool all && all)
+            {
+                stocks.AddRange(TableNamed("STK_Stock")?.Rows.Where(s => SameId(Get(s, "T3Id"), t3Id) && !SameId(Get(s, "Id"), stocks[0])
+                    && Movements(new List<Param> { ParamOf("@StockId", Get(s, "Id")), ParamOf("@T3Id", Get(s, "T3Id")), Typed("@GoodsId", typeof(int), good) }).Any())
+                    .Select(s => Get(s, "Id")).ToList() ?? new List<object>());
+            }
+            var keys = stocks.Select(stock => Get(Save("STM_OrderPointSettings", TableNamed("STM_OrderPointSettings"), ps
+                .Where(p => !new[] { "Id", "StockId", "ForAllStocks" }.Contains(p.Column)).Concat(new[]
+                {
+                    Typed("@Id", typeof(int), Of(OrderPointSettingOf(t3Id, stock, good), "Id") ?? 0), Typed("@StockId", typeof(int), stock),
+                }).ToList(), undo).Row, "Id")).ToList();
+            var set = NewSet(("Id", typeof(int)));
+            AddRow(set, keys[0]);
+            return new ProcResult { Sets = { set }, RowCount = 1 };
+        }
+
+        /// <summary>
+        /// The order point setting of good @GoodsCode in stock @StockId of unit @T3Id, as its save stores it, with the columns
+        /// OrderPointSetting reads: the good's id as Id, the setting's key as SettingId, the good's code and name; none when
+        /// the good has no setting there.
+        /// </summary>
+        [Procedure("USP_STM_LOAD_OrderPointSettings")]
+        ProcResult LoadOrderPointSettings(List<Param> ps, List<Action> undo)
+        {
+            var setting = OrderPointSettingOf(Value(ps, "@T3Id"), Value(ps, "@StockId"), Value(ps, "@GoodsCode"));
+            var set = NewSet(("Id", typeof(long)), ("SettingId", typeof(int)), ("OrderPoint", typeof(decimal)), ("MinQuantity", typeof(decimal)),
+                ("MinOrderQuantity", typeof(decimal)), ("Buyability", typeof(bool)), ("Code", typeof(string)), ("Name", typeof(string)));
+            if (setting != null)
+            {
+                var good = RowById("STK_Goods", Get(setting, "GoodsCode"));
+                AddRow(set, Get(setting, "GoodsCode"), Get(setting, "Id"), Get(setting, "OrderPoint"), Get(setting, "MinQuantity"),
+                    Get(setting, "MinOrderQuantity"), Get(setting, "Buyability"), Of(good, "Code"), Of(good, "Name"));
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>The stored order point setting of a unit, stock and good, or null.</summary>
+        Dictionary<string, object> OrderPointSettingOf(object t3Id, object stockId, object good) => TableNamed("STM_OrderPointSettings")?.Rows
+            .FirstOrDefault(r => SameId(Get(r, "T3Id"), t3Id) && SameId(Get(r, "StockId"), stockId) && SameId(Get(r, "GoodsCode"), good));
+
+        /// <summary>
         /// The rows of purchase request @PurchaseRequestId or of purchase order @PurchaseOrderId, by id, each with its good's
         /// code, name and local code (AssetCode, AssetCodeName, LocalCode) and its unit's name (UnitName).
         /// </summary>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using RATES.BL.Acc;
 using RATES.BL.Helper;
@@ -13,6 +14,7 @@ using RATES.UI.RPT.STK.Controls;
 using RATES.UI.STK.Controls;
 using RATES.UI.STK.Forms;
 using TORRITRA.UI.STM.Controls;
+using TORRITRA.UI.STM.Forms;
 using Stock = RATES.BL.STK.Stock;
 using Xunit;
 
@@ -70,7 +72,10 @@ namespace RATES.Tests
                 AccDoc.LoadById(voucher).RowsLoaded.Select(r => (r.CodeId, r.NBed, r.NBes)));
         }
 
-        /// <summary>A local code typed for a good of a group in "معرفي كد محلي كالا" and saved is read back on the good, by a new screen.</summary>
+        /// <summary>
+        /// A local code typed for a good of a group in "معرفي كد محلي كالا" and saved is read back on the good, by a new screen;
+        /// there the install's furniture class, which starts with no goods, lists only its own (those other tests file there).
+        /// </summary>
         [Fact]
         public void LocalCodes_SavedForAGroupsGoods_AreReadBackOnTheGoods()
         {
@@ -89,14 +94,19 @@ namespace RATES.Tests
             Field<UC_STK_3LevelSelector>(again, "uC_STK_3LevelSelector1").SelectedItem = group;
             var read = (IEnumerable)Field<DevExpress.XtraGrid.Views.Grid.GridView>(again, "grvList").GridControl.DataSource;
             Assert.Equal("م-۱", read.Cast<Articles>().Single(a => a.Id == pencil.Id).LocalCode);
+            Articles furniture = GoodsClass("2010101");
+            Field<UC_STK_3LevelSelector>(again, "uC_STK_3LevelSelector1").SelectedItem = furniture;
+            read = (IEnumerable)Field<DevExpress.XtraGrid.Views.Grid.GridView>(again, "grvList").GridControl.DataSource;
+            Assert.All(read.Cast<Articles>(), a => Assert.Equal(furniture.Id, a.ParentId));
         }
 
         /// <summary>
         /// A count started in "شمارش كالا" for a stock lists the goods received there with what is on hand; the quantities
-        /// typed are saved, come back on the count, and the count is listed in the list of counts.
+        /// typed are saved, come back on the count, and the count is listed in the list of counts. "پايان نوبت" then closes its
+        /// three rounds one after another, and a fourth close is refused.
         /// </summary>
         [Fact]
-        public void ACountOfAStock_ListsItsGoods_IsSaved_AndIsListed()
+        public void ACountOfAStock_ListsItsGoods_IsSaved_IsListed_AndClosesItsThreeRounds()
         {
             Stock stock = CentralStock();
             Articles bolt = NewGood("2701", "پيچ آزمون"), nut = NewGood("2702", "مهره آزمون");
@@ -125,6 +135,14 @@ namespace RATES.Tests
             Click(list, "btnLoad");
             EnumerateData listed = Assert.Single((IEnumerable<EnumerateData>)Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList").GridControl.DataSource);
             Assert.Equal(("10", "پردازش نشده"), (listed.Stockcode, listed.Stateenumerat));
+
+            List<string> closing = Messages(reopened);
+            for (int round = 1; round <= 4; round++)
+                Click(reopened, "btnFinalize");
+            Click(reopened, "btnLoad");
+            Assert.Equal(Enumerable.Repeat(TELVEVIO.DATA.Messages.DataSaved, 3), closing.Take(3));
+            Assert.Contains("شمارش کالا در اين انبار براي سال مالي انتخابي نهايي شده است", Assert.Single(closing.Skip(3)));
+            Assert.Equal("شمارش نوبت سوم و نهایی", Field<Label>(reopened, "lblState").Text);
         }
 
         /// <summary>
@@ -185,6 +203,47 @@ namespace RATES.Tests
             Click(screen, "btnOK");
             var rows = (List<ArticleRecycle>)Field<DevExpress.XtraGrid.GridControl>(screen, "grdData").DataSource;
             Assert.Equal(new[] { ("رسيد", 5.0, 0.0, 5.0), ("حواله", 0.0, 2.0, 3.0) }, rows.Select(r => (r.IEKindName, r.IRQ, r.ERQ, r.Remain)));
+        }
+
+        /// <summary>
+        /// An order point ("تنظيمات نقطه سفارش") of a good in a stock, saved to the default settings only, is shown again by a
+        /// new screen; changed there and saved, the new figures are read back.
+        /// </summary>
+        [Fact]
+        public void OrderPoint_SavedThenChangedAfterReload_IsReadBackChanged()
+        {
+            Stock stock = CentralStock();
+            Articles glue = NewGood("2951", "چسب آزمون");
+            UC_STM_OrderPoints Show()
+            {
+                var screen = OnForm(new UC_STM_OrderPoints());
+                Field<UC_STKCMB>(screen, "cmbStock").SelectedStock = stock;
+                Field<UC_STK_FullArticleSelector>(screen, "i_ArticleSelector").SelectedItem = glue;
+                Click(screen, "btnLoad");
+                return screen;
+            }
+            (decimal, decimal) Figures(UC_STM_OrderPoints screen) =>
+                (decimal.Parse(Field<TextEdit>(screen, "txtOrderPoint").Text), decimal.Parse(Field<TextEdit>(screen, "txtMinQuantity").Text));
+            void Save(UC_STM_OrderPoints screen, string point, string minimum)
+            {
+                List<string> messages = Messages(screen);
+                Field<TextEdit>(screen, "txtOrderPoint").Text = point;
+                Field<TextEdit>(screen, "txtMinQuantity").Text = minimum;
+                WithUser(() => Click(screen, "btnSave"), () =>
+                {
+                    Form question = Application.OpenForms.OfType<frmOrderPointStockQuestion>().FirstOrDefault(f => f.Visible);
+                    if (question != null)
+                        Click(question, "btnDefault");     // "فقط در اطلاعات پيش فرض اعمال شود"
+                    return question != null;
+                });
+                Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved, "تنظيمات نقطه سفارش ذخيره شد" }, messages);
+            }
+
+            Save(Show(), "12", "4");
+            var again = Show();
+            Assert.Equal((12m, 4m), Figures(again));
+            Save(again, "20", "6");
+            Assert.Equal((20m, 6m), Figures(Show()));
         }
 
         /// <summary>
