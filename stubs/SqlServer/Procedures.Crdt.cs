@@ -32,6 +32,22 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// The credit codes (CRDT_T2) as T2's lists read them: of unit @T3Id, and of head-office code @ParentId (the code's
+        /// T2MasterId; a code of its owner's unit is its own, as usp_CRDT_Save_T2 of update 2.0.5.5 and T2.T2MasterId have it);
+        /// -100 (the cache's "any") filters nothing, and the other parameters filter as the one-table rule does.
+        /// </summary>
+        [Procedure("usp_CRDT_Load_T2List")]
+        ProcResult LoadT2List(List<Param> ps, List<Action> undo)
+        {
+            Table codes = TableNamed("CRDT_T2");
+            if (codes == null) return new ProcResult();
+            object master = Value(ps, "@ParentId");
+            var found = Matching(codes, ps).Where(c => !IsNumber(master) || SameId(master, -100)
+                || SameId(Same(Get(c, "T3Id"), Get(c, "T3OwnerId")) ? Get(c, "Id") : Get(c, "T2MasterId"), master)).ToList();
+            return new ProcResult { Sets = { codes.Select(found) }, RowCount = found.Count };
+        }
+
+        /// <summary>
         /// Credit sources (CreditSource, the screen UC_CRDT_T2M_CRSC) are the level-0 parts of credit codes: saved into,
         /// and deleted from, the parts' one table, so that a source is listed as a source and offered as a code's source.
         /// </summary>
