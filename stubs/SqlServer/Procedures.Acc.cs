@@ -592,6 +592,82 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// The credit codes of a voucher (AccDoc.SaveT2ForDoc, the identify screen's save), as update 2.0.6.1's text has it:
+        /// the header's call stores nothing and answers the voucher @DocId (the Id that its rows' calls are sent with).
+        /// </summary>
+        [Procedure("usp_ACC_Save_SetT2ForDoc")]
+        ProcResult SetT2ForDoc(List<Param> ps, List<Action> undo)
+        {
+            Table docs = TableNamed("ACC_DOC");
+            return new ProcResult { Sets = { docs.Select(new[] { VoucherOf(docs, Value(ps, "@DocId")) }) }, RowCount = 1 };
+        }
+
+        /// <summary>
+        /// A voucher's rows' credit codes (update 2.0.6.1's text): a call gives row @RowId of voucher @DId the code @T2Id, or
+        /// (as AccDoc sends them) the rows of the comma list @RowIdsArray those of @T2IdsArray; a code or row below 1 is
+        /// refused. The closing call (@RowId -100) refuses a voucher with a row on an account that asks a credit code (HT2)
+        /// without one, or one not waiting for its codes or audit (State 3 or 11) or numbered; else it books the codes
+        /// (BookT2, USP_CRDT_SAVE_CALC_DOC_T2) and sends the voucher on (NextStage: stage 6 numbers it), answering it with
+        /// @LoadDocATEnd. Another call answers @RowId as Id.
+        /// </summary>
+        [Procedure("usp_ACC_Save_SetT2ForDocRows")]
+        ProcResult SetT2ForDocRows(List<Param> ps, List<Action> undo)
+        {
+            Table docs = TableNamed("ACC_DOC"), rows = TableNamed("ACC_DOCROW");
+            var lines = rows?.Rows.Where(r => SameId(Get(r, "DId"), Value(ps, "@DId"))).ToList() ?? new List<Dictionary<string, object>>();
+            if (SameId(Value(ps, "@RowId"), -100))
+            {
+                if (lines.Any(r => Of(RowById("ACC_ACCCODESFULL", Get(r, "CodeId")), "HT2") as bool? == true && !(IsNumber(Get(r, "T2Id")) && Convert.ToInt64(Get(r, "T2Id")) > 0)))
+                    throw new SqlError(50000, "براي حداقل يکي از رديف\u200Fها شناسه فعاليت انتخاب شده معتبر نيست");
+                var doc = VoucherOf(docs, Value(ps, "@DId"));
+                if (!(SameId(Get(doc, "State"), 3) || SameId(Get(doc, "State"), 11)) || DocNoOf(doc) > 0)
+                    throw new SqlError(50000, NotValidNow);
+                BookT2(docs, rows, doc, undo);
+                byte next = NextStage(doc);
+                if (next == 6)
+                    SetDocDateAndNo(new List<Param> { ParamOf("@Id", Get(doc, "Id")), ParamOf("@UserId", Value(ps, "@UserId")), ParamOf("@NewState", next) }, undo);
+                else
+                    SetVoucher(docs, doc, undo, ("State", next));
+                if (Value(ps, "@LoadDocATEnd") as bool? == true)
+                    return new ProcResult { Sets = { docs.Select(new[] { doc }) }, RowCount = 1 };
+            }
+            else
+            {
+                var ids = Numbers(Value(ps, "@RowIdsArray") ?? Value(ps, "@RowId"));
+                var codes = Numbers(Value(ps, "@T2IdsArray") ?? Value(ps, "@T2Id"));
+                for (int i = 0; i < ids.Count; i++)
+                {
+                    if (i >= codes.Count || codes[i] < 1) throw new SqlError(50000, "شناسه فعاليت درست انتخاب نشده است");
+                    if (ids[i] < 1) throw new SqlError(50000, "رديف سند انتخابی معتبر نيست");
+                    foreach (var row in lines.Where(r => SameId(Get(r, "Id"), ids[i])))
+                        SetValue(rows, row, "T2Id", ConvertTo(codes[i], rows.Column("T2Id")?.Type ?? typeof(int)), undo);
+                }
+            }
+            var set = NewSet(("Id", typeof(long)));
+            set.Rows.Add(new object[] { Convert.ToInt64(Value(ps, "@RowId")) });
+            return new ProcResult { Sets = { set }, RowCount = 1 };
+        }
+
+        /// <summary>The numbers of a comma list ("17,18"), or the one number given.</summary>
+        static List<long> Numbers(object list) =>
+            IsNumber(list) ? new List<long> { Convert.ToInt64(list) }
+                : ((list as string) ?? "").Split(',').Where(i => i.Trim().Length > 0).Select(i => long.Parse(i.Trim())).ToList();
+
+        /// <summary>
+        /// Books a voucher's credit codes, as USP_CRDT_SAVE_CALC_DOC_T2 of update 2.0.6.1 does (which also adds their amounts
+        /// to CRDT_T2value; the credit reports here count booked rows themselves, CreditEntries): its rows with a code not
+        /// booked yet are marked (T2Flg), and if any were, the voucher too, dated (T2FlgDate).
+        /// </summary>
+        void BookT2(Table docs, Table rows, Dictionary<string, object> doc, List<Action> undo)
+        {
+            var booked = rows?.Rows.Where(r => SameId(Get(r, "DId"), Get(doc, "Id")) && IsNumber(Get(r, "T2Id")) && Convert.ToInt64(Get(r, "T2Id")) > 0
+                && Get(r, "T2Flg") as bool? != true).ToList() ?? new List<Dictionary<string, object>>();
+            booked.ForEach(r => SetValue(rows, r, "T2Flg", true, undo));
+            if (booked.Count > 0)
+                SetVoucher(docs, doc, undo, ("T2Flg", true), ("T2FlgDate", DateTime.Now));
+        }
+
+        /// <summary>
         /// Numbers and dates a voucher (AccDoc.SetDocDateAndNo; the audit calls it for stage 6): @Id takes the next number
         /// (DocNo) of its unit's vouchers of its year and is dated now (Date, the voucher's date once numbered), at stage
         /// @NewState (6 when not sent); called by the audit (@ISAUDCall) its auditor is @UserId. A numbered voucher is

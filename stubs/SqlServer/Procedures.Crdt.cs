@@ -48,6 +48,24 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// A voucher's credit codes replaced (AccDoc.SaveReplaceT2ForDoc, the replace screen's save; the steps do not hold its
+        /// text): the rows of voucher @DocId numbered in the comma list @RowNo take the codes of @NewT2Id in turn (@OldT2Id,
+        /// the codes they had as the BL kept them, -1 for none known, is not checked) and are booked (BookT2), so that the
+        /// credit reports count them under their new codes.
+        /// </summary>
+        [Procedure("USP_CRDT_SAVE_ChangeT2IdInDocWithNo")]
+        ProcResult ChangeT2IdInDocWithNo(List<Param> ps, List<Action> undo)
+        {
+            Table docs = TableNamed("ACC_DOC"), rows = TableNamed("ACC_DOCROW");
+            var doc = VoucherOf(docs, Value(ps, "@DocId"));
+            List<long> numbers = Numbers(Value(ps, "@RowNo")), codes = Numbers(Value(ps, "@NewT2Id"));
+            var changed = rows.Rows.Where(r => SameId(Get(r, "DId"), Get(doc, "Id")) && numbers.Any(n => SameId(Get(r, "RowNo"), n))).ToList();
+            changed.ForEach(r => SetValue(rows, r, "T2Id", ConvertTo(codes[numbers.FindIndex(n => SameId(Get(r, "RowNo"), n))], rows.Column("T2Id").Type), undo));
+            BookT2(docs, rows, doc, undo);
+            return new ProcResult { RowCount = changed.Count };
+        }
+
+        /// <summary>
         /// Credit sources (CreditSource, the screen UC_CRDT_T2M_CRSC) are the level-0 parts of credit codes: saved into,
         /// and deleted from, the parts' one table, so that a source is listed as a source and offered as a code's source.
         /// </summary>
@@ -159,7 +177,7 @@ namespace SqlServerStandIn
             var rows = stored == null ? new List<Dictionary<string, object>>() : Matching(stored, ps).ToList();
             foreach (var (name, type) in new[] { ("Title", typeof(string)), ("T3OrGCode", typeof(string)), ("T2DCode", typeof(string)),
                 ("MonyTypeId", typeof(short)), ("MonyRatio", typeof(double)), ("ApprovedCredit", typeof(double)), ("AssignedCredit", typeof(double)),
-                ("PureUsedCredit", typeof(double)) })
+                ("PureUsedCredit", typeof(double)), ("CostFromCredit", typeof(double)) })
             {
                 if (balance.Column(name) == null)
                 {
@@ -183,7 +201,7 @@ namespace SqlServerStandIn
                     sums[title + "|" + byPeriod] = sum = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
                     {
                         ["Title"] = title, ["T3OrGCode"] = "", ["T2DCode"] = byPeriod, ["MonyTypeId"] = (short)1, ["MonyRatio"] = 1.0,
-                        ["ApprovedCredit"] = 0.0, ["AssignedCredit"] = 0.0, ["PureUsedCredit"] = 0.0,
+                        ["ApprovedCredit"] = 0.0, ["AssignedCredit"] = 0.0, ["PureUsedCredit"] = 0.0, ["CostFromCredit"] = 0.0,
                     };
                 }
                 sum[entry.column] = (double)sum[entry.column] + entry.value;
@@ -201,8 +219,9 @@ namespace SqlServerStandIn
         /// credit, an allocation's the assigned credit, a final consumption's the used credit, and so does a provision's
         /// (usp_CRDT_Save_UsingCredit, its rows in CRDT_USINGCREDITROW: its voucher debits account 912001, the pure used
         /// credit of AccCode.CodeIs_PureUsedCredit, usp_CRDT_Save_UsingCreditDoc). A debit row adds its value; a credit row
-        /// or a reversed provision row takes it off. Each comes with its credit code (CRDT_T2) and its document: kind, id,
-        /// number, date and description.
+        /// or a reversed provision row takes it off. So do a voucher's rows booked on their codes (T2Flg, BookT2) on an account
+        /// whose cost is paid from credit (AccCode.CodeIs_CostFromCredit), as the cost paid from credit. Each comes with its
+        /// credit code (CRDT_T2) and its document: kind, id, number, date and description.
         /// </summary>
         IEnumerable<(string column, Dictionary<string, object> code, double value, string kind, object docId, object docNo, object date, string detail)>
             CreditEntries(object t3Id)
@@ -229,7 +248,21 @@ namespace SqlServerStandIn
                         "CRDT_USINGCREDIT", Get(doc, "Id"), Get(doc, "Serial"), Get(doc, "UserDate"), Get(doc, "Detail") as string);
                 }
             }
+            Table voucherRows = TableNamed("ACC_DOCROW");
+            foreach (var doc in TableNamed("ACC_DOC")?.Rows.Where(r => SameId(Get(r, "T3Id"), t3Id)) ?? none)
+            {
+                foreach (var row in voucherRows?.Rows.Where(r => SameId(Get(r, "DId"), Get(doc, "Id")) && Get(r, "T2Flg") as bool? == true
+                    && CostFromCredit.Any(((Of(RowById("ACC_ACCCODESFULL", Get(r, "CodeId")), "Code") as string) ?? "-").StartsWith)) ?? none)
+                {
+                    yield return ("CostFromCredit", Code(Get(row, "T2Id")), Database.Amount(row, "Bed") + Database.Amount(row, "NBed") - Database.Amount(row, "Bes")
+                        - Database.Amount(row, "NBes"), "ACC_DOC", Get(doc, "Id"), Get(doc, "DocNo"), Get(doc, "Date"), Get(doc, "Detail") as string);
+                }
+            }
         }
+
+        /// <summary>The starts of the accounts whose cost is paid from credit (AccCode.CodeIs_CostFromCredit).</summary>
+        static readonly string[] CostFromCredit = { "21", "22", "26", "71", "72", "73", "74", "75", "76", "77", "1601", "1602", "2001", "2002", "2003",
+            "2004", "3001", "3010", "3070", "3071", "3080", "3081", "3099", "3101", "3102", "3110" };
 
         /// <summary>
         /// A credit code's parts as {code, name}: source, row, programme, notifier (read from CRDT_T2BASELIST by the code's
@@ -279,7 +312,8 @@ namespace SqlServerStandIn
             var lines = stored == null ? new List<Dictionary<string, object>>() : Matching(stored, ps).ToList();
             string[] levelNames = { "T2M", "T2R", "T2B", "T2RH", "T2F", "T2AZ" };
             var columns = new List<(string, Type)> { ("DocId", typeof(long)), ("DocNo", typeof(int)), ("DocDate", typeof(DateTime)), ("Detail", typeof(string)),
-                ("DT3Code", typeof(string)), ("ApprovedCredit", typeof(double)), ("AssignedCredit", typeof(double)), ("PureUsedCredit", typeof(double)), ("T2DCode", typeof(string)) };
+                ("DT3Code", typeof(string)), ("ApprovedCredit", typeof(double)), ("AssignedCredit", typeof(double)), ("PureUsedCredit", typeof(double)), ("CostFromCredit", typeof(double)),
+                ("T2DCode", typeof(string)) };
             columns.AddRange(levelNames.SelectMany(n => new[] { (n + "Code", typeof(string)), (n + "Name", typeof(string)) }));
             foreach (var (name, type) in columns.Where(c => book.Column(c.Item1) == null))
             {
@@ -317,7 +351,7 @@ namespace SqlServerStandIn
                 if (!sums.TryGetValue(key, out var sum))
                 {
                     sums[key] = sum = line;
-                    foreach (string amount in new[] { "ApprovedCredit", "AssignedCredit", "PureUsedCredit" }) sum[amount] = 0.0;
+                    foreach (string amount in new[] { "ApprovedCredit", "AssignedCredit", "PureUsedCredit", "CostFromCredit" }) sum[amount] = 0.0;
                     if (Flag("@ISSETAD")) sum["DT3Code"] = Value(ps, "@T3SendecCode");
                     if (byDocument)
                     {

@@ -697,6 +697,64 @@ namespace RATES.Tests
             }
         }
 
+        /// <summary>
+        /// A voucher on buildings 200201 (the install's account that takes a credit code), entered in the menu's editor
+        /// without one, waits for it after the audit: the Finance tab's identify list holds it, and the code picked for its
+        /// row on the screen the list opens takes it off the list, numbered. The replace list then holds it, its screen puts
+        /// another code on the row, and the credit balance shows the amount as paid from that code's credit, not the first's.
+        /// </summary>
+        [Fact]
+        public void CreditCodes_AVoucherOnAnAccountThatTakesOne_IsIdentifiedOnTheMenusScreens_AndReplaced()
+        {
+            var codes = new[] { "57", "58" }.Select(source =>
+            {
+                var part = new RATES.BL.CRDT.T2Base { Level = 0, Code = source, Name = "منبع شناسائي " + source, T3Id = 1 };
+                Assert.True(part.Save(1));
+                var code = new RATES.BL.CRDT.T2(3, 1) { T2MId = part.Id };
+                Assert.True(code.Save(1));
+                return code;
+            }).ToList();
+            long id = EnterVoucher("ساختمان منو", new List<string>(), ("200201", 5700, true), ("800101", 5700, false));
+            Assert.Contains(DocStateTypes.NeedAudit.NameFA, Step("ni_ACC_ConfirmDocByManager", id));
+            Assert.Contains(DocStateTypes.NeedT2ForNonNBedNBes.NameFA, Step("ni_AUD_AccountingVoucherControl", id));
+
+            long CodeOfTheRow() => AccDoc.LoadById(id).RowsLoaded.Single(r => r.ACCCode.Code == "200201").T2Id;
+            void PutCode(RATES.BL.CRDT.T2 code)
+            {
+                var screen = Assert.IsType<RATES.UI.CRDT.Controls.UC_CRDT_SetT2>(host.Current);
+                var rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvRows");
+                rows.FocusedRowHandle = rows.GetRowHandle(((List<AccDocRow>)rows.GridControl.DataSource).FindIndex(r => r.ACCCode.Code == "200201"));
+                var picker = Named<LookUpEdit>(Named<RATES.UI.CRDT.Controls.T2Selector>(screen, "t2Selector1"), "LE");
+                picker.EditValue = ((List<RATES.BL.CRDT.T2>)picker.Properties.DataSource).Single(t => t.Id == code.Id);
+                Named<SimpleButton>(screen, "btnSave").PerformClick();
+                Assert.True(messages.Last().EndsWith("كدهای اعتبار سند ثبت شد"), string.Join(" || ", messages));
+                CacheControl.Refresh();             // the APS's timed look at the lists the save marked as changed
+            }
+            Assert.Equal("frmAccDocList: " + ListOf("NeedT2ForNonNBedNBes"), Pick("ni_CRDT_SelectT2", id, out _));
+            PutCode(codes[0]);
+            Pick("ni_CRDT_SelectT2", id, out List<DocListItem> waiting);
+            Assert.DoesNotContain(id, waiting.Select(v => v.Id));
+            Assert.Equal((codes[0].Id, DocStateTypes.FinishTime, true), (CodeOfTheRow(), AccDoc.LoadById(id).State, AccDoc.LoadById(id).DocNo > 0));
+
+            Assert.StartsWith("frm_CRD_SelectT2ForReplace: ", Open("ni_CRDT_ReplaceT2", list =>
+            {
+                var docs = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvDocs");
+                docs.FocusedRowHandle = docs.GetRowHandle(((List<DocListItem>)docs.GridControl.DataSource).FindIndex(v => v.Id == id));
+                Named<SimpleButton>(list, "btnOK").PerformClick();
+                return true;
+            }));
+            PutCode(codes[1]);
+            Assert.Equal(codes[1].Id, CodeOfTheRow());
+            List<RATES.BL.RPT.CRDT.CreditBalanceRow> balance = null;
+            Open("ni_FMS_CreditBalance", criteria =>
+            {
+                Named<SimpleButton>(criteria, "btnOK").PerformClick();
+                balance = RATES.BL.RPT.CRDT.CreditBalanceCreator.Load(((RATES.UI.RPT.CRDT.Forms.frmCRDTBalance)criteria).CreditBalanceCreator);
+                return true;
+            });
+            Assert.Equal(new[] { ("منبع: 58 - منبع شناسائي 58", 5700d) }, balance.Where(r => r.RowTitle.Contains("منبع شناسائي")).Select(r => (r.RowTitle.Trim(), r.PaidCredit)));
+        }
+
         [Fact]
         public void AccrualMap_TheInstallsCategoryIsListed_AndItsFurnitureLineTakesTwoDetailedAccounts()
         {

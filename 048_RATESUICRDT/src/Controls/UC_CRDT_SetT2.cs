@@ -37,7 +37,7 @@ namespace RATES.UI.CRDT.Controls
             InitializeComponent();
             LableText = string.Format("{0} سند {1}", forReplace ? "جايگزيني کد اعتبار" : (forDetect ? "شناسائي كد اعتبار" : "كدهای اعتبار"), doc.DocNoStr);
             t2Selector1.Enabled = btnSave.Enabled = !readOnly;
-            grvRows.GridControl.DataSource = doc.Rows;
+            grvRows.GridControl.DataSource = doc.RowsLoaded;
             uC_CRDT_DocT2Summery1.Doc = doc;
         }
 
