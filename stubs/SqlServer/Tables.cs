@@ -342,7 +342,8 @@ namespace SqlServerStandIn
         /// <summary>
         /// Loads the starting rows: a JSON object whose properties are tables, each {"Types": {column: type},
         /// "Rows": [{column: value}]}. A column's type is the one Types names, else inferred from its first value
-        /// (whole number: int or bigint, other number: decimal, true/false: bit, ISO date: datetime, else nvarchar).
+        /// (whole number: int or bigint, other number: decimal, true/false: bit, ISO date: datetime, else nvarchar); a
+        /// varbinary column's value is base64 text.
         /// </summary>
         public void LoadFile(string path)
         {
@@ -368,7 +369,7 @@ namespace SqlServerStandIn
                             col = new Column { Name = cell.Name, Type = typeName != null ? TypeNames[typeName] : value?.GetType() ?? typeof(string) };
                             table.Columns.Add(col);
                         }
-                        row[col.Name] = ConvertTo(value, col.Type);
+                        row[col.Name] = value is string text && col.Type == typeof(byte[]) ? Convert.FromBase64String(text) : ConvertTo(value, col.Type);
                     }
                     table.Rows.Add(row);
                 }

@@ -205,7 +205,7 @@ namespace RATES.Tests
 
         [Theory]
         [InlineData("admin", 1, "Head Office", "ni_ORG_chart", "ni_ORG_PersonnelEdit")]       // not the items checked by number
-        [InlineData("clerk", 3, "Finance", "ni_ORG_PersonnelEdit", "ni_ORG_T3ActivityEditor")] // rights 5, 291, 310
+        [InlineData("clerk", 3, "Finance", "ni_ORG_PersonnelEdit", "ni_ORG_T3ActivityEditor")] // rights 5, 291, 310 and his session's
         public void MainForm_ShowsTheUserUnitAndYear_AndHidesItemsWithoutRight(string user, int t3Id, string unit, string shownItem, string hiddenItem)
         {
             var main = MainFor(user, t3Id);
@@ -233,6 +233,54 @@ namespace RATES.Tests
             Assert.True(host.Visible);
             Assert.False(Field<PictureEdit>(main, "picEditBackground").Visible);
             Assert.Same(main, HELPER.ActiveControl(host.Current));
+        }
+
+        /// <summary>A click on an item the user sees, through its nav link.</summary>
+        static void ClickItem(frmMain main, string item)
+        {
+            NavBarItem nav = Field<NavBarItem>(main, item);
+            Assert.True(nav.Visible, item + " is not shown");
+            typeof(NavBarItem).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(nav, new object[] { null });
+            Application.DoEvents();
+        }
+
+        /// <summary>The clerk's main form shows his own session's items (rights 1269, 1275-1277); log-off closes it with Retry.</summary>
+        [Fact]
+        public void Clerk_LogsOffFromHisMainForm()
+        {
+            var main = MainFor("clerk", 3);
+            Assert.All(new[] { "nv_SYS_iChangePass", "nv_SYS_iExit", "nv_SYS_iExitYears" }, item => Assert.True(Field<NavBarItem>(main, item).Visible));
+            ClickItem(main, "nv_SYS_iLogOff");
+            Assert.Equal(DialogResult.Retry, main.DialogResult);
+            Assert.False(main.Visible);
+        }
+
+        /// <summary>
+        /// The finance unit's own admin opens the rights screen from his main form (it lists the people of his unit) and
+        /// gives the clerk the organisation chart's right: the clerk's next log-in shows its item.
+        /// </summary>
+        [Fact]
+        public void UnitsAdmin_GivesTheClerkARightOnTheRightsScreen_ShownAtTheClerksNextLogIn()
+        {
+            string clerksRights = LogIn("clerk", 3).PMAString;
+            try
+            {
+                var main = MainFor("admin", 3);
+                ClickItem(main, "ni_SYS_RPTUserAccessWithPMA");
+                var rights = Assert.IsType<US_PMA_UserInfo>(Field<MainControler>(main, "mainController1").Current);
+                Holders(rights, "ni_ORG_chart");
+                Click(rights, "btnAddUser");
+                var picker = Field<ORG_PersonnelSelector>(rights, "pUserAdd");
+                picker.SelectedItem = picker.DataOnControl().Single(p => p.UserName == "clerk");
+                Click(rights, "btnOkAdd");
+                Assert.EndsWith("اطلاعات با موفقیت ذخیره شد", Assert.Single(messages));
+
+                Assert.True(Field<NavBarItem>(MainFor("clerk", 3), "ni_ORG_chart").Visible);
+            }
+            finally
+            {
+                MenuSystemTests.Grant(clerksRights, 2, only: true);
+            }
         }
 
         [Fact]

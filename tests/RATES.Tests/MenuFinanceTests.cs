@@ -415,6 +415,53 @@ namespace RATES.Tests
         }
 
         /// <summary>
+        /// A cheque printed on the install's cheque format: the voucher paying from a bank whose cheque book is on it, picked
+        /// through the menu's cheque item, opens the cheque's print window without an error, the cheque laid on the
+        /// format's picture with its amount on it (no printer here: the window is closed as a sent print closes it).
+        /// </summary>
+        [Fact]
+        public void Cheque_PrintedOnTheStartingFormat_ShowsOnItsPictureWithoutAnError()
+        {
+            var main = Main();
+            int userId = BELDEVAN.Client.IDofLogedUser;
+            int bankId = T1.Save(new T1 { Code = "10508", Name = "بانک ملي 050", T3Id = 1, FolderId = 1, Active = true }, userId);
+            Assert.True(new CheckBook(1, bankId) { FromSerial = 9101, PagesCount = 1, CpsId = CheckPicAndSets.GetAllIds(1).First() }.Save(userId));
+            var doc = new AccDoc { Detail = "پرداخت با چک 050" };
+            foreach (var (code, bed, bes) in new[] { ("800101", 1300000.0, 0.0), ("100101", 0.0, 1300000.0) })
+            {
+                AccDocRow row = doc.GetNewAddedRow();
+                row.ACCCode = AccCode.LoadByCode(code);
+                row.T1Id = code == "100101" ? bankId : row.T1Id;
+                row.NBed = bed;
+                row.NBes = bes;
+            }
+            Assert.True(doc.Save(userId, 3));
+            Assert.True(doc.ConfirmByAccManager(userId) && doc.AuditDoc());
+            CacheControl.Refresh();
+            main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => r = DialogResult.No;
+            Func<string> list = WhenShown(form =>
+            {
+                Assert.True(((RATES.UI.ACC.Forms.frmAccDocList)form).SelectOnGrid(doc.Id));
+                Find<DevExpress.XtraEditors.SimpleButton>(form, "btnSelect").PerformClick();
+            });
+            ClickItem(main, "ni_RP_CreateCheck");
+            Assert.Equal("frmAccDocList", list());
+            var screen = Assert.IsType<UC_AssignCheckToDocRow>(Field<MainControler>(main, "mainController1").Current);
+            Find<Control>(screen, "a_txtDate").Text = HSDate.Now.ToString();
+
+            (System.Drawing.Size, string) shown = default;
+            Func<string> print = WhenShown(form =>
+            {
+                var cheque = Find<UC_CheckPrintingControl>(form, "uC_CheckPrintingControl1");
+                shown = (cheque.GetCheckPicSize(), cheque.L4.Text);
+                form.DialogResult = DialogResult.OK;
+            });
+            Find<DevExpress.XtraEditors.SimpleButton>(screen, "btnCheckPrint").PerformClick();
+            Assert.Equal("frm_PR_ShowCheck", print());
+            Assert.Equal((new System.Drawing.Size(640, 280), "##/1,300,000/##"), shown);
+        }
+
+        /// <summary>
         /// The bank reconciliation of month 5 of 1403 opened from the menu: for the bank picked it reads the bank's voucher
         /// row of that month (a payment by transfer 9911, whose saving numbered the voucher) and not the one of month 4, and
         /// matches it with the statement's withdrawal of the same amount and number read from the bank's file.

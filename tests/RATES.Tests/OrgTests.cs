@@ -13,7 +13,8 @@ namespace RATES.Tests
 {
     /// <summary>
     /// The login and what it loads, in client mode through the APS and DS to the stand-in's install rows (Data.json:
-    /// admin at head office "001", clerk of finance unit "001001" with rights 5,291,310), and the C# rules of 035/036.
+    /// admin at head office "001", clerk of finance unit "001001" with rights 5,291,310 and his session's 1269,1275-1277),
+    /// and the C# rules of 035/036.
     /// </summary>
     [Collection("Data server")]
     public class OrgTests
@@ -82,7 +83,7 @@ namespace RATES.Tests
         {
             Personnel clerk = LogIn("clerk", "1", 3);
 
-            Assert.Equal(PMA.StaticList().Where(p => p.Id != 5 && p.Id != 291 && p.Id != 310).Select(p => p.EName), PMA.LoadFULLEnNamesOnlyForLogedUser(clerk));
+            Assert.Equal(PMA.StaticList().Where(p => !new[] { 5, 291, 310, 1269, 1275, 1276, 1277 }.Contains(p.Id)).Select(p => p.EName), PMA.LoadFULLEnNamesOnlyForLogedUser(clerk));
             Assert.Equal(PMA.StaticList().Select(p => p.EName), PMA.LoadFULLEnNamesOnlyForLogedUser("35,4,3340"));
         }
 
