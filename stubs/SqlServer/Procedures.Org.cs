@@ -145,6 +145,32 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// The log-in statistics (PersonelIOReport) of person @id of unit @T3Id: the person's log-ins (None_LOG_UserActivity)
+        /// from @FROMDATE to @TODATE, each with the person's organisation unit (Name), the machine, and the times of the log-in
+        /// and of its log-off (ONDATE, OFFDATA).
+        /// </summary>
+        [Procedure("USP_ORG_LOAD_USERIO")]
+        ProcResult LoadUserIO(List<Param> ps, List<Action> undo)
+        {
+            var set = NewSet(("Name", typeof(string)), ("MachinName", typeof(string)), ("ONDATE", typeof(DateTime)), ("OFFDATA", typeof(DateTime)));
+            object unit = Of(RowById("ORG_UNIT", Of(RowById("ORG_PERSONNEL", Value(ps, "@id")), "OrgUnitId")), "Name");
+            foreach (var row in TableNamed("NONE_LOG_USERACTIVITY")?.Rows ?? new List<Dictionary<string, object>>())
+            {
+                if (SameNumber(Get(row, "UserId"), Value(ps, "@id")) && SameNumber(Get(row, "T3Id"), Value(ps, "@T3Id")) && Get(row, "ONDATE") is DateTime on
+                    && Value(ps, "@FROMDATE") is DateTime from && on >= from && Value(ps, "@TODATE") is DateTime to && on <= to)
+                    set.Rows.Add(new[] { unit, Get(row, "MachinName"), on, Get(row, "OFFDATA") });
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>The log-off (BELDEVAN.SetUserLogedOut): the log row of the log-in @LogId (None_LOG_UserActivity) is dated off now (OFFDATA).</summary>
+        [Procedure("USP_ORG_SAVE_LOGOFF")]
+        ProcResult SaveLogOff(List<Param> ps, List<Action> undo) =>
+            RowById("NONE_LOG_USERACTIVITY", Value(ps, "@LogId")) is Dictionary<string, object> row
+                ? Save("NONE_LOG_USERACTIVITY", TableNamed("NONE_LOG_USERACTIVITY"), new List<Param> { ParamOf("@Id", Get(row, "Id")), ParamOf("@OFFDATA", DateTime.Now) }, undo)
+                : new ProcResult();
+
+        /// <summary>
         /// Sets the activity of the units of the comma list @Ids (UC_ORG_T3Activity, T3.Save_ActiveAndIndepState) in their
         /// rows (ORG_T3): active @Active, independent @Indep unless @DontChangeIndep, and the national id and postal code
         /// where given.

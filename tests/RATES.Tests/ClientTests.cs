@@ -235,6 +235,33 @@ namespace RATES.Tests
             Assert.Same(main, HELPER.ActiveControl(host.Current));
         }
 
+        /// <summary>
+        /// The users' log-in statistics (System tab) of the admin over yesterday..tomorrow end with his two log-ins of the test:
+        /// the first, which he logged off from its main form, with its log-off time before the second, in which he opened them.
+        /// </summary>
+        [Fact]
+        public void LogInStatistics_ListTheAdminsLogIns_TheOneLoggedOffWithItsTime()
+        {
+            void ClickItem(frmMain form, string item) => typeof(NavBarItem).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Field<NavBarItem>(form, item), new object[] { null });
+            ClickItem(MainFor("admin", 1), "nv_SYS_iLogOff");
+            Personnel.SetLogedUser(null);                       // as Program.Main does once the main form closed
+            var main = MainFor("admin", 1);
+            ClickItem(main, "nv_SYS_iUserIORptInfo");
+
+            var report = Assert.IsType<RATES.UI.ORG.Controls.RPT.UC_ORG_PersonelIOReport>(Field<MainControler>(main, "mainController1").Current);
+            Field<ORG_PersonnelSelector>(report, "pUser").SelectedId = 1;
+            report.fD.Text = new TELVEVIO.DATA.Types.HSDate(DateTime.Today.AddDays(-1)).ToString("YYYY/MM/DD");
+            report.toD.Text = new TELVEVIO.DATA.Types.HSDate(DateTime.Today.AddDays(1)).ToString("YYYY/MM/DD");
+            Click(report, "btnReportInfo");
+            var rows = (List<PersonelIOReport>)Field<DevExpress.XtraGrid.GridControl>(report, "grdUser").DataSource;
+            Assert.True(rows.Count >= 2, rows.Count + " rows");
+            PersonelIOReport first = rows[rows.Count - 2], second = rows[rows.Count - 1];
+            Assert.True(string.CompareOrdinal(first.ONDATE, first.OFFDATA) <= 0 && string.CompareOrdinal(first.OFFDATA, second.ONDATE) <= 0,
+                first.ONDATE + " " + first.OFFDATA + " " + second.ONDATE);
+            Assert.Empty(messages);
+        }
+
         [Fact]
         public void ChangeOfYear_ClosesWithAbort_AndTheYearPickerSetsTheYearPicked()
         {
