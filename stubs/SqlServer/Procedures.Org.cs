@@ -9,21 +9,39 @@ namespace SqlServerStandIn
     {
         /// <summary>
         /// The personnel (ORG_PERSONNEL) of one organisation unit, @ParentId above 0 (OrgUnitId), or else of unit
-        /// (T3) @T3Id, as Personnel.GetFor asks for them.
+        /// (T3) @T3Id, as Personnel.GetFor asks for them, with their units' names.
         /// </summary>
         [Procedure("usp_ORG_Load_PersonnelByUnitId")]
         ProcResult LoadPersonnelByUnitId(List<Param> ps, List<Action> undo)
         {
             Table table = TableNamed("ORG_PERSONNEL");
-            var result = new ProcResult();
-            if (table == null) return result;
+            if (table == null) return new ProcResult();
             long unit = Convert.ToInt64(Value(ps, "@ParentId") ?? -100);
             var rows = unit > 0
                 ? table.Rows.Where(r => IsNumber(Get(r, "OrgUnitId")) && Convert.ToInt64(Get(r, "OrgUnitId")) == unit).ToList()
                 : table.Rows.Where(r => IsNumber(Get(r, "T3Id")) && Same(Convert.ToInt64(Get(r, "T3Id")), Convert.ToInt64(Value(ps, "@T3Id")))).ToList();
-            result.Sets.Add(table.Select(rows));
-            result.RowCount = rows.Count;
-            return result;
+            return WithUnitNames(table, rows);
+        }
+
+        /// <summary>The personnel (ORG_PERSONNEL) whose columns equal the parameters (Personnel.FindById's cached list), with their units' names.</summary>
+        [Procedure("usp_ORG_Load_Personnel")]
+        ProcResult LoadPersonnel(List<Param> ps, List<Action> undo) =>
+            TableNamed("ORG_PERSONNEL") is Table table ? WithUnitNames(table, Matching(table, ps).ToList()) : new ProcResult();
+
+        /// <summary>
+        /// Personnel rows, each with the name of the person's organisation unit (ORG_UNIT, OrgUnitName) and of that unit's
+        /// manager (its ManagerId, UnitManagerName), which Personnel reads.
+        /// </summary>
+        ProcResult WithUnitNames(Table personnel, List<Dictionary<string, object>> rows)
+        {
+            var set = personnel.Select(rows);
+            set.Columns.AddRange(new[] { new Column { Name = "OrgUnitName", Type = typeof(string) }, new Column { Name = "UnitManagerName", Type = typeof(string) } });
+            set.Rows = rows.Select((r, i) =>
+            {
+                var unit = RowById("ORG_UNIT", Get(r, "OrgUnitId"));
+                return set.Rows[i].Concat(new object[] { Of(unit, "Name"), FullNameOf(Of(unit, "ManagerId")) }).ToArray();
+            }).ToList();
+            return new ProcResult { Sets = { set }, RowCount = rows.Count };
         }
 
         /// <summary>

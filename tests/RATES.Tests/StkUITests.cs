@@ -333,11 +333,14 @@ namespace RATES.Tests
 
         static List<int> CartableIds(ArticleRequest.enumCratableType stage) => Cartable(stage).Select(r => r.Id).ToList();
 
+        /// <summary>The messages of the goods-request screen of the last request made through Request.</summary>
+        static List<string> requestMessages;
+
         /// <summary>A request of the goods (each with its quantity) from the stock, entered row by row and saved in the goods-request screen; its id.</summary>
         static int Request(Stock stock, params (Articles good, double quantity)[] rows)
         {
             var screen = new UC_STM_Request();
-            List<string> messages = Messages(screen);
+            List<string> messages = requestMessages = Messages(screen);
             OnForm(screen);
             foreach (var row in rows)
             {
@@ -458,6 +461,30 @@ namespace RATES.Tests
             List<string> page = null;
             WithUser(() => ConfirmAsUnitManager(id, stock), () => (page = ReadPreview()) != null);
             Assert.Contains(page, t => t.Contains("درخواست كننده: Sima req52"));
+        }
+
+        /// <summary>
+        /// The manager of a person's organisation unit, set on the units' managers screen (the chart of units the Goods tab
+        /// opens), and that unit are named in the message of the person's goods request saved in the request screen.
+        /// </summary>
+        [Fact]
+        public void GoodsRequestsSaveMessage_NamesTheUnitsManagerAndTheReceiversUnit()
+        {
+            ClientTests.AddedInThePersonnelEditor("req58", "Pw-58");          // in a unit of his own, "Unit of req58"
+            LogIn();
+            var chart = new UC_STM_OrgUnits();
+            List<string> messages = Messages(chart);
+            OnForm(chart);
+            var tree = Field<UC_STM_OrganizationUnitManagerTrv>(chart, "uC_Trv1").treeList1;
+            tree.FocusedNode = tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Single(n => ((OrganizationUnit)n.Tag).Name == "Unit of req58");
+            Field<RATES.UI.ORG.Controls.ORG_PersonnelSelector>(chart, "orG_PersonnelSelector1").SelectedId = 1;    // the admin manages the unit
+            Field<RATES.UI.ORG.Controls.ORG_PersonnelSelector>(chart, "orG_PersonnelSelector2").SelectedId = 1;    // and heads the affairs, as the screen asks
+            Click(chart, "btnSave");
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, messages);
+
+            LogIn("req58", "Pw-58");
+            Request(CentralStock(), (NewGood("3201", "خودکار آزمون"), 2));
+            Assert.Contains(requestMessages, m => m.Contains("مسئول واحد («System Administrator»)") && m.Contains("تحويل\u200Cگيرنده «Unit of req58»"));
         }
 
         /// <summary>Plays the user on the description dialog the stock manager's issue and order and the purchase receipt open: its text kept, OK.</summary>
