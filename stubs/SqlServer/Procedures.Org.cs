@@ -9,21 +9,39 @@ namespace SqlServerStandIn
     {
         /// <summary>
         /// The personnel (ORG_PERSONNEL) of one organisation unit, @ParentId above 0 (OrgUnitId), or else of unit
-        /// (T3) @T3Id, as Personnel.GetFor asks for them.
+        /// (T3) @T3Id, as Personnel.GetFor asks for them, with their units' names.
         /// </summary>
         [Procedure("usp_ORG_Load_PersonnelByUnitId")]
         ProcResult LoadPersonnelByUnitId(List<Param> ps, List<Action> undo)
         {
             Table table = TableNamed("ORG_PERSONNEL");
-            var result = new ProcResult();
-            if (table == null) return result;
+            if (table == null) return new ProcResult();
             long unit = Convert.ToInt64(Value(ps, "@ParentId") ?? -100);
             var rows = unit > 0
                 ? table.Rows.Where(r => IsNumber(Get(r, "OrgUnitId")) && Convert.ToInt64(Get(r, "OrgUnitId")) == unit).ToList()
                 : table.Rows.Where(r => IsNumber(Get(r, "T3Id")) && Same(Convert.ToInt64(Get(r, "T3Id")), Convert.ToInt64(Value(ps, "@T3Id")))).ToList();
-            result.Sets.Add(table.Select(rows));
-            result.RowCount = rows.Count;
-            return result;
+            return WithUnitNames(table, rows);
+        }
+
+        /// <summary>The personnel (ORG_PERSONNEL) whose columns equal the parameters (Personnel.FindById's cached list), with their units' names.</summary>
+        [Procedure("usp_ORG_Load_Personnel")]
+        ProcResult LoadPersonnel(List<Param> ps, List<Action> undo) =>
+            TableNamed("ORG_PERSONNEL") is Table table ? WithUnitNames(table, Matching(table, ps).ToList()) : new ProcResult();
+
+        /// <summary>
+        /// Personnel rows, each with the name of the person's organisation unit (ORG_UNIT, OrgUnitName) and of that unit's
+        /// manager (its ManagerId, UnitManagerName), which Personnel reads.
+        /// </summary>
+        ProcResult WithUnitNames(Table personnel, List<Dictionary<string, object>> rows)
+        {
+            var set = personnel.Select(rows);
+            set.Columns.AddRange(new[] { new Column { Name = "OrgUnitName", Type = typeof(string) }, new Column { Name = "UnitManagerName", Type = typeof(string) } });
+            set.Rows = rows.Select((r, i) =>
+            {
+                var unit = RowById("ORG_UNIT", Get(r, "OrgUnitId"));
+                return set.Rows[i].Concat(new object[] { Of(unit, "Name"), FullNameOf(Of(unit, "ManagerId")) }).ToArray();
+            }).ToList();
+            return new ProcResult { Sets = { set }, RowCount = rows.Count };
         }
 
         /// <summary>
@@ -143,6 +161,32 @@ namespace SqlServerStandIn
             set.Rows.Add(personnel.Columns.Select(c => Get(person, c.Name)).Concat(new object[] { logInId, manager }).ToArray());
             return new ProcResult { Sets = { set }, RowCount = 1 };
         }
+
+        /// <summary>
+        /// The log-in statistics (PersonelIOReport) of person @id of unit @T3Id: the person's log-ins (None_LOG_UserActivity)
+        /// from @FROMDATE to @TODATE, each with the person's organisation unit (Name), the machine, and the times of the log-in
+        /// and of its log-off (ONDATE, OFFDATA).
+        /// </summary>
+        [Procedure("USP_ORG_LOAD_USERIO")]
+        ProcResult LoadUserIO(List<Param> ps, List<Action> undo)
+        {
+            var set = NewSet(("Name", typeof(string)), ("MachinName", typeof(string)), ("ONDATE", typeof(DateTime)), ("OFFDATA", typeof(DateTime)));
+            object unit = Of(RowById("ORG_UNIT", Of(RowById("ORG_PERSONNEL", Value(ps, "@id")), "OrgUnitId")), "Name");
+            foreach (var row in TableNamed("NONE_LOG_USERACTIVITY")?.Rows ?? new List<Dictionary<string, object>>())
+            {
+                if (SameNumber(Get(row, "UserId"), Value(ps, "@id")) && SameNumber(Get(row, "T3Id"), Value(ps, "@T3Id")) && Get(row, "ONDATE") is DateTime on
+                    && Value(ps, "@FROMDATE") is DateTime from && on >= from && Value(ps, "@TODATE") is DateTime to && on <= to)
+                    set.Rows.Add(new[] { unit, Get(row, "MachinName"), on, Get(row, "OFFDATA") });
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>The log-off (BELDEVAN.SetUserLogedOut): the log row of the log-in @LogId (None_LOG_UserActivity) is dated off now (OFFDATA).</summary>
+        [Procedure("USP_ORG_SAVE_LOGOFF")]
+        ProcResult SaveLogOff(List<Param> ps, List<Action> undo) =>
+            RowById("NONE_LOG_USERACTIVITY", Value(ps, "@LogId")) is Dictionary<string, object> row
+                ? Save("NONE_LOG_USERACTIVITY", TableNamed("NONE_LOG_USERACTIVITY"), new List<Param> { ParamOf("@Id", Get(row, "Id")), ParamOf("@OFFDATA", DateTime.Now) }, undo)
+                : new ProcResult();
 
         /// <summary>
         /// Sets the activity of the units of the comma list @Ids (UC_ORG_T3Activity, T3.Save_ActiveAndIndepState) in their
