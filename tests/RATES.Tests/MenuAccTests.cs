@@ -466,6 +466,36 @@ namespace RATES.Tests
             Assert.Equal(new[] { -4100d, 4100d }, reversing.Rows.Select(r => r.Bed + r.NBed - r.Bes - r.NBes));
         }
 
+        /// <summary>
+        /// A row's account box clicked into with the mouse while the description holds the focus, and a code no account has
+        /// typed there: the box turns red, the name stays empty and the row's confirmation is refused.
+        /// </summary>
+        [Fact]
+        public void Vouchers_AnUnknownCodeTypedInTheAccountBoxClickedInto_IsRefusedOnConfirmingTheRow()
+        {
+            AssertOpensInHost("nv_ACC_CreateDoc", "UC_ACC_DocCreator");
+            var editor = (UC_ACC_DocCreator)host.Current;
+            var said = new List<string>();
+            editor.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => said.Add(m);
+            Named<TextEdit>(editor, "D_TxtDocDetail").Focus();
+            var selector = Named<ExtraCodeSelector>(editor, "R_Code");
+            var code = Named<ButtonEdit>(selector, "btns");
+            TextBox box = All(code).OfType<TextBox>().Single();
+            // the button's press and release as the mouse sends them to the box under it
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int msg in new[] { 0x201, 0x202 })
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)0x00050005) });
+            Application.DoEvents();
+            box.Text = "999999";
+            Application.DoEvents();
+            bool focused = box.Focused;
+            ClickBarItem(editor, "تائيد رديف");
+
+            Assert.True(focused);
+            Assert.Equal((System.Drawing.Color.Red, "", null), (box.ForeColor, Named<Label>(selector, "llblName").Text, selector.SelectedItem));
+            Assert.Contains(said, m => m.Contains("كد حساب معتبر نيست"));
+        }
+
         // The accounting jobs of the menu's screens over the stand-in's written procedures (issues 51 and 48).
 
         /// <summary>A voucher entered row by row in the editor the menu opens, and saved: its id (below 1 when refused); the editor's messages in said.</summary>

@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors
         private static ToolTip tips;
         private string toolTip;
         private bool showToolTips = true;
+        private bool handing;
 
         public BaseControl()
         {
@@ -36,7 +37,7 @@ namespace DevExpress.XtraEditors
         public new bool Focus()
         {
             Control target = FocusTarget;
-            return target != null ? target.Focus() : base.Focus();
+            return target != null ? Hand(target.Focus) : base.Focus();
         }
 
         public override bool Focused
@@ -47,8 +48,17 @@ namespace DevExpress.XtraEditors
         protected override void Select(bool directed, bool forward)
         {
             Control target = FocusTarget;
-            if (target != null) target.Select();
+            if (target != null) Hand(() => { target.Select(); return true; });
             else base.Select(directed, forward);
+        }
+
+        // Hands the focus to the inner control. Mono raises Enter before the focus has moved: an Enter handler that selects
+        // this control again meanwhile does not start it again.
+        private bool Hand(Func<bool> hand)
+        {
+            if (handing) return false;
+            handing = true;
+            try { return hand(); } finally { handing = false; }
         }
 
         protected override void OnGotFocus(EventArgs e)

@@ -162,6 +162,13 @@ namespace DevExpress.XtraEditors
             set { EditValue = Properties.ParseEditText(value); }
         }
 
+        // The colour of the edit's text is that of Properties.Appearance, which the edit applies again as it gains or loses focus.
+        public override Color ForeColor
+        {
+            get { return Properties.Appearance.GetForeColor(base.ForeColor); }
+            set { Properties.Appearance.ForeColor = value; }
+        }
+
         // Enter in the inner control: move on when asked; true when the key was used.
         internal bool MoveNextOnEnter(Keys keyData)
         {
