@@ -47,8 +47,8 @@ namespace SqlServerStandIn
         /// The general amortization report of unit @T3Id (its cards, AST_Card, whose saved state is @State; a card with no
         /// state is in use, 0; with @DaraeCode, those whose goods' asset account, AssetAccCode of STK_Goods, is the account
         /// of that code in ACC_ACCCodesFull; the other accounts are not applied; for USP_AST_RPT_GeneralAmorReport2, those
-        /// whose goods are filed under goods code @Unit, "0" for all): each card's row with CardId, its goods' code and name,
-        /// and its amortization. Y_0 is the amortization the card was registered with (saved with it, up to its
+        /// whose goods are filed under goods code @Unit, "0" for all): each card's row as the card view gives it (CardView: its
+        /// prices and book value), and its amortization by year. Y_0 is the amortization the card was registered with (saved with it, up to its
         /// DateForEndOfCalculate: its first stored row), Y_1 to Y_5 what the amortization calculation stored for it (AST_StoredHistory) in each of
         /// the five years up to the report's year (@YearFirstDay to @YearEnd; the years before start a year apart), Y_6 all
         /// of it to @YearEnd, and RecPriceY the book value then: the card's saved record price (StarterValue) less what was
@@ -58,9 +58,8 @@ namespace SqlServerStandIn
         [Procedure("USP_AST_RPT_GeneralAmorReport2")]
         ProcResult RptGeneralAmorReport(List<Param> ps, List<Action> undo)
         {
-            var result = new ProcResult();
             Table cards = TableNamed("AST_Card");
-            if (cards == null) return result;
+            if (cards == null) return new ProcResult();
             Table goods = TableNamed("STK_Goods");
             int code = Convert.ToInt32(Value(ps, "@DaraeCode") ?? 0);
             string unit = Value(ps, "@Unit") as string ?? "0";
@@ -70,12 +69,7 @@ namespace SqlServerStandIn
             int state = Convert.ToInt32(Value(ps, "@State") ?? 0);
             var years = Enumerable.Range(0, 6).Select(k => first.AddYears(k - 4)).ToList();   // start of Y_1 .. Y_5, and the end
             years[5] = end;
-            var answer = new ResultSet
-            {
-                Columns = cards.Columns.Concat(new[] { new Column { Name = "CardId", Type = typeof(long) },
-                        new Column { Name = "GoodsCode", Type = typeof(string) }, new Column { Name = "GoodsName", Type = typeof(string) } })
-                    .Concat(new[] { "Y_0", "Y_1", "Y_2", "Y_3", "Y_4", "Y_5", "Y_6", "RecPriceY" }.Select(n => new Column { Name = n, Type = typeof(double) })).ToList()
-            };
+            var rows = new List<Dictionary<string, object>>();
             foreach (var card in cards.Rows.Where(r => Same(Get(r, "T3Id"), ConvertTo(Value(ps, "@T3Id"), cards.Column("T3Id").Type))
                 && Convert.ToInt32(Get(r, "LastState") ?? 0) == state))
             {
@@ -97,14 +91,13 @@ namespace SqlServerStandIn
                     storedSum += amount;
                 }
                 amounts[6] = amounts.Take(6).Sum();
-                double recPrice = Convert.ToDouble(Get(card, "StarterValue") ?? 0.0) - storedSum;
-                answer.Rows.Add(cards.Columns.Select(c => Get(card, c.Name))
-                    .Concat(new object[] { Convert.ToInt64(Get(card, "Id")), Get(good ?? card, "Code"), Get(good ?? card, "Name") })
-                    .Concat(amounts.Cast<object>()).Concat(new object[] { recPrice }).ToArray());
+                Dictionary<string, object> view = CardView(card);
+                for (int k = 0; k < amounts.Length; k++)
+                    view["Y_" + k] = amounts[k];
+                view["RecPriceY"] = Convert.ToDouble(Get(card, "StarterValue") ?? 0.0) - storedSum;
+                rows.Add(view);
             }
-            result.Sets.Add(answer);
-            result.RowCount = answer.Rows.Count;
-            return result;
+            return Answer(rows);
         }
 
         /// <summary>

@@ -343,6 +343,33 @@ namespace RATES.Tests
         }
 
         /// <summary>
+        /// Both depreciation reports ("گزارش تجميعي استهلاک" of the furniture account, "گزارش استهلاک" of its goods class) show a
+        /// card's prices (buy, full and book value, as the card lists show them) and their footers the columns' totals.
+        /// </summary>
+        [Fact]
+        public void DepreciationReports_ShowTheCardsPrices()
+        {
+            LogIn();
+            CardInitiallItems desk = Card(Furniture("201010137", "ميز کار"), "AST-2137", 1500000, 5, 1, new HSDate(1402, 1, 1, true));
+            UC_AST_GeneralAmorReport general = OnForm(new UC_AST_GeneralAmorReport(UC_AST_GeneralAmorReport.CardsListType.T3AndChiledsData));
+            Messages(general);
+            Field<RATES.UI.ACC.Controls.ExtraIndividualCodeSelector>(general, "daraeCode").SelectedItem = AccCode.LoadByCode("200101");
+            Field<SimpleButton>(general, "btnShowGeneral").PerformClick();
+            var byYear = OnForm(new UC_AST_CardsAmorByYearReport(UC_AST_CardsAmorByYearReport.CardsListType.WithDocAndWithoutDoc));
+            Messages(byYear);
+            Field<RATES.UI.STK.Controls.UC_STK_ArticlesSelector>(byYear, "uc_Art_Lev3").SelectedItem = Articles.GetByCode(1, "2010101");
+            Field<SimpleButton>(byYear, "btnShow").PerformClick();
+
+            var rows = (List<AST_CardRPTBaseAmor>)Field<DevExpress.XtraGrid.GridControl>(general, "grd").DataSource;
+            AST_CardRPTBaseAmor shown = rows.Single(r => r.Id == desk.Id);
+            Assert.Equal((1500000.0, 1500000.0, 1200000.0), (shown.Buy, shown.RealTimeEndValue, shown.RecordPrice));
+            Assert.Equal(rows.Sum(r => r.Buy), Convert.ToDouble(Field<DevExpress.XtraGrid.Columns.GridColumn>(general, "colBuy").SummaryItem.SummaryValue));
+            var yearRows = (List<AST_CardRPTBaseAmor>)Field<DevExpress.XtraGrid.GridControl>(byYear, "grd").DataSource;
+            Assert.Equal(1500000.0, yearRows.Single(r => r.Id == desk.Id).RealTimeEndValue);
+            Assert.Equal(yearRows.Sum(r => r.RealTimeEndValue), Convert.ToDouble(Field<DevExpress.XtraGrid.Columns.GridColumn>(byYear, "colRealTimeEndValue").SummaryItem.SummaryValue));
+        }
+
+        /// <summary>
         /// The per-year depreciation report ("گزارش استهلاک") of the user's own unit shows, for the goods class chosen, each
         /// card's depreciation to the year's end and its book value.
         /// </summary>
