@@ -95,7 +95,7 @@ namespace RATES.Tests
         /// A card as the initial-records screen saves one (straight line over its years), bought on the day given, by default
         /// 1 Farvardin 1390 (written down by now); its depreciation is registered to the end of the year before the working year.
         /// </summary>
-        static CardInitiallItems Card(Articles goods, string code, double buy, byte years, int minValue, HSDate bought = null)
+        internal static CardInitiallItems Card(Articles goods, string code, double buy, byte years, int minValue, HSDate bought = null)
         {
             var card = new CardInitiallItems(bought ?? new HSDate(1390, 1, 1, true)) { GoodsId = goods.Id, CardCode = code, Rate = years, IsDescending = false, Buy = buy };
             card.MinValue = minValue;

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
+using RATES.BL.AST;
 using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.BL.STK;
@@ -12,6 +13,7 @@ using RATES.BL.STK.RPT;
 using RATES.Controls;
 using RATES.Forms;
 using RATES.UI.ACC.RPT.Controls;
+using RATES.UI.AST.Forms;
 using RATES.UI.Helper;
 using RATES.UI.ORG.Controls;
 using RATES.UI.ORG.Forms;
@@ -292,6 +294,77 @@ namespace RATES.Tests
             var rows = (List<ArticleActivity>)Field<DevExpress.XtraGrid.GridControl>(report, "grd").DataSource;
             Assert.Equal(new[] { ("3501", 7.0, 7.0), ("3502", 2.0, 2.0) },
                 rows.Where(r => r.Code.StartsWith("350")).Select(r => (r.Code, r.Import, r.AllSum)));
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+        }
+
+        /// <summary>A click on the item's link in its group, as the nav bar raises it.</summary>
+        static void ClickLink(frmMain main, string itemName)
+        {
+            var item = Field<NavBarItem>(main, itemName);
+            var links = (List<NavBarItemLink>)typeof(NavBarItem).GetField("Links", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item);
+            typeof(NavBarItem).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { links.First(l => l.Group != null) });
+        }
+
+        /// <summary>Whether the window of the type shows; then the user acts on it (from its own message loop, after the timer's tick).</summary>
+        static bool Shown<TForm>(Action<TForm> act) where TForm : Form
+        {
+            TForm form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible);
+            form?.BeginInvoke(new Action(() => act(form)));
+            return form != null;
+        }
+
+        /// <summary>
+        /// "بارکد کالا": the goods picker cancelled opens nothing and leaves the main form; a good picked in it is the label of
+        /// the barcode report's print preview, its code in the barcode.
+        /// </summary>
+        [Fact]
+        public void GoodsBarcode_OfTheGoodPicked_ShowsItsCodeInThePreview()
+        {
+            Articles pen = Good("3504", "خودکار آزمون بارکد");
+            Good("3505", "مداد آزمون بارکد");
+            var main = MainForAdmin();
+
+            StkUITests.WithUser(() => ClickLink(main, "ni_STK_GoodsBarcode"), () => Shown<frm_STK_SelectArticlesByTrv>(picker => Click(picker, "btnCancel")));
+            Assert.Equal(new Form[] { main }, Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+            List<string> page = null;
+            StkUITests.WithUser(() => ClickLink(main, "ni_STK_GoodsBarcode"), () => Shown<frm_STK_SelectArticlesByTrv>(picker =>
+            {
+                var tree = Field<UC_STK_ArticlesTrv>(picker, "myTrv");
+                foreach (Articles level in new[] { "101", "10101", "1010101" }.Select(StkUITests.GoodsClass).Concat(new[] { pen }))     // the user opens the tree down to the good
+                    tree.Select(level, tree.FocusedNode);
+                Click(picker, "btnOk");
+            }), () => (page = StkUITests.ReadPreview()) != null);
+
+            Assert.Equal(new[] { "3504" }, page.Where(t => t.Length > 0));
+            Assert.False(main.IsDisposed);
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+        }
+
+        /// <summary>
+        /// The list of all asset cards ("ليست کل اموال") prints the barcodes of the cards selected in it ("چاپ بارکد", by their
+        /// ids): their labels show in the print preview, each with its card's id.
+        /// </summary>
+        [Fact]
+        public void CardListBarcodes_OfTheSelectedCards_ShowInThePreview()
+        {
+            var main = MainForAdmin();
+            var cards = new[] { AstUITests.Card(Good("3506", "صندلي آزمون بارکد"), "AST-3506", 800000, 5, 1),
+                AstUITests.Card(Good("3507", "ميز آزمون بارکد"), "AST-3507", 900000, 5, 1) };
+            List<string> page = null;
+
+            StkUITests.WithUser(() => ClickLink(main, "ni_PS_RptASTCardsAll"), () => Shown<frm_AST_CardsReport>(list =>
+            {
+                Click(list, "btnShow");
+                var rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grv");
+                foreach (int row in Enumerable.Range(0, rows.DataRowCount).Where(i => cards.Any(c => c.Id == ((AST_CardRPTBase)rows.GetRow(i)).Id)))
+                    rows.SelectRow(row);
+                StkUITests.Click(Field<DevExpress.XtraBars.BarItem>(list, "iPreintBarCode"));
+                Field<CheckEdit>(list, "chkPrintBarCodeDataTypeSelected").Checked = true;
+                Field<ComboBoxEdit>(list, "comboBoxEdit1").SelectedIndex = (int)SerialKind.Id;      // "شناسه توليد"
+                Click(list, "btnOkBarCodePrint");
+            }), () => (page = StkUITests.ReadPreview()) != null, () => Shown<frm_AST_CardsReport>(list => list.Close()));
+
+            Assert.Equal(cards.Select(c => c.Id.ToString()), page.Where(t => t.Length > 0));
             Assert.True(messages.Count == 0, string.Join(" | ", messages));
         }
 

@@ -162,15 +162,16 @@ namespace RATES.Tests
             Assert.True(steps.Length == next && stuck.Count == 0, "steps done: " + next + "; windows left: " + string.Join(" | ", stuck));
         }
 
-        /// <summary>The texts printed on the first page of the preview open now, which is then closed.</summary>
+        /// <summary>The texts printed on the pages of the preview open now (a barcode's under its bars), which is then closed.</summary>
         internal static List<string> ReadPreview()
         {
             Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Print Preview" && f.Visible);
             if (preview == null) return null;
             const BindingFlags any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
             object printing = preview.GetType().GetField("printingSystem", any).GetValue(preview);
-            object first = ((IEnumerable)printing.GetType().GetProperty("Pages", any).GetValue(printing)).Cast<object>().First();
-            List<string> texts = ((IEnumerable)first.GetType().GetProperty("Bricks", any).GetValue(first)).Cast<object>()
+            List<string> texts = ((IEnumerable)printing.GetType().GetProperty("Pages", any).GetValue(printing)).Cast<object>()
+                .SelectMany(page => ((IEnumerable)page.GetType().GetProperty("Bricks", any).GetValue(page)).Cast<object>())
+                .Select(b => b.GetType().GetProperty("Caption", any)?.GetValue(b) ?? b)
                 .Select(b => b.GetType().GetProperty("Text", any)?.GetValue(b) as string).Where(t => t != null).ToList();
             preview.Close();
             return texts;

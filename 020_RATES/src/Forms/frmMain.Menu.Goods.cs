@@ -103,12 +103,13 @@ namespace RATES.Forms
                 mainController1.ActiveBaseControl(new UC_STK_ImportGoods(receipt));
         }
 
-        /// <summary>The barcode of the goods the user picks, on the asset cards' barcode report.</summary>
+        /// <summary>The barcode of the goods the user picks, on the asset cards' barcode report in its default sizes (as the card list's).</summary>
         private void STK_PrintGoodsBarcode()
         {
             Articles good = frm_STK_SelectArticlesByTrv.SelectArticles(this, null, false, false, false, 0);
             if (good != null)
-                RATES.UI.AST.RPT.Design.RPT_ASTCardsBarCode.ShowReportGoods(this, new List<Articles> { good }, new RATES.UI.AST.RPT.BL.RptSettings());
+                RATES.UI.AST.RPT.Design.RPT_ASTCardsBarCode.ShowReportGoods(this, new List<Articles> { good },
+                    new RATES.UI.AST.RPT.BL.RptSettings { PageWidth = 700, PageHeight = 250, BarcodeWidth = 680, BarcodeHeight = 150 });
         }
 
         /// <summary>The receipt/issue list of the kind, of the unit given (null: the user's own stocks).</summary>

@@ -535,7 +535,8 @@ namespace RATES.UI.AST.Forms
         }
 
         #region PrintBarCode
-        private RATES.UI.AST.RPT.BL.RptSettings rptBarCodeSettings = new RATES.UI.AST.RPT.BL.RptSettings();
+        // The sizes the barcode boxes default to (UC_AST_CardsReport: label 7 x 2.5 cm, barcode 6.8 x 1.5 cm), in the report's tenths of a millimetre.
+        private RATES.UI.AST.RPT.BL.RptSettings rptBarCodeSettings = new RATES.UI.AST.RPT.BL.RptSettings { PageWidth = 700, PageHeight = 250, BarcodeWidth = 680, BarcodeHeight = 150 };
         #endregion
     }
 }
