@@ -95,7 +95,7 @@ namespace RATES.Tests
         /// A card as the initial-records screen saves one (straight line over its years), bought on the day given, by default
         /// 1 Farvardin 1390 (written down by now); its depreciation is registered to the end of the year before the working year.
         /// </summary>
-        static CardInitiallItems Card(Articles goods, string code, double buy, byte years, int minValue, HSDate bought = null)
+        internal static CardInitiallItems Card(Articles goods, string code, double buy, byte years, int minValue, HSDate bought = null)
         {
             var card = new CardInitiallItems(bought ?? new HSDate(1390, 1, 1, true)) { GoodsId = goods.Id, CardCode = code, Rate = years, IsDescending = false, Buy = buy };
             card.MinValue = minValue;
@@ -340,6 +340,33 @@ namespace RATES.Tests
 
             AST_CardRPTBase listed = ((List<AST_CardRPTBase>)Field<DevExpress.XtraGrid.GridControl>(list, "grd").DataSource).Single(c => c.Id == lamp.Id);
             Assert.Equal(new object[] { 650000.0, 520000.0 }, new object[] { listed.Buy, listed.RecordPriceFinal });
+        }
+
+        /// <summary>
+        /// Both depreciation reports ("گزارش تجميعي استهلاک" of the furniture account, "گزارش استهلاک" of its goods class) show a
+        /// card's prices (buy, full and book value, as the card lists show them) and their footers the columns' totals.
+        /// </summary>
+        [Fact]
+        public void DepreciationReports_ShowTheCardsPrices()
+        {
+            LogIn();
+            CardInitiallItems desk = Card(Furniture("201010137", "ميز کار"), "AST-2137", 1500000, 5, 1, new HSDate(1402, 1, 1, true));
+            UC_AST_GeneralAmorReport general = OnForm(new UC_AST_GeneralAmorReport(UC_AST_GeneralAmorReport.CardsListType.T3AndChiledsData));
+            Messages(general);
+            Field<RATES.UI.ACC.Controls.ExtraIndividualCodeSelector>(general, "daraeCode").SelectedItem = AccCode.LoadByCode("200101");
+            Field<SimpleButton>(general, "btnShowGeneral").PerformClick();
+            var byYear = OnForm(new UC_AST_CardsAmorByYearReport(UC_AST_CardsAmorByYearReport.CardsListType.WithDocAndWithoutDoc));
+            Messages(byYear);
+            Field<RATES.UI.STK.Controls.UC_STK_ArticlesSelector>(byYear, "uc_Art_Lev3").SelectedItem = Articles.GetByCode(1, "2010101");
+            Field<SimpleButton>(byYear, "btnShow").PerformClick();
+
+            var rows = (List<AST_CardRPTBaseAmor>)Field<DevExpress.XtraGrid.GridControl>(general, "grd").DataSource;
+            AST_CardRPTBaseAmor shown = rows.Single(r => r.Id == desk.Id);
+            Assert.Equal((1500000.0, 1500000.0, 1200000.0), (shown.Buy, shown.RealTimeEndValue, shown.RecordPrice));
+            Assert.Equal(rows.Sum(r => r.Buy), Convert.ToDouble(Field<DevExpress.XtraGrid.Columns.GridColumn>(general, "colBuy").SummaryItem.SummaryValue));
+            var yearRows = (List<AST_CardRPTBaseAmor>)Field<DevExpress.XtraGrid.GridControl>(byYear, "grd").DataSource;
+            Assert.Equal(1500000.0, yearRows.Single(r => r.Id == desk.Id).RealTimeEndValue);
+            Assert.Equal(yearRows.Sum(r => r.RealTimeEndValue), Convert.ToDouble(Field<DevExpress.XtraGrid.Columns.GridColumn>(byYear, "colRealTimeEndValue").SummaryItem.SummaryValue));
         }
 
         /// <summary>
