@@ -736,14 +736,7 @@ namespace RATES.Tests
         [Fact]
         public void CreditCodes_AVoucherOnAnAccountThatTakesOne_IsIdentifiedOnTheMenusScreens_AndReplaced()
         {
-            var codes = new[] { "57", "58" }.Select(source =>
-            {
-                var part = new RATES.BL.CRDT.T2Base { Level = 0, Code = source, Name = "منبع شناسائي " + source, T3Id = 1 };
-                Assert.True(part.Save(1));
-                var code = new RATES.BL.CRDT.T2(3, 1) { T2MId = part.Id };
-                Assert.True(code.Save(1));
-                return code;
-            }).ToList();
+            var codes = MenuSystemTests.CreditCodes("منبع شناسائي ", "57", "58");
             long id = EnterVoucher("ساختمان منو", new List<string>(), ("200201", 5700, true), ("800101", 5700, false));
             Assert.Contains(DocStateTypes.NeedAudit.NameFA, Step("ni_ACC_ConfirmDocByManager", id));
             Assert.Contains(DocStateTypes.NeedT2ForNonNBedNBes.NameFA, Step("ni_AUD_AccountingVoucherControl", id));

@@ -371,18 +371,7 @@ namespace RATES.Tests
             Assert.Equal("frm_RP_BankEditor", editor());
             Assert.EndsWith(TELVEVIO.DATA.Messages.DataSaved, saved);
 
-            var doc = new AccDoc { Detail = "پرداخت با حواله 050" };
-            foreach (var (code, bed, bes) in new[] { ("800101", 1500000.0, 0.0), ("100101", 0.0, 1500000.0) })
-            {
-                AccDocRow row = doc.GetNewAddedRow();
-                row.ACCCode = AccCode.LoadByCode(code);
-                row.T1Id = code == "100101" ? bankId : row.T1Id;
-                row.NBed = bed;
-                row.NBes = bes;
-            }
-            Assert.True(doc.Save(userId, 3));
-            Assert.True(doc.ConfirmByAccManager(userId) && doc.AuditDoc());    // the audit sends it to wait for its payment (state 4)
-            CacheControl.Refresh();             // the APS's timed look at the lists the save marked as changed
+            AccDoc doc = AuditedPayment("پرداخت با حواله 050", userId, bankId, 1500000);
             messages.Clear();
             main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) =>
                 r = t != MessageType.Question || m.Contains("انصراف") || m.Contains("پيش نمايش") ? DialogResult.No : DialogResult.Yes;
@@ -415,6 +404,27 @@ namespace RATES.Tests
         }
 
         /// <summary>
+        /// A voucher paying an expense from a bank, confirmed and audited: the audit sends it to wait for its payment (state 4);
+        /// the APS has had its timed look at the lists the save marked as changed.
+        /// </summary>
+        static AccDoc AuditedPayment(string detail, int userId, int bankId, double amount)
+        {
+            var doc = new AccDoc { Detail = detail };
+            foreach (var (code, bed, bes) in new[] { ("800101", amount, 0.0), ("100101", 0.0, amount) })
+            {
+                AccDocRow row = doc.GetNewAddedRow();
+                row.ACCCode = AccCode.LoadByCode(code);
+                row.T1Id = code == "100101" ? bankId : row.T1Id;
+                row.NBed = bed;
+                row.NBes = bes;
+            }
+            Assert.True(doc.Save(userId, 3));
+            Assert.True(doc.ConfirmByAccManager(userId) && doc.AuditDoc());
+            CacheControl.Refresh();
+            return doc;
+        }
+
+        /// <summary>
         /// A cheque printed on the install's cheque format: the voucher paying from a bank whose cheque book is on it, picked
         /// through the menu's cheque item, opens the cheque's print window without an error, the cheque laid on the
         /// format's picture with its amount on it (no printer here: the window is closed as a sent print closes it).
@@ -426,18 +436,7 @@ namespace RATES.Tests
             int userId = BELDEVAN.Client.IDofLogedUser;
             int bankId = T1.Save(new T1 { Code = "10508", Name = "بانک ملي 050", T3Id = 1, FolderId = 1, Active = true }, userId);
             Assert.True(new CheckBook(1, bankId) { FromSerial = 9101, PagesCount = 1, CpsId = CheckPicAndSets.GetAllIds(1).First() }.Save(userId));
-            var doc = new AccDoc { Detail = "پرداخت با چک 050" };
-            foreach (var (code, bed, bes) in new[] { ("800101", 1300000.0, 0.0), ("100101", 0.0, 1300000.0) })
-            {
-                AccDocRow row = doc.GetNewAddedRow();
-                row.ACCCode = AccCode.LoadByCode(code);
-                row.T1Id = code == "100101" ? bankId : row.T1Id;
-                row.NBed = bed;
-                row.NBes = bes;
-            }
-            Assert.True(doc.Save(userId, 3));
-            Assert.True(doc.ConfirmByAccManager(userId) && doc.AuditDoc());
-            CacheControl.Refresh();
+            AccDoc doc = AuditedPayment("پرداخت با چک 050", userId, bankId, 1300000);
             main.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => r = DialogResult.No;
             Func<string> list = WhenShown(form =>
             {

@@ -316,6 +316,16 @@ namespace RATES.Tests
             Assert.All(new[] { "جديد", "ويرايش", "حذف" }, caption => Assert.Contains(bar.Items.Cast<ToolStripItem>(), i => i.Text == caption && i.Visible));
         }
 
+        /// <summary>A credit code of the head office (unit 1) on a credit source of its own, for each source code given.</summary>
+        internal static List<RATES.BL.CRDT.T2> CreditCodes(string name, params string[] sources) => sources.Select(source =>
+        {
+            var part = new RATES.BL.CRDT.T2Base { Level = 0, Code = source, Name = name + source, T3Id = 1 };
+            Assert.True(part.Save(1));
+            var code = new RATES.BL.CRDT.T2(3, 1) { T2MId = part.Id };
+            Assert.True(code.Save(1));
+            return code;
+        }).ToList();
+
         /// <summary>
         /// The credit-codes report the menu opened lists the head office's codes for its unit; "كدهای هم‌ستاد" of one of them
         /// lists the codes of its head-office code (the code itself, a code of its owner's unit), not the unit's other code.
@@ -323,14 +333,7 @@ namespace RATES.Tests
         [Fact]
         public void CreditCodesReport_TheHeadOfficeCodesOfACode_AreThoseOfItsMasterOnly()
         {
-            var codes = new[] { "59", "61" }.Select(source =>
-            {
-                var part = new RATES.BL.CRDT.T2Base { Level = 0, Code = source, Name = "منبع هم‌ستاد " + source, T3Id = 1 };
-                Assert.True(part.Save(1));
-                var code = new RATES.BL.CRDT.T2(3, 1) { T2MId = part.Id };
-                Assert.True(code.Save(1));
-                return code.Id;
-            }).ToList();
+            var codes = CreditCodes("منبع هم‌ستاد ", "59", "61").Select(code => code.Id).ToList();
             Click("ni_CRDT_RPT_T2s");
             var screen = Assert.IsType<RATES.UI.CRDT.Controls.UC_CRDT_CTRLT2ByMasterIdOrT3Id>(host.Current);
             Field<RATES.UI.ORG.Controls.T3.T3Selector>(screen, "t3Selector1").SelectedId = 1;
