@@ -2,6 +2,7 @@
 // each is a method of Database marked [Procedure("name")], written over the stand-in's tables (Procedures.*.cs).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 
@@ -32,6 +33,24 @@ namespace SqlServerStandIn
         {
             touched.Add(name);
             return tables.TryGetValue(name, out Table table) ? table : null;
+        }
+
+        /// <summary>
+        /// The rows a search procedure finds (SearchHelper.DoSearch sends the text typed as @&lt;field&gt;, the parameter that is
+        /// not @T3Id, @LevelSelector or an @ETC, and @LevelSelector, "1,3,5", where the picker takes some levels only): those
+        /// whose field, as valueOf reads it (else the column of the field's name), starts with the text (any, where it is empty),
+        /// and, where levels are sent and levelOf is given, whose level is one of them.
+        /// </summary>
+        static List<Dictionary<string, object>> Found(IEnumerable<Dictionary<string, object>> rows, List<Param> ps,
+            Func<Dictionary<string, object>, string, object> valueOf = null, Func<Dictionary<string, object>, object> levelOf = null)
+        {
+            Param field = ps.FirstOrDefault(p => !new[] { "T3Id", "LevelSelector" }.Contains(p.Column, StringComparer.OrdinalIgnoreCase)
+                && !p.Column.StartsWith("ETC", StringComparison.OrdinalIgnoreCase));
+            string text = Convert.ToString(field?.Value ?? "").Trim();
+            var levels = Convert.ToString(Value(ps, "@LevelSelector") ?? "").Split(',').Select(l => l.Trim()).Where(l => l.Length > 0).ToList();
+            return rows.Where(r => (levelOf == null || levels.Count == 0 || levels.Contains(Convert.ToString(levelOf(r), CultureInfo.InvariantCulture)))
+                && (field == null || (Convert.ToString(valueOf?.Invoke(r, field.Column) ?? Get(r, field.Column), CultureInfo.InvariantCulture) ?? "")
+                    .StartsWith(text, StringComparison.OrdinalIgnoreCase))).ToList();
         }
 
         /// <summary>The value of a parameter by name (with or without its '@'), or null.</summary>
