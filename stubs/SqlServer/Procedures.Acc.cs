@@ -317,6 +317,51 @@ namespace SqlServerStandIn
             return result;
         }
 
+        // The searches of the pickers' search dialog (SearchHelper.DoSearch: the text typed as @Code or @Name).
+
+        /// <summary>
+        /// The account search (AccCode's DoSearch): the accounts of the chart (ACC_ACCCODESFULL, the same for every unit)
+        /// whose code or name starts with the text typed, of the levels (Codelevel) of @LevelSelector ("3", the last, unless
+        /// the picker gives others); only their code, by which AccCode loads each.
+        /// </summary>
+        [Procedure("Usp_Acc_SearchAccCode")]
+        ProcResult SearchAccCode(List<Param> ps, List<Action> undo)
+        {
+            var set = NewSet(("code", typeof(string)));
+            foreach (var account in Found(TableNamed("ACC_ACCCODESFULL")?.Rows ?? new List<Dictionary<string, object>>(), ps, levelOf: c => Get(c, "Codelevel")))
+                set.Rows.Add(new[] { Get(account, "Code") });
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
+        /// The detailed-account search (T1's DoSearch): the detailed accounts (ACC_T1) of unit @T3Id with the public ones
+        /// (T3Id below 1), as usp_ACC_Load_T1List lists them, whose code or name starts with the text typed; the table's
+        /// columns, which T1 fills itself by.
+        /// </summary>
+        [Procedure("Usp_Acc_SearchT1")]
+        ProcResult SearchT1(List<Param> ps, List<Action> undo)
+        {
+            Table t1s = TableNamed("ACC_T1");
+            if (t1s == null) return new ProcResult();
+            var found = Found(t1s.Rows.Where(r => IsNumber(Get(r, "T3Id")) && (SameId(Get(r, "T3Id"), Value(ps, "@T3Id")) || Convert.ToInt64(Get(r, "T3Id")) < 1)), ps);
+            return new ProcResult { Sets = { t1s.Select(found) }, RowCount = found.Count };
+        }
+
+        /// <summary>
+        /// The project search (Project's DoSearch): the projects of unit @T3Id (ACC_PROJECT, as usp_ACC_Save_Project keeps
+        /// them) whose name, or code as Project shows it (the full code: its parent's full code, then its own), starts with
+        /// the text typed; the table's columns, which Project fills itself by.
+        /// </summary>
+        [Procedure("Usp_STK_SearchProject")]
+        ProcResult SearchProject(List<Param> ps, List<Action> undo)
+        {
+            Table projects = TableNamed("ACC_PROJECT");
+            if (projects == null) return new ProcResult();
+            var found = Found(projects.Rows.Where(p => SameId(Get(p, "T3Id"), Value(ps, "@T3Id"))), ps,
+                (p, field) => field.Equals("Code", StringComparison.OrdinalIgnoreCase) ? Get(p, "ParentFullCode") + "" + Get(p, "Code") : null);
+            return new ProcResult { Sets = { projects.Select(found) }, RowCount = found.Count };
+        }
+
         /// <summary>
         /// Saves the signatures printed under a unit's vouchers (SignCreator.UpdateSignature, which sends no @Id): a unit
         /// has one set, which a save replaces (ACC_VOUCHERSIGNATURE, read by usp_ACC_Load_VoucherSignature's @T3Id).

@@ -380,6 +380,35 @@ namespace RATES.Tests
         }
 
         /// <summary>
+        /// The search button of the account box of the voucher editor the menu opens: its dialog lists the starting chart's
+        /// accounts whose name or code starts with the text typed, of the last level only (for "8001" its three accounts, not
+        /// 8001 itself; for "هزينه" 800103 alone, not 8, 80 or 8001), and nothing for text that no account starts with.
+        /// </summary>
+        [Fact]
+        public void Vouchers_TheAccountBoxsSearch_ListsTheLastLevelAccountsStartingWithTheTextTyped()
+        {
+            AssertOpensInHost("nv_ACC_CreateDoc", "UC_ACC_DocCreator");
+            var box = Named<ButtonEdit>(Named<ExtraCodeSelector>(host.Current, "R_Code"), "btns");
+            var listed = new List<string>();
+            WhenDialog(() => MenuStartTests.Press(box, box.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>()
+                .Single(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)), dialog =>
+            {
+                var fields = Named<ComboBoxEdit>(dialog, "cmbFields");
+                TextEdit condition = Named<TextEdit>(dialog, "txtFieldCondition");
+                foreach (var (field, text) in new[] { ("Name", "هزينه"), ("Code", "8001"), ("Code", "7") })
+                {
+                    fields.SelectedItem = fields.Properties.Items.Cast<RATES.BL.Search.SearchObject>().Single(f => f.fieldName == field);
+                    condition.Text = text;
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(condition, new object[] { new KeyPressEventArgs('\r') });
+                    listed.Add(string.Join(",", ((List<AccCode>)Named<DevExpress.XtraGrid.GridControl>(dialog, "grdResult").DataSource).Select(a => a.Code)));
+                }
+                return false;
+            });
+
+            Assert.Equal(new[] { "800103", "800101,800102,800103", "" }, listed);
+        }
+
+        /// <summary>
         /// The voucher's next step as a user takes it: picked in the list the item opens, on the voucher screen it opens in,
         /// the step button; what the screen told.
         /// </summary>
