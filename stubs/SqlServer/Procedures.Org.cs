@@ -45,6 +45,38 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// The personnel picker's search (Personnel's IBaseSearchable): the personnel (ORG_PERSONNEL) of unit @T3Id whose field
+        /// sent, @FullName (first and last name), @FirstName, @LastName, @NationalCode, @PersonnelCode, @FileNo or @IdNo, starts
+        /// with the text typed, with their units' names, as Personnel.BaseConverter reads them.
+        /// </summary>
+        [Procedure("Usp_ORG_SearchPersonnel")]
+        ProcResult SearchPersonnel(List<Param> ps, List<Action> undo) =>
+            TableNamed("ORG_PERSONNEL") is Table table
+                ? WithUnitNames(table, Found(table.Rows.Where(r => SameNumber(Get(r, "T3Id"), Value(ps, "@T3Id"))), ps,
+                    (r, field) => field.Equals("FullName", StringComparison.OrdinalIgnoreCase) ? (Get(r, "FirstName") + " " + Get(r, "LastName")).Trim() : null))
+                : new ProcResult();
+
+        /// <summary>
+        /// The cost-centre picker's search (CostCenter's IBaseSearchable): the cost centres (ORG_COSTCENTER) of the levels of
+        /// @LevelSelector (the last level, the one the picker takes) whose @Code or @Name starts with the text typed.
+        /// </summary>
+        [Procedure("Usp_Org_SearchCostCenters")]
+        ProcResult SearchCostCenters(List<Param> ps, List<Action> undo) =>
+            Rows(TableNamed("ORG_COSTCENTER"), Found(TableNamed("ORG_COSTCENTER")?.Rows ?? new List<Dictionary<string, object>>(), ps, levelOf: r => Get(r, "LevelId")));
+
+        /// <summary>
+        /// The unit picker's search (T3's IBaseSearchable): the codes of the units (ORG_T3) of the levels of @LevelSelector
+        /// ("1,3,5,7") whose @Code or @Name starts with the text typed; T3.ConvertFromSearchResult reads only the code.
+        /// </summary>
+        [Procedure("Usp_ORG_SearchT3")]
+        ProcResult SearchT3(List<Param> ps, List<Action> undo)
+        {
+            var set = NewSet(("Code", typeof(string)));
+            set.Rows.AddRange(Found(TableNamed("ORG_T3")?.Rows ?? new List<Dictionary<string, object>>(), ps, levelOf: r => Get(r, "Level")).Select(r => new[] { Get(r, "Code") }));
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>
         /// The menu entries (ORG_PMALIST) when no user is named (@ParentId -100); for user @ParentId, one row: the
         /// user's Id and the comma list of the entries they may use (Ids), the personnel row's PMAString.
         /// </summary>
