@@ -496,6 +496,43 @@ namespace RATES.Tests
             Assert.Contains(said, m => m.Contains("كد حساب معتبر نيست"));
         }
 
+        /// <summary>
+        /// Codes typed key by key in a new row's account box: an unknown one stays as typed, red, with no name, and the row's
+        /// confirmation is refused; a known one shows its account's name.
+        /// </summary>
+        [Fact]
+        public void Vouchers_AnUnknownCodeTypedKeyByKeyInTheAccountBox_StaysWhole_AndAKnownOneShowsItsName()
+        {
+            AssertOpensInHost("nv_ACC_CreateDoc", "UC_ACC_DocCreator");
+            var editor = (UC_ACC_DocCreator)host.Current;
+            var said = new List<string>();
+            editor.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => said.Add(m);
+            ClickBarItem(editor, "رديف جديد");
+            Application.DoEvents();
+            var selector = Named<ExtraCodeSelector>(editor, "R_Code");
+            TextBox box = All(Named<ButtonEdit>(selector, "btns")).OfType<TextBox>().Single();
+            Label name = Named<Label>(selector, "llblName");
+            // each digit's key down, character and key up, as the keyboard sends them to the box
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            void Type(string code)
+            {
+                foreach (char digit in code)
+                    foreach (int msg in new[] { 0x100, 0x102, 0x101 })
+                    {
+                        wndProc.Invoke(box, new object[] { Message.Create(box.Handle, msg, (IntPtr)digit, (IntPtr)1) });
+                        Application.DoEvents();
+                    }
+            }
+            Type("810101");
+            var unknown = (box.Text, box.ForeColor, name.Text);
+            ClickBarItem(editor, "تائيد رديف");
+            Type("800101");
+
+            Assert.Equal(("810101", System.Drawing.Color.Red, ""), unknown);
+            Assert.Contains(said, m => m.Contains("كد حساب معتبر نيست"));
+            Assert.Equal(("800101", "ملزومات مصرفي"), (box.Text, name.Text));
+        }
+
         // The accounting jobs of the menu's screens over the stand-in's written procedures (issues 51 and 48).
 
         /// <summary>A voucher entered row by row in the editor the menu opens, and saved: its id (below 1 when refused); the editor's messages in said.</summary>

@@ -94,7 +94,8 @@ namespace DevExpress.XtraEditors
             OnTextChanged(EventArgs.Empty);
         }
 
-        // Typed text: refused when the mask cannot match it, completed with the mask's next literal, then stored.
+        // Typed text: refused when the mask cannot match it, completed with the mask's next literal, then stored, and then
+        // TextChanged raised: a handler that redraws the edit meanwhile (a new appearance) shows the text typed.
         private void BoxTextChanged(object sender, EventArgs e)
         {
             if (settingText) return;
@@ -124,8 +125,8 @@ namespace DevExpress.XtraEditors
                 }
             }
             lastText = text;
-            OnTextChanged(EventArgs.Empty);
             ChangeEditValue(Properties.ParseEditText(text), true);
+            OnTextChanged(EventArgs.Empty);
         }
 
         public override string Text
