@@ -104,14 +104,23 @@ namespace SqlServerStandIn
         /// Saves a card into AST_Card (Card.Seve) and keeps, as the database does, its history (AST_History): the purchase
         /// (TypeIndex 0: @BuyDate, @BuyValue) and the start of use or appraisal (1: @DateOfStartOfUse, @ExprtValue), with
         /// its holder and place, and its first stored values (AST_StoredHistory): the amortization it is registered with up
-        /// to @DateForEndOfCalculate and its record price then (@StarterValue), with its costs. A saved card's rows are
-        /// updated. Answers the card's row.
+        /// to @DateForEndOfCalculate and its record price then (@StarterValue), with its costs. A new card is numbered as the
+        /// database's trigger (TRG_AST_CARD_UC) numbers it: Serial the next of its unit, GoddsCardSerial the next of its unit
+        /// and goods. A saved card's rows are updated. Answers the card's row.
         /// </summary>
         [Procedure("usp_AST_Save_Card")]
         ProcResult SaveCard(List<Param> ps, List<Action> undo)
         {
             ProcResult saved = Save("AST_Card", TableNamed("AST_Card"), ps, undo);
             object cardId = Get(saved.Row, "Id");
+            if (Get(saved.Row, "Serial") == null)
+            {
+                var ofUnit = Cards().Where(c => SameId(Get(c, "T3Id"), Get(saved.Row, "T3Id"))).ToList();
+                long Next(IEnumerable<Dictionary<string, object>> cards, string column) =>
+                    cards.Select(c => Get(c, column)).Where(IsNumber).Select(Convert.ToInt64).DefaultIfEmpty(0).Max() + 1;
+                saved = Save("AST_Card", TableNamed("AST_Card"), new List<Param> { Typed("@Id", typeof(long), cardId), Typed("@Serial", typeof(long), Next(ofUnit, "Serial")),
+                    Typed("@GoddsCardSerial", typeof(int), Next(ofUnit.Where(c => SameId(Get(c, "GoodsId"), Get(saved.Row, "GoodsId"))), "GoddsCardSerial")) }, undo);
+            }
             foreach (var (type, date, value) in new[] { (0, "@BuyDate", "@BuyValue"), (1, "@DateOfStartOfUse", "@ExprtValue") })
             {
                 object id = HistoryOf(cardId).Where(h => SameId(Get(h, "TypeIndex"), type)).Select(h => Get(h, "Id")).FirstOrDefault();
@@ -198,17 +207,22 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// A card as the card view (UV_AST_BaseCard) gives it to the card lists and the calculation: its columns, with its
-        /// goods' code and name, its holder and places by name, its purchase (buy, buyDate) and appraisal (expert,
-        /// startDateOrExpertDate), the amortization stored for it to date (amortization), its book value (recordPrice, the
-        /// last stored) and its full value (realTimeEndValue: purchase, appraisal and costs).
+        /// goods' code and name, the goods' classes above it (GoodsL3 its parent, GoodsL2 and GoodsL1 theirs: code and name),
+        /// its new plate number (NewCardCode: goods code, dash, GoddsCardSerial), its holder and places by name, its purchase
+        /// (buy, buyDate) and appraisal (expert, startDateOrExpertDate), the amortization stored for it to date (amortization),
+        /// its book value (recordPrice, the last stored) and its full value (realTimeEndValue: purchase, appraisal and costs).
         /// </summary>
         Dictionary<string, object> CardView(Dictionary<string, object> card)
         {
             var view = new Dictionary<string, object>(card, StringComparer.OrdinalIgnoreCase);
             Dictionary<string, object> good = RowById("STK_Goods", Get(card, "GoodsId"));
+            Dictionary<string, object> l3 = RowById("STK_Goods", Of(good, "ParentId")), l2 = RowById("STK_Goods", Of(l3, "ParentId")), l1 = RowById("STK_Goods", Of(l2, "ParentId"));
             List<Dictionary<string, object>> stored = StoredOf(Get(card, "Id"));
             double Money(string column) => Convert.ToDouble(Get(card, column) ?? 0);
             foreach (var kv in Named(("CardId", Get(card, "Id")), ("GoodsCode", Of(good, "Code")), ("GoodsName", Of(good, "Name")),
+                ("GoodsL1Code", Of(l1, "Code")), ("GoodsL1Name", Of(l1, "Name")), ("GoodsL2Code", Of(l2, "Code")), ("GoodsL2Name", Of(l2, "Name")),
+                ("GoodsL3Code", Of(l3, "Code")), ("GoodsL3Name", Of(l3, "Name")),
+                ("NewCardCode", Get(card, "GoddsCardSerial") == null ? null : Of(good, "Code") + "-" + Get(card, "GoddsCardSerial")),
                 ("HolderName", FullNameOf(Get(card, "HolderId"))), ("L0Name", PlaceName(Get(card, "L0Id"))), ("L1Name", PlaceName(Get(card, "L1Id"))),
                 ("L2Name", PlaceName(Get(card, "L2Id"))), ("buy", Money("BuyValue")), ("buyDate", Get(card, "BuyDate")), ("expert", Money("ExprtValue")),
                 ("startDateOrExpertDate", Get(card, "DateOfStartOfUse")), ("amortization", stored.Sum(s => Convert.ToDouble(Get(s, "Amortization") ?? 0))),

@@ -342,6 +342,24 @@ namespace RATES.Tests
             Assert.Equal(new object[] { 650000.0, 520000.0 }, new object[] { listed.Buy, listed.RecordPriceFinal });
         }
 
+        /// <summary>The card list numbers two cards of one good -1 and -2 after the good's code and shows its classes' names.</summary>
+        [Fact]
+        public void CardList_OfTwoCardsOfOneGood_ShowsTheirPlateNumbersAndClasses()
+        {
+            LogIn();
+            Articles cupboard = Furniture("201010139", "کمد لباس");
+            CardInitiallItems first = Card(cupboard, "AST-2139", 700000, 5, 1), second = Card(cupboard, "AST-2140", 700000, 5, 1);
+            var list = new frm_AST_CardsReport(frm_AST_CardsReport.CardsListType.WithDocAndWithoutDoc);
+            list.Show();
+
+            Field<SimpleButton>(list, "btnShow").PerformClick();
+
+            var rows = (List<AST_CardRPTBase>)Field<DevExpress.XtraGrid.GridControl>(list, "grd").DataSource;
+            Assert.Equal(new[] { "201010139-1", "201010139-2" }, new[] { first, second }.Select(c => rows.Single(r => r.Id == c.Id).NewCardCode));
+            AST_CardRPTBase shown = rows.Single(r => r.Id == second.Id);
+            Assert.Equal(new[] { "اموال", "اثاثه", "اثاثه اداري" }, new[] { shown.GoodsL1Name, shown.GoodsL2Name, shown.GoodsL3Name });
+        }
+
         /// <summary>
         /// Both depreciation reports ("گزارش تجميعي استهلاک" of the furniture account, "گزارش استهلاک" of its goods class) show a
         /// card's prices (buy, full and book value, as the card lists show them) and their footers the columns' totals.
