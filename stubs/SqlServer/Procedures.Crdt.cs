@@ -33,8 +33,8 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// The credit codes (CRDT_T2) as T2's lists read them: of unit @T3Id, and of head-office code @ParentId (the code's
-        /// T2MasterId; a code of its owner's unit is its own, as usp_CRDT_Save_T2 of update 2.0.5.5 and T2.T2MasterId have it);
-        /// -100 (the cache's "any") filters nothing, and the other parameters filter as the one-table rule does.
+        /// T2MasterId, usp_CRDT_Save_T2); -100 (the cache's "any") filters nothing, and the other parameters filter as the
+        /// one-table rule does.
         /// </summary>
         [Procedure("usp_CRDT_Load_T2List")]
         ProcResult LoadT2List(List<Param> ps, List<Action> undo)
@@ -42,9 +42,39 @@ namespace SqlServerStandIn
             Table codes = TableNamed("CRDT_T2");
             if (codes == null) return new ProcResult();
             object master = Value(ps, "@ParentId");
-            var found = Matching(codes, ps).Where(c => !IsNumber(master) || SameId(master, -100)
-                || SameId(Same(Get(c, "T3Id"), Get(c, "T3OwnerId")) ? Get(c, "Id") : Get(c, "T2MasterId"), master)).ToList();
+            var found = Matching(codes, ps).Where(c => !IsNumber(master) || SameId(master, -100) || SameId(Get(c, "T2MasterId"), master)).ToList();
             return new ProcResult { Sets = { codes.Select(found) }, RowCount = found.Count };
+        }
+
+        /// <summary>
+        /// A credit code (T2.Save) saved into CRDT_T2 by the one-table rule, with its head-office code (T2MasterId) as
+        /// usp_CRDT_Save_T2 of update 2.0.5.5 gives it: its owner is unit @T3OwnerId (below 1: the SetadId of unit @T3Id,
+        /// ORG_T3); a code of a unit other than its owner takes the owner's code of the same parts (source, period, row,
+        /// programme, notifier, chapter, from-place; a part below 1 is none), made first at the owner, with no memorandum
+        /// value and as its own head-office code, when there is none; an owner's new code without one (@T2MasterId below 1)
+        /// is its own. Answers the saved row, as the one-table rule does.
+        /// </summary>
+        [Procedure("usp_CRDT_Save_T2")]
+        ProcResult SaveT2(List<Param> ps, List<Action> undo)
+        {
+            object unit = Value(ps, "@T3Id"), owner = Value(ps, "@T3OwnerId"), master = Value(ps, "@T2MasterId");
+            if (!IsNumber(owner) || Convert.ToInt64(owner) < 1) owner = Of(RowById("ORG_T3", unit), "SetadId");
+            List<Param> With(params (string name, object value)[] values) =>
+                ps.Select(p => values.Where(v => v.name == p.Name).Select(v => Typed(p.Name, p.Type, v.value)).FirstOrDefault() ?? p).ToList();
+            string Part(object v) => IsNumber(v) && Convert.ToInt64(v) < 1 ? "" : Convert.ToString(v)?.Trim() ?? "";
+            if (!SameId(unit, owner))
+                master = Of(TableNamed("CRDT_T2")?.Rows.FirstOrDefault(c => SameId(Get(c, "T3Id"), owner) && new[] { "T2MId", "T2DCode", "T2RId", "T2BId", "T2RHId",
+                    "T2FCode", "T2AZId" }.All(n => string.Equals(Part(Get(c, n)), Part(Value(ps, n)), StringComparison.OrdinalIgnoreCase))), "Id")
+                    ?? Get(SaveT2(With(("@Id", -1), ("@T3Id", owner), ("@TAFValue", 0), ("@T2MasterId", -1)), undo).Row, "Id");
+            else if (!IsNumber(master) || Convert.ToInt64(master) < 1) master = null;
+            bool own = master == null && !(IsNumber(Value(ps, "@Id")) && Convert.ToInt64(Value(ps, "@Id")) > 0);
+            ProcResult saved = Save("CRDT_T2", TableNamed("CRDT_T2"), With(("@T3OwnerId", owner), ("@T2MasterId", master)), undo);
+            if (own)
+            {
+                SetValue(TableNamed("CRDT_T2"), saved.Row, "T2MasterId", Get(saved.Row, "Id"), undo);
+                saved.Sets[0] = TableNamed("CRDT_T2").Select(new[] { saved.Row });
+            }
+            return saved;
         }
 
         /// <summary>

@@ -24,7 +24,8 @@ namespace RATES.Tests
     /// link, opens its screen in mainController1, or its window (closed by the test), or tells its message; an
     /// appropriation saved through the allocation screen the menu opened shows in the subordinate units' budget report
     /// the menu opened; the screens the menu opens show their toolbars and keep their drop-down panels hidden until asked;
-    /// a VIP password and a unit's activity saved on the menu's screens are listed and read back.
+    /// a VIP password and a unit's activity saved on the menu's screens are listed and read back; a credit code the finance
+    /// unit's admin registers on his menu's screen is listed under its head-office code in the credit-codes report.
     /// </summary>
     [Collection("Data server")]
     public sealed class MenuSystemTests : IDisposable
@@ -94,9 +95,9 @@ namespace RATES.Tests
         /// A click on the item's link, as the nav bar raises it. The first window it shows is noted and closed; the unit's
         /// executive agency that the classification screens ask for is given in its window.
         /// </summary>
-        string Click(string item)
+        string Click(string item, frmMain on = null)
         {
-            NavBarItem nav = Field<NavBarItem>(main, item);
+            NavBarItem nav = Field<NavBarItem>(on ?? main, item);
             Assert.True(nav.Visible && nav.Enabled, item + " is not shown");
             messages.Clear();
             string seen = null;
@@ -344,6 +345,39 @@ namespace RATES.Tests
             grid.FocusedRowHandle = grid.GetRowHandle(Listed().IndexOf(codes[0]));
             ((IButtonControl)Field<Control>(screen, "btnByMaster")).PerformClick();
             Assert.Equal(new[] { codes[0] }, Listed());
+        }
+
+        /// <summary>
+        /// A credit code the finance unit's admin registers on his main form's screen (unit 3, whose owner is the head office)
+        /// is listed under its head-office code: "كدهای هم‌ستاد" of it in the head office's credit-codes report lists it and the
+        /// head office's code of the same parts.
+        /// </summary>
+        [Fact]
+        public void CreditCodesReport_AUnitsCode_IsListedUnderItsHeadOfficeCode()
+        {
+            foreach (var (level, part) in new[] { (0, "64"), (2, "6401") })
+                Assert.True(new RATES.BL.CRDT.T2Base { Level = (byte)level, Code = part, Name = "اعتبار واحد " + part, T3Id = 0 }.Save(1));   // every unit's
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 3, 3, "m", 0));
+            var unitsMain = new frmMain();
+            unitsMain.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
+            unitsMain.Show();
+            Click("ni_CRDT_CreateT2AndValue", unitsMain);
+            var screen = Assert.IsType<RATES.UI.CRDT.Controls.UC_CRDT_InitialCR>(Field<MainControler>(unitsMain, "mainController1").Current);
+            foreach (var (selector, part) in new[] { ("t2bM", "64"), ("t2BD", "02"), ("t2BR", "6401") })
+                Field<RATES.UI.CRDT.Controls.T2BaseSelector>(screen, selector).SelectedCode = part;
+            Field<DevExpress.XtraEditors.TextEdit>(screen, "txtValue").Text = "6400";
+            ((IButtonControl)Field<Control>(screen, "btnSave")).PerformClick();
+            Assert.True(screen.Saved != null, string.Join(" | ", messages));
+
+            Personnel.SetLogedUser(admin);
+            Click("ni_CRDT_RPT_T2s");
+            var report = Assert.IsType<RATES.UI.CRDT.Controls.UC_CRDT_CTRLT2ByMasterIdOrT3Id>(host.Current);
+            Field<RATES.UI.ORG.Controls.T3.T3Selector>(report, "t3Selector1").SelectedId = 3;
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(report, "grvT2s");
+            grid.FocusedRowHandle = grid.GetRowHandle(((List<RATES.BL.CRDT.T2>)grid.GridControl.DataSource).FindIndex(t => t.Id == screen.Saved.Id));
+            ((IButtonControl)Field<Control>(report, "btnByMaster")).PerformClick();
+            Assert.Equal(new[] { (1, screen.Saved.Code), (3, screen.Saved.Code) },
+                ((List<RATES.BL.CRDT.T2>)grid.GridControl.DataSource).Select(t => (t.T3Id, t.Code)).OrderBy(t => t.Item1));
         }
 
         [Fact]
