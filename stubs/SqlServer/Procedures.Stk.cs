@@ -855,5 +855,50 @@ namespace SqlServerStandIn
             }
             return Save("STK_Goods", goods, ps, undo);
         }
+
+        // The search dialog's searches of the stock pickers (SearchHelper.DoSearch: the text typed as @Code, @Name, ...).
+
+        /// <summary>
+        /// The goods search (Articles.DoSearch), as the database's text in 064's update 4026 does it: nothing without a unit
+        /// (@T3Id below 1); else the goods of the levels in @LevelSelector (the goods pickers send "0", the goods themselves,
+        /// the class picker "1,2,3") whose name or English name starts with @Name, code with @Code, note with @Note; only the
+        /// active ones when @ETC1 is not 0 (@ETC2 when @Etc4 is sent: the arguments come one later then). Answers their
+        /// codes (code) by code, which Articles.ConvertFromSearchResult looks up. Its goods of a stock (@ETC3) with some left
+        /// (@ETC2) no caller asks for: they all send 0.
+        /// </summary>
+        [Procedure("Usp_STK_SearchGoods")]
+        ProcResult SearchGoods(List<Param> ps, List<Action> undo)
+        {
+            Table goods = TableNamed("STK_Goods");
+            if (goods == null || Convert.ToInt32(Value(ps, "@T3Id") ?? -1) < 1)
+            {
+                return new ProcResult();
+            }
+            bool activeOnly = Convert.ToInt32(Value(ps, Value(ps, "@Etc4") == null ? "@ETC1" : "@ETC2") ?? 0) != 0;
+            Func<Dictionary<string, object>, object> level = r => Get(r, "LevelCode");
+            var set = NewSet(("code", typeof(string)));
+            foreach (var good in Found(goods.Rows, ps, null, level)
+                .Union(Found(goods.Rows, ps, (r, field) => string.Equals(field, "Name", StringComparison.OrdinalIgnoreCase) ? Get(r, "NameEN") : null, level))
+                .Where(r => !activeOnly || Get(r, "Active") is bool active && active).Select(r => Convert.ToString(Get(r, "Code"))).OrderBy(c => c.Length).ThenBy(c => c))
+            {
+                AddRow(set, good);
+            }
+            return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
+        }
+
+        /// <summary>The providers' search (Providers' DoSearch): unit @T3Id's providers whose @Code or @Name starts with the text typed.</summary>
+        [Procedure("Usp_STK_SearchProvider")]
+        ProcResult SearchProvider(List<Param> ps, List<Action> undo) => UnitsFound(TableNamed("STK_Provider"), ps);
+
+        /// <summary>The stocks' search (Stock.DoSearch): unit @T3Id's stocks whose @Code or @Name starts with the text typed.</summary>
+        [Procedure("Usp_STK_SearchStock")]
+        ProcResult SearchStock(List<Param> ps, List<Action> undo) => UnitsFound(TableNamed("STK_Stock"), ps);
+
+        /// <summary>The rows of unit @T3Id that a search finds (Found), with their columns, which the type's converter reads.</summary>
+        ProcResult UnitsFound(Table table, List<Param> ps)
+        {
+            var rows = Found(table?.Rows.Where(r => SameId(Get(r, "T3Id"), Value(ps, "@T3Id"))) ?? Enumerable.Empty<Dictionary<string, object>>(), ps);
+            return table == null ? new ProcResult() : new ProcResult { Sets = { table.Select(rows) }, RowCount = rows.Count };
+        }
     }
 }

@@ -611,5 +611,54 @@ namespace RATES.Tests
             int rows = page.IndexOf("رديف") + 1;
             Assert.Equal(new[] { "4", "", "4", "7", "", "3" }, page.Skip(rows).Take(3).Concat(page.Skip(rows + 7).Take(3)));
         }
+
+        /// <summary>
+        /// The issue editor's goods search ("جستجوي کالا"): a good saved in the goods editor under the stationery class is
+        /// listed for the start of its name and of its code, the class itself (a level the goods picker does not take) is
+        /// not, and a text that starts no good's name lists nothing.
+        /// </summary>
+        [Fact]
+        public void GoodsSearch_OfTheIssueEditor_ListsTheGoodsWhoseNameOrCodeStartsWithTheText()
+        {
+            Measure measure = Measure.Save(new Measure { Name = "بسته جستجو آزمون" });
+            var goodsEditor = OnForm(new UC_STK_GoodsEditor_N());
+            List<string> messages = Messages(goodsEditor);
+            var levels = Field<UC_STK_3LevelSelector>(goodsEditor, "uC_STK_3LevelSelector1");
+            for (int level = 1; level <= 3; level++)
+            {
+                var combo = Field<ComboBoxEdit>(levels, "fi_cboLevel" + level);
+                combo.SelectedItem = combo.Properties.Items.Cast<Articles>().Single(a => a.Code == "1010101".Substring(0, 1 + 2 * level));
+            }
+            var goods = Field<TELVEVIO.UI.Controls.XtraEditors.BtnsForGrv>(goodsEditor, "btnsGoodList");
+            MenuStartTests.Press(goods, goods.BtnAdd);
+            Field<TextEdit>(goodsEditor, "fi_txtName").Text = "گردگير جستجوي آزمون";
+            var measures = Field<ComboBoxEdit>(goodsEditor, "fi_cmbMeasure");
+            measures.EditValue = measures.Properties.Items.Cast<Measure>().Single(m => m.Id == measure.Id);
+            Click(goodsEditor, "btnOK");
+            string code = Field<TextEdit>(goodsEditor, "fi_txtCode").Text;
+
+            var editor = OnForm(new UC_STK_ExportArticle(CentralStock(), ExportKind.Consume));
+            var listed = new List<List<string>>();
+            OrgUITests.WhenShown<TORRITRA.UI.Search.frmSearch<Articles>>(search =>
+            {
+                Control found = search.Controls.Find("ucSearch", true).Single();
+                var fields = (ComboBoxEdit)found.Controls.Find("cmbFields", true).Single();
+                Control condition = found.Controls.Find("txtFieldCondition", true).Single();
+                foreach (var (field, text) in new[] { ("Name", "گردگير جستجو"), ("Code", "1010101"), ("Name", "گردگير ناموجود") })
+                {
+                    fields.SelectedItem = fields.Properties.Items.Cast<RATES.BL.Search.SearchObject>().Single(f => f.fieldName == field);
+                    condition.Text = text;
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(condition, new object[] { new KeyPressEventArgs('\r') });
+                    listed.Add((Field<DevExpress.XtraGrid.GridControl>(found, "grdResult").DataSource as List<Articles> ?? new List<Articles>()).Select(a => a.Code).ToList());
+                }
+                Click(search, "Cancel");
+            });
+            Click(Field<BarItem>(editor, "iSearchArticle"));
+
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved }, messages);
+            Assert.Equal(new[] { code }, listed[0]);
+            Assert.True(listed[1].Contains(code) && !listed[1].Contains("1010101"), string.Join(" | ", listed[1]));
+            Assert.Empty(listed[2]);
+        }
     }
 }
