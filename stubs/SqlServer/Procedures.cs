@@ -38,7 +38,8 @@ namespace SqlServerStandIn
         /// <summary>
         /// The rows a search procedure finds (SearchHelper.DoSearch sends the text typed as @&lt;field&gt;, the parameter that is
         /// not @T3Id, @LevelSelector or an @ETC, and @LevelSelector, "1,3,5", where the picker takes some levels only): those
-        /// whose field, as valueOf reads it (else the column of the field's name), starts with the text (any, where it is empty),
+        /// whose field, as valueOf reads it (else the column of the field's name), starts with the text (any, where it is empty;
+        /// anywhere, where it starts with '%', as LIKE takes it),
         /// and, where levels are sent and levelOf is given, whose level is one of them.
         /// </summary>
         static List<Dictionary<string, object>> Found(IEnumerable<Dictionary<string, object>> rows, List<Param> ps,
@@ -49,8 +50,10 @@ namespace SqlServerStandIn
             string text = Convert.ToString(field?.Value ?? "").Trim();
             var levels = Convert.ToString(Value(ps, "@LevelSelector") ?? "").Split(',').Select(l => l.Trim()).Where(l => l.Length > 0).ToList();
             return rows.Where(r => (levelOf == null || levels.Count == 0 || levels.Contains(Convert.ToString(levelOf(r), CultureInfo.InvariantCulture)))
-                && (field == null || (Convert.ToString(valueOf?.Invoke(r, field.Column) ?? Get(r, field.Column), CultureInfo.InvariantCulture) ?? "")
-                    .StartsWith(text, StringComparison.OrdinalIgnoreCase))).ToList();
+                && (field == null || Like(Convert.ToString(valueOf?.Invoke(r, field.Column) ?? Get(r, field.Column), CultureInfo.InvariantCulture) ?? "", text))).ToList();
+            // The search dialog sends a leading '*' typed as '%': LIKE @text + '%' then finds the text anywhere.
+            bool Like(string value, string start) => start.StartsWith("%") ? value.IndexOf(start.Substring(1), StringComparison.OrdinalIgnoreCase) >= 0
+                : value.StartsWith(start, StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>The value of a parameter by name (with or without its '@'), or null.</summary>

@@ -1,15 +1,21 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using RATES.BL.Acc;
+using RATES.BL.Helper;
 using RATES.BL.ORG;
 using RATES.BL.Search;
+using RATES.BL.STK;
+using TELVEVIO.DATA.Types;
 using Xunit;
+using Stock = RATES.BL.STK.Stock;
 
 namespace RATES.Tests
 {
     /// <summary>
     /// The pickers' search dialog (067 frmSearch, UC_Search) in client mode: each type's own DoSearch, run as the dialog runs
-    /// it with the field picked and the text typed, over the stand-in's install rows (Data.json).
+    /// it with the field picked and the text typed, over the stand-in's install rows (Data.json) and rows the BL saves as its
+    /// editors save them.
     /// </summary>
     [Collection("Data server")]
     public class SearchTests
@@ -24,8 +30,13 @@ namespace RATES.Tests
             List<string> CostCenters(string field, string text) => Search(new CostCenter(), field, text).Cast<CostCenter>().Select(c => c.Code).ToList();
             List<string> Units(string field, string text) => Search(T3.getNew(), field, text).Cast<T3>().Select(t => t.Code).ToList();
 
-            // The personnel picker (ORGUnitPersonnelEditor): people of the unit searched only.
+            List<int> Ids(IBaseSearchable x, string field, string text) => Search(x, field, text, 1).Cast<BaseNameCode>().Select(b => b.Id).ToList();
+            BELDEVAN.SetThisRunTime();
+            Personnel.SetLogedUser(Personnel.Load("admin", "1", TELVEVIO.IO.Helper.Application.Version, 1, 3, "m", 0));
+
+            // The personnel picker (ORGUnitPersonnelEditor): people of the unit searched only; a leading '*' (sent as '%') anywhere.
             Assert.Equal(new[] { "Finance Clerk" }, People("FullName", "Finance C", 3));
+            Assert.Equal(new[] { "Finance Clerk" }, People("FullName", "%Clerk", 3));
             Assert.Empty(People("FullName", "Finance C", 1));
             Assert.Equal(new[] { "کاربر مدير" }, People("NationalCode", "12345", 3));
             Assert.Empty(People("FullName", "Zq", 3));
@@ -41,6 +52,32 @@ namespace RATES.Tests
             Assert.Equal(new[] { "001001" }, Units("Name", "Fin"));
             Assert.Empty(Units("Name", "Organ"));
             Assert.Empty(Units("Code", "9"));
+
+            // The detailed-account picker (ExtraT1Selector): the unit's detailed accounts.
+            int t1Id = T1.Save(new T1 { Code = "60731", Name = "تفصيل جستجوي آزمون", T3Id = 1, Active = true }, 1);
+            Assert.Equal(new[] { t1Id }, Ids(new T1(), "Name", "تفصيل جستجو"));
+            Assert.Equal(new[] { t1Id }, Ids(new T1(), "Code", "6073"));
+            Assert.Empty(Ids(new T1(), "Name", "تفصيل ناموجود"));
+
+            // The project picker (ExtraProjectSelector): the unit's projects, by their full code as shown (year, then own code).
+            var project = new Project(1, 1402) { Name = "پروژه جستجوي آزمون", RealCode = "731201" };
+            Assert.True(project.Save(1));
+            List<string> Projects(string field, string text) => Search(new Project(1), field, text, 1).Cast<Project>().Select(p => p.Code).ToList();
+            Assert.Equal(new[] { "1402731201" }, Projects("Name", "پروژه جستجو"));
+            Assert.Equal(new[] { "1402731201" }, Projects("Code", "14027312"));
+            Assert.Empty(Projects("Name", "پروژه ناموجود"));
+
+            // The provider and stock pickers: the unit's own, as their editors save them.
+            var provider = new Providers(1, false) { Code = "7391", Name = "تامين کننده جستجوي آزمون", T3Id = 1 };
+            Assert.True(provider.Save(1));
+            Assert.Equal(new[] { provider.Id }, Ids(new Providers(1), "Name", "تامين کننده جستجو"));
+            Assert.Contains(provider.Id, Ids(new Providers(1), "Code", "739"));
+            Assert.Empty(Ids(new Providers(1), "Name", "تامين کننده ناموجود"));
+            var stock = new Stock { Code = "57", Name = "انبار جستجوي آزمون", Address = "", EvaluationMethod = EvaluationMethod.Fifo, T3Id = 1 };
+            Assert.True(stock.Save(1));
+            Assert.Equal(new[] { stock.Id }, Ids(new Stock(), "Name", "انبار جستجو"));
+            Assert.Contains(stock.Id, Ids(new Stock(), "Code", "5"));
+            Assert.Empty(Ids(new Stock(), "Name", "انبار ناموجود"));
         }
     }
 }
