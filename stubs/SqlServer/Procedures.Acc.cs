@@ -339,13 +339,8 @@ namespace SqlServerStandIn
         /// columns, which T1 fills itself by.
         /// </summary>
         [Procedure("Usp_Acc_SearchT1")]
-        ProcResult SearchT1(List<Param> ps, List<Action> undo)
-        {
-            Table t1s = TableNamed("ACC_T1");
-            if (t1s == null) return new ProcResult();
-            var found = Found(t1s.Rows.Where(r => IsNumber(Get(r, "T3Id")) && (SameId(Get(r, "T3Id"), Value(ps, "@T3Id")) || Convert.ToInt64(Get(r, "T3Id")) < 1)), ps);
-            return new ProcResult { Sets = { t1s.Select(found) }, RowCount = found.Count };
-        }
+        ProcResult SearchT1(List<Param> ps, List<Action> undo) => Rows(TableNamed("ACC_T1"), Found((TableNamed("ACC_T1")?.Rows ?? new List<Dictionary<string, object>>())
+            .Where(r => IsNumber(Get(r, "T3Id")) && (SameId(Get(r, "T3Id"), Value(ps, "@T3Id")) || Convert.ToInt64(Get(r, "T3Id")) < 1)), ps));
 
         /// <summary>
         /// The project search (Project's DoSearch): the projects of unit @T3Id (ACC_PROJECT, as usp_ACC_Save_Project keeps
@@ -353,14 +348,8 @@ namespace SqlServerStandIn
         /// the text typed; the table's columns, which Project fills itself by.
         /// </summary>
         [Procedure("Usp_STK_SearchProject")]
-        ProcResult SearchProject(List<Param> ps, List<Action> undo)
-        {
-            Table projects = TableNamed("ACC_PROJECT");
-            if (projects == null) return new ProcResult();
-            var found = Found(projects.Rows.Where(p => SameId(Get(p, "T3Id"), Value(ps, "@T3Id"))), ps,
-                (p, field) => field.Equals("Code", StringComparison.OrdinalIgnoreCase) ? Get(p, "ParentFullCode") + "" + Get(p, "Code") : null);
-            return new ProcResult { Sets = { projects.Select(found) }, RowCount = found.Count };
-        }
+        ProcResult SearchProject(List<Param> ps, List<Action> undo) => UnitsFound(TableNamed("ACC_PROJECT"), ps,
+            (p, field) => field.Equals("Code", StringComparison.OrdinalIgnoreCase) ? Get(p, "ParentFullCode") + "" + Get(p, "Code") : null);
 
         /// <summary>
         /// Saves the signatures printed under a unit's vouchers (SignCreator.UpdateSignature, which sends no @Id): a unit

@@ -359,19 +359,13 @@ namespace SqlServerStandIn
         [Procedure("Usp_AST_Search_CradsForExtra")]
         ProcResult SearchCardsForExtra(List<Param> ps, List<Action> undo)
         {
-            Param field = ps.FirstOrDefault(p => !new[] { "T3Id", "LevelSelector" }.Contains(p.Column, StringComparer.OrdinalIgnoreCase) && !p.Column.StartsWith("ETC", StringComparison.OrdinalIgnoreCase));
-            string text = Convert.ToString(field?.Value ?? "");
-            return Answer(Cards().Where(c => SameId(Get(c, "T3Id"), Value(ps, "@T3Id"))).Select(c =>
+            return Answer(Found(Cards().Where(c => SameId(Get(c, "T3Id"), Value(ps, "@T3Id"))).Select(c =>
             {
                 var good = RowById("STK_Goods", Get(c, "GoodsId"));
                 return Named(("Id", Get(c, "Id")), ("ArticleCode", Of(good, "Code")), ("ArticleName", Of(good, "Name")), ("CardCode", Get(c, "CardCode")),
                     ("LstDocNo", Get(c, "LstDocNo")), ("LstDocDate", Get(c, "LstDocDate")), ("L0Id", Get(c, "L0Id")), ("L1Id", Get(c, "L1Id")),
                     ("L2Id", Get(c, "L2Id")), ("CCID", Get(c, "CCId")));
-            }).Where(r =>
-            {
-                string value = Convert.ToString(Get(r, field?.Column ?? "Id"), System.Globalization.CultureInfo.InvariantCulture) ?? "";
-                return text.StartsWith("%") ? value.Contains(text.Substring(1)) : value.StartsWith(text);
-            }).ToList());
+            }), ps));
         }
     }
 }

@@ -894,11 +894,8 @@ namespace SqlServerStandIn
         [Procedure("Usp_STK_SearchStock")]
         ProcResult SearchStock(List<Param> ps, List<Action> undo) => UnitsFound(TableNamed("STK_Stock"), ps);
 
-        /// <summary>The rows of unit @T3Id that a search finds (Found), with their columns, which the type's converter reads.</summary>
-        ProcResult UnitsFound(Table table, List<Param> ps)
-        {
-            var rows = Found(table?.Rows.Where(r => SameId(Get(r, "T3Id"), Value(ps, "@T3Id"))) ?? Enumerable.Empty<Dictionary<string, object>>(), ps);
-            return table == null ? new ProcResult() : new ProcResult { Sets = { table.Select(rows) }, RowCount = rows.Count };
-        }
+        /// <summary>The rows of unit @T3Id that a search finds (Found, valueOf as it takes it), with their columns, which the type's converter reads.</summary>
+        ProcResult UnitsFound(Table table, List<Param> ps, Func<Dictionary<string, object>, string, object> valueOf = null) =>
+            Rows(table, Found(table?.Rows.Where(r => SameId(Get(r, "T3Id"), Value(ps, "@T3Id"))) ?? Enumerable.Empty<Dictionary<string, object>>(), ps, valueOf));
     }
 }
