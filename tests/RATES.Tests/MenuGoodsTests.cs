@@ -207,7 +207,13 @@ namespace RATES.Tests
         [InlineData("ni_GPRS_GoodsCounting", typeof(UC_STK_EnumerateArticles))]
         [InlineData("ni_STK_EnumerateArticles", typeof(UC_STK_EnumerateArticles))]
         [InlineData("ni_GPRS_GoodsCountingcourselist", typeof(UC_STK_EnumerateArticlesList))]
-        public void StockBaseDataAndCounting_OpenTheirScreens(string item, Type expected) => OpensItsScreen(item, expected);
+        public void StockBaseDataAndCounting_OpenTheirScreens(string item, Type expected)
+        {
+            // The stock list stays open for a unit of two stocks or more; of one, it takes that one and closes at once.
+            if (!Stock.LoadAllForUserId(1, 1).Any(s => s.Code == "12"))
+                Assert.True(new Stock { Code = "12", Name = "انبار دوم", T3Id = 1 }.Save(1));
+            OpensItsScreen(item, expected);
+        }
 
         [Theory]
         [InlineData("ni_STK_ImportExportList", typeof(frm_STK_I_E_List))]

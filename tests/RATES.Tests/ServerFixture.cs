@@ -20,10 +20,10 @@ namespace RATES.Tests
         readonly AppDomain apsDomain;
 
         [DllImport("libX11")]
-        static extern IntPtr XSetErrorHandler(IntPtr handler);
+        internal static extern IntPtr XSetErrorHandler(IntPtr handler);
 
         [DllImport("libc")]
-        static extern IntPtr dlsym(IntPtr handle, string name);
+        internal static extern IntPtr dlsym(IntPtr handle, string name);
 
         public ServerFixture()
         {

@@ -94,6 +94,9 @@ namespace RATES.Tests
             {
                 host.Stop();
                 AppDomain.Unload(domain);
+                // Mono's X11 driver in that domain set the process's X error handler, now freed code: the native no-op
+                // ServerFixture gives X errors takes them again.
+                ServerFixture.XSetErrorHandler(ServerFixture.dlsym(IntPtr.Zero, "sched_yield"));
             }
         }
     }
