@@ -67,7 +67,21 @@ namespace RATES.Tests
         [Fact]
         public void GoodsOfTheGoodsEditor_TakeTheNextCodesOfTheirClass()
         {
-            Measure measure = Measure.Save(new Measure { Name = "بسته كد آزمون" });
+            var (codes, messages) = SaveInTheGoodsEditor("بسته كد آزمون", "گوني كد آزمون", "طناب كد آزمون");
+
+            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved, TELVEVIO.DATA.Messages.DataSaved }, messages);
+            Assert.Matches("^1010101[0-9]{5}$", codes[0]);
+            Assert.Equal(long.Parse(codes[0]) + 1, long.Parse(codes[1]));
+        }
+
+        /// <summary>
+        /// Goods saved one after the other in the goods editor under the install's stationery class (1010101), each with the
+        /// system's code (ticked for new goods) and a measure of that name made for them: the codes the editor shows after
+        /// each save, and the editor's messages.
+        /// </summary>
+        (List<string> codes, List<string> messages) SaveInTheGoodsEditor(string measureName, params string[] names)
+        {
+            Measure measure = Measure.Save(new Measure { Name = measureName });
             var editor = OnForm(new UC_STK_GoodsEditor_N());
             List<string> messages = Messages(editor);
             var levels = Field<UC_STK_3LevelSelector>(editor, "uC_STK_3LevelSelector1");
@@ -77,7 +91,7 @@ namespace RATES.Tests
                 combo.SelectedItem = combo.Properties.Items.Cast<Articles>().Single(a => a.Code == "1010101".Substring(0, 1 + 2 * level));
             }
             var codes = new List<string>();
-            foreach (string name in new[] { "گوني كد آزمون", "طناب كد آزمون" })
+            foreach (string name in names)
             {
                 var goods = Field<BtnsForGrv>(editor, "btnsGoodList");
                 MenuStartTests.Press(goods, goods.BtnAdd);
@@ -88,9 +102,7 @@ namespace RATES.Tests
                 Click(editor, "btnOK");
                 codes.Add(Field<TextEdit>(editor, "fi_txtCode").Text);
             }
-            Assert.Equal(new[] { TELVEVIO.DATA.Messages.DataSaved, TELVEVIO.DATA.Messages.DataSaved }, messages);
-            Assert.Matches("^1010101[0-9]{5}$", codes[0]);
-            Assert.Equal(long.Parse(codes[0]) + 1, long.Parse(codes[1]));
+            return (codes, messages);
         }
     }
 }

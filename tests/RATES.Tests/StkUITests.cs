@@ -620,22 +620,8 @@ namespace RATES.Tests
         [Fact]
         public void GoodsSearch_OfTheIssueEditor_ListsTheGoodsWhoseNameOrCodeStartsWithTheText()
         {
-            Measure measure = Measure.Save(new Measure { Name = "بسته جستجو آزمون" });
-            var goodsEditor = OnForm(new UC_STK_GoodsEditor_N());
-            List<string> messages = Messages(goodsEditor);
-            var levels = Field<UC_STK_3LevelSelector>(goodsEditor, "uC_STK_3LevelSelector1");
-            for (int level = 1; level <= 3; level++)
-            {
-                var combo = Field<ComboBoxEdit>(levels, "fi_cboLevel" + level);
-                combo.SelectedItem = combo.Properties.Items.Cast<Articles>().Single(a => a.Code == "1010101".Substring(0, 1 + 2 * level));
-            }
-            var goods = Field<TELVEVIO.UI.Controls.XtraEditors.BtnsForGrv>(goodsEditor, "btnsGoodList");
-            MenuStartTests.Press(goods, goods.BtnAdd);
-            Field<TextEdit>(goodsEditor, "fi_txtName").Text = "گردگير جستجوي آزمون";
-            var measures = Field<ComboBoxEdit>(goodsEditor, "fi_cmbMeasure");
-            measures.EditValue = measures.Properties.Items.Cast<Measure>().Single(m => m.Id == measure.Id);
-            Click(goodsEditor, "btnOK");
-            string code = Field<TextEdit>(goodsEditor, "fi_txtCode").Text;
+            var (codes, messages) = SaveInTheGoodsEditor("بسته جستجو آزمون", "گردگير جستجوي آزمون");
+            string code = codes.Single();
 
             var editor = OnForm(new UC_STK_ExportArticle(CentralStock(), ExportKind.Consume));
             var listed = new List<List<string>>();
