@@ -40,20 +40,23 @@ namespace SqlServerStandIn
         /// not @T3Id, @LevelSelector or an @ETC, and @LevelSelector, "1,3,5", where the picker takes some levels only): those
         /// whose field, as valueOf reads it (else the column of the field's name), starts with the text (any, where it is empty;
         /// anywhere, where it starts with '%', as LIKE takes it),
-        /// and, where levels are sent and levelOf is given, whose level is one of them.
+        /// and, where levels are sent and levelOf is given, whose level is one of them. Both the text and the field's value are
+        /// compared with the Persian keyboard's ی and Arabic ك mapped to ي and ک, as the database's dbo.UF_YK_Replacer
+        /// (and 014's Convertors.UF_YK_Replacer) does.
         /// </summary>
         static List<Dictionary<string, object>> Found(IEnumerable<Dictionary<string, object>> rows, List<Param> ps,
             Func<Dictionary<string, object>, string, object> valueOf = null, Func<Dictionary<string, object>, object> levelOf = null)
         {
             Param field = ps.FirstOrDefault(p => !new[] { "T3Id", "LevelSelector" }.Contains(p.Column, StringComparer.OrdinalIgnoreCase)
                 && !p.Column.StartsWith("ETC", StringComparison.OrdinalIgnoreCase));
-            string text = Convert.ToString(field?.Value ?? "").Trim();
+            string text = YK(Convert.ToString(field?.Value ?? "").Trim());
             var levels = Convert.ToString(Value(ps, "@LevelSelector") ?? "").Split(',').Select(l => l.Trim()).Where(l => l.Length > 0).ToList();
             return rows.Where(r => (levelOf == null || levels.Count == 0 || levels.Contains(Convert.ToString(levelOf(r), CultureInfo.InvariantCulture)))
-                && (field == null || Like(Convert.ToString(valueOf?.Invoke(r, field.Column) ?? Get(r, field.Column), CultureInfo.InvariantCulture) ?? "", text))).ToList();
+                && (field == null || Like(YK(Convert.ToString(valueOf?.Invoke(r, field.Column) ?? Get(r, field.Column), CultureInfo.InvariantCulture) ?? ""), text))).ToList();
             // The search dialog sends a leading '*' typed as '%': LIKE @text + '%' then finds the text anywhere.
             bool Like(string value, string start) => start.StartsWith("%") ? value.IndexOf(start.Substring(1), StringComparison.OrdinalIgnoreCase) >= 0
                 : value.StartsWith(start, StringComparison.OrdinalIgnoreCase);
+            string YK(string value) => value.Replace('ی', 'ي').Replace('ك', 'ک');
         }
 
         /// <summary>The value of a parameter by name (with or without its '@'), or null.</summary>

@@ -67,10 +67,12 @@ namespace RATES.Tests
             Assert.Equal(new[] { "1402731201" }, Projects("Code", "14027312"));
             Assert.Empty(Projects("Name", "پروژه ناموجود"));
 
-            // The provider and stock pickers: the unit's own, as their editors save them.
-            var provider = new Providers(1, false) { Code = "7391", Name = "تامين کننده جستجوي آزمون", T3Id = 1 };
+            // The provider and stock pickers: the unit's own, as their editors save them; ی and ك (the Persian keyboard's and the
+            // Arabic letters) are compared as ي and ک on both sides, as dbo.UF_YK_Replacer maps them.
+            var provider = new Providers(1, false) { Code = "7391", Name = "تامین کننده جستجوي آزمون", T3Id = 1 };
             Assert.True(provider.Save(1));
             Assert.Equal(new[] { provider.Id }, Ids(new Providers(1), "Name", "تامين کننده جستجو"));
+            Assert.Equal(new[] { provider.Id }, Ids(new Providers(1), "Name", "تامین كننده جستجوی"));
             Assert.Contains(provider.Id, Ids(new Providers(1), "Code", "739"));
             Assert.Empty(Ids(new Providers(1), "Name", "تامين کننده ناموجود"));
             var stock = new Stock { Code = "57", Name = "انبار جستجوي آزمون", Address = "", EvaluationMethod = EvaluationMethod.Fifo, T3Id = 1 };
