@@ -137,8 +137,8 @@ namespace RATES.BL.Acc.Acc_VB
             {
                 List<SP_Parameter> spps = new List<SP_Parameter>();
                 spps.Add(new SP_Parameter("@UserId", ParamType.Int, userId));
-                spps.Add(new SP_Parameter("@UniversityCode", ParamType.varchar, universityCode));
-                spps.Add(new SP_Parameter("@YYYY", ParamType.varchar, YYYY));
+                spps.Add(new SP_Parameter("@UniversityCode", ParamType.VarChar, universityCode));
+                spps.Add(new SP_Parameter("@YYYY", ParamType.VarChar, YYYY));
                 spps.Add(new SP_Parameter("@ReportTypeCode", ParamType.VarChar, reportTypeCode));
                 spps.Add(new SP_Parameter("@ReportConditionCode", ParamType.VarChar, reportConditionCode));
                 spps.Add(new SP_Parameter("@CreditSourceCode", ParamType.VarChar, creditSourceCode));
