@@ -580,10 +580,10 @@ namespace RATES.UI.RPT.STK.Controls
 
                         R_FromDate.Text = forArticle.FromDate;
                         R_TODate.Text = forArticle.ToDate;
-                        // The end date is overwritten with the last day of the active year right
-                        // after the requested ToDate text is set, so only the requested FromDate
-                        // survives into the load.
-                        R_TODate.ValidatedDate = (DateTime)ActiceYears.GetLastDayOfActiveYear;
+                        // The end date falls back to the last day of the active year only when
+                        // the requester gives no ToDate.
+                        if (string.IsNullOrEmpty(forArticle.ToDate))
+                            R_TODate.ValidatedDate = (DateTime)ActiceYears.GetLastDayOfActiveYear;
                         // The requester's flag is inverted because this checkbox means "use the
                         // user date", while UseSysdate means the registration date.
                         chkByUserDate.Checked = !forArticle.UseSysdate;
