@@ -278,7 +278,7 @@ namespace RATES.Tests
         }
 
         /// <summary>
-        /// Each Reports-tab balance of a list of accounts (frmMain.2.cs: operational incomes "69,...,60", debts by detailed
+        /// Each Reports-tab balance of a list of accounts (frmMain.ReportLinks.cs: operational incomes "69,...,60", debts by detailed
         /// account "300101,...", debts by account "311104,311103") shows a voucher on one of them, saved through the BL.
         /// </summary>
         [Theory]

@@ -1,5 +1,5 @@
 // The designer fields of frmMain (its controls and components), which no file held: written from the objects
-// InitializeComponent (frmMain.3.cs) creates, in its order.
+// InitializeComponent (frmMain.InitializeComponent.Designer.cs) creates, in its order.
 namespace RATES.Forms
 {
     public partial class frmMain

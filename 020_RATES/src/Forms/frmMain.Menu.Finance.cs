@@ -87,7 +87,7 @@ namespace RATES.Forms
         }
 
         /// <summary>
-        /// An executive balance of every unit at auxiliary level, as frmMain.2.cs's Reports handlers make it: of the code
+        /// An executive balance of every unit at auxiliary level, as frmMain.ReportLinks.cs's Reports handlers make it: of the code
         /// (none: the user gives it) by detailed account, or by credit source.
         /// </summary>
         private void BFS_ShowBalance(string code, bool byT2M)
