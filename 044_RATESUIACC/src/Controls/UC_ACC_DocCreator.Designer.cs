@@ -1,6 +1,6 @@
 // The designer part of RATES.UI.ACC.Controls.UC_ACC_DocCreator, which no file held: InitializeComponent over the fields
 // UC_ACC_DocCreator.cs declares, laid out like 053's UC_AssignCheckToDocRow (the same toolbar, grid bands and account
-// value popup) and wired to the handlers of UC_ACC_DocCreator.4.cs and .5.cs.
+// value popup) and wired to the handlers of UC_ACC_DocCreator.Events.cs and .BulkCodeChange.cs.
 using System.Windows.Forms;
 
 namespace RATES.UI.ACC.Controls
