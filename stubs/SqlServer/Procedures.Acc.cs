@@ -144,7 +144,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// The balance of the accounting reports (ACCBalanceCreator.Load, issue 25): one row per account of level @Clevel
+        /// The balance of the accounting reports (ACCBalanceCreator.Load): one row per account of level @Clevel
         /// (code, name) with the debit and credit (cash and non-cash together) of the rows of the unit's (@UT3Id; -1, as
         /// the main form's executive reports ask: every unit's)
         /// vouchers dated in the period (bed, bes: @FDate to @TDate) and before it (bedBefore, besBefore). An account is

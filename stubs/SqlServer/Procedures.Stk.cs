@@ -252,8 +252,7 @@ namespace SqlServerStandIn
             return WithNames(requests, found);
         }
 
-        // Issues 52 (receipts' vouchers, local codes, counting, stagnant goods), 48 (the kardex) and 50 (the receipt/issue
-        // list and its prints).
+        // Receipts' vouchers, local codes, counting, stagnant goods, the kardex, and the receipt/issue list and its prints.
 
         /// <summary>Voucher type "سند انبار" (026 DocTypes.STK) and the state of a new voucher, waiting for the accounting manager (DocStateTypes.NeedToConfirmByAccManager).</summary>
         const byte StockVoucher = 5, VoucherForManager = 10;

@@ -562,7 +562,7 @@ namespace RATES.Tests
             Assert.Equal(("800101", "ملزومات مصرفي"), (box.Text, name.Text));
         }
 
-        // The accounting jobs of the menu's screens over the stand-in's written procedures (issues 51 and 48).
+        // The accounting jobs of the menu's screens over the stand-in's written procedures.
 
         /// <summary>A voucher entered row by row in the editor the menu opens, and saved: its id (below 1 when refused); the editor's messages in said.</summary>
         long EnterVoucher(string detail, List<string> said, params (string code, double amount, bool debit)[] rows)
