@@ -553,7 +553,7 @@ namespace SqlServerStandIn
         {
             Table docs = TableNamed("ACC_DOC");
             var doc = VoucherOf(docs, Value(ps, "@DocId"));
-            if (!SameId(Get(doc, "State"), 10) || DocNoOf(doc) > 0)
+            if (!SameId(Get(doc, "State"), VoucherForManager) || DocNoOf(doc) > 0)
                 throw new SqlError(50000, NotValidNow);
             return SetVoucher(docs, doc, undo, ("State", (byte)1));
         }

@@ -335,7 +335,7 @@ namespace SqlServerStandIn
             object docId = Get(SaveDoc(new List<Param>
             {
                 ParamOf("@Id", -1L), ParamOf("@T3Id", t3Id), ParamOf("@DocType", (byte)6), ParamOf("@Detail", "سند استهلاک دارايي\u200Cهاي ثابت"),
-                ParamOf("@AuditorId", userId), ParamOf("@State", (byte)10), ParamOf("@Year", Convert.ToByte(Value(ps, "@Year"))),
+                ParamOf("@AuditorId", userId), ParamOf("@State", VoucherForManager), ParamOf("@Year", Convert.ToByte(Value(ps, "@Year"))),
                 ParamOf("@UserDate", rows.Max(r => Convert.ToDateTime(Get(r, "DateOfRecord")))),
             }, undo).Row, "Id");
             int rowNo = 1;

@@ -629,7 +629,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.DrawRectangle(Pens.Gray, box);
             g.DrawLine(Pens.Black, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
             if (!group.Expanded) g.DrawLine(Pens.Black, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
-            Rectangle text = layout.Rect(indent + 16, y, layout.Bounds.Width - indent - 16, layout.RowHeight);
+            Rectangle text = layout.Rect(indent + IndentWidth, y, layout.Bounds.Width - indent - IndentWidth, layout.RowHeight);
             CellStyle style = skin.GroupRow;
             bool gridFocused = GridControl != null && GridControl.ContainsFocus;
             if (!print && group.Handle == FocusedRowHandle)
@@ -869,7 +869,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (row.Group != null)
             {
                 int glyph = layout.Indicator + row.Group.Level * IndentWidth;
-                if (e.Button == MouseButtons.Left && lx >= glyph && lx < glyph + 16) SetRowExpanded(row.Handle, !row.Group.Expanded);
+                if (e.Button == MouseButtons.Left && lx >= glyph && lx < glyph + IndentWidth) SetRowExpanded(row.Handle, !row.Group.Expanded);
             }
             else
             {
