@@ -284,10 +284,10 @@ namespace SqlServerStandIn
             if (table == null) return result;
             var set = table.Select(table.Rows.Where(r => Convert.ToInt64(Value(ps, "@T3Id") ?? -1) == -1 || SameNumber(Get(r, "T3Id"), Value(ps, "@T3Id"))));
             set.Columns.AddRange(new[] { new Column { Name = "RowNum", Type = typeof(int) }, new Column { Name = "T3Code", Type = typeof(string) }, new Column { Name = "T3Name", Type = typeof(string) } });
-            int t3 = set.Columns.FindIndex(c => c.Name.Equals("T3Id", StringComparison.OrdinalIgnoreCase));
+            int t3Column = set.Columns.FindIndex(c => c.Name.Equals("T3Id", StringComparison.OrdinalIgnoreCase));
             set.Rows = set.Rows.Select((r, i) =>
             {
-                var unit = units?.Rows.FirstOrDefault(u => SameNumber(Get(u, "Id"), r[t3]));
+                var unit = units?.Rows.FirstOrDefault(u => SameNumber(Get(u, "Id"), r[t3Column]));
                 return r.Concat(new[] { i + 1, unit == null ? null : Get(unit, "Code"), unit == null ? null : Get(unit, "Name") }).ToArray();
             }).ToList();
             result.Sets.Add(set);

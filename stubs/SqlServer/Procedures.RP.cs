@@ -19,7 +19,7 @@ namespace SqlServerStandIn
             object bookId = Get(saved.Row, "Id");
             long from = Convert.ToInt64(Value(ps, "@fromSerial") ?? 0L), to = Convert.ToInt64(Value(ps, "@toSerial") ?? 0L);
             var had = new HashSet<long>((TableNamed("RP_CHECK")?.Rows ?? new List<Dictionary<string, object>>())
-                .Where(r => LeafHas(r, "BookId", bookId)).Select(r => Convert.ToInt64(Get(r, "Serial"))));
+                .Where(r => RowHas(r, "BookId", bookId)).Select(r => Convert.ToInt64(Get(r, "Serial"))));
             for (long serial = from; serial <= to; serial++)
             {
                 if (had.Contains(serial)) continue;
@@ -46,11 +46,11 @@ namespace SqlServerStandIn
             var result = new ProcResult();
             Table table = TableNamed("RP_CHECK");
             if (table == null) return result;
-            var rows = table.Rows.Where(r => LeafHas(r, "BookId", Value(ps, "@ParentId")) && LeafHas(r, "T3Id", Value(ps, "@T3Id"))
-                && LeafHas(r, "T1Id", Value(ps, "@LevelId"))).OrderBy(r => Get(r, "BookId")).ThenBy(r => Get(r, "Serial")).ToList();
+            var rows = table.Rows.Where(r => RowHas(r, "BookId", Value(ps, "@ParentId")) && RowHas(r, "T3Id", Value(ps, "@T3Id"))
+                && RowHas(r, "T1Id", Value(ps, "@LevelId"))).OrderBy(r => Get(r, "BookId")).ThenBy(r => Get(r, "Serial")).ToList();
             if (Value(ps, "@SelectFirstState0") as bool? == true)
             {
-                rows = rows.Where(r => LeafHas(r, "State", 0)).Take(1).ToList();
+                rows = rows.Where(r => RowHas(r, "State", 0)).Take(1).ToList();
             }
             result.Sets.Add(table.Select(rows));
             result.RowCount = rows.Count;
@@ -78,14 +78,14 @@ namespace SqlServerStandIn
                 state = (byte)1;
                 string first = rowIds.Split(',')[0].Trim();
                 long firstRowId = first.Length > 0 ? Convert.ToInt64(first) : 0;
-                docId = TableNamed("ACC_DOCROW")?.Rows.Where(r => LeafHas(r, "Id", firstRowId)).Select(r => Get(r, "DId")).FirstOrDefault();
+                docId = TableNamed("ACC_DOCROW")?.Rows.Where(r => RowHas(r, "Id", firstRowId)).Select(r => Get(r, "DId")).FirstOrDefault();
                 if (!IsNumber(docId) || Convert.ToInt64(docId) < 1)
                     throw new SqlError(50000, "SP: سند براي شناسه رديف: " + firstRowId + " شناسايي نشد.");
             }
 
             object id = Value(ps, "@Id");
             Table checks = TableNamed("RP_CHECK");
-            Dictionary<string, object> leaf = checks?.Rows.FirstOrDefault(r => IsNumber(id) && LeafHas(r, "Id", id) && LeafHas(r, "State", 0));
+            Dictionary<string, object> leaf = checks?.Rows.FirstOrDefault(r => IsNumber(id) && RowHas(r, "Id", id) && RowHas(r, "State", 0));
             if (leaf == null)
                 throw new SqlError(50000, "SP_Code:1152CH چک انتخابي معتبر نيست. Id: " + id);
             Save("RP_CHECK", checks, new List<Param>
@@ -102,7 +102,7 @@ namespace SqlServerStandIn
                 new Param { Name = "@SayadEditDate", Type = typeof(DateTime), Value = DateTime.Now },
             }, undo);
 
-            if (Convert.ToInt64(Value(ps, "@SayadId") ?? 0L) > 0 && docId == null && sayadT1Id != null && LeafHas(leaf, "State", 0))
+            if (Convert.ToInt64(Value(ps, "@SayadId") ?? 0L) > 0 && docId == null && sayadT1Id != null && RowHas(leaf, "State", 0))
             {
                 var usedIds = new HashSet<long>((TableNamed("ACC_DOCROW")?.Rows ?? new List<Dictionary<string, object>>())
                     .Select(r => Get(r, "CheckId")).Where(IsNumber).Select(Convert.ToInt64));
@@ -134,7 +134,7 @@ namespace SqlServerStandIn
             row.AddRange(ps.Where(p => !new[] { "Id", "T1Id", "UserId", "ISFromSP", "Code", "Name" }.Contains(p.Column, StringComparer.OrdinalIgnoreCase)));
             Save("RP_BANKACCOUNTS", TableNamed("RP_BANKACCOUNTS"), row, undo);
             Table t1s = TableNamed("ACC_T1");
-            if (t1s != null && t1s.Rows.Any(r => LeafHas(r, "Id", t1Id)) && Value(ps, "@NeedBankTransfer") != null)
+            if (t1s != null && t1s.Rows.Any(r => RowHas(r, "Id", t1Id)) && Value(ps, "@NeedBankTransfer") != null)
                 Save("ACC_T1", t1s, row.Where(p => p.Column == "Id" || p.Column.Equals("NeedBankTransfer", StringComparison.OrdinalIgnoreCase)).ToList(), undo);
             var answer = new ResultSet { Columns = { new Column { Name = "Id", Type = typeof(int) } } };
             answer.Rows.Add(new object[] { Convert.ToInt32(t1Id) });
@@ -148,7 +148,7 @@ namespace SqlServerStandIn
         /// </summary>
         [Procedure("usp_RP_Load_Banks")]
         ProcResult LoadBanks(List<Param> ps, List<Action> undo) =>
-            Banks(t1 => (Get(t1, "Code") as string ?? "").StartsWith("1") && LeafHas(t1, "T3Id", Value(ps, "@T3Id")));
+            Banks(t1 => (Get(t1, "Code") as string ?? "").StartsWith("1") && RowHas(t1, "T3Id", Value(ps, "@T3Id")));
 
         /// <summary>
         /// The bank account that voucher @DocId pays from with a transfer (frmMain's cheque item opens the transfer screen for
@@ -158,9 +158,9 @@ namespace SqlServerStandIn
         ProcResult LoadBankTransferByDocId(List<Param> ps, List<Action> undo)
         {
             var rows = (TableNamed("ACC_DOCROW")?.Rows ?? new List<Dictionary<string, object>>())
-                .Where(r => LeafHas(r, "DId", Value(ps, "@DocId") ?? 0) && IsNumber(Get(r, "NBes")) && Convert.ToDouble(Get(r, "NBes")) > 0).ToList();
+                .Where(r => RowHas(r, "DId", Value(ps, "@DocId") ?? 0) && IsNumber(Get(r, "NBes")) && Convert.ToDouble(Get(r, "NBes")) > 0).ToList();
             var settings = TableNamed("RP_BANKACCOUNTS");
-            return Banks(t1 => (Get(t1, "Code") as string ?? "").StartsWith("1") && rows.Any(r => LeafHas(r, "T1Id", Get(t1, "Id")))
+            return Banks(t1 => (Get(t1, "Code") as string ?? "").StartsWith("1") && rows.Any(r => RowHas(r, "T1Id", Get(t1, "Id")))
                 && settings?.Rows.FirstOrDefault(b => Same(Get(b, "Id"), Get(t1, "Id"))) is Dictionary<string, object> bank && Get(bank, "NeedBankTransfer") as bool? == true);
         }
 
@@ -174,7 +174,7 @@ namespace SqlServerStandIn
         {
             Table rows = TableNamed("ACC_DOCROW");
             object id = Value(ps, "@RowId");
-            var row = rows?.Rows.FirstOrDefault(r => IsNumber(id) && LeafHas(r, "Id", id) && LeafHas(r, "DId", Value(ps, "@DId")));
+            var row = rows?.Rows.FirstOrDefault(r => IsNumber(id) && RowHas(r, "Id", id) && RowHas(r, "DId", Value(ps, "@DId")));
             if (row == null)
                 throw new SqlError(50000, "SP: رديف سند با شناسه " + id + " شناسايي نشد.");
             ProcResult saved = Save("ACC_DOCROW", rows, new List<Param>
@@ -184,7 +184,7 @@ namespace SqlServerStandIn
                 new Param { Name = "@CheckDate", Type = typeof(DateTime), Value = Value(ps, "@Date") },
             }, undo);
             Table docs = TableNamed("ACC_DOC");
-            var doc = docs?.Rows.FirstOrDefault(d => LeafHas(d, "Id", Get(row, "DId")));
+            var doc = docs?.Rows.FirstOrDefault(d => RowHas(d, "Id", Get(row, "DId")));
             if (Value(ps, "@SetDocNo") as bool? == true && doc != null && DocNoOf(doc) < 1)
                 SetDocDateAndNo(new List<Param> { ParamOf("@Id", Get(doc, "Id")), ParamOf("@UserId", Value(ps, "@UserId")) }, undo);
             return saved;
@@ -218,11 +218,11 @@ namespace SqlServerStandIn
             DateTime? Dated(object v) => v is DateTime d && d > new DateTime(1900, 1, 1) ? d : (DateTime?)null;
             double Sum(Dictionary<string, object> r, params string[] columns) => columns.Sum(c => IsNumber(Get(r, c)) ? Convert.ToDouble(Get(r, c)) : 0);
             var found = new List<object[]>();
-            foreach (var row in rows.Rows.Where(r => LeafHas(r, "T1Id", Value(ps, "@T1Id") ?? 0)))
+            foreach (var row in rows.Rows.Where(r => RowHas(r, "T1Id", Value(ps, "@T1Id") ?? 0)))
             {
-                var doc = docs.Rows.FirstOrDefault(d => IsNumber(Get(row, "DId")) && LeafHas(d, "Id", Get(row, "DId")));
-                string code = codes.Rows.Where(c => IsNumber(Get(row, "CodeId")) && LeafHas(c, "Id", Get(row, "CodeId"))).Select(c => Get(c, "Code") as string).FirstOrDefault() ?? "";
-                if (doc == null || !LeafHas(doc, "T3Id", Value(ps, "@T3Id") ?? 0) || !LeafHas(doc, "Year", Value(ps, "@yy") ?? 0)
+                var doc = docs.Rows.FirstOrDefault(d => IsNumber(Get(row, "DId")) && RowHas(d, "Id", Get(row, "DId")));
+                string code = codes.Rows.Where(c => IsNumber(Get(row, "CodeId")) && RowHas(c, "Id", Get(row, "CodeId"))).Select(c => Get(c, "Code") as string).FirstOrDefault() ?? "";
+                if (doc == null || !RowHas(doc, "T3Id", Value(ps, "@T3Id") ?? 0) || !RowHas(doc, "Year", Value(ps, "@yy") ?? 0)
                     || !(withPre || IsNumber(Get(doc, "DocNo")) && Convert.ToInt64(Get(doc, "DocNo")) > 0) || !(code.StartsWith("1001") || code == "110101"))
                     continue;
                 string number = (code == "110101" ? "110101" : "") + (Get(row, "Document") as string ?? "") + (Get(row, "ChekNo") as string ?? "");
@@ -233,8 +233,8 @@ namespace SqlServerStandIn
                 if (number.Replace(" ", "").Length == 0 || filter >= to || !(preOpen || filter >= from))
                     continue;
                 double bed = Sum(row, "Bed", "NBed"), bes = Sum(row, "Bes", "NBes");
-                var check = checks?.Rows.FirstOrDefault(c => IsNumber(Get(row, "CheckId")) && LeafHas(c, "Id", Get(row, "CheckId")) && Same(Get(c, "T3Id"), Get(doc, "T3Id")));
-                var book = check == null ? null : books?.Rows.FirstOrDefault(b => IsNumber(Get(check, "BookId")) && LeafHas(b, "Id", Get(check, "BookId")));
+                var check = checks?.Rows.FirstOrDefault(c => IsNumber(Get(row, "CheckId")) && RowHas(c, "Id", Get(row, "CheckId")) && Same(Get(c, "T3Id"), Get(doc, "T3Id")));
+                var book = check == null ? null : books?.Rows.FirstOrDefault(b => IsNumber(Get(check, "BookId")) && RowHas(b, "Id", Get(check, "BookId")));
                 found.Add(new object[] { Convert.ToInt64(Get(row, "Id")), Convert.ToInt64(Get(row, "DId")), Convert.ToInt32(Get(row, "T1Id")), (short)9999, date, userDate, docDate,
                     filter, (long)Math.Abs(bed - bes), bed > 0, 0, number, Get(row, "Detail"), Get(doc, "Detail"), IsNumber(Get(doc, "DocNo")) ? (object)Convert.ToInt32(Get(doc, "DocNo")) : null,
                     int.TryParse(code, out int accCode) ? (object)accCode : null, "", book == null ? null : Get(book, "SerialText"), Get(doc, "ControlCode") as string ?? "",
@@ -254,8 +254,8 @@ namespace SqlServerStandIn
         ProcResult LoadCanEditConflict(List<Param> ps, List<Action> undo)
         {
             DateTime to = Convert.ToDateTime(Value(ps, "@ToDate"));
-            bool later = (TableNamed("RP_CHCONFLICT")?.Rows ?? new List<Dictionary<string, object>>()).Any(r => LeafHas(r, "T1Id", Value(ps, "@T1Id") ?? 0)
-                && LeafHas(r, "T3Id", Value(ps, "@T3Id") ?? 0) && LeafHas(r, "YY", Value(ps, "@YY") ?? 0) && LeafHas(r, "DateType", Value(ps, "@ReportDateType") ?? 0)
+            bool later = (TableNamed("RP_CHCONFLICT")?.Rows ?? new List<Dictionary<string, object>>()).Any(r => RowHas(r, "T1Id", Value(ps, "@T1Id") ?? 0)
+                && RowHas(r, "T3Id", Value(ps, "@T3Id") ?? 0) && RowHas(r, "YY", Value(ps, "@YY") ?? 0) && RowHas(r, "DateType", Value(ps, "@ReportDateType") ?? 0)
                 && Get(r, "ToDate") is DateTime end && end.Date > to.Date);
             var answer = new ResultSet { Columns = { new Column { Name = "CanEdit", Type = typeof(int) } } };
             answer.Rows.Add(new object[] { later ? 0 : 1 });
@@ -282,7 +282,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>Whether a row's number column holds the given number (NULL or -100: any).</summary>
-        static bool LeafHas(Dictionary<string, object> row, string column, object value) =>
+        static bool RowHas(Dictionary<string, object> row, string column, object value) =>
             value == null || (IsNumber(value) && Convert.ToInt64(value) == -100)
             || (IsNumber(Get(row, column)) && IsNumber(value) && Convert.ToInt64(Get(row, column)) == Convert.ToInt64(value));
     }

@@ -155,7 +155,7 @@ namespace SqlServerStandIn
                 m.kind == "I" ? m.quantity : -m.quantity;
             double Worth((string kind, Dictionary<string, object> header, Dictionary<string, object> row, DateTime date, double quantity, int serial, object kindIndex) m) =>
                 m.quantity * Convert.ToDouble(Get(m.row, "Fee") ?? 0.0);
-            foreach (var good in moves.GroupBy(m => Convert.ToString(goods?.Rows.FirstOrDefault(g => Same(Get(g, "Id"), Get(m.row, "GoodsId"))) is Dictionary<string, object> g2 ? Get(g2, "Code") : Get(m.row, "GoodsId")))
+            foreach (var good in moves.GroupBy(m => Convert.ToString(goods?.Rows.FirstOrDefault(g => Same(Get(g, "Id"), Get(m.row, "GoodsId"))) is Dictionary<string, object> goodRow ? Get(goodRow, "Code") : Get(m.row, "GoodsId")))
                 .OrderBy(g => g.Key))
             {
                 var before = good.Where(m => m.date < from).ToList();
@@ -876,11 +876,11 @@ namespace SqlServerStandIn
             bool activeOnly = Convert.ToInt32(Value(ps, Value(ps, "@Etc4") == null ? "@ETC1" : "@ETC2") ?? 0) != 0;
             Func<Dictionary<string, object>, object> level = r => Get(r, "LevelCode");
             var set = NewSet(("code", typeof(string)));
-            foreach (var good in Found(goods.Rows, ps, null, level)
+            foreach (var code in Found(goods.Rows, ps, null, level)
                 .Union(Found(goods.Rows, ps, (r, field) => string.Equals(field, "Name", StringComparison.OrdinalIgnoreCase) ? Get(r, "NameEN") : null, level))
                 .Where(r => !activeOnly || Get(r, "Active") is bool active && active).Select(r => Convert.ToString(Get(r, "Code"))).OrderBy(c => c.Length).ThenBy(c => c))
             {
-                AddRow(set, good);
+                AddRow(set, code);
             }
             return new ProcResult { Sets = { set }, RowCount = set.Rows.Count };
         }

@@ -174,8 +174,7 @@ namespace SqlServerStandIn
                 Typed("@UserId", typeof(int), Value(ps, "@UserId")),
             };
             header.AddRange(new[] { "@ToT3Id", "@ProjectId", "@OrgUnitId", "@StkIdForMidType6", "@StkIdForDisType6" }.Select(n => Typed(n, typeof(int), -1)));
-            var issue = Save("STK_GoodsExport", TableNamed("STK_GoodsExport"), header, undo).Row;
-            return Answered(issue, today);
+            return Answered(Save("STK_GoodsExport", TableNamed("STK_GoodsExport"), header, undo).Row, today);
         }
 
         /// <summary>What the save of a document answers: its Id, CreateDate and UserDate (the day) and PublicSerial (its serial).</summary>
