@@ -259,7 +259,7 @@ namespace RATES.BL.STK.RPT
             // the remote side.
             if (BELDEVAN.ExecutedIsServer)
             {
-                DataContainer dcRows = DALCaller.DoExecute((short)DALHash.STK, USP_STK_RPT_ReplacingGoods,
+                DataContainer dcRows = DALCaller.DoExecute(DALHash.STK, USP_STK_RPT_ReplacingGoods,
                                                               new SP_Parameter(ParamType.Int, "@goodsId", ParameterDirection.Input, goodsId),
                                                               new SP_Parameter(ParamType.Int, "@t3Id", ParameterDirection.Input, t3Id))
                 ;

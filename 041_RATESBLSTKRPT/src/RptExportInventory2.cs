@@ -290,7 +290,7 @@ namespace RATES.BL.STK.RPT
             {
                 try
                 {
-                    DataContainer dcRows = DALCaller.DoExecute((short)DALHash.STK, spName,
+                    DataContainer dcRows = DALCaller.DoExecute(DALHash.STK, spName,
                                          new SP_Parameter(ParamType.Int, "@Serial", ParameterDirection.Input, serial),
                                          new SP_Parameter(ParamType.Int, "@StockId", ParameterDirection.Input, stockId));
 

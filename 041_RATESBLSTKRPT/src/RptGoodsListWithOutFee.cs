@@ -252,7 +252,7 @@ namespace RATES.BL.STK.RPT
             {
                 if (BELDEVAN.ExecutedIsServer)
                 {
-                    DataContainer dcRows = DALCaller.DoExecute((short)DALHash.STK, spName,
+                    DataContainer dcRows = DALCaller.DoExecute(DALHash.STK, spName,
                                                                                          new SP_Parameter(ParamType.Int, "@StockId", ParameterDirection.Input, stockId),
                                                                                         new SP_Parameter(ParamType.Int, "@KindImport", ParameterDirection.Input, kindImport),
                                                                                          new SP_Parameter(ParamType.Int, "@T3Id", ParameterDirection.Input, t3Id)

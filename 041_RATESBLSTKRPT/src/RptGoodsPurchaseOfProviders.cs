@@ -276,7 +276,7 @@ namespace RATES.BL.STK.RPT
                 {
                     // Parameters are sent by name; T3Id is given without the @ prefix unlike the
                     // others.
-                    DataContainer dc = DALCaller.DoExecute((short)DALHash.STK, spName,
+                    DataContainer dc = DALCaller.DoExecute(DALHash.STK, spName,
                                          new SP_Parameter(ParamType.Int, "@StockId", ParameterDirection.Input, stockId),
                               new SP_Parameter(ParamType.Int, "T3Id", ParameterDirection.Input, t3Id),
                                new SP_Parameter(ParamType.Int, "@GoodsId", ParameterDirection.Input, goodsId),

@@ -426,7 +426,7 @@ namespace RATES.BL.STK
 			if (RATES.BL.Helper.BELDEVAN.ExecutedIsServer)
 			{
 				EnumerateDataRow Row;
-				DataContainer dc = RATES.BL.Helper.DALHelperForAPS.DoExecute((short)DALHash.STK,
+				DataContainer dc = RATES.BL.Helper.DALHelperForAPS.DoExecute(DALHash.STK,
 									SP_Load,
 									new SP_Parameter(ParamType.Int, "@T3Id", ParameterDirection.Input, -100),
 									new SP_Parameter(ParamType.Int, "@LevelId", ParameterDirection.Input, -100),

@@ -144,7 +144,7 @@ namespace RATES.BL.STK
                 return null;
             if (!BELDEVAN.ExecutedIsServer)
                 return APSHelper.ExecuteGetObject<GoodAddress>(MethodBase.GetCurrentMethod().Name, a, userId);
-            DataContainer dc = DALHelperForAPS.DoExecute(10301, SPNames.Save,
+            DataContainer dc = DALHelperForAPS.DoExecute(DALHash.STK, SPNames.Save,
                 new SP_Parameter(ParamType.Int, "@Id", ParameterDirection.Input, a.Id),
                 new SP_Parameter(ParamType.NVarChar, "@Name", ParameterDirection.Input, a.Name),
                 new SP_Parameter(ParamType.Int, "@T3Id", ParameterDirection.Input, a.t3Id),

@@ -29,7 +29,7 @@ namespace RATES.BL.STK
         /// </summary>
         public static CachableList<GoodProvidersIds> LoadProvidersForGood(int goodId)
         {
-            return CachableList<GoodProvidersIds>.GetLoadedAfterCheck(true, (short)59, -100, -100L, goodId, CacheControl.NullEtc
+            return CachableList<GoodProvidersIds>.GetLoadedAfterCheck(true, (short)59, CacheControl.NullId, CacheControl.NullLevelId, goodId, CacheControl.NullEtc
                 , "usp_STK_Load_GoodProviders", "BaseConverter", true);
         }
 

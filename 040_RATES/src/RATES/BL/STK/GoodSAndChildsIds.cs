@@ -30,7 +30,7 @@ namespace RATES.BL.STK
         /// </summary>
         public static List<GoodSAndChildsIds> LoadGoodsForParent(int parentId)
         {
-            return CachableList<GoodSAndChildsIds>.GetLoadedAfterCheck(true, (short)54, -100, -100L, parentId, CacheControl.NullEtc
+            return CachableList<GoodSAndChildsIds>.GetLoadedAfterCheck(true, (short)54, CacheControl.NullId, CacheControl.NullLevelId, parentId, CacheControl.NullEtc
                 , "usp_STK_Load_GoodsChild", "BaseConverter", true);
         }
 

@@ -378,7 +378,7 @@ namespace RATES.BL.STK
                 return new List<GoodsImportRow>();
             List<GoodsImportRow> rows;
             if (BELDEVAN.ExecutedIsServer)
-                rows = ConvertFrom(DALHelperForAPS.DoExecute(10301, SPNames.Load,
+                rows = ConvertFrom(DALHelperForAPS.DoExecute(DALHash.STK, SPNames.Load,
                     new SP_Parameter(ParamType.Int, "@GoodsImportId", ParameterDirection.Input, gi.Id)));
             else
                 rows = APSHelper.Execute<GoodsImportRow>(MethodBase.GetCurrentMethod().Name, gi) as List<GoodsImportRow>
@@ -400,7 +400,7 @@ namespace RATES.BL.STK
                 return null;
             if (!BELDEVAN.ExecutedIsServer)
                 return APSHelper.Execute<GoodsImportRow>(MethodBase.GetCurrentMethod().Name, id) as GoodsImportRow;
-            List<GoodsImportRow> rows = ConvertFrom(DALHelperForAPS.DoExecute(10301, SPNames.Load,
+            List<GoodsImportRow> rows = ConvertFrom(DALHelperForAPS.DoExecute(DALHash.STK, SPNames.Load,
                 new SP_Parameter(ParamType.BigInt, "@Id", ParameterDirection.Input, id)));
             return rows.Count > 0 ? rows[0] : null;
         }

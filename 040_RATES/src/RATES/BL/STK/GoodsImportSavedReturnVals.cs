@@ -300,7 +300,7 @@ namespace RATES.BL.STK
 
                     TELVEVIO.DATA.Types.DataContainer container = 
                         BL.Helper.DALHelperForAPS
-                        .DoExecute((short)DALHash.STK
+                        .DoExecute(DALHash.STK
                         , sp_Load, new TELVEVIO.DATA.Types.SP_Parameter[]
                         {
                             new TELVEVIO.DATA.Types.SP_Parameter(TELVEVIO.DATA.Types.ParamType.Int,  "@T3Id"     , System.Data.ParameterDirection.Input, T3Id),

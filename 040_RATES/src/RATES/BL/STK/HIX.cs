@@ -99,7 +99,7 @@ namespace RATES.BL.STK
                 };
 
 
-                DataContainer container = DALCaller.DoExecute((short)DALHash.STK, "usp_STK_Load_HIXTrackingCodeSetting", pars);
+                DataContainer container = DALCaller.DoExecute(DALHash.STK, "usp_STK_Load_HIXTrackingCodeSetting", pars);
                 if (container != null && container.Data.Count > 0)
                 {
                     foreach (DataContainer.DataRow dr in container.AllRows())
@@ -137,7 +137,7 @@ namespace RATES.BL.STK
                 new SP_Parameter(ParamType.bigint    , "@Id"         , ParameterDirection.Input, data.Id),
                 new SP_Parameter(ParamType.Int, "@UserId"      , ParameterDirection.Input, data.UserId) 
             };
-            DALCaller.DoExecute((short)DALHash.STK, "usp_STK_Del_HIXTrackingCode", pars);
+            DALCaller.DoExecute(DALHash.STK, "usp_STK_Del_HIXTrackingCode", pars);
         }
 
         public static void Save(HIX data)
@@ -158,7 +158,7 @@ namespace RATES.BL.STK
                 new SP_Parameter(ParamType.TinyInt, "@ImportKindIndex", ParameterDirection.Input, data.ImportKindIndex),
                 new SP_Parameter(ParamType.Int, "@StockId"     , ParameterDirection.Input, data.StockId)
             };
-            DALCaller.DoExecute((short)DALHash.STK, "usp_STK_Save_HIXTrackingCodeSetting", pars);
+            DALCaller.DoExecute(DALHash.STK, "usp_STK_Save_HIXTrackingCodeSetting", pars);
         }
         public HIX() { }
 
@@ -185,7 +185,7 @@ namespace RATES.BL.STK
                 };
 
 
-                DataContainer container = DALCaller.DoExecute((short)DALHash.STK, "USP_STK_Load_HasHIXTrackingCode", pars);
+                DataContainer container = DALCaller.DoExecute(DALHash.STK, "USP_STK_Load_HasHIXTrackingCode", pars);
                 if (container == null || container.Data.Count == 0) return false;
                 else
                 {

@@ -84,7 +84,7 @@ namespace RATES.BL.STK
                 return null;
             if (!BELDEVAN.ExecutedIsServer)
                 return APSHelper.ExecuteGetObject<ProvidersActingType>(MethodBase.GetCurrentMethod().Name, t, userId);
-            DataContainer dc = DALHelperForAPS.DoExecute(10301, SPNames.Save,
+            DataContainer dc = DALHelperForAPS.DoExecute(DALHash.STK, SPNames.Save,
                 new SP_Parameter(ParamType.Int, "@Id", ParameterDirection.Input, t.Id),
                 new SP_Parameter(ParamType.NVarChar, "@Code", ParameterDirection.Input, t.Code ?? ""),
                 new SP_Parameter(ParamType.NVarChar, "@Name", ParameterDirection.Input, t.Name),

@@ -187,7 +187,7 @@ namespace RATES.BL.STK
         public static List<Stock> LoadStocks(int t3Id)
         {
             if (BELDEVAN.ExecutedIsServer)
-                return ConvertFrom(DALHelperForAPS.DoExecute(10301, SPNames.Load,
+                return ConvertFrom(DALHelperForAPS.DoExecute(DALHash.STK, SPNames.Load,
                     new SP_Parameter(ParamType.Int, "@T3Id", ParameterDirection.Input, t3Id)));
             return APSHelper.Execute<Stock>(MethodBase.GetCurrentMethod().Name, t3Id) as List<Stock>;
         }
@@ -198,7 +198,7 @@ namespace RATES.BL.STK
         public static List<Stock> LoadAllForUserId(int t3Id, int userId)
         {
             if (BELDEVAN.ExecutedIsServer)
-                return ConvertFrom(DALHelperForAPS.DoExecute(10301, SPNames.Load,
+                return ConvertFrom(DALHelperForAPS.DoExecute(DALHash.STK, SPNames.Load,
                     new SP_Parameter(ParamType.Int, "@T3Id", ParameterDirection.Input, t3Id),
                     new SP_Parameter(ParamType.Int, "@UserId", ParameterDirection.Input, userId)));
             return APSHelper.Execute<Stock>(MethodBase.GetCurrentMethod().Name, t3Id, userId) as List<Stock>;
@@ -210,7 +210,7 @@ namespace RATES.BL.STK
         public static List<Stock> LoadAllForStockManagerId(int t3Id, int userId)
         {
             if (BELDEVAN.ExecutedIsServer)
-                return ConvertFrom(DALHelperForAPS.DoExecute(10301, SPNames.Load,
+                return ConvertFrom(DALHelperForAPS.DoExecute(DALHash.STK, SPNames.Load,
                     new SP_Parameter(ParamType.Int, "@T3Id", ParameterDirection.Input, t3Id),
                     new SP_Parameter(ParamType.Int, "@StockManagerId", ParameterDirection.Input, userId)));
             return APSHelper.Execute<Stock>(MethodBase.GetCurrentMethod().Name, t3Id, userId) as List<Stock>;
@@ -292,7 +292,7 @@ namespace RATES.BL.STK
             if (!BELDEVAN.ExecutedIsServer)
                 return APSHelper.ExecuteGetObject<Stock>(MethodBase.GetCurrentMethod().Name, s, userId);
 
-            DataContainer dc = DALHelperForAPS.DoExecute(10301, SPNames.Save,
+            DataContainer dc = DALHelperForAPS.DoExecute(DALHash.STK, SPNames.Save,
                 new SP_Parameter(ParamType.Int, "@Id", ParameterDirection.Input, s.Id),
                 new SP_Parameter(ParamType.NVarChar, "@Code", ParameterDirection.Input, s.Code),
                 new SP_Parameter(ParamType.NVarChar, "@Name", ParameterDirection.Input, s.Name),
@@ -324,7 +324,7 @@ namespace RATES.BL.STK
                 APSHelper.Execute<Stock>(MethodBase.GetCurrentMethod().Name, id, t3Id, implimitation, explimitation);
                 return;
             }
-            DALHelperForAPS.DoExecute(10301, SPNames.SaveLimitation,
+            DALHelperForAPS.DoExecute(DALHash.STK, SPNames.SaveLimitation,
                 new SP_Parameter(ParamType.Int, "@Id", ParameterDirection.Input, id),
                 new SP_Parameter(ParamType.Int, "@T3Id", ParameterDirection.Input, t3Id),
                 new SP_Parameter(ParamType.Int, "@Implimitation", ParameterDirection.Input, implimitation),
