@@ -97,7 +97,7 @@ namespace RATES.Tests
         }
 
         /// <summary>An amount as the reports print it.</summary>
-        static string N(long amount)
+        static string AsPrinted(long amount)
         {
             return amount.ToString("#,#");
         }
@@ -153,9 +153,9 @@ namespace RATES.Tests
 
             // The detail line of an account: credit and debit remain, credit and debit turnover, name, code, row.
             List<List<string>> lines = PageLines(preview);
-            Assert.Equal(new[] { "", N(3000), "", N(3000) }, lines.Single(l => l.Count == 7 && l[5] == "10").Take(4));
-            Assert.Equal(new[] { N(2500), "", N(2500), "" }, lines.Single(l => l.Count == 7 && l[5] == "60").Take(4));
-            Assert.Equal(new[] { N(500), "", N(500), "" }, lines.Single(l => l.Count == 7 && l[5] == "80").Take(4));
+            Assert.Equal(new[] { "", AsPrinted(3000), "", AsPrinted(3000) }, lines.Single(l => l.Count == 7 && l[5] == "10").Take(4));
+            Assert.Equal(new[] { AsPrinted(2500), "", AsPrinted(2500), "" }, lines.Single(l => l.Count == 7 && l[5] == "60").Take(4));
+            Assert.Equal(new[] { AsPrinted(500), "", AsPrinted(500), "" }, lines.Single(l => l.Count == 7 && l[5] == "80").Take(4));
             // The period's turnover and the opening remain (6 and 8 columns) are not on a 4-column page.
             Assert.DoesNotContain(lines, l => l.Contains("گردش طي دوره") || l.Contains("مانده ابتداي دوره"));
             // Closing the report opens its setup again, for the next report; the user cancels it.
@@ -207,8 +207,8 @@ namespace RATES.Tests
 
             Assert.Contains(lines, l => l.Contains("چاپ سند 045"));
             // A row: credit, debit, detailed account, description, account name, code ...
-            Assert.Contains(lines, l => l.Contains("100201") && l.IndexOf(N(1750)) == 1);
-            Assert.Contains(lines, l => l.Contains("600101") && l.IndexOf(N(1750)) == 0);
+            Assert.Contains(lines, l => l.Contains("100201") && l.IndexOf(AsPrinted(1750)) == 1);
+            Assert.Contains(lines, l => l.Contains("600101") && l.IndexOf(AsPrinted(1750)) == 0);
         }
     }
 }
