@@ -36,7 +36,7 @@ namespace TELVEVIO.UI.Controls.XtraEditors
             this.Properties.Appearance.Options.UseFont = true;
             this.Properties.Appearance.Options.UseTextOptions = true;
             this.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.autoChangeKeyBoard = true;
             this.EnterMoveNextControl = true;
