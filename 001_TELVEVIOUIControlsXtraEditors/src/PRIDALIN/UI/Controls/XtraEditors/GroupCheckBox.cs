@@ -91,7 +91,7 @@ namespace PRIDALIN.UI.Controls.XtraEditors
         void GroupCheckBox_SizeChanged(object sender, EventArgs e)
         {
             // Pins the check box to the right end of the caption, 5 pixels in from the edge.
-            check.Location = new Point(this.Width - check.Width - 5, this.Top - 5);
+            check.Location = new Point(this.Width - check.Width - 5, -5);
         }
         #region window
         private void InitializeComponent()
