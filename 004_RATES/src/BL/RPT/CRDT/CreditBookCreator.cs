@@ -825,7 +825,8 @@ namespace RATES.BL.RPT.CRDT
 						acquiredCBR = CreditBookRow.BaseConverter(dr);
 						// Marks the row as a carried-forward entry so the report can tell it apart
 						// from the period's entries.
-						acquiredCBR.IsLSTData = true;
+						if (acquiredCBR != null)
+							acquiredCBR.IsLSTData = true;
 						// Rows whose full value is zero are dropped before grouping, so they never
 						// receive a row number or add to a balance.
 						if (acquiredCBR != null && acquiredCBR.FullValueForRow() != 0)
