@@ -405,8 +405,8 @@ namespace RATES.UI.RPT.STK.Design
         {
             InitializeComponent();
 
-            // This is attached before any caller handler. After every print it runs the page-setup
-            // command again, as the constructor does.
+            // This is attached before any caller handler. After the first print it runs the page-setup
+            // command once more, as the constructor does.
             this.AfterPrint += new EventHandler(RPT_ArticleActivity_AfterPrint2);
 
             frmOwner = owner;
@@ -462,6 +462,7 @@ namespace RATES.UI.RPT.STK.Design
 
         private void RPT_ArticleActivity_AfterPrint2(object sender, EventArgs e)
         {
+            this.AfterPrint -= new EventHandler(RPT_ArticleActivity_AfterPrint2);
             this.PrintingSystem.ExecCommand(PrintingSystemCommand.PageSetup);
         }
 
