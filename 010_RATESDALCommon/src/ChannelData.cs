@@ -125,7 +125,7 @@ namespace RATES.DAL.Common
             if (channelWithPort == null)
             {
                 BinaryServerFormatterSinkProvider binaryProv = new BinaryServerFormatterSinkProvider();
-                binaryProv.TypeFilterLevel = TypeFilterLevel.Full;
+                binaryProv.TypeFilterLevel = TypeFilterLevel.Low;
                 
                 IDictionary channelProperties = new Hashtable();
                 channelProperties["port"] = GetPort();
@@ -142,7 +142,7 @@ namespace RATES.DAL.Common
             if (channelWithPort2 == null)
             {
                 BinaryServerFormatterSinkProvider binaryProv = new BinaryServerFormatterSinkProvider();
-                binaryProv.TypeFilterLevel = TypeFilterLevel.Full;
+                binaryProv.TypeFilterLevel = TypeFilterLevel.Low;
 
                 IDictionary channelProperties = new Hashtable();
                 channelProperties["port"] = GetPort2();
