@@ -66,7 +66,7 @@ namespace RATES.DAL.Common
             if (channelWithPort == null)
             {
                 BinaryServerFormatterSinkProvider binaryProv = new BinaryServerFormatterSinkProvider();
-                binaryProv.TypeFilterLevel = TypeFilterLevel.Full;
+                binaryProv.TypeFilterLevel = TypeFilterLevel.Low;
                 
                 IDictionary channelProperties = new Hashtable();
                 channelProperties["port"] = Port;
