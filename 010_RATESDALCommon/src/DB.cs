@@ -63,8 +63,10 @@ namespace RATES.DAL.Common
                     ci.Connection.Close();
                     ci.StateOfUse = ConnectionItem.State.VeryWeelRun;
                 }
-                catch
+                catch (Exception e)
                 {
+                    ErrorReporter.SaveError(e);
+                    res = false;
                 }
             }
             return res;
