@@ -165,6 +165,7 @@ namespace RATES.DAL.Common
 
         private static void AfterExecAction(Exception forThrowAfterConnectionOppend, ConnectionItem ci, object result, SqlCommand cmd, SqlTransaction myTran, string tranName, bool opend)
         {
+            Exception commitError = null;
             if (ci != null)
             {
                 lock (ci)
@@ -216,7 +217,10 @@ namespace RATES.DAL.Common
                                     myTran.Commit();
                                     ci.StateOfUse = ConnectionItem.State.Committed;
                                 }
-                                catch { }
+                                catch (Exception ecommit)
+                                {
+                                    commitError = ecommit;
+                                }
                             }
                         }
                         if (cmd != null)
@@ -237,6 +241,8 @@ namespace RATES.DAL.Common
                     }
                 }
             }
+            if (commitError != null)
+                throw commitError;
         }
 
         private static void SetSpAction(SqlCommand cmd, ConnectionItem ci, ref string CreatedCommand, ExecutableObject obj, int icounter, string spName)
@@ -353,7 +359,10 @@ namespace RATES.DAL.Common
                     {
                         AfterExecAction(forThrowAfterConnectionOppend, ci, result, cmd, myTran, tranName, opend);
                     }
-                    catch { }
+                    catch (Exception eafter)
+                    {
+                        if (ex == null) ex = eafter;
+                    }
                 }
                 if (ex != null)
                 {
@@ -488,7 +497,10 @@ namespace RATES.DAL.Common
                     {
                         AfterExecAction(forThrowAfterConnectionOppend, ci, resultList, cmd, myTran, tranName, opend);
                     }
-                    catch { }
+                    catch (Exception eafter)
+                    {
+                        if (ex == null) ex = eafter;
+                    }
                 }
                 if (ex != null)
                     throw ex;
