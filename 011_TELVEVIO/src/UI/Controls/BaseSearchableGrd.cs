@@ -67,6 +67,7 @@ namespace TELVEVIO.UI.Controls
             this.Cursor = System.Windows.Forms.Cursors.Default;
             this.Name = "BaseSearchableGrd";
             this.Size = new System.Drawing.Size(500, 431);
+            this.Load += new System.EventHandler(this.BaseSearchableGrd_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pnlBase)).EndInit();
             this.ResumeLayout(false);
 
