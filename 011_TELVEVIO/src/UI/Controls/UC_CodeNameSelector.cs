@@ -449,6 +449,8 @@ namespace TELVEVIO.UI.Controls
             // the newly chosen column.
             locktxtSearchChangeEvent = true;
             txtSearch.Text = "";
+            colCode.ClearFilter();
+            colName.ClearFilter();
             locktxtSearchChangeEvent = false;
             txtSearch_EditValueChanged(sender, e);
             txtSearch.Select();
