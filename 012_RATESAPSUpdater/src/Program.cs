@@ -54,7 +54,8 @@ namespace RATES.APSUpdater
                     return ;
 
                 // We have a service, so stop it!
-                apsService.Stop();
+                if (apsService.Status != ServiceControllerStatus.Stopped && apsService.Status != ServiceControllerStatus.StopPending)
+                    apsService.Stop();
             }
             catch
             { // Unable to get the service, error out!
@@ -78,8 +79,7 @@ namespace RATES.APSUpdater
 
                 DirectoryInfo srcDir = new DirectoryInfo(apsPath );
                 // Only top-level files are copied; subfolders are not backed up. File.Copy without
-                // overwrite throws if a name clashes, which the outer catch turns into a silent
-                // exit.
+                // overwrite throws if a name clashes, which the outer catch handles.
                 foreach (FileInfo file in srcDir.GetFiles())
                     File.Copy(file.FullName, BKPath + file.Name);
 
@@ -95,8 +95,9 @@ namespace RATES.APSUpdater
                 catch
                 {
                 }
-                    // If any write fails, the outer catch returns and the service is left stopped,
-                    // with the backup folder as the only copy of the old files.
+                apsService.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromMinutes(2));
+                    // If any write fails, the outer catch copies the backup back and restarts the
+                    // service.
                     WriteFileBytes(Properties.Resources.RA_DATA, apsPath + "RA.DATA.dll");
                     WriteFileBytes(Properties.Resources.RA_IO_Helper, apsPath + "RA.IO.Helper.dll");
                     WriteFileBytes(Properties.Resources.RATES_BL_Helper, apsPath + "RATES.BL.Helper.dll");
@@ -106,6 +107,24 @@ namespace RATES.APSUpdater
             }
             catch 
             {
+                try
+                {
+                    foreach (string file in Directory.GetFiles(BKPath))
+                        File.Copy(file, apsPath + Path.GetFileName(file), true);
+                }
+                catch
+                {
+                }
+                try
+                {
+                    apsService.Refresh();
+                    if (apsService.Status == ServiceControllerStatus.Stopped)
+                        apsService.Start();
+                }
+                catch
+                {
+                }
+                Environment.ExitCode = 1;
                 return;
             }
         }
