@@ -407,7 +407,7 @@ namespace RATES.Updater
                     if (path == string.Empty)
                     {
                         if (this.folderBrowserDialog1.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
-                            path = this.folderBrowserDialog1.SelectedPath;
+                            path = Path.Combine(this.folderBrowserDialog1.SelectedPath, "configs.aps.exe");
                     }
                     bool correctPath = false;
                     if (path != String.Empty)
