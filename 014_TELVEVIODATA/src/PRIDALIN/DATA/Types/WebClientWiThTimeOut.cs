@@ -6,7 +6,7 @@ namespace PRIDALIN.DATA.Types
     public class WebClientWiThTimeOut : WebClient
     {
         /// <summary>
-        /// With this constructor TimeoutInSec stays 0, which gives every request a zero timeout.
+        /// With this constructor TimeoutInSec stays 0, so requests keep the default timeouts.
         /// </summary>
         public WebClientWiThTimeOut() : base() { }
         public WebClientWiThTimeOut(int timeOutInSec) : base()
@@ -21,8 +21,11 @@ namespace PRIDALIN.DATA.Types
             WebRequest lWebRequest = base.GetWebRequest(uri);
             // WebRequest.Timeout and ReadWriteTimeout take milliseconds, so TimeoutInSec must
             // already hold milliseconds when set directly.
-            lWebRequest.Timeout = TimeoutInSec;
-            ((HttpWebRequest)lWebRequest).ReadWriteTimeout = TimeoutInSec;
+            if (TimeoutInSec != 0)
+            {
+                lWebRequest.Timeout = TimeoutInSec;
+                ((HttpWebRequest)lWebRequest).ReadWriteTimeout = TimeoutInSec;
+            }
             return lWebRequest;
         }
         public static WebClientWiThTimeOut GetWebClient(int timeOutInSec)
