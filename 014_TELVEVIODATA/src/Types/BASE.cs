@@ -84,17 +84,34 @@ namespace TELVEVIO.DATA.Types
         {
             return Clone(new object[] { });
         }
+
+        [ThreadStatic]
+        private static List<KeyValuePair<object, object>> cloning;
+
+        private static object findCloning(object source)
+        {
+            foreach (var pair in cloning)
+            {
+                if (ReferenceEquals(pair.Key, source)) { return pair.Value; }
+            }
+            return null;
+        }
         /// <summary>
         /// Fills the copy by position, assuming the cached fields and a fresh GetFields call on the
         /// same type come back in the same order. Failed fields are skipped silently.
         /// </summary>
         public object Clone(object[] constructorParams)
         {
+            object existing = cloning == null ? null : findCloning(this);
+            if (existing != null) { return existing; }
             object newInstance = Activator.CreateInstance(this.GetType(), constructorParams);
             FieldInfo[] fsTarget = newInstance.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
 
             int fi = 0;
             var fs = this.GetFields();
+            bool root = cloning == null;
+            if (root) { cloning = new List<KeyValuePair<object, object>>(); }
+            cloning.Add(new KeyValuePair<object, object>(this, newInstance));
 
             #region setValue Fields
             foreach (var item in fs)
@@ -135,6 +152,12 @@ namespace TELVEVIO.DATA.Types
                         if (iListType != null)
                         {
                             IList newiList = fsTarget[fi].GetValue(newInstance) as IList;
+                            if (newiList != null && ReferenceEquals(newiList, ienumerable))
+                            {
+                                newiList = (IList)Activator.CreateInstance(newiList.GetType());
+                                foreach (var o in ienumerable) { newiList.Add(o); }
+                                fsTarget[fi].SetValue(newInstance, newiList);
+                            }
                             if (newiList != null)
                             {
                                 foreach (var Tobj in ienumerable)
@@ -193,6 +216,7 @@ namespace TELVEVIO.DATA.Types
                 fi++;
             }
             #endregion
+            if (root) { cloning = null; }
 
             return newInstance;
         }
@@ -373,7 +397,8 @@ namespace TELVEVIO.DATA.Types
 
         /// <summary>
         /// Returns false for null, DBNull or an unknown field name. A type mismatch goes through
-        /// Convert.ChangeType, which throws when no conversion exists; for example the string "12"
+        /// Convert.ChangeType (Enum.ToObject for enums, nullables unwrapped), which throws when no
+        /// conversion exists; for example the string "12"
         /// becomes 12 in an int field.
         /// </summary>
         public bool SetFieldValue(string fieldName, object Value, bool caseSens)
@@ -396,7 +421,10 @@ namespace TELVEVIO.DATA.Types
 
             if (t != obType)
             {
-                va = Convert.ChangeType(Value, t);
+                Type ct = Nullable.GetUnderlyingType(t) ?? t;
+                if (ct == obType) { va = Value; }
+                else if (ct.IsEnum) { va = Enum.ToObject(ct, Value); }
+                else { va = Convert.ChangeType(Value, ct); }
             }
             else
             {
