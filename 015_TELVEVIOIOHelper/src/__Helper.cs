@@ -445,18 +445,31 @@ namespace TELVEVIO.IO.Helper
             {
                 string uncompressedBitSerialized = Path.GetTempFileName();
                 Zip.Extract(srcFullFileName, uncompressedBitSerialized);
-                List<ZipedFileData> zipedFiles = Serializer.DeSeriallize(uncompressedBitSerialized) as List<ZipedFileData>;
+                List<ZipedFileData> zipedFiles;
+                using (FileStream fs = File.OpenRead(uncompressedBitSerialized))
+                {
+                    BinaryFormatter bf = new BinaryFormatter();
+                    bf.Binder = new ZipedFileDataBinder();
+                    zipedFiles = bf.Deserialize(fs) as List<ZipedFileData>;
+                }
+                File.Delete(uncompressedBitSerialized);
                 desFolderName = AddBackSlash(desFolderName);
                 foreach (ZipedFileData fileData in zipedFiles)
                 {
                     string fullfilename = fileData.SaveToTempfile();
                     string backultFileName = desFolderName + fileData.Name;
+                    if (!Path.GetFullPath(backultFileName).StartsWith(Path.GetFullPath(desFolderName), StringComparison.OrdinalIgnoreCase))
+                    {
+                        File.Delete(fullfilename);
+                        continue;
+                    }
                     if (!Directory.Exists(Path.GetDirectoryName(backultFileName)))
                     {
                         Directory.CreateDirectory(Path.GetDirectoryName(backultFileName));
 
                     }
                     Zip.Extract(fullfilename, backultFileName);
+                    File.Delete(fullfilename);
                 }
             }
             #endregion
@@ -487,6 +500,16 @@ namespace TELVEVIO.IO.Helper
             internal static string AddBackSlash(string path)
             {
                 return Files.AddBackSlash(path);
+            }
+            private sealed class ZipedFileDataBinder : System.Runtime.Serialization.SerializationBinder
+            {
+                public override Type BindToType(string assemblyName, string typeName)
+                {
+                    Type t = Type.GetType(typeName + ", " + assemblyName, false);
+                    if (t == typeof(List<ZipedFileData>) || t == typeof(ZipedFileData) || t == typeof(ZipedFileData[]))
+                        return t;
+                    throw new System.Runtime.Serialization.SerializationException(typeName);
+                }
             }
             [Serializable]
             internal class ZipedFileData
