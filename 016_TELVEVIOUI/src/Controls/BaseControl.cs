@@ -95,8 +95,8 @@ namespace TELVEVIO.UI.Controls
                 public bool EV_SendClosing()
                 {
                     // The result is true when closing is cancelled. If CanClose() returns false,
-                    // no handler is raised and false is returned, so a refusal from CanClose does
-                    // not show up as a cancel here. Close() then goes on to raise the closed
+                    // no handler is raised and true is returned, so a refusal from CanClose
+                    // shows up as a cancel here. Close() then does not raise the closed
                     // events.
                     bool cancel = false;
                     try
@@ -111,6 +111,8 @@ namespace TELVEVIO.UI.Controls
                             if (!cancel && EV_ClosingReporter != null)
                                 EV_ClosingReporter(this, ref cancel);
                         }
+                        else
+                            cancel = true;
                     }
                     catch { }
                     return cancel;
