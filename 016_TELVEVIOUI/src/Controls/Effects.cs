@@ -69,6 +69,10 @@ namespace TELVEVIO.UI.Controls
             // Both steps divide by divW; divH is not used.
             int disWidth = (endWidth - startWidth) / divW;
             int disHeight = (endHeight - startHeight) / divW;
+            if (disWidth == 0 && endWidth != startWidth)
+                disWidth = endWidth > startWidth ? 1 : -1;
+            if (disHeight == 0 && endHeight != startHeight)
+                disHeight = endHeight > startHeight ? 1 : -1;
             bool posWidth = disWidth >= 0;
             bool posHeight = disHeight >= 0;
 
@@ -79,8 +83,8 @@ namespace TELVEVIO.UI.Controls
                 Application.DoEvents();
                 startWidth += disWidth;
                 // Each dimension is clamped to its end value once it passes it, so the loop stops
-                // when both have arrived. A zero step on a dimension that is not already at its
-                // end never reaches it, and the loop does not stop.
+                // when both have arrived. A step that rounds to zero is raised to one pixel
+                // toward the end value, so each dimension reaches it.
                 if ((posWidth &&  startWidth > endWidth) ||
                     (!posWidth && startWidth < endWidth ))
                     startWidth = endWidth;
