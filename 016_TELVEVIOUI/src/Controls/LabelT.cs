@@ -19,6 +19,11 @@ namespace TELVEVIO.UI.Controls
             _lbl = new Label();
             _lbl.SizeChanged+=new EventHandler(_lbl_SizeChanged);
         }
+        protected override void OnFontChanged(EventArgs e)
+        {
+            _lbl.Font = Font;
+            base.OnFontChanged(e);
+        }
         void _lbl_SizeChanged(object sender, System.EventArgs e){
             // Follows the inner label's size, so AutoSize on the inner label drives this control's
             // size.
@@ -29,7 +34,7 @@ namespace TELVEVIO.UI.Controls
         {
             get
             {
-                return _lbl.RightToLeft;
+                return base.RightToLeft;
             }
             set
             {
@@ -252,6 +257,8 @@ namespace TELVEVIO.UI.Controls
             // The format is rebuilt on every paint, so it always follows the current settings. It
             // is read from the inner label, whose handle is never created, so mnemonics are always
             // shown when UseMnemonic is on.
+            if (_lbl.RightToLeft != RightToLeft)
+                _lbl.RightToLeft = RightToLeft;
             _s = ControlPaint.CreateStringFormat(_lbl);
 
             using (SolidBrush solidBrush = new SolidBrush(ForeColor))
