@@ -112,9 +112,9 @@ namespace TELVEVIO.UI.Controls
                 ITrvBrowsabale<T> obj = this.SelectedObject;
                 if (obj == null)
                     obj = lastSelected;
-                // With no parent recorded, the first root node is the one refreshed and
-                // reselected, even if another node is focused.
-                if (lastSelected == null && trvAllCodes.Nodes.Count > 0)
+                // With no node focused and no parent recorded, the first root node is the one
+                // refreshed and reselected.
+                if (obj == null && trvAllCodes.Nodes.Count > 0)
                 {
                     obj = trvAllCodes.Nodes[0].Tag as ITrvBrowsabale<T>;
                 }
