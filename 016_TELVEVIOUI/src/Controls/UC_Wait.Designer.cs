@@ -182,7 +182,8 @@ namespace TELVEVIO.UI.Controls
                     {
                         default:
                             TempBit = Properties.Resources.Frame_10001;
-                            TmpGraphics.DrawImage(Properties.Resources.Border, 0, 0, this.Width, this.Height);
+                            using (System.Drawing.Bitmap BorderBit = Properties.Resources.Border)
+                                TmpGraphics.DrawImage(BorderBit, 0, 0, this.Width, this.Height);
                             break;
                         case 1:
                             TempBit = Properties.Resources.Frame_10001;
@@ -383,6 +384,7 @@ namespace TELVEVIO.UI.Controls
                     }
 
                     TmpGraphics.DrawImage(TempBit, 1, 1, this.Width - 2, this.Height - 2);
+                    TempBit.Dispose();
 
                     ts = DateTime.Now - start;
 
