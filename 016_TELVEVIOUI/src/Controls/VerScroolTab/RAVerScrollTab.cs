@@ -222,6 +222,7 @@ namespace TELVEVIO.UI.Controls.VerScroolTab
                 RAVerScrollTab ParentTab = fillTab.Parent as RAVerScrollTab;
                 if (ParentTab != null)
                 {
+                    ParentTab.currentIndex = tabsCol.IndexOf(fillTab);
                     ParentTab.sendTabChanged(fillTab);
                 }
             }
@@ -339,10 +340,9 @@ namespace TELVEVIO.UI.Controls.VerScroolTab
             else
             {
                 BottomAllBut(-1, atab, Tabs, BtnSpacer);
-                // The stored index is the z-order index, which BottomAllBut just set to 0, not the
-                // tab's position in Tabs. The field is assigned directly so the CurrentIndex
-                // setter is not run a second time.
-                currentIndex = atab.ControlIndex;
+                // The stored index is the tab's position in Tabs. The field is assigned directly
+                // so the CurrentIndex setter is not run a second time.
+                currentIndex = atab.IndexOf;
             }
         }
     }
