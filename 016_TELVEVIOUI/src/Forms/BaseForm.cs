@@ -312,7 +312,7 @@ namespace TELVEVIO.UI.Forms
 		}
 		public virtual void EV_Controls_BeforeAction(Control control, object sender, ActionType action, ref bool cancel)
 		{
-			EV_SendBeforeAction(this, action);
+			cancel = EV_SendBeforeAction(sender, action) || cancel;
 		}
 		public virtual void EV_Controls_MessageReporter(Control control, object sender, string message, MessageType messageType, ref DialogResult messageResult)
 		{
