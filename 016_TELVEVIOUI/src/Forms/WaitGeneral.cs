@@ -72,7 +72,7 @@ namespace TELVEVIO.UI.Forms
                 // The last requester leaving tells the wait thread to close the window.
                 if (ControlsOnWait.Count == 0)
                 {
-                    shouldStop = true;
+                    Interlocked.Increment(ref pendingStops);
                 }
                 try
                 {
@@ -89,7 +89,7 @@ namespace TELVEVIO.UI.Forms
         }
 
         private static object lockedObject = "Lock";
-        static bool shouldStop = false;
+        static int pendingStops = 0;
         static WaitGeneral myWaitFrm = null;
         private static WaitGeneral MyWaitFrm()
         {
@@ -115,18 +115,18 @@ namespace TELVEVIO.UI.Forms
                 wg.Show(data as IWin32Window);
 
                 // Busy loop: the form lives on this thread, so DoEvents keeps it painting until
-                // shouldStop is set.
-                while (shouldStop == false)
+                // a stop request is pending.
+                while (Thread.VolatileRead(ref pendingStops) == 0)
                 {
                     System.Windows.Forms.Application.DoEvents();
                 }
 
                 wg.Close();
 
-                // Reset here so the next Start builds a new form and does not see a stale stop
-                // request.
+                // Reset here so the next Start builds a new form, and consume only this thread's
+                // stop request so a later one is kept for the next thread.
                 myWaitFrm = null;
-                shouldStop = false;
+                Interlocked.Decrement(ref pendingStops);
             }
         }
         private WaitGeneral()
