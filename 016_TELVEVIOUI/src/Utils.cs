@@ -1818,7 +1818,7 @@ namespace TELVEVIO.UI
                     if (grv.ActiveFilter.IsEmpty)
                     {
                         // Reading the bound list directly is only used when no filter is active,
-                        // because then list index i matches grid row i. If the data source is not
+                        // because then every grid row i maps to a list index. If the data source is not
                         // a List<T> or is shorter than rowCount, nothing is collected and the
                         // method later throws for having no rows.
                         List<T> objectList = grv.DataSource as List<T>;
@@ -1838,7 +1838,7 @@ namespace TELVEVIO.UI
                                     // With justSelectedRows false every row is taken; with it true
                                     // only rows whose grid handle i is selected are taken.
                                     if (justSelectedRows && grv.IsRowSelected(i) || !justSelectedRows)
-                                        rowData = ConvertGridDataObjectToArra(objectList[i], columnList, colCount);
+                                        rowData = ConvertGridDataObjectToArra(objectList[grv.GetDataSourceRowIndex(i)], columnList, colCount);
                                     if (rowData != null)
                                         rowData_ItemList.Add(rowData);
 
