@@ -47,7 +47,7 @@ namespace RATES_DAL_Machine_Service
         }
 
         /// <summary>
-        /// On any exception RUN calls itself with the same arguments, with no limit on retries.
+        /// On any exception RUN logs it and returns, so a persistent failure ends the process.
         /// </summary>
         private static void RUN(string[] args)
         {
@@ -72,9 +72,9 @@ namespace RATES_DAL_Machine_Service
                     ServiceBase.Run(ServicesToRun);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                RUN(args);
+                EventWriter(ex);
             }
         }
 
