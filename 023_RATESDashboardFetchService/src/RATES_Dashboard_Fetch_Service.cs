@@ -1171,8 +1171,8 @@ END
             // serviceIsRunning.
             while (serviceIsRunning)
             {
-                // Lets the host process handle pending messages, because this loop runs on the
-                // thread that called OnStart.
+                // Lets the host process handle pending messages, because this loop can run on
+                // the thread that called callOnStart.
                 System.Windows.Forms.Application.DoEvents();
                 sb.Append(Environment.NewLine);
                 sb.AppendLine("START F ACTION");
@@ -1546,7 +1546,7 @@ END
         internal void callOnStart(string[] args, LogWriter met)
         {
             methodToWriteMessages = met;
-            OnStart(args);
+            StartFetch(args);
         }
 
         internal void callOnStop()
@@ -1555,6 +1555,12 @@ END
         }
         protected override void OnStart(string[] args)
         {
+            System.Threading.Thread worker = new System.Threading.Thread(delegate() { StartFetch(args); });
+            worker.Start();
+        }
+
+        private void StartFetch(string[] args)
+        {
             // Marks this process as the server side before any remoting calls are made.
             BELDEVAN.SetThisIsServer();
             serviceIsRunning = true;
@@ -1562,8 +1568,8 @@ END
             {
                 // Waits SecondBeforeStatrtService seconds (default 10) before the first pass.
                 System.Threading.Thread.Sleep(ConfigData.Instatance(false).SecondBeforeStatrtService * 1000);
-                // Blocks for the service's whole life, because DoFetchAction returns only after a
-                // stop.
+                // Blocks this thread for the service's whole life, because DoFetchAction returns
+                // only after a stop.
                 DoFetchAction();
                 return;
             }
@@ -1572,7 +1578,7 @@ END
                 Program.EventWriter(er);
                 // After an exception escapes the loop, the error is logged and startup runs again,
                 // including the initial delay.
-                this.OnStart(args);
+                this.StartFetch(args);
             }
         }
 
