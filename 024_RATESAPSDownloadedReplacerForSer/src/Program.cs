@@ -129,7 +129,7 @@ namespace RATES.APS.DownloadedReplacerForService
                 serviceController.Start();
             else
             {
-                for (int i = 0; (serviceController.Status & ServiceControllerStatus.Stopped) != ServiceControllerStatus.Stopped; i++)
+                for (int i = 0; serviceController.Status != ServiceControllerStatus.Stopped; i++)
                 {
                     if (i == 0)
                     {
