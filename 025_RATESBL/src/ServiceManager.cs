@@ -180,7 +180,7 @@ namespace RATES.BL
                 }
                 catch (Exception ex)
                 {
-                    return new ResultData(true, ex.Message);
+                    return new ResultData(false, ex.Message);
                 }
             }
             else
@@ -266,7 +266,7 @@ namespace RATES.BL
                         int userId = int.Parse(result.AllRows()[0].Cols[4].Value.ToString());
                         q = string.Format(q, EscapeSql(res.GetENData(password)), userId.ToString(), EscapeSql(username));
 
-                        result = DALCaller.DoExecute((short)10301, "usp_PUB_Load_StrRunner", new SP_Parameter[] { new SP_Parameter(ParamType.NVarChar, "@Str", ParameterDirection.Input, q, q.Length) }, connectionTimeout: 300, remotSharedObj: remotSharedObj);
+                        DALCaller.DoExecute((short)10301, "usp_PUB_Load_StrRunner", new SP_Parameter[] { new SP_Parameter(ParamType.NVarChar, "@Str", ParameterDirection.Input, q, q.Length) }, connectionTimeout: 300, remotSharedObj: remotSharedObj);
                     }
                     if (result.AllRows()[0].Cols[3].Value.ToString() != pma)
                     {
@@ -279,7 +279,7 @@ namespace RATES.BL
                         int userId = int.Parse(result.AllRows()[0].Cols[4].Value.ToString());
                         q = string.Format(q, EscapeSql(pma), userId.ToString(), EscapeSql(username));
 
-                        result = DALCaller.DoExecute((short)10301, "usp_PUB_Load_StrRunner", new SP_Parameter[] { new SP_Parameter(ParamType.NVarChar, "@Str", ParameterDirection.Input, q, q.Length) }, connectionTimeout: 300, remotSharedObj: remotSharedObj);
+                        DALCaller.DoExecute((short)10301, "usp_PUB_Load_StrRunner", new SP_Parameter[] { new SP_Parameter(ParamType.NVarChar, "@Str", ParameterDirection.Input, q, q.Length) }, connectionTimeout: 300, remotSharedObj: remotSharedObj);
                     }
                     if (result.AllRows()[0].Cols[5].Value.ToString() != accLevel)
                     {
