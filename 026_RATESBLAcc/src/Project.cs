@@ -133,10 +133,10 @@ namespace RATES.BL.Acc
             }
         }
         /// <summary>
-        /// The getter converts startDate to an HSDate, while the setter writes only a separate
-        /// field that the getter never reads, so assigning here does not change StartDate.
+        /// The getter converts startDate to an HSDate, and the setter assigns StartDate from the
+        /// given HSDate.
         /// </summary>
-        public HSDate ShamsiDateS { get { return startDate; } set { shamsiDateS = value; } }
+        public HSDate ShamsiDateS { get { return startDate; } set { StartDate = (DateTime)value; } }
         private HSDate shamsiDateS;
         public DateTime StartDate {
             get { return startDate; }
@@ -149,9 +149,9 @@ namespace RATES.BL.Acc
             }
         }
         /// <summary>
-        /// As with ShamsiDateS, the getter reflects endDate and the setter does not change it.
+        /// As with ShamsiDateS, the getter reflects endDate and the setter assigns EndDate.
         /// </summary>
-        public HSDate ShamsiDateE { get { return endDate; } set { shamsiDateE = value; } }
+        public HSDate ShamsiDateE { get { return endDate; } set { EndDate = (DateTime)value; } }
         private HSDate shamsiDateE;
 
         public int T3Id
