@@ -93,6 +93,8 @@ namespace RATES.BL.Acc.RPT
                 foreach (TELVEVIO.DATA.Types.DataContainer.DataRow dr in dcIndicator.AllRows())
                 {
                     objItem = BaseConverter(dr);
+                    if (objItem == null)
+                        continue;
                     objItem._RowNum = ri; ri++;
                     LisObjects.Add(objItem);
                 }
