@@ -39,7 +39,7 @@ namespace RATES.BL.Acc.SOLNEVIK
                 new SP_Parameter(ParamType.nvarchar, "@FiscalYear", System.Data.ParameterDirection.Input, _fiscalYear),
                 new SP_Parameter(ParamType.nvarchar, "@EntityName", System.Data.ParameterDirection.Input, entityName),
                 new SP_Parameter(ParamType.nvarchar, "@BalanceCodeLevel", System.Data.ParameterDirection.Input, BalanceCodeLevel),
-                new SP_Parameter(ParamType.nvarchar, "@LastId", System.Data.ParameterDirection.Input, LastId),
+                new SP_Parameter(ParamType.nvarchar, "@LastId", System.Data.ParameterDirection.Input, lastId),
                 new SP_Parameter(ParamType.datetime, "@StartDate", System.Data.ParameterDirection.Input, _fromDate),
                 new SP_Parameter(ParamType.datetime, "@EndDate", System.Data.ParameterDirection.Input, _toDate),
             };
