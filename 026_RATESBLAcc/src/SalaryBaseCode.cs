@@ -149,14 +149,14 @@ namespace RATES.BL.Acc
         }
 
         /// <summary>
-        /// Passing null clears the code. The dirty check uses "&gt; 1", not "!= -1", so clearing an
-        /// id of 0 or 1 does not mark the object for saving, while clearing any larger id does.
+        /// Passing null clears the code to -1 and marks the object for saving unless the id was
+        /// already -1.
         /// </summary>
         public void SetBesCode(AccCode code)
         {
             if (code == null)
             {
-                if (besCodeId>1)
+                if (besCodeId != -1)
                     mustSave = true;
                 besCodeId = -1;
                 besCodeCode = "";
@@ -175,7 +175,7 @@ namespace RATES.BL.Acc
         {
             if (code == null)
             {
-                if (bedCodeId > 1)
+                if (bedCodeId != -1)
                     mustSave = true;
                 bedCodeId = -1;
                 bedCodeCode = "";
