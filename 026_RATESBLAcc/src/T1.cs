@@ -90,7 +90,14 @@ namespace RATES.BL.Acc
         public bool IsPublic
         {
             get { return isPublic; }
-            set { isPublic = value; }
+            set
+            {
+                if (isPublic != value)
+                {
+                    isPublic = value;
+                    mustSave = true;
+                }
+            }
         }
         public bool Active
         {
@@ -622,11 +629,14 @@ namespace RATES.BL.Acc
                 {
                     // The cache check runs before every lookup, so an external refresh empties the
                     // static list before a stale hit can be returned.
-                    if (CacheControl.FindSholudRefresh((ICachableList)CachableList<T1>.GetLoadedAfterCheck(false, "")))
-                        loadedCodesByCode.Clear();
-                    foreach (T1 t in loadedCodesByCode)
-                        if (t.T3Id == t3Id && t.code == code)
-                            return t;
+                    lock (loadedCodesByCode)
+                    {
+                        if (CacheControl.FindSholudRefresh((ICachableList)CachableList<T1>.GetLoadedAfterCheck(false, "")))
+                            loadedCodesByCode.Clear();
+                        foreach (T1 t in loadedCodesByCode)
+                            if (t.T3Id == t3Id && t.code == code)
+                                return t;
+                    }
 
                     if (IfNotFindOnDB)
                     {
@@ -639,9 +649,11 @@ namespace RATES.BL.Acc
                         if (resultData != null && resultData.Data.Count > 0)
                         {
                             // Only the first returned row is used and cached. A row that cannot be
-                            // converted is added to the cache as null.
+                            // converted is returned as null and not cached.
                             T1 t1 = BaseConverter(resultData.AllRows()[0]);
-                            loadedCodesByCode.Add(t1);
+                            if (t1 != null)
+                                lock (loadedCodesByCode)
+                                    loadedCodesByCode.Add(t1);
                             return t1;
                         }
                     }
@@ -674,11 +686,14 @@ namespace RATES.BL.Acc
             {
                 try
                 {
-                    if (CacheControl.FindSholudRefresh((ICachableList)CachableList<T1>.GetLoadedAfterCheck(false, "")))
-                        loadedCodesByName.Clear();
-                    foreach (T1 t in loadedCodesByName)
-                        if (t.T3Id == t3Id && t.name == name)
-                            return t;
+                    lock (loadedCodesByName)
+                    {
+                        if (CacheControl.FindSholudRefresh((ICachableList)CachableList<T1>.GetLoadedAfterCheck(false, "")))
+                            loadedCodesByName.Clear();
+                        foreach (T1 t in loadedCodesByName)
+                            if (t.T3Id == t3Id && t.name == name)
+                                return t;
+                    }
 
                     if (IfNotFindOnDB)
                     {
@@ -691,7 +706,9 @@ namespace RATES.BL.Acc
                         if (resultData != null && resultData.Data.Count > 0)
                         {
                             T1 t1 = BaseConverter(resultData.AllRows()[0]);
-                            loadedCodesByName.Add(t1);
+                            if (t1 != null)
+                                lock (loadedCodesByName)
+                                    loadedCodesByName.Add(t1);
                             return t1;
                         }
                     }
