@@ -59,17 +59,18 @@ namespace TORRITRA.BL.Acc
                         new SP_Parameter("@UserId", ParamType.Int, userId));
                 if (dc != null && dc.Data.Count > 0)
                 {
-                    _AllData = new List<ACC_Salary_DocTitles>();
+                    List<ACC_Salary_DocTitles> loaded = new List<ACC_Salary_DocTitles>();
                     dc.AllRows().ForEach(delegate(TELVEVIO.DATA.Types.DataContainer.DataRow r)
                     {
                         ACC_Salary_DocTitles cc = BaseConverter(r);
-                        if (cc != null) _AllData.Add(cc);
+                        if (cc != null) loaded.Add(cc);
                     });
+                    _AllData = loaded;
 
                     // The timestamp advances only when rows converted, so a load yielding no
                     // usable rows is retried on the next call.
-                    if (_AllData.Count > 0) _lstLoadTime = DateTime.Now;
-                    return _AllData;
+                    if (loaded.Count > 0) _lstLoadTime = DateTime.Now;
+                    return loaded;
                 }
 
                 // When the database returns nothing, the previous list is served even if older
