@@ -532,7 +532,7 @@ namespace BalanceReport.Reports
                                         new SP_Parameter(ParamType.nvarchar,"@FDocSetadNo",ParameterDirection.Input,""),
                                         new SP_Parameter(ParamType.nvarchar,"@TDocSetadNo",ParameterDirection.Input,""),
                                         new SP_Parameter(ParamType.Bit,"@NT1",ParameterDirection.Input,rdk.grpT1),
-                                        new SP_Parameter(ParamType.Bit,"@NT2M",ParameterDirection.Input,rdk.GrpCostCenter),
+                                        new SP_Parameter(ParamType.Bit,"@NT2M",ParameterDirection.Input,rdk.GrpManba),
                                         new SP_Parameter(ParamType.Bit,"@NT2D",ParameterDirection.Input,rdk.GrpDore),
                                         new SP_Parameter(ParamType.Bit,"@NT2R",ParameterDirection.Input,rdk.GrpRadif),
                                         new SP_Parameter(ParamType.Bit,"@NT2B",ParameterDirection.Input,rdk.GrpBarname),
