@@ -1989,10 +1989,10 @@ namespace RATES.BL.Acc
                     result.Add(new SP_Parameter[]
                     {
                         new SP_Parameter("@RowId", ParamType.BigInt, row.Id),
-                        new SP_Parameter("@ChekNo",ParamType.Int,row.ChekNo),
-                        new SP_Parameter("@CheckDate",ParamType.BigInt,row.CheckDate),
-                        new SP_Parameter("@Document",ParamType.Int,row.Document),
-                        new SP_Parameter("@Date",ParamType.BigInt,row.Date),
+                        new SP_Parameter(ParamType.VarChar, "@ChekNo", ParameterDirection.Input, row.ChekNo),
+                        new SP_Parameter(ParamType.DateTime, "@CheckDate", ParameterDirection.Input, row.CheckDate),
+                        new SP_Parameter(ParamType.NVarChar, "@Document", ParameterDirection.Input, row.Document),
+                        new SP_Parameter(ParamType.DateTime, "@Date", ParameterDirection.Input, row.Date),
                         new SP_Parameter("@DId", ParamType.BigInt, doc.Id)    
                     });
                 }
