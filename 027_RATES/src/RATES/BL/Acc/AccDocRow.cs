@@ -237,6 +237,7 @@ namespace RATES.BL.Acc
                 this.codeId = value;
                 // Clears the cached account so that ACCCode reloads it for the new id.
                 this._accCode = null;
+                this.codeFromDb = "";
                 mustSave = true;
             }
         }
@@ -253,6 +254,7 @@ namespace RATES.BL.Acc
                     && (this.RowValuesLocked()))
                 { return; }
                 this.costCenterId = value;
+                this.ccCodeFromDb = "";
                 mustSave = true;
             }
         }
@@ -837,6 +839,7 @@ namespace RATES.BL.Acc
             // current one, then the row's T3, then the document's T3.
             if (this._chk == null || this._chk.Id != checkId)
             {
+                this._chk = null;
                 try
                 {
                     if (checkId > 0)
@@ -880,9 +883,9 @@ namespace RATES.BL.Acc
             {
                 // This needs an account that uses checks, a T1 code that is empty or starts with
                 // "1", no check number or date, and a positive NBes. It then splits on
-                // T1.NeedBankTransfer: without it a check is needed, with it a bank transfer. An
-                // empty T1Code causes T1 to be read as null, which throws here.
-                return ((ACCCode == null || ACCCode.HasCheck) && (T1Code.Length == 0 || T1Code.Substring(0, 1) == "1") && (ChekNo.Trim() == "" || GetCheckDate().ToString() == "") && this.NBes > 0 && !(T1.NeedBankTransfer));
+                // T1.NeedBankTransfer: without it a check is needed, with it a bank transfer. A
+                // row with no T1 counts as needing a check.
+                return ((ACCCode == null || ACCCode.HasCheck) && (T1Code.Length == 0 || T1Code.Substring(0, 1) == "1") && (ChekNo.Trim() == "" || GetCheckDate().ToString() == "") && this.NBes > 0 && !(T1 != null && T1.NeedBankTransfer));
 
             }
         }
@@ -903,7 +906,7 @@ namespace RATES.BL.Acc
         {
             get
             {
-                return ((ACCCode == null || ACCCode.HasCheck) && (T1Code.Length == 0 || T1Code.Substring(0, 1) == "1") && (ChekNo.Trim() == "" || GetCheckDate().ToString() == "") && this.NBes > 0 && (T1.NeedBankTransfer));
+                return ((ACCCode == null || ACCCode.HasCheck) && (T1Code.Length == 0 || T1Code.Substring(0, 1) == "1") && (ChekNo.Trim() == "" || GetCheckDate().ToString() == "") && this.NBes > 0 && (T1 != null && T1.NeedBankTransfer));
 
             }
         }
@@ -1062,6 +1065,7 @@ namespace RATES.BL.Acc
                 if (value == null)
                 {
                     this.T3Id = -1;
+                    t3CodeFromDb = "";
                 }
                 else
                 {
@@ -1376,10 +1380,10 @@ namespace RATES.BL.Acc
             }
             set
             {
-                // Clearing the project when there is no document does not stop the next line,
-                // which reads _doc.T3Id and throws if _doc is null.
+                // Without a document the project is only cleared; otherwise the code is looked up
+                // for the document's T3.
                 if (_doc == null || value == "") { this.Project = null; }
-                this.Project = RATES.BL.Acc.Project.LoadByCode(_doc.T3Id, value);
+                if (_doc != null) { this.Project = RATES.BL.Acc.Project.LoadByCode(_doc.T3Id, value); }
             }
         }
         public string ProjectName
