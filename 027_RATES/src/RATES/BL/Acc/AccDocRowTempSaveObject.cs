@@ -333,7 +333,9 @@ namespace RATES.BL.Acc
             {
                 // On the client the call is forwarded to the server with the original flags, and
                 // the server repeats the same steps.
-                obj.id = APSHelper.Execute<AccDocRowTempSaveObject>("Save", obj, AllData, forAllT3Ids, forAllUserIds, UserId) as int? ?? obj.id;
+                int? savedId = APSHelper.Execute<AccDocRowTempSaveObject>("Save", obj, AllData, forAllT3Ids, forAllUserIds, UserId) as int?;
+                if (savedId == null || savedId.Value < 1) return -1;
+                obj.id = savedId.Value;
                 obj.mustSave = false;
                 return obj.Id;
             }
