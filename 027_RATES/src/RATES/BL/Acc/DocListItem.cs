@@ -152,8 +152,9 @@ namespace RATES.BL.Acc
                 catch { }
                 return result;
             }
-            catch 
+            catch (Exception ex)
             {
+                TELVEVIO.DATA.Utils.ErrorReporter.SaveError(ex);
             }
             return null;
         }
