@@ -129,6 +129,7 @@ namespace RATES.BL.Acc
             {
                 t = new DocRowForTickSet();
                 t.id = dr.Id;
+                t.dId = Doc.Id;
                 t.rowNo = dr.RowNo;
                 t.codeCode = Convertors.GetInt32(dr.CodeCode, 0);
                 t.codeName = dr.CodeName;
