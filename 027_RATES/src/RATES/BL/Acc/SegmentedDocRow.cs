@@ -1464,6 +1464,7 @@ namespace RATES.BL.Acc
             // see a cheque or null.
             if (_chk == null || _chk.Id != this.checkId)
             {
+                _chk = null;
                 try
                 {
                     if (this.checkId > 0)
@@ -1996,7 +1997,7 @@ namespace RATES.BL.Acc
             {
                 // An empty code clears the project before the scoped lookup by Doc.T3Id.
                 if (this._doc == null || value == "") { this.Project = null; }
-                this.Project = RATES.BL.Acc.Project.LoadByCode(this._doc.T3Id, value);
+                if (this._doc != null) this.Project = RATES.BL.Acc.Project.LoadByCode(this._doc.T3Id, value);
             }
         }
         public string ProjectName
