@@ -687,10 +687,10 @@ namespace RATES.BL.AST
                 if (Editable)
                     if (useExpertAsRecordPrice != value)
                     {
-                        // The appraisal is cleared only when the flag is being switched on, and
+                        // The appraisal is cleared only when the flag is being switched off, and
                         // before the flag changes. Because of this, the Expert setter still runs
                         // while the card is editable.
-                        if (!useExpertAsRecordPrice)
+                        if (useExpertAsRecordPrice)
                             Expert = 0; // Meghdar e' Expert kole tarikhco pak bokon
                         useExpertAsRecordPrice = value;
                         mustSave = true;
