@@ -187,7 +187,7 @@ namespace RATES.BL.AST
             }
             set
             {
-                this.mustSave = true;
+                this.mustSave = value;
             }
         }
 
