@@ -573,7 +573,7 @@ namespace RATES.BL.AST
                     lastEvPrice = evPriceAgain;
 
                 //1/2 month calc
-                if (!(exitHis != null && realDate.Month <= 6 && realDate.Day == 31) && !(realDate.Month > 6 && realDate.Day == 30))
+                if (!(realDate.Month <= 6 && realDate.Day == 31) && !(realDate.Month > 6 && realDate.Day == 30))
                 {
                     if (!(realDate.Month == 12 && realDate.IsLeapYear() && realDate.Day == 30))
                     {
@@ -903,7 +903,7 @@ namespace RATES.BL.AST
                     {
                         Amortization = 0,
                         DateOfRecord = EndDate,
-                        DeleteValue = Math.Round(deleteVal >= 0 ? priceAgain - amortization : 0),
+                        DeleteValue = Math.Round(deleteVal >= 0 ? priceAgain : 0),
                         DropValue = dropVal >= 0 ? priceAgain - minVal : 0,
                         Etc = 0,
                         Install = 0,
