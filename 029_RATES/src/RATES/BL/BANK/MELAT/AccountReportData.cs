@@ -95,8 +95,8 @@ namespace RATES.BL.BANK.MELAT
             _ConnectionErrorFlag = 0;
 
             // Data was assigned above and never set to null, so in practice a non-empty ErrorCode
-            // decides this branch.
-            if (MELATRes.Data == null || !string.IsNullOrEmpty(MELATRes.ErrorCode))
+            // or ErrorText decides this branch.
+            if (MELATRes.Data == null || !string.IsNullOrEmpty(MELATRes.ErrorCode) || !string.IsNullOrEmpty(MELATRes.ErrorText))
             {
                 // This is the case where the bank sent error text with no code. -10 is reported so
                 // the message still carries a code.
