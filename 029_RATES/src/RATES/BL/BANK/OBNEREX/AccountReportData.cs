@@ -103,7 +103,7 @@ namespace RATES.BL.BANK.OBNEREX
                             }
                             else
                             {
-                                if (responseList.ErrorCode == "1")
+                                if (response.ErrorCode == "1" && ++erroCount <= 2)
                                 {
                                     obj = GetSeviceAndToken(Certificate.Username, Certificate.Password, Certificate.AuthUrl, out token);
                                     PageNumber -= 1;
