@@ -59,6 +59,7 @@ namespace RATES.BL.BANK.OBNEREX
         /// Cache used by LoadFromDB; it is kept for 30 minutes unless a forced load is asked for.
         /// </summary>
         private static Credential _CredentialLoaded = null;
+        private static string _CredentialLoadedName = null;
         private static DateTime _CredentialLoadTime = DateTime.Now;
         private const string configFileName = "RATES.BL.BANK.OBNEREX.Credential.cfg";
         private const string load_Config = "USP_LINK_BANK_LOAD_ConnectionData";
@@ -520,9 +521,9 @@ namespace RATES.BL.BANK.OBNEREX
         /// گرفتن کانکشن استرینگ از دیتابیس   </summary>
         public static Credential LoadFromDB(string configName, bool forceLoad)
         {
-            // A cached result younger than 30 minutes is returned without querying, whatever
-            // configName is asked for.
-            if (!forceLoad && _CredentialLoaded != null)
+            // A cached result younger than 30 minutes is returned without querying, when it was
+            // loaded for the same configName.
+            if (!forceLoad && _CredentialLoaded != null && _CredentialLoadedName == configName)
             {
                 if ((DateTime.Now - _CredentialLoadTime).TotalMinutes < 30)
                     return _CredentialLoaded;
@@ -557,9 +558,10 @@ namespace RATES.BL.BANK.OBNEREX
             if (rv != null)
             {
                 _CredentialLoaded = rv;
+                _CredentialLoadedName = configName;
                 _CredentialLoadTime = DateTime.Now;
             }
-            return _CredentialLoaded;
+            return _CredentialLoadedName == configName ? _CredentialLoaded : null;
         }
         /// <summary>
         /// ذخیره کانکشن استرینگ در دیتابیس   </summary>
