@@ -648,13 +648,16 @@ namespace TORRITRA.BL.ServiceHelper
                     try
                     {
                         // Each row holds one cheque together with one receiver. The dictionary
-                        // keeps the first cheque seen per Id, but every row still builds its own
-                        // Pichack and adds it to the result, so a cheque with several receivers
-                        // yields several entries, each holding a single receiver.
+                        // keeps the first cheque seen per Id, and later rows with the same Id add
+                        // their receiver to that cheque, so each cheque appears once in the result.
                         p = new Pichack(); p.FillBy(dr);
                         if (!dic.TryGetValue(p.Id, out dicP))
                         {
                             dic.Add(p.Id, p);
+                        }
+                        else
+                        {
+                            p = dicP;
                         }
 
                         pd = new PichackDetail(); pd.FillBy(dr);
@@ -664,7 +667,7 @@ namespace TORRITRA.BL.ServiceHelper
                         }
                     }
                     catch { p = null; }
-                    if (p != null) { result.Add(p); }
+                    if (p != null && dicP == null) { result.Add(p); }
                 });
 
             }
