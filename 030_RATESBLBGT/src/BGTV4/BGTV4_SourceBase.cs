@@ -174,9 +174,8 @@ namespace RATES.BL.BGT.BGTV4
 
                 return (ret);
             }
-            // On the client, the id is not passed on, so the server runs the four-argument
-            // overload, which always uses id -1.
-            return (APSHelper.Execute<BGTV4_SourceBase>(MethodBase.GetCurrentMethod().Name, userId, typeCode, yyyy, t3Id) as List<BGTV4_SourceBase>);
+            // On the client, the id is passed on, so the server runs this same overload.
+            return (APSHelper.Execute<BGTV4_SourceBase>(MethodBase.GetCurrentMethod().Name, userId, typeCode, yyyy, id, t3Id) as List<BGTV4_SourceBase>);
         }
 
         public static BGTV4_SourceBase Save(int userId, BGTV4_SourceBase obj)
