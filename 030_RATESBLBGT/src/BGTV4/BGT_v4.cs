@@ -438,7 +438,7 @@ namespace RATES.BL.BGT.BGTV4
         public static BGTV4_T4 Save(int userId, BGTV4_T4 data)
         {
             // Returns the object unchanged, not null, when nothing is pending, so a null return
-            // here only ever means the server call produced no row.
+            // here only ever means the save call produced no result.
             if (data == null || !data.mustSave) return data;
             if (BELDEVAN.ExecutedIsServer)
             {
@@ -464,15 +464,15 @@ namespace RATES.BL.BGT.BGTV4
             else
             {
                 BGTV4_T4 result = APSHelper.ExecuteGetObject<BGTV4_T4>(MethodBase.GetCurrentMethod().Name, userId, data);
-                // On the client path the object is returned even when the remote call yields
-                // nothing, so a null result is never reported to the caller and mustSave stays
+                // On the client path a null remote result is returned as null and mustSave stays
                 // true.
                 if (result != null)
                 {
                     data.id = result.Id;
                     data.mustSave = false;
+                    return data;
                 }
-                return data;
+                return null;
             }
         }
 
