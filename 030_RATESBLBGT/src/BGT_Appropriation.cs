@@ -114,7 +114,7 @@ namespace RATES.BL.BGT
             }
             set
             {
-                persianDate = value;
+                date = value;
             }
         }
         public int StateId
