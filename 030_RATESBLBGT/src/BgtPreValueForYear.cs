@@ -461,7 +461,7 @@ namespace RATES.BL.BGT
                 List<BgtPreValueForYearData> result = new List<BgtPreValueForYearData>();
                 // Months elapsed are the month before the given date's month. Past figures are
                 // annualised from them: 300 over 3 months becomes 1200. Month 0 gives 0.
-                byte month = Convert.ToByte(((HSDate)date.Date).AddMonths(-1).Month);
+                byte month = Convert.ToByte(((HSDate)date.Date).Month - 1);
                 BgtPreValueForYearData tmp = null;
                 dc.AllRows().ForEach(dr =>
                 {
