@@ -326,8 +326,8 @@ namespace RATES.BL.BGT
             }
             try
             {
-                // Every forecast in the batch goes out as ToBeSent, whatever state it had before.
-                so.ForEach(x => x.State = Convert.ToInt32(BgtPredictState.ToBeSent));
+                // Every forecast in the batch goes out as ToBeConfirmed, whatever state it had before.
+                so.ForEach(x => x.State = Convert.ToInt32(BgtPredictState.ToBeConfirmed));
 
                 List<SP_Parameter[]> predictparams = new List<SP_Parameter[]>();
                 foreach (var item in so)
