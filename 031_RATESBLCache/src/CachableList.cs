@@ -484,7 +484,7 @@ namespace RATES.BL.Cache
                     {
                         // The item is added to the in-memory list only. The disk copy is written
                         // again only on the next load or refresh that changes the entry.
-                        ccc.Add(_forAdd);
+                        lock (ccc) { ccc.Add(_forAdd); }
                         return true;
                     }
                     else return false;
@@ -522,7 +522,7 @@ namespace RATES.BL.Cache
                     {
                         // Remove uses the default equality of T, so a copy that is not equal to a
                         // cached item removes nothing and returns false.
-                        return ccc.Remove(_forDel);
+                        lock (ccc) { return ccc.Remove(_forDel); }
                     }
                     else return false;
                 }
@@ -1130,7 +1130,7 @@ namespace RATES.BL.Cache
             try
             {
                 CachableList<T> dfData = fromData as CachableList<T>;
-                if (dfData != null)
+                if (dfData != null && !ReferenceEquals(dfData, this))
                 {
                     // Data of a different type id is ignored.
                     if (dfData.TypeId == this.TypeId)
@@ -1146,8 +1146,11 @@ namespace RATES.BL.Cache
 
                         // Items are replaced, not merged, so this list ends up exactly equal to
                         // the source.
-                        Clear();
-                        AddRange(dfData);
+                        lock (dfData)
+                        {
+                            Clear();
+                            AddRange(dfData);
+                        }
                     }
                 }
             }
@@ -1173,6 +1176,7 @@ namespace RATES.BL.Cache
             if (!loadable) return;
             if (spName.Length == 0) return;
             if (BELDEVAN.ExecutedIsServer)
+            lock (this)
             {
                 DataContainer dc = GetDSData(spName);
                 // The list is cleared before the result is checked, so a null or empty result
