@@ -28,7 +28,7 @@ namespace RATES.BL.Cache
         {
             // Created on first use and never set back to null, so it also serves as the lock
             // object.
-            get { if (levelData == null) levelData = new List<CachableListCollectionOfTypesOfLevel>(); return levelData; }
+            get { if (levelData == null) System.Threading.Interlocked.CompareExchange(ref levelData, new List<CachableListCollectionOfTypesOfLevel>(), null); return levelData; }
         }
 
         public Int16 TypeId
