@@ -28,7 +28,7 @@ namespace RATES.BL.Cache
         public List<CachableListCollectionOfTypesOfLevelOFParent> Parentdata
         {
             // Lazily created and kept, so locking on Parentdata always uses the same object.
-            get { if (parentdata == null) parentdata = new List<CachableListCollectionOfTypesOfLevelOFParent>(); return parentdata; }
+            get { if (parentdata == null) System.Threading.Interlocked.CompareExchange(ref parentdata, new List<CachableListCollectionOfTypesOfLevelOFParent>(), null); return parentdata; }
         }
 
 
