@@ -17,8 +17,8 @@ namespace RATES.BL.Cache
         public static event CacheControlErrorEventHandler CacheControlError;
 
         /// <summary>
-        /// Each handler is invoked through reflection with a null target, so only static handlers
-        /// actually run. An exception from one handler is swallowed so the remaining handlers still
+        /// Each handler is invoked on its own target, so static and instance handlers both run.
+        /// An exception from one handler is swallowed so the remaining handlers still
         /// get the error.
         /// </summary>
         public static void SendCacheControlError(object sender, Exception ex)
@@ -34,7 +34,7 @@ namespace RATES.BL.Cache
                     {
                         try
                         {
-                            item.Method.Invoke(null, new object[] { sender, ex });
+                            item.DynamicInvoke(new object[] { sender, ex });
                         }
                         catch
                         {; }
