@@ -439,6 +439,18 @@ namespace RATES.BL.Cache
                 {
                     cpcftfl._parent = parent;
                     cpcftfl.levelId = levelId;
+
+                    // Stored leaves come back without their parent link and id, so they are
+                    // rebuilt here under this node with their saved date and properties.
+                    Dictionary<long, CPCFTFLFP> loaded = cpcftfl.AllFTFLFPs();
+                    cpcftfl._AllFTFLFPs = new Dictionary<long, CPCFTFLFP>();
+                    foreach (KeyValuePair<long, CPCFTFLFP> kv in loaded)
+                    {
+                        CPCFTFLFP fp = new CPCFTFLFP(cpcftfl, kv.Key);
+                        fp.Max_date = kv.Value.Max_date;
+                        fp.PropertiesFromDBData.AddRange(kv.Value.PropertiesFromDBData);
+                        cpcftfl._AllFTFLFPs.Add(kv.Key, fp);
+                    }
                 }
 
 
