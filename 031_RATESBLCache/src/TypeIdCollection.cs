@@ -11,6 +11,7 @@ namespace RATES.BL.Cache
         /// so changing an existing code stops old files from matching.
         /// </summary>
         private static Dictionary<string, short> typelist;
+        private static readonly object typelistLock = new object();
         /// <summary>
         /// Dictionary.Add throws on a duplicate name, so each name may appear only once. Codes have
         /// gaps and need not be contiguous, but two names must not share one.
@@ -141,19 +142,17 @@ namespace RATES.BL.Cache
         {
             get 
             {
-                // The dictionary is assigned before it is filled, so a second thread can see a
-                // partly filled map; the lock is taken on an object that no other thread waits on.
-                if (typelist == null)
+                // The dictionary is assigned before it is filled, so it is checked, filled and
+                // returned only under a lock that every thread shares.
+                lock (typelistLock)
                 {
-                    typelist = new Dictionary<string, short>();
-
-                    lock (typelist)
+                    if (typelist == null)
                     {
+                        typelist = new Dictionary<string, short>();
                         TypelistCreator();
                     }
-
+                    return typelist; 
                 }
-                return typelist; 
             }
         }
 
