@@ -236,14 +236,16 @@ namespace RATES.BL.CRDT
                 for (int i = 0; i < MyRows.Count; i++)
                 {
                     Gc = Save(this, MyRows[i], -1, spName);
+                    if (Gc == null)
+                        return false;
                     MyRows[i].serial = Gc.serial;
                     if (i + 1 < MyRows.Count)
                         MyRows[i + 1].Serial = Gc.Serial;
                 }
                 //اين براي ثبت نهايي است
                 Save(this, MyRows[MyRows.Count - 1], -600, spName);
-                // Gc is never null here, because the single-row Save returns its first argument or
-                // throws, so this returns true whenever no exception is raised.
+                // Gc is never null here, because a null result from the single-row Save returns
+                // false above, so this returns true whenever no exception is raised.
                 return Gc != null;
             }
             catch (Exception ex)
