@@ -403,7 +403,7 @@ namespace RATES.BL.CRDT
                     return
                         ((List<CreditSource>)CachableList<CreditSource>.
                         GetLoadedAfterCheck(true,t3Id, level,
-                        "usp_CRDT_Load_T2BaseList"))
+                        "usp_CRDT_Load_T2CreditSourceList"))
                         .Find(x => x.Id == id);
                 return APSHelper.ExecuteGetObject<CreditSource>(
                    MethodBase.GetCurrentMethod().Name,
