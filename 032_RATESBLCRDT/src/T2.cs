@@ -764,11 +764,12 @@ namespace RATES.BL.CRDT
                 return true;
             }
             var ok = (APSHelper.Execute<T2>(MethodBase.GetCurrentMethod().Name, t2list, UserId) as bool?).GetValueOrDefault();
-            // On the client, every account in the list, including skipped ones, is marked as saved
-            // when the call succeeds.
+            // On the client, the accounts that were sent are marked as saved when the call
+            // succeeds. Skipped accounts keep their pending changes.
             if (ok)
                 t2list.ForEach(t2 =>
                                {
+                                   if (!t2.MustSave || t2.controlCode == t2.lstControlCode) return;
                                    t2.lstControlCode = t2.controlCode;
                                    t2.mustSave = false;
                                });
