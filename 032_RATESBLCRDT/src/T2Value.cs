@@ -119,12 +119,12 @@ namespace RATES.BL.CRDT
         /// </summary>
         public virtual long Commitments { get { return PureUsedCredit - (Imprest + Orders + TempPaid + PrePaid); } }
         /// <summary>
-        /// The Va variant subtracts the same Payed and Commitments, so RemainsOfAllCredit counts
-        /// them twice.
+        /// The Va variant subtracts the same Payed and Commitments, so RemainsOfAllCredit adds the
+        /// approved Va amount directly.
         /// </summary>
         public virtual long RemainsOfCredit { get { return ApprovedCredit - Payed - Commitments; } }
         public virtual long RemainsOfCreditVA { get { return ApprovedCreditVa - Payed - Commitments; } }
-        public virtual long RemainsOfAllCredit { get { return RemainsOfCredit + RemainsOfCreditVA; } }
+        public virtual long RemainsOfAllCredit { get { return RemainsOfCredit + ApprovedCreditVa; } }
         #endregion
         int IComparable.CompareTo(object obj)
         {
