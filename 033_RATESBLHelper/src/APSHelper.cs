@@ -208,7 +208,8 @@ namespace RATES.BL.Helper
                 string connectionURL = AP_ChannelData.GetConnectionURL(sinkProvider, serverName, port, AP_ChannelData.APServiceName);
                 try
                 {
-                    RemotingConfiguration.RegisterWellKnownClientType(typeof(AP_SharedObject), connectionURL);
+                    if (RemotingConfiguration.IsWellKnownClientType(typeof(AP_SharedObject)) == null)
+                        RemotingConfiguration.RegisterWellKnownClientType(typeof(AP_SharedObject), connectionURL);
                     AP_SharedObject sharedObject = (AP_SharedObject)Activator.GetObject(typeof(AP_SharedObject), connectionURL);
                     int? rs = sharedObject.Execute(typeof(APSHelper), null, "testerMetode", new object[] { }, new ClientInformation()) as int?;
                     if (rs == 1)
@@ -398,7 +399,10 @@ namespace RATES.BL.Helper
                             retried = 5;
                         }
                         catch
-                        { }
+                        {
+                            if (retried >= 5)
+                                return false;
+                        }
                     }
                     #endregion
 
