@@ -54,10 +54,10 @@ namespace RATES.BL.Helper
             if (channelWithPort == null)
             {
                 BinaryServerFormatterSinkProvider sinkProvider = new BinaryServerFormatterSinkProvider();
-                sinkProvider.TypeFilterLevel = TypeFilterLevel.Full;
+                sinkProvider.TypeFilterLevel = TypeFilterLevel.Low;
                 Hashtable h = new Hashtable();
                 h.Add("port", GetPort());
-                h.Add("typeFilterLevel", TypeFilterLevel.Full);
+                h.Add("typeFilterLevel", TypeFilterLevel.Low);
                 h.Add("timeout", RemoteTimeOut);
                 h.Add("connectionTimeout", RemoteTimeOut);
                 channelWithPort = new TcpChannel(h, null, sinkProvider);
