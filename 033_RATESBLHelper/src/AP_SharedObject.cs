@@ -145,6 +145,8 @@ namespace RATES.BL.Helper
                 }
 
                 var method = T.GetMethod(MetodeName, types);
+                if (method == null && ParamsOfMetode != null)
+                    method = FindMethodForNullArgs(T, MetodeName, ParamsOfMetode);
                 if (method == null)
                 {
                     return new Exception("وجود اختلاف نسخه در برنامه کاربر و سرور برنامه\u200F\u200Cها (APS) مانع از ادامه کار شده است." + Environment.NewLine + T.FullName + Environment.NewLine + MetodeName);
@@ -163,6 +165,26 @@ namespace RATES.BL.Helper
                     return true;
                 }
                 return ret;
+            }
+
+            private static System.Reflection.MethodInfo FindMethodForNullArgs(Type t, string name, object[] args)
+            {
+                foreach (var m in t.GetMethods())
+                {
+                    if (m.Name != name) continue;
+                    var ps = m.GetParameters();
+                    if (ps.Length != args.Length) continue;
+                    bool ok = true;
+                    for (int i = 0; i < ps.Length && ok; i++)
+                    {
+                        var pt = ps[i].ParameterType;
+                        ok = args[i] == null
+                            ? (!pt.IsValueType || Nullable.GetUnderlyingType(pt) != null)
+                            : pt.IsAssignableFrom(args[i].GetType());
+                    }
+                    if (ok) return m;
+                }
+                return null;
             }
         }
         private static SharedObjectLogMode? _loaded = null;
