@@ -552,9 +552,8 @@ namespace RATES.BL.Helper
                 if (BELDEVAN.RUNTIME)
                 {
                     
-                    // Tries the database date, then the server date, then the local Persian date;
-                    // the last fallback is the only one that is certainly a Persian-calendar year.
-                    try { _CurrenClient2CharYear = Convert.ToByte(BELDEVAN.DSRealDate.Year % 100).ToString().PadLeft(2, '0'); }
+                    // Tries the database date, then the server date, then the local Persian date.
+                    try { _CurrenClient2CharYear = ((HSDate)BELDEVAN.DSRealDate).YY.ToString().PadLeft(2, '0'); }
                     catch
                     {
                         try { _CurrenClient2CharYear = Convert.ToByte(BELDEVAN.APSServerDate.Year % 100).ToString().PadLeft(2, '0'); }
@@ -648,9 +647,8 @@ namespace RATES.BL.Helper
                 {
                     if (logedUsers == null)
                     {
-                        // The return value is discarded, so logedUsers stays null here and the
-                        // list always starts empty.
-                        GetDeSerializedLogedUserData();
+                        // Starts from the saved login history when one can be read.
+                        logedUsers = GetDeSerializedLogedUserData();
                         if (logedUsers == null)
                         {
                             logedUsers = new List<LogedUserData>();
