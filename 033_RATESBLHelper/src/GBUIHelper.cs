@@ -80,6 +80,7 @@ namespace RATES.BL.Helper
                     }
                     catch
                     {
+                        throw;
                     }
                     return false;
                 }
