@@ -247,6 +247,9 @@ namespace RATES.BL.Helper {
             else if (this.IsAlive && !ac.IsAlive) {
                 return 1;
             }
+            else if (!this.IsAlive && ac.IsAlive) {
+                return -1;
+            }
             else {
                 i = this.LogedOutDate.CompareTo(ac.LogedOutDate);
                 if (i == 0) {
