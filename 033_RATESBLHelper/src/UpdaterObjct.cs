@@ -24,7 +24,7 @@ namespace RATES.BL.Helper
             if (_LoadForVer == null)
             {
                 var currentVersion = TELVEVIO.IO.Helper.Application.Version;
-                _LoadForVer = new List<UpdateFiles>();
+                var loaded = new List<UpdateFiles>();
                 var localFiles = new System.IO.DirectoryInfo(TELVEVIO.IO.Helper.Application.AppRunPath);
 
                 foreach (var item in localFiles.GetFiles())
@@ -82,11 +82,12 @@ namespace RATES.BL.Helper
                                     }
                                     // Every entry is stamped with the server's version, not the
                                     // file's own version.
-                                    _LoadForVer.Add(temp);
+                                    loaded.Add(temp);
                                 }
                             }
                         }
                     }
+                _LoadForVer = loaded;
             }
             return _LoadForVer;
         }
@@ -97,7 +98,10 @@ namespace RATES.BL.Helper
         {
             if (client.StartsWith("5"))
                 return;
-            var compareResult = string.Compare(client, BELDEVAN.APSServerExeFileVersion);
+            System.Version clientVer, serverVer;
+            var compareResult = (System.Version.TryParse(client, out clientVer) && System.Version.TryParse(BELDEVAN.APSServerExeFileVersion, out serverVer))
+                ? clientVer.CompareTo(serverVer)
+                : string.Compare(client, BELDEVAN.APSServerExeFileVersion);
             // The client is refused when it is ahead of the server, or when it is on the same
             // version with a different patch byte. A client that is behind is let through.
             if ((compareResult > 0) || ((compareResult == 0) && (BELDEVAN.APSServerExeFilePATCHVersion != patch)))
