@@ -201,21 +201,21 @@ namespace RATES.BL.ORG
             if (ou.Id < 1) return true;
             try
             {
-                // A client forwards the call with the logged-in user's id and then always returns
-                // false, whatever the server did.
+                // A client forwards the call with the logged-in user's id and returns the server's
+                // result.
                 if (!BELDEVAN.ExecutedIsServer)
                 {
-                    APSHelper.Execute(typeof(CostCenter), null, "Delete", new object[] { ou, BELDEVAN.Client.LogedUser.Id });
-                    return false;
+                    bool? result = APSHelper.Execute(typeof(CostCenter), null, "Delete", new object[] { ou, BELDEVAN.Client.LogedUser.Id }) as bool?;
+                    return result == true;
                 }
-                // The server runs the stored procedure and still returns false, so the return
-                // value does not report a successful delete.
+                // The server runs the stored procedure and returns true once it completes.
                 DALCaller.DoExecute((short)TypeCode.CostCenter, "usp_ORG_Del_CostCenter", new SP_Parameter[]
                 {
                     new SP_Parameter(ParamType.SmallInt, "@Type", System.Data.ParameterDirection.Input, TypeIdHelper.GetTypeId(typeof(CostCenter))),
                     new SP_Parameter(ParamType.Int, "@UserId", System.Data.ParameterDirection.Input, UserId),
                     new SP_Parameter(ParamType.Int, "@Id", System.Data.ParameterDirection.Input, ou.Id),
                 });
+                return true;
             }
             catch (Exception e)
             {
