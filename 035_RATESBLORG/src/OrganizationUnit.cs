@@ -1064,7 +1064,7 @@ namespace RATES.BL.ORG
                     new SP_Parameter(ParamType.VarChar, "@ZipCode", System.Data.ParameterDirection.Input, data.ZipCode),
                     new SP_Parameter(ParamType.VarChar, "@WebAddress", System.Data.ParameterDirection.Input, data.WebAddress),
                     new SP_Parameter(ParamType.VarChar, "@Email", System.Data.ParameterDirection.Input, data.Email),
-                    new SP_Parameter(ParamType.NVarChar, "@FiscalYear", System.Data.ParameterDirection.Input, ""),
+                    new SP_Parameter(ParamType.NVarChar, "@FiscalYear", System.Data.ParameterDirection.Input, data.FiscalYear),
                     new SP_Parameter(ParamType.Int, "@ManagerId", System.Data.ParameterDirection.Input, data.ManagerId)
                     );
 
