@@ -49,7 +49,7 @@ public class PersonnelImage : BASE
 			{
 				try
 				{
-					using MemoryStream stream = new MemoryStream(personnelImage, writable: false);
+					MemoryStream stream = new MemoryStream(personnelImage, writable: false);
 					_Image = Image.FromStream(stream);
 				}
 				catch
