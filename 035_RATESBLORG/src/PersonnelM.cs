@@ -67,7 +67,7 @@ namespace RATES.BL.ORG
 
         /// <summary>
         /// On the server this returns the shared cached instance for t3Id and reloads it when
-        /// asked, when it is not cached yet, or when its stored change date is on or after the
+        /// asked, when it is not cached yet, or when its stored change date is before the
         /// current max date for Personnel.TypeId. On a client the call goes to the server under
         /// this method's name, so the signature must match the server side.
         /// </summary>
@@ -77,6 +77,7 @@ namespace RATES.BL.ORG
             try
             {
                 if (BELDEVAN.ExecutedIsServer)
+                    lock (LoadedData)
                 {
                     bool T3IdExists = LoadedData.TryGetValue(t3Id, out res);
                     DateTime currentMaxTypeIdChanged = CacheProperties.FindOrAddFor(t3Id).FindOrAddFor(Personnel.TypeId).Max_date;
@@ -86,11 +87,11 @@ namespace RATES.BL.ORG
                         res = new PersonnelBaseColection(t3Id);
                     }
                     else
-                        ByRefresh |= res.maxTypeIdChanged >= currentMaxTypeIdChanged;
+                        ByRefresh |= res.maxTypeIdChanged < currentMaxTypeIdChanged;
 
                     // The lock is on the shared instance, so two callers cannot clear and refill
-                    // the same list at once. The TryGetValue and Add on LoadedData happen outside
-                    // any dictionary-level lock.
+                    // the same list at once. The TryGetValue and Add on LoadedData happen under
+                    // the lock on LoadedData.
                     lock (res)
                         if (ByRefresh)
                         {
@@ -161,7 +162,7 @@ namespace RATES.BL.ORG
         }
         /// <summary>
         /// Sets fValue on itemId for every person for YYMM and reports after each person. Example:
-        /// YYMM 1207 picks the year byte 7 (YYMM % 100). Items are only changed in memory; SaveAll
+        /// YYMM 1207 picks the year byte 12 (YYMM / 100). Items are only changed in memory; SaveAll
         /// persists them.
         /// </summary>
         public static SalaryItemFvaluChangeResult SetSalaryItemFvalueForAll(
@@ -181,7 +182,7 @@ namespace RATES.BL.ORG
             };
             foreach (PersonnelBase item in pbc)
             {
-                PItemesValue pv = item.GetPersonelItemsForYear(Convert.ToByte(YYMM % 100)).GetByItemId(YYMM, itemId);
+                PItemesValue pv = item.GetPersonelItemsForYear(Convert.ToByte(YYMM / 100)).GetByItemId(YYMM, itemId);
                 // A null means this person has no such item for that period. It is counted as
                 // unsupported, not as an error.
                 if (pv == null)
@@ -324,12 +325,12 @@ namespace RATES.BL.ORG
         }
         /// <summary>
         /// Refills this instance from the server-side refresh. On the server GetForT3 returns this
-        /// same shared object, so Clear empties the source before AddRange copies from it.
+        /// same shared object, which is then already refilled, so the copy is skipped.
         /// </summary>
         public void ReLoadFromDB()
         {
             PersonnelBaseColection pb = GetForT3(T3Id, true);
-            if (pb != null)
+            if (pb != null && !ReferenceEquals(pb, this))
             {
                 Clear();
                 AddRange(pb);
