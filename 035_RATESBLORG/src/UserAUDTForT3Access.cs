@@ -168,7 +168,7 @@ namespace RATES.BL.ORG
                         param += "$" + uuut.Id.ToString();
                         List<T3> l;
                         // A user whose list is null still gets a block with no codes.
-                        if (Data.TryGetValue(uuut, out l))
+                        if (Data.TryGetValue(uuut, out l) && l != null)
                         {
                             foreach (var t3 in l)
                                 param += "," + t3.Code;
