@@ -194,11 +194,13 @@ namespace RATES.BL.PYRL
             {
                 // Only the list for the group's own calculation code is searched, so the group
                 // must be stored under code / 1000.
-                foreach (EmpGroup g in LoadForExecCode(EmpGroup.GetExecCode(code)))
-                {
-                    if (g.Code == code)
-                        return g;
-                }
+                CachableList<EmpGroup> list = LoadForExecCode(EmpGroup.GetExecCode(code));
+                if (list != null)
+                    foreach (EmpGroup g in list)
+                    {
+                        if (g.Code == code)
+                            return g;
+                    }
             }
             return null;
         }
