@@ -324,8 +324,8 @@ namespace RATES.BL.PYRL
 		/// <returns></returns>
 		public static ExecMethodDetail FindByCode(int execCode, int IndepT3Id)
 		{
-			// Throws if Load returns null.
-			foreach (ExecMethodDetail o in Load(IndepT3Id))
+			// Returns null if Load returns null.
+			foreach (ExecMethodDetail o in Load(IndepT3Id) ?? new List<ExecMethodDetail>())
 			{
 				if (o.code == execCode)
 					return o;
@@ -335,7 +335,7 @@ namespace RATES.BL.PYRL
 
 		public static ExecMethodDetail FindByCode(string execCode, int IndepT3Id)
 		{
-			foreach (ExecMethodDetail o in Load(IndepT3Id))
+			foreach (ExecMethodDetail o in Load(IndepT3Id) ?? new List<ExecMethodDetail>())
 			{
 				// Compares the decimal text of the byte code, so "05" never matches 5.
 				if (o.Code == execCode)
