@@ -190,7 +190,7 @@ namespace RATES.BL.PYRL
                 return false;
 
             if (_Items == null)
-                _Items = new List<SalaryItems>();
+                Items();
             _Items.Add(item);
             // Rebuilds itemList from _Items in ascending id order, e.g. items 12 and 3 become
             // ",3,12,".
