@@ -267,12 +267,16 @@ namespace RATES.BL.PYRL
                 Saved = savedData,
                 Cancel = false
             };
+            bool allSaved = true;
             foreach (PItemesValue pv in data)
             {
                 spv.Saved++;
-                // The result of each single save is not checked. Progress advances and the loop
-                // continues even when a save returns false.
-                Save(pv, UserId);
+                // Progress advances and the loop continues even when a save returns false. The
+                // batch then reports false once it ends.
+                if (!Save(pv, UserId))
+                {
+                    allSaved = false;
+                }
                 if (method != null)
                 {
                     method(spv);
@@ -285,7 +289,7 @@ namespace RATES.BL.PYRL
                 }
             }
             RATES.BL.Cache.CacheControl.Refresh();
-            return true;
+            return allSaved;
         }
 
         public static int CountOfSystemicFNames
@@ -464,9 +468,8 @@ namespace RATES.BL.PYRL
             if (_TOTCONTINUATOR != null)
             {
                 _TOTCONTINUATOR.Result = num8;
-                // This key carries a leading "p", unlike the others. It does not overwrite the
-                // TOTCONTINUATOR entry that formulas read.
-                inDic["pTOTCONTINUATOR"] = num8.ToString();
+                // This overwrites the TOTCONTINUATOR entry that formulas read.
+                inDic["TOTCONTINUATOR"] = num8.ToString();
             }
             if (_TOTRET != null)
             {
@@ -707,7 +710,8 @@ namespace RATES.BL.PYRL
                             num = stack2.Count;
                             for (num2 = 0; num2 < num; num2++)
                             {
-                                str = str + stack2.Pop().Value;
+                                Token part = stack2.Pop();
+                                str = str + (((part.Type == TokenTypePrecedence.OperandDigit) && part.Value.StartsWith("-")) ? ("(" + part.Value + ")") : part.Value);
                             }
                             stack.Push(new Token(Analyze(str, dic), TokenTypePrecedence.OperandDigit));
                         }
@@ -748,7 +752,8 @@ namespace RATES.BL.PYRL
                                     num3 = stack3.Count;
                                     for (num4 = 0; num4 < num3; num4++)
                                     {
-                                        str2 = str2 + stack3.Pop().Value;
+                                        Token part = stack3.Pop();
+                                        str2 = str2 + (((part.Type == TokenTypePrecedence.OperandDigit) && part.Value.StartsWith("-")) ? ("(" + part.Value + ")") : part.Value);
                                     }
                                     stack.Push(token);
                                     stack.Push(new Token(Analyze(str2, dic), TokenTypePrecedence.OperandDigit));
