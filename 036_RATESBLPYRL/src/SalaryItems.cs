@@ -508,12 +508,19 @@ namespace RATES.BL.PYRL
 
         /// <summary>
         /// Returns true when nothing was pending or when the save cleared the dirty flag. On the
-        /// server path the static Save does not clear mustSave, so this returns false there.
+        /// server path the returned row is merged into this item and the dirty flag is cleared.
         /// </summary>
         public virtual bool Save(int UserId)
         {
             if (mustSave)
-                SalaryItems.Save(this, UserId);
+            {
+                SalaryItems si = SalaryItems.Save(this, UserId);
+                if (si != null && !object.ReferenceEquals(si, this))
+                {
+                    this.Combine(si);
+                    mustSave = false;
+                }
+            }
             return !(mustSave);
         }
 
