@@ -1203,19 +1203,20 @@ namespace RATES.BL.RP
                     // see the new rows.
                     CacheControl.Refresh(T3Id);
                     DataContainer dc = null;
-                    // Result 0 belongs to the master call, and result i+1 is read for bank item i.
+                    // Result 0 belongs to the master call, and result i+1 is read for saved bank item i.
                     // A new id comes from its first cell and falls back to the current Id.
                     // Document rows do not get ids back; they are only marked as saved.
-                    if (res != null && res.Count > bank.Count)
+                    List<CHConflict> savedBank = bank.Where(c => c.MustSave).ToList();
+                    if (res != null && res.Count > savedBank.Count)
                     {
-                        for (int i = 0; i < bank.Count; i++)
+                        for (int i = 0; i < savedBank.Count; i++)
                         {
                             dc = res[i + 1];
 
                             if (dc != null && dc.Data != null && dc.Data.Count > 0)
                             {
-                                bank[i].id = (dc.AllRows()[0][0].Value as long?) ?? bank[i].Id;
-                                bank[i].mustSave = false;
+                                savedBank[i].id = (dc.AllRows()[0][0].Value as long?) ?? savedBank[i].Id;
+                                savedBank[i].mustSave = false;
                             }
                         }
                         foreach (CHConflict chc in docRows) chc.mustSave = false;
@@ -1308,7 +1309,7 @@ namespace RATES.BL.RP
                         1400 + Y : 1300 + Y;
                 Dt = new HSDate(Y, M, D, !isShamsi);
 
-                if (Dt.Miladi >= fromDate || Dt.Miladi < Todate)
+                if (Dt.Miladi >= fromDate && Dt.Miladi < Todate)
                 {
                     item = new CHConflict(null);
                     item.CH_D_No = value.Substring(29, 20).TrimStart('0');
@@ -1394,16 +1395,17 @@ namespace RATES.BL.RP
                     DALCaller.MasterDetailSave(SP_Save, SP_Save, master, details, "@T1Id");
                 CacheControl.Refresh(T3Id);
                 DataContainer dc = null;
-                if (res != null && res.Count > bank.Count)
+                List<CHConflict> savedBank = bank.Where(c => c.MustSave && !c.remainrow).ToList();
+                if (res != null && res.Count > savedBank.Count)
                 {
-                    for (int i = 0; i < bank.Count; i++)
+                    for (int i = 0; i < savedBank.Count; i++)
                     {
                         dc = res[i + 1];
 
                         if (dc != null && dc.Data != null && dc.Data.Count > 0)
                         {
-                            bank[i].id = (dc.AllRows()[0][0].Value as long?) ?? bank[i].Id;
-                            bank[i].mustSave = false;
+                            savedBank[i].id = (dc.AllRows()[0][0].Value as long?) ?? savedBank[i].Id;
+                            savedBank[i].mustSave = false;
                         }
                     }
                     foreach (CHConflict chc in docRows) chc.mustSave = false;
@@ -1520,11 +1522,11 @@ namespace RATES.BL.RP
             List<ListActicnOject> result = null;
             bool cancel = false;
             // Every day from the first day of month 1 up to the end of the given month is walked.
-            // Months 1-6 have 31 days. Later months have 30 days in a leap year, otherwise 29.
+            // Months 1-6 have 31 days and months 7-11 have 30. Month 12 has 30 days in a leap year, otherwise 29.
             for (int itemp = 1; itemp < month + 1; itemp++)
             {
                 if (cancel) break;
-                for (int i = 1; i <= (itemp <= 6 ? 31 : HSDate.IsLeapYear(currentyear) ? 30 : 29); i++)
+                for (int i = 1; i <= (itemp <= 6 ? 31 : itemp <= 11 ? 30 : HSDate.IsLeapYear(currentyear) ? 30 : 29); i++)
                 {
                     if (cancel) break;
 
