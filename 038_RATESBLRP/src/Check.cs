@@ -314,9 +314,10 @@ namespace RATES.BL.RP
             get => sayadId == 0 ? "وارد نشده" : sayadId.ToString().PadLeft(16, '0');
             set
             {
-                // An empty input clears SayadT1Id, not SayadId.
+                // An empty input clears both SayadId and SayadT1Id.
                 if (string.IsNullOrEmpty(value))
                 {
+                    SayadId = 0;
                     SayadT1Id = 0;
                     return;
                 }
