@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using TELVEVIO.DATA.Types;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using TELVEVIO.DATA.Utils;
 using TELVEVIO.DATA.Interfaces;
@@ -817,8 +818,9 @@ namespace RATES.BL.RP
                     using (MemoryStream ms = new MemoryStream())
                     {
                         // The image is saved in its own RawFormat so the stored bytes keep the
-                        // original encoding.
-                        value.Save(ms, value.RawFormat);
+                        // original encoding. An in-memory bitmap has no encoder and is stored as PNG.
+                        ImageFormat format = value.RawFormat.Equals(ImageFormat.MemoryBmp) ? ImageFormat.Png : value.RawFormat;
+                        value.Save(ms, format);
                         this.CheckImageData = ms.ToArray();
                     }
                 }
