@@ -801,8 +801,8 @@ namespace RATES.BL.RP.Enums
         private CHConflictResType(string bedName, string besName, int index, bool isForBankBed, bool isForDocBed, bool isForBankBes, bool isForDocBes)
         {
             this.index = index;
-            this.bedName = besName;
-            this.besName = bedName;
+            this.bedName = bedName;
+            this.besName = besName;
             this.nameFA = string.Format("{0}  {1}", bedName, besName);
             this.isForBankBed = isForBankBed;
             this.isForDocBed = isForDocBed;
