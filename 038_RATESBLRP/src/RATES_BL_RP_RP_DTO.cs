@@ -329,14 +329,14 @@ namespace RATES.BL.RP
         public static List<ACC_AUD_Turnover> Load(long AccountNumber, int FromDate, int ToDate, DataLoadReprter refreshMethod)
         {
             int[] r = PrepareDataToLoad(AccountNumber, FromDate, ToDate);
-            int count = 1; List<ACC_AUD_Turnover> loaded = new List<ACC_AUD_Turnover>();
+            int count = 1; int offset = 1; List<ACC_AUD_Turnover> loaded = new List<ACC_AUD_Turnover>();
 
             // A group id of 0 or less means nothing was prepared, so an empty list is returned.
             if (r[0] > 0)
             {
                 while (count > 0)
                 {
-                    var d = ACC_AUD_Turnover.Load(r[0], loaded.Count + 1, 5000);
+                    var d = ACC_AUD_Turnover.Load(r[0], offset, 5000); offset += 5000;
                     if (d == null) { count = 0; continue; }
                     count = d.Count; loaded.AddRange(d);
                     if (refreshMethod != null) if (refreshMethod.Invoke(r[1], loaded)) count = 0;
