@@ -57,9 +57,14 @@ namespace RATES.BL.RP
         public string SHABA
         {
             get { return shaba; }
-            // This setter does not touch mustSave, so a change to this value alone does not make
-            // the static Save run.
-            set { shaba = value; }
+            set
+            {
+                if (shaba != value)
+                {
+                    shaba = value;
+                    mustSave = true;
+                }
+            }
         }
         /// <summary>
         /// Same storage as Name; setting either one changes both.
