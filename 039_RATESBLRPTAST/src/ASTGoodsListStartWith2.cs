@@ -424,17 +424,17 @@ namespace RATES.BL.RPT.AST
                 try
                 {
                     // The arguments are positional and must follow the order the server-side call
-                    // expects: t3Id, firstDate, endDate, parentId, t2Id, costCenterId, projectId.
+                    // expects: t3Id, parentId, t2Id, costCenterId, projectId, firstDate, endDate.
                     // Renaming this method breaks the lookup by name. If the result is not this
                     // list type, the "as" cast returns null.
-                    retVal = APSHelper.Execute<AST_RptGoodsCard>(MethodBase.GetCurrentMethod().Name,
+                    retVal = APSHelper.Execute<ASTGoodsListStartWith2>(MethodBase.GetCurrentMethod().Name,
                      t3Id
-                    , firstDate
-                    , endDate
                     , parentId
                     , t2Id
                     , costCenterId
                     , projectId
+                    , firstDate
+                    , endDate
                     ) as List<ASTGoodsListStartWith2>;
                 }
                 catch { throw; }
