@@ -1996,10 +1996,11 @@ namespace RATES.BL.STK
         {
             if (_ArticleData == null)
             {
+                string artCode = string.IsNullOrEmpty(Code) ? codeForcurrentRootData : Code;
                 if (IsAccrual)
-                    _ArticleData = new ArticleData(t3Id, Code, true);
+                    _ArticleData = new ArticleData(t3Id, artCode, true);
                 else
-                    _ArticleData = new ArticleData(t3Id, Code, false);
+                    _ArticleData = new ArticleData(t3Id, artCode, false);
 
                 // An ArticleData with an empty Code means nothing was found, so null is kept and
                 // the lookup runs again on the next call.
@@ -2117,11 +2118,14 @@ namespace RATES.BL.STK
         }
 
         /// <summary>
-        /// Provider ids are written into StockDataForSave; _ProviderDataForSave is not set here.
+        /// Provider ids are written into _ProviderDataForSave; an empty or null list gives the "-"
+        /// payload.
         /// </summary>
         public void SetroviderData(List<Providers> data)
         {
-            StockDataForSave = ConvertProvidersListTodata(data);
+            string providerData = ConvertProvidersListTodata(data);
+            _ProviderDataForSave = providerData == "" ? "-" : providerData;
+            mustSave = true;
         }
 
         public static bool LoadRemainArticle(string goodsCode, int t3Id)
