@@ -253,6 +253,7 @@ namespace RATES.BL.STK
 				if (artId == value) return;
 				// Dropping the cache forces ArticleData to reload the new article on next access.
 				_Article = null;
+				name = String.Empty; code = 0;
 				artId = value; mustSave = true;
 			}
 		}
