@@ -1029,7 +1029,7 @@ namespace RATES.BL.STK
                     DataContainer gdImc = DALHelperForAPS.DoExecute(TSAP_T3, "usp_STK_Load_GoodImportRowsByNav",
                         new SP_Parameter(ParamType.Int, "@StockId", ParameterDirection.Input, stockId),
                         new SP_Parameter(ParamType.TinyInt, "@ImportKindIndex", ParameterDirection.Input, importKindIndex),
-                        new SP_Parameter(ParamType.TinyInt, "@CurrentSerial", ParameterDirection.Input, currentSerial),
+                        new SP_Parameter(ParamType.Int, "@CurrentSerial", ParameterDirection.Input, currentSerial),
                         new SP_Parameter(ParamType.Char, "@Nav", ParameterDirection.Input, nav));
                     if (gdImc != null && gdImc.Data.Count > 0)
                         gdIm = BaseConverter(gdImc.AllRows()[0]);
@@ -1340,6 +1340,13 @@ namespace RATES.BL.STK
             List<GoodsImport> res = new List<GoodsImport>();
             int yy = FromDate.Year % 100;
             int mm;
+            if (FromDate.Day != 1 && FromDate.Year == ToDate.Year && FromDate.Month == ToDate.Month)
+            {
+                foreach (GoodsImport gi in LoadImportsForOneMM(T3Id, StockId, (byte)yy, (byte)FromDate.Month, kind))
+                    if (gi.ImportDateHs >= FromDate && gi.ImportDateHs < ToDate)
+                        res.Add(gi);
+                return res;
+            }
             if (FromDate.Day == 1)
                 mm = FromDate.Month;
             else
