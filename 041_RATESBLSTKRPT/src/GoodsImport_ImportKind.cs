@@ -260,7 +260,7 @@ namespace RATES.BL.STK.RPT
 
         /// <summary>
         /// Runs the receipt-kind report and returns its rows numbered from 1 in Radif. Exceptions
-        /// are swallowed, leaving the list empty or partly filled.
+        /// propagate to the caller.
         /// </summary>
         public static List<GoodsImport_ImportKind> GetGoodsImport_ImportKindByStockIdByTypeImport(int stockId, byte typeImport, int t3Id)
         {
@@ -315,6 +315,7 @@ namespace RATES.BL.STK.RPT
             }
             catch
             {
+                throw;
             }
 
             return retVal;
