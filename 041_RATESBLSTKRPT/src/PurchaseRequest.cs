@@ -290,8 +290,8 @@ namespace RATES.BL.STK.RPT
         /// <summary>
         /// Fetches the purchase requests of one warehouse for the given T3Id, numbered from 1 in
         /// the order the server returns them. On clients the call is forwarded by this method's
-        /// name with the arguments stockId and t3Id, in that order. Any failure is swallowed, so
-        /// the caller may get a partial list or an empty one, never null from this path. The list
+        /// name with the arguments stockId and t3Id, in that order. Any failure is passed on to
+        /// the caller. The list
         /// the remote helper returns is passed on as it is.
         /// </summary>
         public static List<PurchaseRequest> GetPurchaseRequestByStockId(int stockId, int t3Id)
@@ -343,6 +343,7 @@ namespace RATES.BL.STK.RPT
             }
             catch
             {
+                throw;
             }
             return retVal;
         }
