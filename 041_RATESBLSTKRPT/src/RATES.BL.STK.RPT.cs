@@ -345,11 +345,11 @@ namespace RATES.BL.STK.RPT
                     string method = System.Reflection.MethodBase.GetCurrentMethod().Name;
 
                     // Unlike the other reports, this uses a direct cast, so a result of the wrong
-                    // type throws, and the empty catch then returns the empty list.
+                    // type throws to the caller.
                     pGoodsList = (List<ProcessGoods>)(object)RATES.BL.Helper.APSHelper.Execute<RATES.BL.STK.RPT.ProcessGoods>(method, new object[] { stockId, importKindIndex, t3Id });
                 }
             }
-            catch { }
+            catch { throw; }
             return pGoodsList;
         }
         public static ProcessGoods BaseConverter(TELVEVIO.DATA.Types.DataContainer.DataRow dr)
@@ -630,7 +630,7 @@ namespace RATES.BL.STK.RPT
                         }
                     }
                 }
-                catch { }
+                catch { throw; }
             }
             else
             {
@@ -642,7 +642,7 @@ namespace RATES.BL.STK.RPT
                     // call, so the argument order here must match this method's parameter order.
                     rgawList = (List<RptGoodsActivityWithFee>)(object)RATES.BL.Helper.APSHelper.Execute<RptGoodsActivityWithFee>(method, new object[] { stockId,t3Id,firstDate, endDate, FirstYearDate });
                 }
-                catch { }
+                catch { throw; }
             }
             return rgawList;
         }
