@@ -480,7 +480,7 @@ namespace RATES.BL.STK.RPT
         /// Builds the value kardex on the server, or forwards the call by method name on clients,
         /// where the parameter order must match the server side. The quantity balance starts from
         /// PreSum, but the value balance starts from zero, so it covers only the movements listed.
-        /// Exceptions are swallowed and the caller gets the rows gathered so far.
+        /// Exceptions are passed on to the caller.
         /// </summary>
         public static List<RptCardexWithFee> GetGoodsProcessByStockIdByGoodsIdByT3Id(int stockId, int goodsId, int t3Id, DateTime firstDate, DateTime endDate,
             DateTime FirstYearDate)
@@ -564,6 +564,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                 }
             }
             else
@@ -578,6 +579,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                 }
             }
             return list;
