@@ -270,6 +270,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                     
                 }
             }
@@ -282,6 +283,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                 }
             }
             
