@@ -410,7 +410,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
-
+                    throw;
                 }
             }
             else
@@ -422,6 +422,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                 }
             }
             return result;
