@@ -266,8 +266,8 @@ namespace RATES.BL.STK.RPT
 
         /// <summary>
         /// Returns one entry per row of the stored procedure, numbered from 1 in Radif. Any
-        /// exception is swallowed, so callers get an empty list, or a partly filled one, instead of
-        /// an error. The method is never expected to return null on the server path.
+        /// exception is passed up to the caller, so callers never get an empty or partly filled
+        /// list in place of an error. The method is never expected to return null on the server path.
         /// </summary>
         public static List<rptGoodsExport> GetGoodsExportBySerial(int serial,int t3Id)
         {
@@ -321,12 +321,13 @@ namespace RATES.BL.STK.RPT
             }
             catch (Exception)
             {
+                throw;
             }
             return retVal;
         }
         /// <summary>
         /// Builds a row object by letting FillBy map the columns of the data row onto the object.
-        /// Any failure is passed up to the caller, which in turn swallows it.
+        /// Any failure is passed up to the caller, which in turn passes it on.
         /// </summary>
         public static rptGoodsExport BaseConverter(DataContainer.DataRow dr)
         {
