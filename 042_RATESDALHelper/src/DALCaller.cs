@@ -388,9 +388,12 @@ namespace RATES.DAL.Helper
 
             try
             {
-                // A well-known client type can be registered only once per AppDomain. A second
-                // test call may throw here, and that is rethrown to the caller.
-                RemotingConfiguration.RegisterWellKnownClientType(typeof(SharedObject), url);
+                // A well-known client type can be registered only once per AppDomain, so it is
+                // registered only when no registration exists yet.
+                if (RemotingConfiguration.IsWellKnownClientType(typeof(SharedObject)) == null)
+                {
+                    RemotingConfiguration.RegisterWellKnownClientType(typeof(SharedObject), url);
+                }
                 SharedObject swtp = (SharedObject)Activator.GetObject(typeof(SharedObject), url);
 
                 string dsVersion = "";
