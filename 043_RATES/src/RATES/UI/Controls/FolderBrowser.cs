@@ -297,8 +297,8 @@ namespace RATES.UI.Controls
         /// Loads the children of parent, or the first level when parent is null, and rebuilds that
         /// level of the tree. FROMST picks the Reload calls over the Load calls. The return value
         /// is the folder stored on parent, so it is null for the first level, outside runtime, or
-        /// when the node's Tag is not a Folders. appendigMode is set here but cleared only by the
-        /// list overload's finally block; an early return after this line leaves it true.
+        /// when the node's Tag is not a Folders. appendigMode is set here and cleared again in the
+        /// finally block.
         /// </summary>
         private Folders AppendNode(TreeNode parent, bool FROMST)
         {
@@ -329,7 +329,7 @@ namespace RATES.UI.Controls
                 AppendNode(listToAppend, parent);
             }
             catch (Exception ex) { CallSendError(String.Format("FB5234Ln299:{0}{1}", Environment.NewLine, ex.Message));}
-            finally { StopWaitCu(); }
+            finally { StopWaitCu(); appendigMode = false; }
             return sel;
         }
         private void AppendNode(List<Folders> data, TreeNode parent)
