@@ -121,7 +121,8 @@ namespace TORRITRA.UI.Controls
             }
             popupControlContainer1.Parent = c;
             popupControlContainer1.BringToFront();
-            popupControlContainer1.Location = new Point(this.Location.X + 5, this.Location.Y + this.Height + 5);
+            Point origin = c.PointToClient(this.PointToScreen(Point.Empty));
+            popupControlContainer1.Location = new Point(origin.X + 5, origin.Y + this.Height + 5);
             // Each call adds another LostFocus handler, and this runs on every move and resize.
             popupControlContainer1.LostFocus += new System.EventHandler(this.popupControlContainer1_LostFocus);
         }
