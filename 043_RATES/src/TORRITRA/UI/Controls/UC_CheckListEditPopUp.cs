@@ -100,7 +100,10 @@ namespace TORRITRA.UI.Controls
         {
             // Skips a rebuild when the visible window has not moved.
             if (scrollValue == scrollBar1.Value) return;
+            Control[] removed = new Control[this.panelControl2.Controls.Count];
+            this.panelControl2.Controls.CopyTo(removed, 0);
             this.panelControl2.Controls.Clear();
+            foreach (Control c in removed) c.Dispose();
             var source = (dataSource as List<string>);
             DevExpress.XtraEditors.CheckEdit checkEdit = null;
             // When everything fits, all items are shown from the current value. Otherwise exactly
