@@ -410,7 +410,7 @@ namespace TORRITRA.UI
 
         public void ColorFormat(int fromrow, int fromcol, int torow, int tocol, Color color)
         {
-            myExcelWorkSheet.get_Range(myExcelWorkSheet.Cells[fromrow, fromcol], myExcelWorkSheet.Cells[torow, tocol]).Font.Color = color;
+            myExcelWorkSheet.get_Range(myExcelWorkSheet.Cells[fromrow, fromcol], myExcelWorkSheet.Cells[torow, tocol]).Font.Color = System.Drawing.ColorTranslator.ToOle(color);
             doUpdateProgress();
         }
 
