@@ -763,6 +763,7 @@ namespace RATES.UI.ACC.Controls.Contracts
                 if (grv.DataSource != null && SelectedContract != null)
                 {
                     isEdit = false;
+                    isAddOrEdit = false;
                     // Reads the backing field that the SelectedContract call just above has set.
                     recieveDate.ValidatedDate = selectedContract.RecieveDate;
                    expireDate.ValidatedDate = selectedContract.ExpireDate;
@@ -1026,6 +1027,7 @@ namespace RATES.UI.ACC.Controls.Contracts
             }
             catch (Exception ex)
             {
+                this.StopWaitForm();
                 this.CallSendError(ex.Message);
             }
         }
@@ -1070,7 +1072,16 @@ namespace RATES.UI.ACC.Controls.Contracts
             cmbAssuranceKind.Text = "";
             cmbState.Text = "";
             txtConsiderations.Text = "";
-            contracts = Contract.LoadContracts(Client.LogedUserT3Id);
+            try
+            {
+                contracts = Contract.LoadContracts(Client.LogedUserT3Id);
+            }
+            catch (Exception ex)
+            {
+                this.StopWaitForm();
+                this.CallSendError(ex.Message);
+                return;
+            }
             grdContracts.DataSource = contracts;
             grdContracts.RefreshDataSource();
             grv.FocusedRowHandle = contracts.Count - 1;
