@@ -308,7 +308,7 @@ namespace RATES.UI.ACC.Controls
                         AccCode tmpItem = new AccCode();
                         // Typed text must begin with filterCode; empty text passes and is looked
                         // up as is.
-                        if (string.IsNullOrEmpty(txtName.Text) || txtName.Text.Substring(0, filterCode.Length) == filterCode.ToString())
+                        if (string.IsNullOrEmpty(txtName.Text) || string.IsNullOrEmpty(filterCode) || txtName.Text.StartsWith(filterCode, StringComparison.Ordinal))
                         {
                             tmpItem = AccCode.LoadByCode(txtName.Text.Trim());
                             if (tmpItem != null)
@@ -375,7 +375,7 @@ namespace RATES.UI.ACC.Controls
 
                         // An item picked from search is accepted only when its code starts with
                         // filterCode, then reloaded by code before it is selected.
-                        if (selAc == null || selAc.Code.Substring(0, filterCode.Length) != filterCode.ToString())
+                        if (selAc == null || (!string.IsNullOrEmpty(filterCode) && !selAc.Code.StartsWith(filterCode, StringComparison.Ordinal)))
                         {
                             this.CallSendError("کد حساب انتخابي صحيح نمي باشد.");
                             this.StopWaitCu();
