@@ -560,8 +560,8 @@ namespace RATES.UI.ACC.Controls
                         if (refresherMetode == null)
                         {
                             // Without a refresher, a static parameterless GetSeconedLevelData on T
-                            // is looked up, but is invoked with one argument.
-                            object result = typeof(T).GetMethod("GetSeconedLevelData", new Type[] { }).Invoke(null, new object[] { 100 });
+                            // is looked up and invoked with no arguments.
+                            object result = typeof(T).GetMethod("GetSeconedLevelData", new Type[] { }).Invoke(null, new object[] { });
 
                             if (result != null)
                                 firstLevelData = result as List<T>;
