@@ -86,7 +86,10 @@ namespace RATES.UI.ACC.Controls
             if (_DocInForm.RowsLoaded.Count < 1)
             {
                 if (_DocInForm.Id > 0)
+                {
+                    grvBandedMaster.EndDataUpdate();
                     throw new Exception("به دليل خطاي ارتباطي، سند باز نشد. لطفا مجددا سعي كنيد" + (_DocInForm.GetRowsLoadEx() == null ? "" : String.Format("{0}{1}{0}{0}{0}{0}{2}", Environment.NewLine, _DocInForm.GetRowsLoadEx().Message, _DocInForm.GetRowsLoadEx().ToString())));
+                }
                 // A new, empty voucher gets one blank row to edit. mustSave stays false, so this
                 // row alone does not count as a change.
                 _DocInForm.GetNewAddedRow();
