@@ -530,9 +530,9 @@ namespace RATES.UI.ACC.Controls
                     {
                         if (this._DocInForm.Rows.Count > tempIndex)
                             selectedRow = this._DocInForm.Rows[tempIndex];
-                        else if (this._DocInForm.Rows.Count > tempIndex - 1)
+                        else if (tempIndex > 0 && this._DocInForm.Rows.Count > tempIndex - 1)
                             selectedRow = this._DocInForm.Rows[tempIndex - 1];
-                        else
+                        else if (this._DocInForm.Rows.Count > 0)
                             selectedRow = this._DocInForm.Rows[0];
 
                         // Clearing _selectedRow first makes the following SelectedRow assignment
