@@ -48,8 +48,8 @@ namespace RATES.UI.ACC.Controls
 
             try
             {
-                // The code is trimmed for the lookup, but rows are compared and assigned the
-                // untrimmed text further down.
+                // The code is trimmed for the lookup, and rows are compared and assigned the
+                // trimmed text further down.
                 AccCode bl_acc = AccCode.LoadByCode(txtAccCode.Text.Trim());
                 if (bl_acc == null)
                 {
@@ -69,9 +69,9 @@ namespace RATES.UI.ACC.Controls
                 {
                     // Rows that already carry this code are skipped, which keeps their T1, detail,
                     // check, T2, T3, cost centre and project as they are.
-                    if (s.CodeCode != txtAccCode.Text)
+                    if (s.CodeCode != txtAccCode.Text.Trim())
                     {
-                        s.CodeCode = txtAccCode.Text;
+                        s.CodeCode = txtAccCode.Text.Trim();
                         s.ACCCode = bl_acc;
                         R_Code.SelectedItem = s.ACCCode;
                         ccT1Selector.SelectedT1 = null;
