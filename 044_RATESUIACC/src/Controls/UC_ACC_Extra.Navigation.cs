@@ -284,7 +284,7 @@ namespace RATES.UI.ACC.Controls
                     newItem.ChekNo = row.ChekNo;
                     newItem.Date = row.Date;
                     newItem.Detail = row.Detail;
-                    newItem.Document = row.Detail;
+                    newItem.Document = row.Document;
                     newItem.ISPrePay = row.ISPrePay;
                     newItem.ISTempPey = row.ISTempPey;
                     newItem.LastRowWasBed = row.LastRowWasBed;
