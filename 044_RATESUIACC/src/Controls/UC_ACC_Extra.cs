@@ -306,7 +306,7 @@ namespace RATES.UI.ACC.Controls
                                 groupBox2.Text = "نوع بيمه";
                                 cmb_Subject.Properties.Items.Clear();
                                 List<T12> result = new List<T12>(T12.Indexes.Length);
-                                foreach (int ind in T21.Indexes)
+                                foreach (int ind in T12.Indexes)
                                     result.Add((T12)ind);
                                 foreach (T12 ExtraEnum in result)
                                     cmb_Subject.Properties.Items.Add(ExtraEnum.NameFA);
@@ -323,10 +323,10 @@ namespace RATES.UI.ACC.Controls
                                 cmb_Subject.Enabled = true;
                                 groupBox2.Text = "دوره مالياتي";
                                 cmb_Subject.Properties.Items.Clear();
-                                List<T17> result = new List<T17>(T17.Indexes.Length);
-                                foreach (int ind in T17.Indexes)
-                                    result.Add((T17)ind);
-                                foreach (T17 ExtraEnum in result)
+                                List<T7> result = new List<T7>(T7.Indexes.Length);
+                                foreach (int ind in T7.Indexes)
+                                    result.Add((T7)ind);
+                                foreach (T7 ExtraEnum in result)
                                     cmb_Subject.Properties.Items.Add(ExtraEnum.NameFA);
                                 if (selectedRow.T7 > 0)
                                     cmb_Subject.SelectedIndex = selectedRow.T7-1;
