@@ -509,10 +509,9 @@ namespace RATES.UI.ACC.Controls
                                     // and _fr set to 300, the rows get 300 and 700.
                                     double tot = oldRow.FrBed + selectedRow.FrBed;
 
-                                    // _fr must be non-zero and strictly less than the total, so
+                                    // _fr must be positive and strictly less than the total, so
                                     // neither row can end up with zero or a negative amount.
-                                    // Negative input still passes this check.
-                                    if (_fr < tot && _fr != 0)
+                                    if (_fr < tot && _fr > 0)
                                     {
                                         selectedRow.FrBed = _fr;
                                         oldRow.FrBed = tot - _fr;
@@ -528,7 +527,7 @@ namespace RATES.UI.ACC.Controls
                                 {
                                     double tot = oldRow.FrNBed + selectedRow.FrNBed;
 
-                                    if (_fr < tot && _fr != 0)
+                                    if (_fr < tot && _fr > 0)
                                     {
                                         selectedRow.FrNBed = _fr;
                                         oldRow.FrNBed = tot - _fr;
@@ -545,7 +544,7 @@ namespace RATES.UI.ACC.Controls
                             {
                                 double tot = oldRow.FrBes + selectedRow.FrBes;
 
-                                if (_fr < tot && _fr != 0)
+                                if (_fr < tot && _fr > 0)
                                 {
                                     selectedRow.FrBes = _fr;
                                     oldRow.FrBes = tot - _fr;
@@ -561,7 +560,7 @@ namespace RATES.UI.ACC.Controls
                             {
                                 double tot = oldRow.FrNBes + selectedRow.FrNBes;
 
-                                if (_fr < tot && _fr != 0)
+                                if (_fr < tot && _fr > 0)
                                 {
                                     selectedRow.FrNBes = _fr;
                                     oldRow.FrNBes = tot - _fr;
@@ -584,7 +583,7 @@ namespace RATES.UI.ACC.Controls
                                 {
                                     double tot = selectedRow.FrBed + oldRow.FrBed;
 
-                                    if (_fr < tot && _fr != 0)
+                                    if (_fr < tot && _fr > 0)
                                     {
                                         selectedRow.FrBed = _fr;
                                         oldRow.FrBed = tot - selectedRow.FrBed;
@@ -600,7 +599,7 @@ namespace RATES.UI.ACC.Controls
                                 {
                                     double tot = selectedRow.FrNBed + oldRow.FrNBed;
 
-                                    if (_fr < tot && _fr != 0)
+                                    if (_fr < tot && _fr > 0)
                                     {
                                         selectedRow.FrNBed = _fr;
                                         oldRow.FrNBed = tot - selectedRow.FrNBed;
@@ -617,7 +616,7 @@ namespace RATES.UI.ACC.Controls
                             {
                                 double tot = selectedRow.FrBes + oldRow.FrBes;
 
-                                if (_fr < tot && _fr != 0)
+                                if (_fr < tot && _fr > 0)
                                 {
                                     selectedRow.FrBes = _fr;
                                     oldRow.FrBes = tot - selectedRow.FrBes;
@@ -632,7 +631,7 @@ namespace RATES.UI.ACC.Controls
                             else
                             {
                                 double tot = selectedRow.FrNBes + oldRow.FrNBes;
-                                if (_fr < tot && _fr != 0)
+                                if (_fr < tot && _fr > 0)
                                 {
                                     selectedRow.FrNBes = _fr;
                                     oldRow.FrNBes = tot - selectedRow.FrNBes;
@@ -703,20 +702,22 @@ namespace RATES.UI.ACC.Controls
                         }
                         else
                         {
-                            // For an existing part, oldRow is always appended. selectedRow is
-                            // added only when an entry with its SDRId and oldRow's DRId is found
-                            // and replaced.
-                            saveList.Add(oldRow);
-                            for (int i = 0; i < saveList.Count; i++)
+                            // For an existing part, earlier entries of selectedRow (its SDRId
+                            // with oldRow's DRId) and of oldRow are replaced, so each is held once.
+                            for (int i = saveList.Count - 1; i >= 0; i--)
                             {
                                 if (saveList[i].SDRId == selectedRow.SDRId && saveList[i].DRId == oldRow.DRId)
                                 {
                                     saveList.Remove(saveList[i]);
-                                    // Adding while iterating moves the list end forward, so the
-                                    // loop also reaches the row it just appended.
-                                    saveList.Add(selectedRow);
                                 }
                             }
+                            for (int i = saveList.Count - 1; i >= 0; i--)
+                            {
+                                if (saveList[i].SDRId == oldRow.SDRId && saveList[i].DRId == oldRow.DRId)
+                                    saveList.RemoveAt(i);
+                            }
+                            saveList.Add(oldRow);
+                            saveList.Add(selectedRow);
                         }
                     }
                     else if (selectedRow.SDRId != -1)
