@@ -386,7 +386,7 @@ namespace RATES.UI.ACC.Controls
 
             // Both dates must start with the selected fiscal year, so a range can never cross a
             // year boundary. Any mismatch paints the three inputs red and returns false.
-            if (selectedYear.ToString() != FRomDate.Text.Substring(0, 4) || selectedYear.ToString() != ToDate.Text.Substring(0, 4)
+            if (!FRomDate.Text.StartsWith(selectedYear.ToString(), StringComparison.Ordinal) || !ToDate.Text.StartsWith(selectedYear.ToString(), StringComparison.Ordinal)
                 || resultcompare == false)
             {
                 cmbYears.BackColor = System.Drawing.Color.Red;
