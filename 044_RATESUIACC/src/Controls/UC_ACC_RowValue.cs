@@ -167,9 +167,9 @@ namespace RATES.UI.ACC.Controls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         private double MonyVal
         {
-            // An empty or unparsable amount reads as 1, not 0, even though the editor shows "0"
+            // An empty or unparsable amount reads as 0, matching the "0" the editor shows
             // when empty.
-            get { return Convertors.GetDouble(this.drMoneyValue.EditValue,1); }
+            get { return Convertors.GetDouble(this.drMoneyValue.EditValue,0); }
             set { this.drMoneyValue.EditValue = value; }
         }
         #endregion
