@@ -86,6 +86,15 @@ namespace RATES.UI.ACC.Controls
                 grdBenefits.DataSource = accMappedList;
                 grdRltOrg.DataSource = orgList;
                 grdPersonnel.DataSource = personnelList;
+                foreach (var item in accMappedList)
+                {
+                    item.Returned = true;
+                    item.AccCode = BL.Acc.AccCode.LoadByCode(item.AccCodeCode.ToString());
+                }
+                foreach (var item in unitsList)
+                {
+                    item.OrganizationUnit = BL.ORG.OrganizationUnit.GetById(item.UnitId);
+                }
                 // A fresh empty list is bound, so after a refresh the voucher grid shows no rows.
                 docList = new List<SalaryDoc>();
                 grdDoc.DataSource = docList;
