@@ -224,6 +224,7 @@ namespace RATES.UI.ACC.Controls
        /// </summary>
        private void SaveData()
        {
+           gridView1.CloseEditor();
            List<DocRowForTickSet> ln = _DocInForm.DocRowForControlTicks();
            double isnBed = 0,
                   isnBes = 0,
