@@ -124,6 +124,7 @@ namespace RATES.UI.ACC.Controls
                     }
                 }
 
+                isGeneral = false;
                 // Only central-office users working in a folder with no T3 owner are asked about
                 // sharing. Sharing triggers a check against the entries of every branch.
                 if (currentFolder.T3Id < 1 && Client.LogedUserT3IsSetad)
@@ -323,7 +324,9 @@ namespace RATES.UI.ACC.Controls
                                         }
                                         if (exists)
                                         {
-                                            var t333 = RATES.BL.ORG.T3.GetById(t3Error).Code ?? "0";
+                                            var t3e = RATES.BL.ORG.T3.GetById(t3Error);
+                                            var t333 = t3e != null ? (t3e.Code ?? "0") : "--";
+                                            this.StopWaitForm();
                                             this.EV_SendMessage(this, "نام " + name + " در مرکز " + t333 + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
                                             return;
                                         }
@@ -342,7 +345,9 @@ namespace RATES.UI.ACC.Controls
                                         }
                                         if (exists2)
                                         {
-                                            var t33 = RATES.BL.ORG.T3.GetById(t3Error).Code ?? "0";
+                                            var t3e = RATES.BL.ORG.T3.GetById(t3Error);
+                                            var t33 = t3e != null ? (t3e.Code ?? "0") : "--";
+                                            this.StopWaitForm();
                                             this.EV_SendMessage(this, "كد " + code + " در مرکز " + t33 + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
                                             return;
                                         }
@@ -352,6 +357,7 @@ namespace RATES.UI.ACC.Controls
                                     // already required exactly 11.
                                     if (personCode.Trim().Length > 11 || personCode.Trim().Length < 10)
                                     {
+                                        this.StopWaitForm();
                                         this.EV_SendMessage(this, "کد ملي/شناسه ملي/رديف بودجه\u200Cاي " + personCode + " بايد ده رقمي باشد", TELVEVIO.UI.MessageType.Critical);
                                         return;
                                     }
@@ -367,7 +373,9 @@ namespace RATES.UI.ACC.Controls
                                     }
                                     if (exists3)
                                     {
-                                        var t3222 = RATES.BL.ORG.T3.GetById(t3Error).Code ?? "0";
+                                        var t3e = RATES.BL.ORG.T3.GetById(t3Error);
+                                        var t3222 = t3e != null ? (t3e.Code ?? "0") : "--";
+                                        this.StopWaitForm();
                                         this.EV_SendMessage(this, "کد ملي/شناسه ملي/رديف بودجه\u200Cاي " + personCode + " در مرکز " + t3222 + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
                                         return;
                                     }
@@ -873,17 +881,18 @@ namespace RATES.UI.ACC.Controls
                             lst2.Add(ls);
                         }
                     }
-                    if (lst2.Count > 0)
+                }
+                if (lst2.Count > 0)
+                {
+                    string codes = "";
+                    foreach (var cd in lst2)
                     {
-                        string codes = "";
-                        foreach (var cd in lst2)
-                        {
-                            codes += cd.Code + Environment.NewLine;
-                        }
-
-                        this.CallSendError("تعداد ارقام کد ملي/شناسه ملي/رديف بودجه\u200Cاي صحیح نیست" + codes);
-                        return;
+                        codes += cd.Code + Environment.NewLine;
                     }
+
+                    this.StopWaitForm();
+                    this.CallSendError("تعداد ارقام کد ملي/شناسه ملي/رديف بودجه\u200Cاي صحیح نیست" + codes);
+                    return;
                 }
                 this.StopWaitForm();
                 if (success)
