@@ -240,6 +240,11 @@ namespace RATES.UI.ACC.Controls
                     StopWaitForm();
                     this.Close();
                 }
+                else
+                {
+                    StopWaitForm();
+                    CallSendError("فرایند ادغام انجام نشد");
+                }
             }
             catch (Exception ex)
             {
