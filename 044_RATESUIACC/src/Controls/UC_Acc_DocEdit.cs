@@ -36,6 +36,7 @@ namespace RATES.UI.ACC.Controls
         private AccDocRow _selectedRow = null;
         private byte years = Client.CurrenClientYear;
         private AccDocRow _selectByGrd = null;
+        private DocTypes _loadedDocType = null;
 
         private bool AddMode = false;
         private bool mustSave = false;
@@ -492,7 +493,7 @@ namespace RATES.UI.ACC.Controls
                 }
 
                 // امکان ویرایش اسناد اختتامیه وجود ندارد
-                if (_DocInForm.DocNo >= 900000 && doc_id < 900009)
+                if (_DocInForm.DocNo >= 900000 && _DocInForm.DocNo < 900009)
                 {
                     CallSendError("تغيير در اسناد اختتاميه مجاز نيست.");
                     _DocInForm = null;
@@ -549,6 +550,7 @@ namespace RATES.UI.ACC.Controls
                 if (doc.Id <= 0)
                 {
                     CallSendError("سند مذکور  وجود ندارد!");
+                    gridView1.EndDataUpdate();
                     return;
                 }
                 string printorAuditor = string.Format("ويرايش سند {0}", doc.Id);
@@ -574,6 +576,7 @@ namespace RATES.UI.ACC.Controls
 
                 txtNewDocDetail.Text = doc.Detail;
                 txtDocType.Text = (string)doc.DocType;
+                _loadedDocType = doc.DocType;
                 txtUserDate.Text = doc.UserDateStr;
 
                 // A different object is assigned first, so that the second assignment is seen as a
@@ -586,6 +589,7 @@ namespace RATES.UI.ACC.Controls
                 {
                     if (doc.Id > 0)
                     {
+                        gridView1.EndDataUpdate();
                         throw new Exception("به دليل خطاي ارتباطي، سند باز نشد. لطفا مجددا سعي كنيد" +
                             (doc.GetRowsLoadEx() == null ? "" : Environment.NewLine +
                             doc.GetRowsLoadEx().Message + Environment.NewLine + Environment.NewLine + Environment.NewLine + Environment.NewLine +
@@ -690,9 +694,11 @@ namespace RATES.UI.ACC.Controls
 
         private void cmbNewDocType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 0 is the "no change" item, so it leaves the type as it is.
-            if (cmbNewDocType.SelectedIndex != 0)
-                _DocInForm.DocType = (DocTypes)cmbNewDocType.SelectedIndex;
+            // Index 0 is the "no change" item, so it restores the type the voucher was loaded with.
+            if (cmbNewDocType.SelectedIndex > 0)
+                _DocInForm.DocType = cmbNewDocType.SelectedItem as DocTypes;
+            else if (cmbNewDocType.SelectedIndex == 0)
+                _DocInForm.DocType = _loadedDocType;
         }
 
         #region "Properties"
@@ -785,8 +791,8 @@ namespace RATES.UI.ACC.Controls
                     // the popup stays visible so another id can be entered.
                     bool enabledEdit = _DocInForm != null && _DocInForm.Id > 1;
                     btnSave.Enabled =  enabledEdit;
-                    txtDocRowDetail.Enabled = enabledEdit;
-                    txtDocDetail.Enabled = enabledEdit;
+                    txtDocRowDetail.Enabled = enabledEdit && _DocInForm.DocType != DocTypes.STK;
+                    txtDocDetail.Enabled = enabledEdit && _DocInForm.DocType != DocTypes.STK;
                     popupControlContainer1.Visible = !enabledEdit;
                 }
             }
