@@ -73,6 +73,7 @@ namespace RATES.UI.ACC.Controls
             }
             catch (Exception ex)
             {
+                StopWaitForm();
                 CallSendError(ex);
             }
         }
@@ -285,11 +286,13 @@ namespace RATES.UI.ACC.Controls
                             if (AccCodeSelector.SelectedItem != null)
                             {
                                 var equal = false;
+                                SalaryAccMap matched = null;
                                 foreach (var accMap in accMappedList)
                                 {
                                     if (accMap.BenfCode == SelectedBenefit.Code && accMap.GrpRecCode == SelectedGrpRec.Code)
                                     {
                                         equal = true;
+                                        matched = accMap;
                                         break;
                                     }
                                 }
@@ -323,10 +326,15 @@ namespace RATES.UI.ACC.Controls
                                 else
                                 {
                                     //اصلاح
-                                    SelectedBenefRecr.AccCode = AccCodeSelector.SelectedItem;
-                                    SelectedBenefRecr.AccCodeCode = Convert.ToInt32(SelectedBenefRecr.AccCode.Code);
-                                    SelectedBenefRecr.AccCodeName = SelectedBenefRecr.AccCode.Name;
-                                    SelectedBenefRecr.AccCodeId = SelectedBenefRecr.AccCode.Id;
+                                    if (AccCodeSelector.SelectedItem.Code.Length < 6)
+                                    {
+                                        CallSendError("کد حساب بايد در سطح جزء معين انتخاب شود");
+                                        return;
+                                    }
+                                    matched.AccCode = AccCodeSelector.SelectedItem;
+                                    matched.AccCodeCode = Convert.ToInt32(matched.AccCode.Code);
+                                    matched.AccCodeName = matched.AccCode.Name;
+                                    matched.AccCodeId = matched.AccCode.Id;
                                 }
                             }
                             else
@@ -785,9 +793,9 @@ namespace RATES.UI.ACC.Controls
 
                         for (var i = 0; i < docList.Count; i++)
                         {
-                            if (docList[i].Cs == 2 || docList[i].Cs == 3)
+                            if (objSDoc.Cs == 2 || objSDoc.Cs == 3)
                             {
-                                if (docList[i].T1Code != "" && docList[i].T1Code != null)
+                                if (objSDoc.T1Code != "" && objSDoc.T1Code != null)
                                 {
                                     if (benf && org && pers && pp)
                                     {
@@ -805,9 +813,9 @@ namespace RATES.UI.ACC.Controls
 
 
                             }
-                            if (docList[i].Cs == 1)
+                            if (objSDoc.Cs == 1)
                             {
-                                if (docList[i].T1Code != "" && docList[i].T1Code != null)
+                                if (objSDoc.T1Code != "" && objSDoc.T1Code != null)
                                 {
                                     if (benf && pers && pp)
                                     {
@@ -823,7 +831,7 @@ namespace RATES.UI.ACC.Controls
                                 val = true;
                                 break;
                             }
-                            if (docList[i].Cs == 4)
+                            if (objSDoc.Cs == 4)
                             {
                                 if (benf == false || pp == false)
                                 {
