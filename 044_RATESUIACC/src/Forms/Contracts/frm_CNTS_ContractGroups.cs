@@ -216,9 +216,13 @@ namespace RATES.UI.ACC.Forms.Contracts
                 if (gridView1.GetSelectedRows().Count() > 0)
                 {
                     // Once a row has been seen, the last selected group is kept in the field, so
-                    // this getter keeps returning it even when the grid no longer has a selected
-                    // row.
+                    // this getter keeps returning it while it is still in Groups, even when the
+                    // grid no longer has a selected row.
                     selectedItem = (ContractGroups)gridView1.GetRow(gridView1.GetSelectedRows()[0]);
+                }
+                else if (!Groups.Contains(selectedItem))
+                {
+                    selectedItem = null;
                 }
                 return selectedItem;
             }
