@@ -40,7 +40,7 @@ namespace RATES.UI.ACC.Forms.Contracts
                 return;
             }
             // cancel
-            this.txtAmount.ValueInt64 = this.ParentContract.Remain;
+            this.txtAmount.ValueInt64 = (this.SelectedLiquidation == null) ? this.ParentContract.Remain : this.SelectedLiquidation.Amount + this.ParentContract.Remain;
             this.txtAmount.Enabled = false;
         }
 
@@ -57,7 +57,7 @@ namespace RATES.UI.ACC.Forms.Contracts
                 userDate = Convert.ToInt32(actualDocYear.ToString().Replace("/", ""));
             }
 
-            if (ContractDate >= userDate && this.dateUser.ValidatedDateHS.Year == actualDocYear.Year)
+            if (ContractDate >= userDate && this.dateUser.ValidatedDateHS.Year == RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char)
                 return;
 
             this.CallSendError("تاريخ نا معتبر است.");
@@ -109,6 +109,8 @@ namespace RATES.UI.ACC.Forms.Contracts
         #region Methods
         private void OK()
         {
+            BL.Acc.Contracts.Liquidation original = SelectedLiquidation;
+            Action restore = null;
             try
             {
 
@@ -162,6 +164,35 @@ namespace RATES.UI.ACC.Forms.Contracts
 
                 if (SelectedLiquidation == null)
                     SelectedLiquidation = new BL.Acc.Contracts.Liquidation();
+                else
+                {
+                    BL.Acc.Contracts.Liquidation liq = SelectedLiquidation;
+                    var oldAmount = liq.Amount;
+                    var oldControlCode = liq.ControlCode;
+                    var oldUserDate = liq.UserDate;
+                    var oldDescription = liq.Description;
+                    var oldType = liq.Type;
+                    var oldContract = liq.Contract;
+                    var oldCntsId = liq.CntsId;
+                    var oldUserId = liq.UserId;
+                    var oldYear = liq.Year;
+                    var oldT3 = liq.T3;
+                    var oldT3Id = liq.T3Id;
+                    restore = () =>
+                    {
+                        liq.Amount = oldAmount;
+                        liq.ControlCode = oldControlCode;
+                        liq.UserDate = oldUserDate;
+                        liq.Description = oldDescription;
+                        liq.Type = oldType;
+                        liq.Contract = oldContract;
+                        liq.CntsId = oldCntsId;
+                        liq.UserId = oldUserId;
+                        liq.Year = oldYear;
+                        liq.T3 = oldT3;
+                        liq.T3Id = oldT3Id;
+                    };
+                }
 
                 SelectedLiquidation.Amount = this.txtAmount.ValueInt64;
                 SelectedLiquidation.ControlCode = this.txtControlCode.Text;
@@ -185,6 +216,9 @@ namespace RATES.UI.ACC.Forms.Contracts
             }
             catch (Exception ex)
             {
+                if (restore != null)
+                    restore();
+                SelectedLiquidation = original;
                 CallSendError(ex);
             }
         }
