@@ -200,7 +200,7 @@ namespace RATES.UI.ACC.Forms
                                     continue;
                                 }
                                 if (MustCheckAccess
-                                    && !T3CodeUserCanAudit.Contains(item.T3OrgCode))
+                                    && !T3CodeUserCanAudit.Contains("," + item.T3OrgCode + ","))
                                 {
                                     continue;
                                 }
@@ -218,7 +218,7 @@ namespace RATES.UI.ACC.Forms
                                     continue;
                                 }
                                 if (MustCheckAccess
-                                    && !T3CodeUserCanAudit.Contains(item.T3OrgCode))
+                                    && !T3CodeUserCanAudit.Contains("," + item.T3OrgCode + ","))
                                 {
                                     continue;
                                 }
@@ -233,7 +233,7 @@ namespace RATES.UI.ACC.Forms
                                     continue;
                                 }
                                 if (MustCheckAccess
-                                    && !T3CodeUserCanAudit.Contains(item.T3OrgCode))
+                                    && !T3CodeUserCanAudit.Contains("," + item.T3OrgCode + ","))
                                 {
                                     continue;
                                 }
@@ -250,7 +250,7 @@ namespace RATES.UI.ACC.Forms
                                     continue;
                                 }
                                 if (MustCheckAccess
-                                    && !T3CodeUserCanAudit.Contains(item.T3OrgCode))
+                                    && !T3CodeUserCanAudit.Contains("," + item.T3OrgCode + ","))
                                 {
                                     continue;
                                 }
@@ -261,7 +261,7 @@ namespace RATES.UI.ACC.Forms
                             foreach (var item in newData)
                             {
                                 if (MustCheckAccess
-                                    && !T3CodeUserCanAudit.Contains(item.T3OrgCode))
+                                    && !T3CodeUserCanAudit.Contains("," + item.T3OrgCode + ","))
                                 {
                                     continue;
                                 }
