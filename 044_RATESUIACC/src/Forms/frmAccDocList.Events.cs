@@ -314,12 +314,13 @@ namespace RATES.UI.ACC.Forms
                             }
                             this.ReLoadAndSetData();
                             base.CallSendMessage("وضعيت جديد: " + ((docFinalized == 8) ? "نهايي شده" : "آماده ارسال"));
-                            // The wait form is stopped only on the success path. If the loop
-                            // throws, control goes straight to the catch and skips this line.
+                            // The wait form is stopped here on the success path. If the loop
+                            // throws, the catch below stops it instead.
                             base.StopWaitForm();
                         }
                         catch
                         {
+                            base.StopWaitForm();
                             base.CallSendMessage("مشکلي در تاييد اسناد وجود دارد. ");
                         }
                     }
