@@ -130,6 +130,10 @@ namespace RATES.UI.ACC.Forms
         /// </summary>
         private void btnAdd3_Click(object sender, EventArgs e)
         {
+            if (lvl2Parent == null)
+            {
+                return;
+            }
             List<string> name = new List<string>();
             CodeDetails cd = frm_ACC_CodingDetails.ShowForm(this); // Show Form With Parent
             if (cd != null)
@@ -158,6 +162,10 @@ namespace RATES.UI.ACC.Forms
         /// </summary>
         private void btnAdd4_Click(object sender, EventArgs e)
         {
+            if (lvl3Parent == null)
+            {
+                return;
+            }
             List<string> name = new List<string>();
             CodeDetails cd = frm_ACC_CodingDetails.ShowForm(this); // Show Form With Parent
             if (cd != null)
@@ -187,6 +195,10 @@ namespace RATES.UI.ACC.Forms
         /// </summary>
         private void btnAdd5_Click(object sender, EventArgs e)
         {
+            if (lvl4Parent == null)
+            {
+                return;
+            }
             List<string> name = new List<string>();
             CodeDetails cd = frm_ACC_CodingDetails.ShowForm(this); // Show Form With Parent
             if (cd != null)
@@ -215,6 +227,10 @@ namespace RATES.UI.ACC.Forms
         /// </summary>
         private void btnAdd6_Click(object sender, EventArgs e)
         {
+            if (lvl5Parent == null)
+            {
+                return;
+            }
             List<string> name = new List<string>();
             CodeDetails cd = frm_ACC_CodingDetails.ShowForm(this); // Show Form With Parent
             if (cd != null)
@@ -360,6 +376,10 @@ namespace RATES.UI.ACC.Forms
             }
             // The deeper levels' text is cleared because what they showed belonged to the
             // previously chosen parent.
+            lvl2Parent = null;
+            lvl3Parent = null;
+            lvl4Parent = null;
+            lvl5Parent = null;
             textName2.Text = "";
             textName3.Text = "";
             textName4.Text = "";
