@@ -177,7 +177,14 @@ namespace RATES.UI.ACC.Forms
                 StartWaitForm();
                 progressInfo.Text = "";
                 desc.Text = "";
-                CreateXml();
+                try
+                {
+                    CreateXml();
+                }
+                catch (Exception oErr)
+                {
+                    CallSendError(oErr.Message);
+                }
                 StopWaitForm();
             }
             #endregion
