@@ -661,7 +661,7 @@ namespace RATES.UI.ACC.Forms
                 excelStep = 773;
 
                 // With no units, the reference sheets keep only their header rows.
-                if (T3CodeSolnevik != null && T3CodeSolnevik.Count > 0)
+                if (T3CodeSolnevik != null && T3CodeSolnevik.Count > 0 && T3CodeSolnevik[0] != null)
                 {
                     excelStep = 776;
                     // The first unit's data is fetched here for the reference sheets. It is
@@ -857,7 +857,7 @@ namespace RATES.UI.ACC.Forms
 
                 // Walks every unit, including index 0, which was already used for the reference
                 // sheets.
-                for (int i = 0; i < T3CodeSolnevik.Count; i++)
+                for (int i = 0; T3CodeSolnevik != null && i < T3CodeSolnevik.Count; i++)
                 {
                     // Null entries in the unit list are skipped without a message.
                     if (T3CodeSolnevik[i] != null)
