@@ -245,10 +245,10 @@ namespace RATES.UI.ACC.Forms
                     CompairIsTests = true;
                     break;
             }
-            // Both dates must begin with the selected four-digit year. Substring(0, 4) throws when
-            // a date's text is shorter than four characters.
-            if (yearId.ToString() != FRomDate.Text.Substring(0, 4) ||
-                yearId.ToString() != ToDate.Text.Substring(0, 4) ||
+            // Both dates must begin with the selected four-digit year. A date's text shorter than
+            // four characters fails the check.
+            if (FRomDate.Text.Length < 4 || yearId.ToString() != FRomDate.Text.Substring(0, 4) ||
+                ToDate.Text.Length < 4 || yearId.ToString() != ToDate.Text.Substring(0, 4) ||
                 CompairIsTests == false)
             {
                 // Red marks all three inputs together, and White resets them on success, so a
