@@ -259,7 +259,7 @@ namespace TORRITRA.UI.ACC.Controls
             {
                 SetStat("تعداد " + iConfCount.ToString() + " خلاف ماهيت وجود دارد.", -1);                
             }
-            else
+            else if (continueCheck)
             {                
                 SetStat("در اين سند خلاف ماهيت وجود ندارد", -1);
             }
