@@ -274,7 +274,7 @@ namespace TORRITRA.UI.ACC.Controls
                 List<DevExpress.XtraGrid.Columns.GridColumn> gridColumnsVisible = TELVEVIO.UI.Utils.XtraGrid.GetGridViewVisibleColumns(grvList);
                 for (int i = 0; i < gridColumnsVisible.Count; i++)
                 {
-                    grvReport.Columns.Add((DevExpress.XtraGrid.Columns.GridColumn)gridColumnsVisible[i]);
+                    grvReport.Columns.AddField(gridColumnsVisible[i].FieldName).Caption = gridColumnsVisible[i].Caption;
                 }
 
                 gcReport.MainView = grvReport;
@@ -293,12 +293,12 @@ namespace TORRITRA.UI.ACC.Controls
         public bool ShowGroupEditCheckBox
         {
             get { return chkEditVisible; }
-            // The stored flag is read back from the check box, not taken from value. The Load
+            // The stored flag is taken from value. The Load
             // handler applies the stored flag to the check box again.
             set
             {
                 chkDoEditForAll.Visible = value;
-                chkEditVisible = chkDoEditForAll.Visible;
+                chkEditVisible = value;
             }
         }
 
@@ -445,9 +445,12 @@ namespace TORRITRA.UI.ACC.Controls
             }
             else if (selectedRows != null)
             {
-                // The selected voucher rows are added as they are, not copied, so SortRowNoms
-                // below may renumber the rows in the caller's list.
-                myNewDoc.Rows.AddRange(selectedRows);
+                // The selected voucher rows are added as data copies, so SortRowNoms
+                // below does not renumber the rows in the caller's list.
+                selectedRows.ForEach(row =>
+                {
+                    myNewDoc.GetNewAddedRowWithDataCopy(row);
+                });
             }
 
             // Row numbers are put in order before saving, because balance rows arrive in grid
