@@ -1011,8 +1011,10 @@ namespace RATES.UI.ACC
                     FRTPro.SaveData<string>(this.Name, "NVer_", txtProtocolVer.Text);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                CallSendError(ex.Message);
+                return false;
             }
             prgInf.Text = "";
             memDetail.Text = "";
