@@ -90,7 +90,7 @@ namespace RATES.UI.ACC.RPT
         /// <summary>
         /// Looks up the equivalent code by row code, debit/credit flags, doc type, year kind and
         /// credit source. Zero matches gives the local code plus a "no equivalent code" note, one
-        /// or more than two gives the first match's TCode, and exactly two leaves the result empty.
+        /// or more gives the first match's TCode.
         /// </summary>
         public string AccTCode
         {
@@ -134,14 +134,14 @@ namespace RATES.UI.ACC.RPT
                     s = AccJCode + ": کد معادل وجود ندارد";
                 if (CConvers.Count() == 1)
                     s = CConvers[0].TCode.ToString();
-                if (CConvers.Count() >2 )
+                if (CConvers.Count() > 1)
                     s = CConvers[0].TCode.ToString();
 
                 return s;
             }
         }
         /// <summary>
-        /// Same lookup and the same 0/1/2/more-than-2 match rule as AccTCode, returning TName; any
+        /// Same lookup and the same match rule as AccTCode, returning TName; any
         /// change to the key or the match rule must be made in both getters.
         /// </summary>
         public string AccTName
@@ -178,7 +178,7 @@ namespace RATES.UI.ACC.RPT
                     s = AccJName + ": کد معادل وجود ندارد";
                 if (CConvers.Count() == 1)
                     s = CConvers[0].TName.ToString();
-                if (CConvers.Count() > 2)
+                if (CConvers.Count() > 1)
                     s = CConvers[0].TName.ToString();
 
                 return s;
