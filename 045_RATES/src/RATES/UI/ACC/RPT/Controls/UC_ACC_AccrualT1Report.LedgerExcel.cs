@@ -118,8 +118,8 @@ namespace RATES.UI.ACC.RPT.Controls
                         valueSum.Add(0);
                     }
                     // The list size must exceed every index used in the payables pass. The highest
-                    // index used there is 65.
-                    for (int ii = 0; ii < 70; ii++)
+                    // index used there is 71.
+                    for (int ii = 0; ii < 72; ii++)
                     {
                         valueSum1.Add(0);
                     }
@@ -570,8 +570,6 @@ namespace RATES.UI.ACC.RPT.Controls
                                 }
                             }
                         }
-
-                        valueSum[17] = valueSum[17] + 200000000;
 
                         // Second pass, in the same report and entry order as the first. Output
                         // rows follow that order.
@@ -1515,7 +1513,7 @@ namespace RATES.UI.ACC.RPT.Controls
 
                                     if (report[i].AccrualT1Report[j].PersonnelTypeCode == 2)
                                     {
-                                        // Type 2 codes fill slots 0 to 35, in listing order.
+                                        // Type 2 codes fill slots 0 to 29 and then 66 to 71, in listing order.
                                         if (val == 21001)
                                         {
                                             valueSum1[0] = valueSum1[0] + report[i].AccrualT1Report[j].Remain;
@@ -1638,27 +1636,27 @@ namespace RATES.UI.ACC.RPT.Controls
                                         }
                                         else if (val == 25003)
                                         {
-                                            valueSum1[30] = valueSum1[30] + report[i].AccrualT1Report[j].Remain;
+                                            valueSum1[66] = valueSum1[66] + report[i].AccrualT1Report[j].Remain;
                                         }
                                         else if (val == 25004)
                                         {
-                                            valueSum1[31] = valueSum1[31] + report[i].AccrualT1Report[j].Remain;
+                                            valueSum1[67] = valueSum1[67] + report[i].AccrualT1Report[j].Remain;
                                         }
                                         else if (val == 25007)
                                         {
-                                            valueSum1[32] = valueSum1[32] + report[i].AccrualT1Report[j].Remain;
+                                            valueSum1[68] = valueSum1[68] + report[i].AccrualT1Report[j].Remain;
                                         }
                                         else if (val == 26001)
                                         {
-                                            valueSum1[33] = valueSum1[33] + report[i].AccrualT1Report[j].Remain;
+                                            valueSum1[69] = valueSum1[69] + report[i].AccrualT1Report[j].Remain;
                                         }
                                         else if (val == 27001)
                                         {
-                                            valueSum1[34] = valueSum1[34] + report[i].AccrualT1Report[j].Remain;
+                                            valueSum1[70] = valueSum1[70] + report[i].AccrualT1Report[j].Remain;
                                         }
                                         else if (val == 27002)
                                         {
-                                            valueSum1[35] = valueSum1[35] + report[i].AccrualT1Report[j].Remain;
+                                            valueSum1[71] = valueSum1[71] + report[i].AccrualT1Report[j].Remain;
                                         }
                                     }
                                     else if (report[i].AccrualT1Report[j].PersonnelTypeCode == 3)
@@ -2304,7 +2302,7 @@ namespace RATES.UI.ACC.RPT.Controls
                                         }
                                         else if (val == 25003)
                                         {
-                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[30]))
+                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[66]))
                                             {
                                                 #region خطا
                                                 worksheet.Cells[colNum1].Value = 7;
@@ -2319,7 +2317,7 @@ namespace RATES.UI.ACC.RPT.Controls
                                         }
                                         else if (val == 25004)
                                         {
-                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[31]))
+                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[67]))
                                             {
                                                 #region خطا
                                                 worksheet.Cells[colNum1].Value = 7;
@@ -2334,7 +2332,7 @@ namespace RATES.UI.ACC.RPT.Controls
                                         }
                                         else if (val == 25007)
                                         {
-                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[32]))
+                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[68]))
                                             {
                                                 #region خطا
                                                 worksheet.Cells[colNum1].Value = 7;
@@ -2349,7 +2347,7 @@ namespace RATES.UI.ACC.RPT.Controls
                                         }
                                         else if (val == 26001)
                                         {
-                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[33]))
+                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[69]))
                                             {
                                                 #region خطا
                                                 worksheet.Cells[colNum1].Value = 7;
@@ -2364,7 +2362,7 @@ namespace RATES.UI.ACC.RPT.Controls
                                         }
                                         else if (val == 27001)
                                         {
-                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[34]))
+                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[70]))
                                             {
                                                 #region خطا
                                                 worksheet.Cells[colNum1].Value = 7;
@@ -2379,7 +2377,7 @@ namespace RATES.UI.ACC.RPT.Controls
                                         }
                                         else if (val == 27002)
                                         {
-                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[35]))
+                                            if (report[i].AccrualT1Report[j].Remain < (0.1 * valueSum1[71]))
                                             {
                                                 #region خطا
                                                 worksheet.Cells[colNum1].Value = 7;
