@@ -217,9 +217,9 @@ namespace RATES.UI.ACC.RPT.Controls
                 this.cmbMonths.Properties.Items.Add(MonthConvert(i));
             }
             // Preselects the previous month. Month 1 wraps to index 11 (the twelfth month); any
-            // other month m selects index m-1, which is the name of month m-1 because index 0
+            // other month m selects index m-2, which is the name of month m-1 because index 0
             // holds month 1.
-            this.cmbMonths.SelectedIndex = HSDate.Now.Month == 1 ? 11 : HSDate.Now.Month - 1;
+            this.cmbMonths.SelectedIndex = HSDate.Now.Month == 1 ? 11 : HSDate.Now.Month - 2;
             this.txtDate.Text = HSDate.Now.ToString();
             cmbDebit.SelectedIndex = 0;
 
