@@ -56,7 +56,8 @@ namespace RATES.UI.ACC.RPT.Design
         {
             // Subscribing to Shown here means every BeforePrint adds another handler, so a
             // repeated print stops the wait indicator again when the form is shown.
-            GetForm().Shown += new EventHandler(f_Shown);
+            Form shownForm = GetForm();
+            if (shownForm != null) shownForm.Shown += new EventHandler(f_Shown);
             try
             {
                 // Expanding the detail levels can throw; any failure is swallowed so printing goes
