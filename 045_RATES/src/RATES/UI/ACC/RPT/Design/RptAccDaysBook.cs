@@ -74,7 +74,7 @@ namespace RATES.UI.ACC.RPT.Design
                 xrTableCell7.Borders = BorderSide.Top | BorderSide.Bottom;
             }
             // Empty conditions hide the whole conditions row rather than printing an empty label.
-            string condstr = _cbc.Conditions();
+            string condstr = _cbc != null ? _cbc.Conditions() : "";
             if (condstr.Length > 0)
                 xCellConditions.Text = condstr;
             else
