@@ -152,7 +152,7 @@ namespace RATES.UI.ACC.RPT.Design
             }
             // Without filter conditions the conditions row is hidden, so no empty ":شروط" line is
             // printed.
-            string s = _cbc.Conditions();
+            string s = _cbc != null ? _cbc.Conditions() : "";
             if (s.Length > 0)
             {
                 xCellConditions.Text = s;
