@@ -503,9 +503,9 @@ namespace TELVEVIO.UI.Controls
         {
             this.baseSB_locktxtSearchChangeEvent = true;
             this.baseSB_txtSearch.Text = "";
+            foreach (GridColumn col in this.baseSB_Cols)
+                col.ClearFilter();
             this.baseSB_locktxtSearchChangeEvent = false;
-            // With the text now empty, this clears the filter on the newly selected column only. A
-            // filter already placed on the previously selected column is not cleared here.
             this.baseSB_txtSearch_EditValueChanged(sender, e);
             this.baseSB_txtSearch.Select();
         }
