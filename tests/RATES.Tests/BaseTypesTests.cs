@@ -19,6 +19,16 @@ namespace RATES.Tests
             public Item(int id, string code, string name) { this.id = id; this.code = code; this.name = name; }
         }
 
+        class Line : BaseObject
+        {
+            public string Name;
+        }
+
+        class Basket : BaseObject
+        {
+            public List<Line> Lines = new List<Line>();
+        }
+
         class Mover : TreadsDataMoverBase
         {
             readonly Func<object> action;
@@ -60,6 +70,19 @@ namespace RATES.Tests
             Assert.False(item.MustSave);
             item.Name = "b";
             Assert.True(item.MustSave);
+        }
+
+        [Fact]
+        public void Clone_CopiesTheItemsOfAListField_AndLeavesTheOriginalsOwn()
+        {
+            Line first = new Line { Name = "a" };
+            Basket basket = new Basket();
+            basket.Lines.Add(first);
+            Basket copy = (Basket)basket.Clone();
+            Assert.Same(first, basket.Lines.Single());
+            Assert.NotSame(basket.Lines, copy.Lines);
+            Assert.NotSame(first, copy.Lines.Single());
+            Assert.Equal("a", copy.Lines[0].Name);
         }
 
         [Fact]
