@@ -251,9 +251,8 @@ namespace TELVEVIO.UI.Controls
                 }
                 public virtual void EV_Controls_BeforeAction(Control control, object sender, ActionType action, ref bool cancel)
                 {
-                    // The result of EV_SendBeforeAction is ignored, so a cancel from higher up
-                    // never reaches the child that asked.
-                    EV_SendBeforeAction(this, action);
+                    // A cancel from higher up is passed back to the child that asked.
+                    cancel = EV_SendBeforeAction(this, action) || cancel;
                 }
 
                 public virtual void EV_Controls_MessageReporter(Control control, object sender, string message, MessageType messageType, ref DialogResult messageResult)
