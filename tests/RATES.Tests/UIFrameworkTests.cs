@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using TELVEVIO.DATA.Types;
 using TELVEVIO.UI.Controls;
@@ -15,6 +16,11 @@ namespace RATES.Tests
         class Item : BaseNameCode
         {
             public Item(int id, string code, string name) { this.id = id; this.code = code; this.name = name; }
+        }
+
+        class Refusing : BaseControl
+        {
+            public override bool CanClose() { return false; }
         }
 
         static T OnForm<T>(T control) where T : Control
@@ -100,6 +106,35 @@ namespace RATES.Tests
             Assert.Equal(1, grd.Grv_Main.RowCount);
             grd.baseSB_SetFilter("", name, true);
             Assert.Equal(3, grd.Grv_Main.RowCount);
+        }
+
+        [Fact]
+        public void BaseControl_WhoseCanCloseRefuses_DoesNotClose()
+        {
+            Refusing control = OnForm(new Refusing());
+            bool closed = false;
+            control.ClosedEvent += c => closed = true;
+            Assert.False(control.Close());
+            Assert.False(closed);
+        }
+
+        [Fact]
+        public void XtraGrid_ExcelOutput_OfTheSelectedRowOfASortedGrid_WritesThatRow()
+        {
+            DevExpress.XtraGrid.GridControl grid = OnForm(new DevExpress.XtraGrid.GridControl());
+            DevExpress.XtraGrid.Views.Grid.GridView view = new DevExpress.XtraGrid.Views.Grid.GridView();
+            grid.MainView = view;
+            DevExpress.XtraGrid.Columns.GridColumn code = view.Columns.AddField("Code");
+            view.Columns.AddField("Name");
+            grid.DataSource = new List<Item> { new Item(1, "10", "نقد"), new Item(2, "20", "چک"), new Item(3, "30", "سفته") };
+            view.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(code, DevExpress.Data.ColumnSortOrder.Descending));
+            view.FocusedRowHandle = 0;
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rates-grid-" + System.Guid.NewGuid().ToString("N") + ".xlsx");
+
+            Assert.Equal(1, TELVEVIO.UI.Utils.XtraGrid.ExcelOutput<Item>(view, file, null, "", 1, true));
+            List<List<object>> rows = TELVEVIO.DATA.Utils.Excel.GetFileData(file);
+            Assert.Equal(new object[] { "30", "سفته" }, rows[1].Take(2).ToArray());
+            System.IO.File.Delete(file);
         }
 
         [Fact]
