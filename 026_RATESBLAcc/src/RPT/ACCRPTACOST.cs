@@ -89,10 +89,10 @@ namespace RATES.BL.Acc.RPT
                     int row = 1;
                     foreach (DataContainer.DataRow dr in dc.AllRows())
                     {
-                        // If BaseConverter returns null for a bad row, the next line throws a
-                        // NullReferenceException, so a single unconvertible row fails the whole
-                        // load.
+                        // A row that BaseConverter cannot convert (null) is skipped.
                         RptACOST = BaseConverter(dr);
+                        if (RptACOST == null)
+                            continue;
                         RptACOST._RowNum = row;
                         row++;
                         result.Add(RptACOST);

@@ -91,11 +91,12 @@ namespace RATES.BL.Acc.RPT
                 {
                     ACCRPTACOSTPERCENT RptACOSTPERCENT = null;
                     int row = 1;
-                    // A row that fails to convert makes the RowNum assignment throw, aborting the
-                    // load.
+                    // A row that fails to convert is skipped.
                     foreach (DataContainer.DataRow dr in dc.AllRows())
                     {
                         RptACOSTPERCENT = BaseConverter(dr);
+                        if (RptACOSTPERCENT == null)
+                            continue;
                         // RowNum counts from 1 in the order rows come back from the procedure.
                         RptACOSTPERCENT._RowNum = row;
                         row++;

@@ -91,9 +91,10 @@ namespace RATES.BL.Acc.RPT
                     int row = 1;
                     foreach (DataContainer.DataRow dr in dc.AllRows())
                     {
-                        // A null from BaseConverter makes the next line throw, so one
-                        // unconvertible row fails the whole report.
+                        // A null from BaseConverter (an unconvertible row) is skipped.
                         RptAllPersonnel = BaseConverter(dr);
+                        if (RptAllPersonnel == null)
+                            continue;
                         // RowNum is a 1-based display order taken from the procedure's row order.
                         RptAllPersonnel._RowNum = row;
                         row++;

@@ -79,6 +79,8 @@ namespace RATES.BL.Acc.RPT
                 foreach (DataContainer.DataRow item in data.AllRows())
                 {
                     ci = BaseConverter(item);
+                    if (ci == null)
+                        continue;
                     ci._RowNum = rowInd;
                     rowInd += 1;
 

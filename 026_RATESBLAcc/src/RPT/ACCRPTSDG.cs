@@ -72,6 +72,8 @@ namespace RATES.BL.Acc.RPT
                 foreach (DataContainer.DataRow item in data.AllRows())
                 {
                     ci = BaseConverter(item);
+                    if (ci == null)
+                        continue;
                     ci._RowNum = rowInd;
                     rowInd += 1;
 
@@ -115,6 +117,8 @@ namespace RATES.BL.Acc.RPT
                 foreach (DataContainer.DataRow item in data.AllRows())
                 {
                     ci = BaseConverter(item);
+                    if (ci == null)
+                        continue;
                     ci._RowNum = rowInd;
                     rowInd += 1;
 
@@ -146,6 +150,8 @@ namespace RATES.BL.Acc.RPT
                 foreach (DataContainer.DataRow item in data.AllRows())
                 {
                     ci = BaseConverter(item);
+                    if (ci == null)
+                        continue;
                     ci._RowNum = rowInd;
                     rowInd += 1;
 
@@ -177,6 +183,8 @@ namespace RATES.BL.Acc.RPT
                 foreach (DataContainer.DataRow item in data.AllRows())
                 {
                     ci = BaseConverter(item);
+                    if (ci == null)
+                        continue;
                     ci._RowNum = rowInd;
                     rowInd += 1;
 
