@@ -976,6 +976,7 @@ namespace RATES.BL.Acc
                 if (codeId == value || (codeId > 0 && RowValuesLocked() == true)) return;
                 codeId = value;
                 _accCode = null;
+                codeFromDb = "";
                 mustSave = true;
             }
         }
@@ -990,6 +991,7 @@ namespace RATES.BL.Acc
             {
                 if (costCenterId == value || (costCenterId > 0 && RowValuesLocked() == true)) return;
                 costCenterId = value;
+                ccCodeFromDb = "";
                 mustSave = true;
             }
         }
@@ -1723,6 +1725,7 @@ namespace RATES.BL.Acc
                 if (value == null)
                 {
                     this.T3Id = -1;
+                    t3CodeFromDb = "";
                 }
                 else
                 {
