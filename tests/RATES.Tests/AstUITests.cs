@@ -149,6 +149,27 @@ namespace RATES.Tests
             Assert.Equal(new object[] { -1L, 1500000.0 }, new object[] { card.Id, card.Buy });
         }
 
+        /// <summary>
+        /// A card whose appraisal of 2,500,000 is typed and then chosen as its record price keeps the appraisal; chosen back
+        /// to be worked out from the purchase and bought for 3,000,000, the purchase gives its value, not the old appraisal.
+        /// </summary>
+        [Fact]
+        public void AssetCard_ValuedByTheAppraisalTyped_KeepsIt_AndValuedFromThePurchaseAgain_TakesThePurchase()
+        {
+            LogIn();
+            AST_Initiall screen = OnForm(new AST_Initiall());
+
+            ShowPage(screen, "tabValues");
+            Field<TextEdit_N>(screen, "textEdit_N2").EditValue = 2500000;
+            Field<RadioGroup>(screen, "radioGroup2").EditValue = true;
+            var card = (CardInitiallItems)Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grv").GetRow(0);
+            Assert.Equal(2500000.0, card.RecordPriceFinal);
+
+            Field<RadioGroup>(screen, "radioGroup2").EditValue = false;
+            Field<TextEdit_N>(screen, "textEdit_N1").EditValue = 3000000;
+            Assert.Equal(3000000.0, card.RealTimeEndValue);
+        }
+
         [Fact]
         public void AssetCard_MovedOnTheChangeLocationScreen_ShowsWithItsNewHolderAndRoom()
         {
