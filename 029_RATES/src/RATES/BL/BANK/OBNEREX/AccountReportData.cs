@@ -137,7 +137,7 @@ namespace RATES.BL.BANK.OBNEREX
                 responseList.ErrorText = response.ErrorText;
             }
             _ConnectionErrorFlag = 0;
-            if (responseList.PayRoles == null || !string.IsNullOrEmpty(responseList.ErrorCode))
+            if (responseList.PayRoles == null || !string.IsNullOrEmpty(responseList.ErrorCode) || !string.IsNullOrEmpty(responseList.ErrorText))
             {
                 if (string.IsNullOrEmpty(responseList.ErrorCode))
                 {
