@@ -212,10 +212,11 @@ namespace RATES.BL.BGT.BGTV4
             {
                 obj.id = ret.Id;
                 // On the client, the mustSave value returned by the server is kept, so a save that
-                // did not succeed stays pending; the object is returned even then.
+                // did not succeed stays pending.
                 obj.mustSave = ret.MustSave;
+                return (obj);
             }
-            return (obj);
+            return (null);
         }
 
         public static bool Delete(int userId, int id, byte typeCode)
