@@ -27,7 +27,7 @@ namespace RATES.BL.Cache
 
         public List<CachableListCollectionOfTypesOfLevelOFParentOfEtc> EtcData
         {
-            get { if (etcData == null) etcData = new List<CachableListCollectionOfTypesOfLevelOFParentOfEtc>(); return etcData; }
+            get { if (etcData == null) System.Threading.Interlocked.CompareExchange(ref etcData, new List<CachableListCollectionOfTypesOfLevelOFParentOfEtc>(), null); return etcData; }
         }
 
         /// <summary>
