@@ -127,6 +127,22 @@ namespace RATES.Tests
             Assert.Empty(DALCaller.DoExecute(10301, "USP_LINK_BANK_LOAD_AccountReportData").Data);
         }
 
+        [Fact]
+        public void BankSettings_OfTwoServices_AreEachLoadedUnderTheirOwnName()
+        {
+            // the OBNEREX settings saved through their screen's save, the Mellat statement service's through its SAVE procedure
+            // as an install's would be (no password: it is stored encrypted)
+            Assert.True(RATES.BL.BANK.OBNEREX.Credential.SaveToDB(new RATES.BL.BANK.OBNEREX.Credential("user", "", 1) { AuthUrl = "obnerex" }));
+            DALCaller.DoExecute(10301, "USP_LINK_BANK_SAVE_ConnectionData",
+                new SP_Parameter(ParamType.NVarChar, "BankName", ParameterDirection.Input, "MelatAcountTransaction"),
+                new SP_Parameter(ParamType.NVarChar, "Username", ParameterDirection.Input, "melat"),
+                new SP_Parameter(ParamType.NVarChar, "Password", ParameterDirection.Input, ""),
+                new SP_Parameter(ParamType.NVarChar, "AuthUrl", ParameterDirection.Input, "melat"));
+
+            Assert.Equal("obnerex", RATES.BL.BANK.OBNEREX.Credential.LoadFromDB().AuthUrl);
+            Assert.Equal("melat", RATES.BL.BANK.OBNEREX.Credential.LoadFromDB("MelatAcountTransaction").AuthUrl);
+        }
+
         static string Sheet(Action<ExcelWorksheet> fill)
         {
             // in the fixture's program folder, which goes with it
