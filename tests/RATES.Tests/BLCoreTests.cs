@@ -80,6 +80,13 @@ namespace RATES.Tests
             Assert.Contains("Divide by zero error", Assert.IsType<APSHelper.APSException>(answer).Ex.Message);
         }
 
+        /// <summary>A client call with a null argument (a person with no national code) reaches its method on the APS.</summary>
+        [Fact]
+        public void ClientCall_WithANullArgument_ReachesItsMethodOnTheAps()
+        {
+            Assert.Null(RATES.BL.ORG.Personnel.T1FinderForPersonnel(-1, 1, null, "Nobody"));
+        }
+
         /// <summary>The @Etc of a list load by id: the id itself below 1, 1 below 200, else id / 100.</summary>
         [Theory]
         [InlineData(-100, -100)]

@@ -171,5 +171,22 @@ namespace RATES.Tests
 
             Assert.Contains("K: [PAY]", e.Message);
         }
+
+        /// <summary>A bracket whose value is negative may be followed by another operator, alone or inside an outer bracket.</summary>
+        [Fact]
+        public void PayrollCalculate_ANegativeBracket_IsUsedByTheNextOperator()
+        {
+            List<PItemesValue> items = Items(
+                new object[] { "[A]",   "1",                      false, false, false, false, false, false },
+                new object[] { "[B]",   "3",                      false, false, false, false, false, false },
+                new object[] { "[PAY]", "2*([A]-[B])+1",          false, false, false, false, false, false },
+                new object[] { "[NET]", "(2*([A]-[B]))+10",       false, false, false, false, false, false });
+
+            Assert.True(PItemesValue.Calculate(0, 0, items, 1, null, 1, 0));
+
+            Dictionary<string, double> result = items.ToDictionary(i => i.FName, i => i.Result);
+            Assert.Equal(-3, result["[PAY]"]);
+            Assert.Equal(6, result["[NET]"]);
+        }
     }
 }
