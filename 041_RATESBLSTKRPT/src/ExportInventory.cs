@@ -502,6 +502,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                 }
             }
             else
@@ -519,6 +520,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 { 
+                    throw;
                 }
             }
             return retVal;

@@ -237,6 +237,7 @@ namespace RATES.BL.STK.RPT
             }
             catch
             {
+                throw;
             }
             return retList;
         }

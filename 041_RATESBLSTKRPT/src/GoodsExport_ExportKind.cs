@@ -16,8 +16,7 @@ namespace RATES.BL.STK.RPT
     {
 
          /// <summary>
-         /// Unlike the purchase reports, any failure here is swallowed and the caller gets an empty
-         /// list or whatever was gathered before the error.
+         /// Any failure here is passed on to the caller.
          /// </summary>
          public static List<GoodsExport_ExportKind> GetGoodsExport_ExportKindByStockIdAndKindExport(int stockId, int kindExport, DateTime firstDate, DateTime endDate, int t3Id)
          {
@@ -62,8 +61,7 @@ namespace RATES.BL.STK.RPT
                  else
                  {
                      string methodName = MethodBase.GetCurrentMethod().Name;
-                     // A direct cast is used here, so a result of another type throws and is then
-                     // swallowed by the catch below, leaving the list null.
+                     // A direct cast is used here, so a result of another type throws to the caller.
                      lstGE_R =(List<GoodsExport_ExportKind>) RATES.BL.Helper.APSHelper.Execute<GoodsExport_ExportKind>(methodName,
                                  stockId, kindExport, firstDate, endDate, t3Id)
                                  ;                 
@@ -71,6 +69,7 @@ namespace RATES.BL.STK.RPT
              }
              catch
              {
+                 throw;
              }
              return lstGE_R;
          }

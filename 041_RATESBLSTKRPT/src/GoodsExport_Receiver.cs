@@ -214,8 +214,7 @@ namespace RATES.BL.STK.RPT
 
         #region "Public Static Method"
         /// <summary>
-        /// Unlike GoodsQuantity, every exception on either path is swallowed here, so a failure
-        /// looks the same to the caller as a range with no issues: an empty list.
+        /// Every exception on either path is passed on to the caller.
         /// </summary>
         public static List<GoodsExport_Receiver> GetGoodsExport_ReceiverByStockId(int stockId, int t3Id, int receiverId, DateTime firstDate, DateTime endDate)
         {
@@ -266,11 +265,12 @@ namespace RATES.BL.STK.RPT
             }
             catch
             {
+                throw;
             }
             return retList;
         }
         /// <summary>
-        /// Exceptions here reach the loop above and are then swallowed by its empty catch.
+        /// Exceptions here reach the loop above and are passed on to its caller.
         /// </summary>
         public static GoodsExport_Receiver BaseConverter(DataContainer.DataRow dr)
         {

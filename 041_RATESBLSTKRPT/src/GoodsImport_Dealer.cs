@@ -268,8 +268,7 @@ namespace RATES.BL.STK.RPT
         {
             List<GoodsImport_Dealer> list = null;
             list = new List<GoodsImport_Dealer>();
-            // Exceptions are swallowed, so callers get a possibly partial or empty list on
-            // failure.
+            // Exceptions are passed on to the caller.
             try 
             {
                 if (BELDEVAN.ExecutedIsServer)
@@ -307,6 +306,7 @@ namespace RATES.BL.STK.RPT
                 }
             }
             catch {
+                throw;
             }
             return list;
         }

@@ -237,7 +237,7 @@ namespace RATES.BL.STK.RPT
                     }
                 }
                 catch
-                { }
+                { throw; }
             }
             else
             {
@@ -248,6 +248,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                 }
             }
             return result;

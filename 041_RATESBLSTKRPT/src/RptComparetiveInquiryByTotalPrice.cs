@@ -140,7 +140,7 @@ namespace RATES.BL.STK.RPT
                         }
                     }
                 }
-                catch { }
+                catch { throw; }
             }
             else
             {
@@ -154,7 +154,7 @@ namespace RATES.BL.STK.RPT
                     paramList[1] = t3Id;
                     result = (List<RptComparetiveInquiryByTotalPrice>)APSHelper.Execute<RptComparetiveInquiryByTotalPrice>(methodName, paramList);
                 }
-                catch { }
+                catch { throw; }
             }
             return result;
         }

@@ -284,8 +284,7 @@ namespace RATES.BL.STK.RPT
         {
             List<RptExportInventory2> list = new List<RptExportInventory2 >();
 
-            // Exceptions on either path are swallowed, so a failure returns an empty list (or the
-            // remote result if the call returned) rather than an error.
+            // Exceptions on either path are passed on to the caller.
             if (BELDEVAN.ExecutedIsServer)
             {
                 try
@@ -312,6 +311,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
             }
             else
@@ -323,7 +323,7 @@ namespace RATES.BL.STK.RPT
                     object[] methodArg = { stockId, serial };
                     list = (List<RptExportInventory2>)APSHelper.Execute<RptExportInventory2>(methodName, methodArg);
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { throw; }
             }
             return list;
         }

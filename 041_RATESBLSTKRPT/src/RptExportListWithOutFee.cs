@@ -225,7 +225,7 @@ namespace RATES.BL.STK.RPT
 
         /// <summary>
         /// Lists unpriced issue notes for a stock and issue kind, numbered from 1 in Radif. Errors
-        /// are swallowed, so the caller may receive an empty or partial list.
+        /// are passed on to the caller.
         /// </summary>
         public static List<RptExportListWithOutFee> GetExportLitWithOutFeeByStockIdByTypeImport(int stockId, byte kindExport, int t3Id)
         {
@@ -278,6 +278,7 @@ namespace RATES.BL.STK.RPT
             }
             catch
             {
+                throw;
             }
 
             return retVal;

@@ -92,8 +92,7 @@ namespace RATES.BL.STK.RPT
              set { radif = value; }
          }
          /// <summary>
-         /// Failures are swallowed, so callers get an empty list or a partial one instead of an
-         /// exception.
+         /// Failures are passed on to the caller.
          /// </summary>
          public static List<RptGoodsExport_ReceiverWithFee> GetGoodsExport_ReceiverByStockId(int stockId, int t3Id, int receiverId, DateTime firstDate, DateTime endDate)
          {
@@ -145,6 +144,7 @@ namespace RATES.BL.STK.RPT
              }
              catch
              {
+                 throw;
              }
              return lstGE_R;
          }

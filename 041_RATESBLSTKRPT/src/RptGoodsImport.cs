@@ -332,7 +332,7 @@ namespace RATES.BL.STK.RPT
                         }
                     }
                 }
-                catch { }
+                catch { throw; }
             }
             else
             {
@@ -347,7 +347,7 @@ namespace RATES.BL.STK.RPT
                     paramList[2] = t3Id;
                     result = (List<RptGoodsImport>)APSHelper.Execute<RptGoodsImport>(methodName, paramList);
                 }
-                catch { }
+                catch { throw; }
             }
             return result;
         }

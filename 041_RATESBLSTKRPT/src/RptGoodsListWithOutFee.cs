@@ -245,8 +245,7 @@ namespace RATES.BL.STK.RPT
         {
             List<RptGoodsListWithOutFee> list = null;
             list = new List<RptGoodsListWithOutFee>();
-            // Any exception on either path is swallowed and the list built so far, possibly partly
-            // filled or empty, is returned.
+            // Any exception on either path is passed on to the caller.
             try
 
             {
@@ -284,6 +283,7 @@ namespace RATES.BL.STK.RPT
             }
             catch
             {
+                throw;
             }
             return list;
         }

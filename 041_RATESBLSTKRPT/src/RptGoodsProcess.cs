@@ -363,7 +363,7 @@ namespace RATES.BL.STK.RPT
         /// them. On the server the balance starts from the PreSum column of the first row. Other
         /// callers forward the same arguments by method name to the remote helper, so this name and
         /// the parameter order must stay in step with the server side. Any exception on either path
-        /// is swallowed and the caller gets the rows built so far, or an empty list.
+        /// is passed on to the caller.
         /// </summary>
         public static List<RptGoodsProcess>
             GetGoodsProcessByStockIdByGoodsIdByT3Id(int stockId, int goodsId, int t3Id, DateTime firstDate, DateTime endDate,
@@ -436,6 +436,7 @@ namespace RATES.BL.STK.RPT
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 else
@@ -452,6 +453,7 @@ namespace RATES.BL.STK.RPT
                     }
                     catch
                     {
+                        throw;
                     }
                 }
            

@@ -449,9 +449,8 @@ namespace RATES.BL.STK.RPT
         #endregion
         #region get method
         /// <summary>
-        /// Unlike the other reports, both branches swallow exceptions: the server returns whatever
-        /// rows were added before a failure, and the client may return null. Rows are numbered from
-        /// 1.
+        /// Exceptions on both branches are passed on to the caller, and the client may return
+        /// null. Rows are numbered from 1.
         /// </summary>
         public static List<RptImportExport> GetImportExportBystockIdByserial(int stockId, int serial, int t3Id)
         {
@@ -485,6 +484,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                 }
             }
             else
@@ -496,6 +496,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                 }
             }
             return ret;

@@ -223,8 +223,7 @@ namespace RATES.BL.STK.RPT
         public static List<RptInquiry> GetInquiryBySerial(int serial, int providerId, int t3Id)
         {
             List<RptInquiry> result = new List<RptInquiry>();           
-            // Any failure on either path is swallowed, so callers receive an empty list instead of
-            // an error.
+            // Any failure on either path is passed on to the caller.
             if (BELDEVAN.ExecutedIsServer)
             {
                 try
@@ -266,6 +265,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                     
                 }
             }
@@ -278,6 +278,7 @@ namespace RATES.BL.STK.RPT
                 }
                 catch
                 {
+                    throw;
                 }
             }
             return result;

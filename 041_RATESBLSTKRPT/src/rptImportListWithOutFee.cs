@@ -264,7 +264,7 @@ namespace RATES.BL.STK.RPT
 
         /// <summary>
         /// Lists unpriced receipts for a stock and receipt kind, numbered from 1 in Radif.
-        /// Exceptions are swallowed, leaving an empty or partial list.
+        /// Exceptions are passed on to the caller.
         /// </summary>
         public static List<RptImportListWithOutFee> GetImportLitWithOutFeeByStockIdByTypeImport(int stockId, byte kindImport, int t3Id)
         {
@@ -316,6 +316,7 @@ namespace RATES.BL.STK.RPT
             }
             catch
             {
+                throw;
             }
 
             return retVal;
