@@ -729,7 +729,7 @@ namespace RATES.BL.ORG
                         System.Drawing.Image newOne = value.Clone() as System.Drawing.Image;
                         using (MemoryStream ms = new MemoryStream())
                         {
-                            newOne.Save(ms, value.RawFormat);
+                            newOne.Save(ms, value.RawFormat.Equals(System.Drawing.Imaging.ImageFormat.MemoryBmp) ? System.Drawing.Imaging.ImageFormat.Png : value.RawFormat);
                             byte[] imageBytes = ms.ToArray();
                             if (imageBytes.Length > 160 * 1024)
                             {
