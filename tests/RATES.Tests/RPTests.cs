@@ -143,6 +143,22 @@ namespace RATES.Tests
             Assert.Equal("melat", RATES.BL.BANK.OBNEREX.Credential.LoadFromDB("MelatAcountTransaction").AuthUrl);
         }
 
+        [Fact]
+        public void StatementFetch_WalksDay30OfMonth7InAYearThatIsNotLeap()
+        {
+            DALCaller.DoExecute(10301, "USP_LINK_BANK_SAVE_ConnectionData",
+                new SP_Parameter(ParamType.NVarChar, "BankName", ParameterDirection.Input, "OBNEREXMoeinService"),
+                new SP_Parameter(ParamType.NVarChar, "Username", ParameterDirection.Input, "user"),
+                new SP_Parameter(ParamType.NVarChar, "Password", ParameterDirection.Input, "pass"),
+                new SP_Parameter(ParamType.NVarChar, "AuthUrl", ParameterDirection.Input, "service"));
+            var errors = new List<Exception>();
+
+            // only 1402/7/30 lies after the last fetched day and up to yesterday; the service refuses it, so its fetch is reported
+            CHConflict.LoadAndSaveBankRefaahData(errors.Add, null, 7, 1402, 14020729, 14020730, 1234567890, 1);
+
+            Assert.IsType<WebException>(Assert.Single(errors));
+        }
+
         static string Sheet(Action<ExcelWorksheet> fill)
         {
             // in the fixture's program folder, which goes with it

@@ -99,6 +99,25 @@ namespace RATES.Tests
         }
 
         [Fact]
+        public void BankEditor_SavesAChangeOfTheShabaAlone()
+        {
+            int bankId = Bank.Value;
+            foreach (string shaba in new[] { "IR120170000000111111111111", "IR340170000000222222222222" })
+                using (var form = new frm_RP_BankEditor())
+                {
+                    var said = new Said(form);
+                    form.Show();
+                    Find<BankSelector>(form, "bankSelector1").SelectedId = bankId;
+                    Find<TextEdit_>(form, "baShabano").Text = shaba;
+
+                    Click(form, "btnSave");
+
+                    Assert.Contains(said, m => m.Text.Contains(TELVEVIO.DATA.Messages.DataSaved));
+                }
+            Assert.Equal("IR340170000000222222222222", BankAccounts.GetById(bankId, BELDEVAN.Client.LogedUserT3Id).SHABA);
+        }
+
+        [Fact]
         public void CheckBookEditor_SavesABookOfFiveSerials_AndListsItsFiveUnusedCheques()
         {
             int bankId = Bank.Value;
