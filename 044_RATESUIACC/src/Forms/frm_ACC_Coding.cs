@@ -405,6 +405,9 @@ namespace RATES.UI.ACC.Forms
                 textName2.Text = tmpCodeList2[i].Name;
                 lvl2Parent = tmpCodeList2[i];
             }
+            lvl3Parent = null;
+            lvl4Parent = null;
+            lvl5Parent = null;
             textName3.Text = "";
             textName4.Text = "";
             textName5.Text = "";
@@ -428,6 +431,8 @@ namespace RATES.UI.ACC.Forms
                 textName3.Text = tmpCodeList3[i].Name;
                 lvl3Parent = tmpCodeList3[i];
             }
+            lvl4Parent = null;
+            lvl5Parent = null;
             textName4.Text = "";
             textName5.Text = "";
             textName6.Text = "";
@@ -449,6 +454,7 @@ namespace RATES.UI.ACC.Forms
                 textName4.Text = tmpCodeList4[i].Name;
                 lvl4Parent = tmpCodeList4[i];
             }
+            lvl5Parent = null;
             textName5.Text = "";
             textName6.Text = "";
             textCode5.Text = "";
