@@ -141,7 +141,7 @@ namespace RATES.UI.ACC.Forms
                 // no unit data.
                 T3CodeSolnevik = T3.GetUnitSolnevik(BELDEVAN.Client.LogedUserT3.Id);
                 // The shared sections are written only when at least one unit exists.
-                if (T3CodeSolnevik.Count > 0)
+                if (T3CodeSolnevik != null && T3CodeSolnevik.Count > 0)
                 {
                     // The shared sections are read from the first unit in the list only. Chart
                     // data held by other units is not exported here. The same unit is read again
@@ -699,7 +699,7 @@ namespace RATES.UI.ACC.Forms
                 // Each unit adds one full block of per-unit sections under the root. With three
                 // units, the root holds three AccVoucher elements, three DetailedAccCode1
                 // elements, and so on, in unit order.
-                for (int t = 0; t < T3CodeSolnevik.Count; t++)
+                for (int t = 0; T3CodeSolnevik != null && t < T3CodeSolnevik.Count; t++)
                 {
                     // Assigned with "=", so only the current unit's progress is shown. The text
                     // from the previous unit is dropped.
