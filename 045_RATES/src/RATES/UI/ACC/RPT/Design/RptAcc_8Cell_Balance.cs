@@ -11,6 +11,7 @@ namespace RATES.UI.ACC.RPT.Design
     {
         public RptAcc_8Cell_Balance()
         {
+            InitializeComponent();
         }
 
         #region Component Designer generated code
