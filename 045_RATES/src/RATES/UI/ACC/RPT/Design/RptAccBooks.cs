@@ -159,11 +159,12 @@ namespace RATES.UI.ACC.RPT.Design
                 // disposed, so it is cleared even if the preview never appears.
                 this.BeforePrint += (sender, e) =>
                 {
-                    GetForm().Shown += (sender_, e_) =>
-                    {
-                        BELDEVAN.Client.MainForm.StopWaitForm();
-                        GetForm().Activate(); GetForm().Focus();
-                    };
+                    if (GetForm() != null)
+                        GetForm().Shown += (sender_, e_) =>
+                        {
+                            BELDEVAN.Client.MainForm.StopWaitForm();
+                            GetForm().Activate(); GetForm().Focus();
+                        };
                     this.Disposed += (sender_, e_) => { BELDEVAN.Client.MainForm.StopWaitForm(); };
                 };
             }
