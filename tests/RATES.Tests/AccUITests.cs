@@ -264,5 +264,55 @@ namespace RATES.Tests
                 rows.Skip(1).Take(2).Select(r => ((string)r[0], (string)r[1], (string)r[11], (string)r[12])));
             System.IO.File.Delete(file);
         }
+
+        /// <summary>
+        /// The auditor's voucher list keeps a voucher only when the units the auditor may audit (a comma list of unit codes)
+        /// name the voucher's unit whole: the head office (001) is not named by another unit's code that holds it (0015).
+        /// </summary>
+        [Fact]
+        public void AuditList_KeepsAVoucher_OnlyWhenTheAccessStringNamesItsUnitWhole()
+        {
+            UC_ACC_DocCreator editor = NewVoucher("سند آزمون دسترسي");
+            List<string> messages = Messages(editor);
+            EnterRow(editor, "800101", 1200, true);
+            ClickBarItem(editor, "رديف جديد");
+            EnterRow(editor, "800101", 1200, false);
+            ClickBarItem(editor, "ذخيره");
+            Assert.Contains(messages, m => m.Contains("ذخيره شد"));
+            long saved = Assert.Single(Drafts(), d => d.Detail == "سند آزمون دسترسي").Id;
+
+            List<DocListItem> Listed(string unitsTheAuditorMayAudit)
+            {
+                var data = new List<DocListItem>();
+                frmAccDocList.DocListForCreatorObjec.ReLoadAndSetData(null, ref data, 1, DocStateTypes.NeedToConfirmByAccManager,
+                    frmAccDocList.DoclistItemsT3.All, unitsTheAuditorMayAudit, true);
+                return data;
+            }
+
+            Assert.Contains(Listed("002,001"), d => d.Id == saved);
+            Assert.DoesNotContain(Listed("0015"), d => d.Id == saved);
+        }
+
+        /// <summary>
+        /// A saved cancellation opened again in the liquidation dialog shows its own amount: the contract's remain already
+        /// counts it out, so the cancellation takes that remain plus its own amount.
+        /// </summary>
+        [Fact]
+        public void LiquidationDialog_ShowsASavedCancellation_WithItsOwnAmount()
+        {
+            var contract = new RATES.BL.Acc.Contracts.Contract { Amount = 5000 };
+            var prepaid = new RATES.BL.Acc.Contracts.Liquidation { Amount = 1000, Type = LiquidationType.Prepaid };
+            var cancellation = new RATES.BL.Acc.Contracts.Liquidation { Amount = 4000, Type = LiquidationType.Cancellation };
+            contract.Liquidations.Add(prepaid);
+            contract.Liquidations.Add(cancellation);
+
+            using (var dialog = new RATES.UI.ACC.Forms.Contracts.frm_CNTS_Liquidation(contract, cancellation))
+            {
+                dialog.Show();
+                Application.DoEvents();
+
+                Assert.Equal(4000, Named<TELVEVIO.UI.Controls.XtraEditors.CalcEditMoney_>(dialog, "txtAmount").ValueInt64);
+            }
+        }
     }
 }
