@@ -75,7 +75,10 @@ namespace TORRITRA.UI.Controls
         {
             try
             {
+                Control[] removed = new Control[this.panelControl2.Controls.Count];
+                this.panelControl2.Controls.CopyTo(removed, 0);
                 this.panelControl2.Controls.Clear();
+                foreach (Control c in removed) c.Dispose();
                 if (dataSource == null)
                 {
                     this.scrollBar1.Enabled = false; return;
