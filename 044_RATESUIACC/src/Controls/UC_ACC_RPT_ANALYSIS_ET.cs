@@ -113,7 +113,7 @@ namespace RATES.UI.ACC.Controls
 
             // Both dates must start with the selected four-digit year and must not be reversed. If
             // either check fails, all three fields turn red and the load is refused.
-            if (YearFromUI.ToString() != FRomDate.Text.Substring(0, 4) || YearFromUI.ToString() != ToDate.Text.Substring(0, 4) || !issecond)
+            if (!FRomDate.Text.StartsWith(YearFromUI.ToString(), StringComparison.Ordinal) || !ToDate.Text.StartsWith(YearFromUI.ToString(), StringComparison.Ordinal) || !issecond)
             {
                 cmbYears.BackColor = System.Drawing.Color.Red;
                 FRomDate.BackColor = System.Drawing.Color.Red;
