@@ -255,8 +255,8 @@ namespace RATES.UI.ACC.RPT
                 throw new Exception("سندي براي چاپ وجود ندارد");
             }
 
-            // NOnly is checked before IsT. If both are set, the N layout is shown and IsT stays
-            // set for the following call.
+            // NOnly is checked before IsT. If both are set, the N layout is shown and IsT is
+            // cleared as well.
             if (NOnly)
             {
                 RptAccDocsN2 repN = new RptAccDocsN2(dc);
@@ -265,6 +265,7 @@ namespace RATES.UI.ACC.RPT
                 // Every layout uses the same right margin of 50 before the preview opens.
                 repN.Margins.Right = 50;
                 repN.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveLookAndFeel);
+                IsT = false;
             }
             else if (IsT)
             {
@@ -479,6 +480,7 @@ namespace RATES.UI.ACC.RPT
             }
             catch
             {
+                IsT = false;
                 throw new Exception("سندي براي چاپ وجود ندارد");
             }
         }
