@@ -55,7 +55,7 @@ namespace TORRITRA.UI.ACC.RPT.Controls
                 lstRowRemain = reportData[reportData.Count - 1].RemainToThisRow;
             }
             // The footer shows the closing balance as a fixed string, e.g. -1500000 shows as
-            // 1,500,000. Filtering or refreshing the grid does not change it.
+            // 1,500,000. Filtering the grid does not change it; a refresh recomputes it.
             colRemainToThisRowABS.SummaryItem.DisplayFormat = Math.Abs(lstRowRemain).ToString("###,###");
             // Sign picks the debit or credit label; a zero balance shows an empty label.
             colRemainToThisRowDetector.SummaryItem.DisplayFormat = lstRowRemain > 0
@@ -95,9 +95,14 @@ namespace TORRITRA.UI.ACC.RPT.Controls
             {
                 StartWaitForm();
                 // Reloads through the creator with the logged-in user's id and rebinds the grid.
-                // The footer balance set in the constructor is not recomputed here.
+                // The footer balance is recomputed from the reloaded list.
                 reportData = ACCBalanceCreator.Load(reportCreator, BELDEVAN.Client.IDofLogedUser);
                 grd.DataSource = reportData;
+                lstRowRemain = reportData != null && reportData.Count > 0 ? reportData[reportData.Count - 1].RemainToThisRow : 0;
+                colRemainToThisRowABS.SummaryItem.DisplayFormat = Math.Abs(lstRowRemain).ToString("###,###");
+                colRemainToThisRowDetector.SummaryItem.DisplayFormat = lstRowRemain > 0
+                                                                           ? "بد"
+                                                                           : lstRowRemain < 0 ? "بس" : "";
                 grv.RefreshData();
                 // Re-runs selection handling so the document button and selected-row totals match
                 // the new data.
