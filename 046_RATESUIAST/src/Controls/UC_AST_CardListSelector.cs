@@ -146,9 +146,9 @@ namespace RATES.UI.AST.Controls
             try
             {
                 // A cell still being edited holds its value in the editor, not in the bound item;
-                // moving to the next row commits it so the save below sees the edit.
+                // posting the editor commits it so the save below sees the edit.
                 if (grv.EditingValueModified)
-                    grv.MoveNext();
+                    grv.PostEditor();
                 // CallObjectSaved runs only when the save reports success.
                 if (ExtraDataEditObject.SeveExtraDetail(ListOnForm(false), BELDEVAN.Client.IDofLogedUser, BELDEVAN.Client.LogedUserT3Id))
                 {
