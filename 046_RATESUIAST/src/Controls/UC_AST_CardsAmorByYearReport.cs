@@ -665,10 +665,12 @@ namespace RATES.UI.AST.Controls
             // data has changed since.
             if (_DataForSendDoc == null)
             {
-                _DataForSendDoc = new List<long>();
                 // Row numbers are left unchanged here. This may trigger a load when nothing has
                 // been loaded yet.
                 var l = DataOnForm(false);
+                if (l == null)
+                    return new List<long>();
+                _DataForSendDoc = new List<long>();
                 foreach (var item in l)
                 {
                     if (item.CanChangeState() && item.T3Id == BELDEVAN.Client.LogedUserT3Id && item.DocId < 1 && item.ExportRowId < 1 && item.DirectImpExpRowId < 1)
