@@ -477,7 +477,7 @@ namespace RATES.UI.AST.Forms
             {
                 typeOfData = (type | CardsListType.WithDocAndWithoutDoc);
 
-                if ((typeOfData & CardsListType.T3AndChiledsData) == CardsListType.T3AndChiledsData)
+                if ((oldV & CardsListType.T3AndChiledsData) == CardsListType.T3AndChiledsData)
                 {
                     typeOfData |= CardsListType.T3AndChiledsData;
                 };
