@@ -456,6 +456,7 @@ namespace RATES.UI.AST.Forms
                     }
                 }
                 lblCounter.Text = "";
+                lstLoaded = 0;
                 AllValueReturned = false;
                 WaitForm().Start();
                 // The most specific goods-group level that has a selection is used, level 3 before
