@@ -35,6 +35,9 @@ namespace RATES.UI.AST.Forms
         private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
+        }
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
             // Without a successful save, the live edits already made to cardEdit are undone.
             if (!isSave)
             {
@@ -42,6 +45,7 @@ namespace RATES.UI.AST.Forms
                 cardEdit.L1 = l1;
                 cardEdit.L2 = l2;
             }
+            base.OnFormClosed(e);
         }
         private void btnSavelocation_Click(object sender, EventArgs e)
         {
