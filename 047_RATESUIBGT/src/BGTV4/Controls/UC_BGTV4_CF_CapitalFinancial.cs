@@ -192,6 +192,7 @@ namespace RATES.UI.BGT.BGTV4.Controls
 			// Cancelling restores the fields from the node currently selected in the tree, not
 			// from the item that was being edited.
 			BGTV4_CF_CapitalFinancial bGTV4_CF_CapitalFinancial = this.trvList.SelectedItem();
+			this.selectedToEdit = bGTV4_CF_CapitalFinancial;
 			if (bGTV4_CF_CapitalFinancial == null)
 			{
 				this.EditMode(false);
@@ -263,6 +264,8 @@ namespace RATES.UI.BGT.BGTV4.Controls
 				base.CallSendAlert("طول کد هر لايه باید با طول کد لايه\u200Cی بالاتر برابر باشد. لطفا کد صحيح را وارد کنيد");
 				return false;
 			}
+			string oldCode = this.selectedToEdit.Code;
+			string oldName = this.selectedToEdit.Name;
 			this.selectedToEdit.Code = ((Control)this.txtCode).Text.Trim();
 			this.selectedToEdit.Name = ((Control)this.txtName).Text.Trim();
 			// When MustSave is false, nothing is written, but the form still leaves edit mode and
@@ -291,6 +294,14 @@ namespace RATES.UI.BGT.BGTV4.Controls
 							this.trvList.FocusedNode.SetValue("Code", this.selectedToEdit.Code);
 							this.trvList.FocusedNode.SetValue("Name", this.selectedToEdit.Name);
 						}
+					}
+					else
+					{
+						this.selectedToEdit.Code = oldCode;
+						this.selectedToEdit.Name = oldName;
+						base.StopWaitForm();
+						base.CallSendAlert("اشکالي در فرآيند ثبت اطلاعات ايجاد شده است. لطفا در زمان ديگری مجددا سعي کنيد");
+						return false;
 					}
 					base.StopWaitForm();
 				}
