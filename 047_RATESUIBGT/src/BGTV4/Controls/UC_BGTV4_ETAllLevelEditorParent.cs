@@ -63,6 +63,7 @@ namespace RATES.UI.BGT.BGTV4.Controls
                         if (type == caledFormType) activePage = xp;
                     }
                 }
+                if (activePage == null && xTabAll.TabPages.Count > 0) activePage = xTabAll.TabPages[0];
                 // Clearing selection first with the event gated off ensures the later assignment
                 // raises a real change, and no editor is attached to a page during building.
                 xTabAll.SelectedTabPage = null;
