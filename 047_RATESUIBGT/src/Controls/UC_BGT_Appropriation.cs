@@ -122,11 +122,11 @@ namespace RATES.UI.BGT.Controls
                 SelectedAppropriation.RequestedAmount = RequestedAmount.ValueDouble;
                 SelectedAppropriation.Detail = Detail.Text;
                 SelectedAppropriation.Type = Convert.ToByte(cmbAppType.SelectedIndex);
-                // ProjectId is 0 whenever the project selector is disabled, which is its state
-                // unless the chosen T2 has one of the credit source codes listed in
-                // t2Selector1_SelectedItemChanged.
+                // After Edit, ProjectId is 0 whenever the project selector is disabled, which is its
+                // state unless the chosen T2 has one of the credit source codes listed in
+                // t2Selector1_SelectedItemChanged. A row confirmed without Edit keeps its ProjectId.
                 SelectedAppropriation.ProjectId = !ProjectSelector.Enabled
-                                        ? 0
+                                        ? (SelectedAppChanged ? SelectedAppropriation.ProjectId : 0)
                                         : ProjectSelector.SelectedItem.Id;
                 SelectedAppropriation.ControlCode = txtControlCode.Text;
                 SelectedAppropriation.Date = UserDate.ValidatedDate;
@@ -769,6 +769,7 @@ namespace RATES.UI.BGT.Controls
                     txtControlCode.Enabled = true;
                     UserDate.Enabled = true;
                     t2Selector1.Enabled = true;
+                    t2Selector1_SelectedItemChanged(t2Selector1, t2Selector1.SelectedItem);
                     ApprovedAmount.Enabled = true;
                     AppropriationState.Enabled = true;
                     AppropriationBase.Enabled = true;
