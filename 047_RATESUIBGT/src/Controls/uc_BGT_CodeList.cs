@@ -117,6 +117,7 @@ namespace RATES.UI.BGT.Controls
                     }
                     catch (Exception exp)
                     {
+                        dataSource = null;
                         CallSendError(exp);
                     }
                     StopWaitForm();
@@ -135,6 +136,7 @@ namespace RATES.UI.BGT.Controls
             if (FolderId < 1)
             {
                 this.CallSendError("لطفا ابتدا پوشه را انتخاب کنيد");
+                return;
             }
             pccEditCode.Hide();
             pccAddCode.Show();
@@ -178,7 +180,7 @@ namespace RATES.UI.BGT.Controls
         {
             try
             {
-                txtENameAdd.Text = txtENameAdd.Text.Trim();
+                txtECodeAdd.Text = txtECodeAdd.Text.Trim();
                 txtENameAdd.Text = txtENameAdd.Text.Trim();
                 
                 // Leaving both fields empty counts as cancelling, not as a validation error.
@@ -267,7 +269,7 @@ namespace RATES.UI.BGT.Controls
                 BgtCode.Save(bObj);
                 // The grid is rebound to a fresh load from the server so it shows the saved
                 // values.
-                grdCodes.DataSource = BgtCode.GetByFolderId(selected.Fid);
+                grdCodes.DataSource = dataSource = BgtCode.GetByFolderId(selected.Fid);
 
                 // Selection moves to the edited copy. This raises SelectedCodeChanged unless it
                 // compares equal to the old code.
