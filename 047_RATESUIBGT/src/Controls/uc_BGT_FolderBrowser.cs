@@ -13,6 +13,7 @@ namespace RATES.UI.BGT.Controls
 		/// before confirming. Null means the new folder is top-level.
 		/// </summary>
 		private RATES.BL.BGT.BgtFolder folderSelectedToAdd = null;
+		private DevExpress.XtraTreeList.Nodes.TreeListNode nodeSelectedToAdd = null;
 		public uc_BGT_FolderBrowser()
 		{
 			InitializeComponent();
@@ -32,6 +33,7 @@ namespace RATES.UI.BGT.Controls
 
 		public void DoAdd() {
 			folderSelectedToAdd = CurrentFolder();
+			nodeSelectedToAdd = folderSelectedToAdd == null ? null : treeList1.FocusedNode;
             // Only one of the two panels is shown at a time. The edit panel is hidden before the
             // add panel opens.
             pccEditFolder.Hide();
@@ -123,9 +125,8 @@ namespace RATES.UI.BGT.Controls
 				txtAFName.Focus();
 				return;
 			}
-            // The new node is appended under FocusedNode, while the stored parent id comes from
-            // folderSelectedToAdd. If focus changed after DoAdd, the tree position and the saved
-            // parent differ.
+            // The new node is appended under the node captured in DoAdd, and the stored parent id
+            // comes from folderSelectedToAdd, so both agree even if focus changed after DoAdd.
             RATES.BL.BGT.BgtFolder parentFolder = folderSelectedToAdd;
 			RATES.BL.BGT.BgtFolder newBgtFolder = new RATES.BL.BGT.BgtFolder(
                 parentFolder == null ? -1 : parentFolder.Id, txtAFName.Text);
@@ -135,7 +136,7 @@ namespace RATES.UI.BGT.Controls
             try
             {
                 DevExpress.XtraTreeList.Nodes.TreeListNode trn = 
-                    treeList1.AppendNode(newBgtFolder.Name, treeList1.FocusedNode, newBgtFolder);
+                    treeList1.AppendNode(newBgtFolder.Name, nodeSelectedToAdd, newBgtFolder);
                 trn.SetValue(0, newBgtFolder.Name);
                 setImageToNode(trn, false);
                 treeList1.FocusedNode = trn;
@@ -213,10 +214,8 @@ namespace RATES.UI.BGT.Controls
                         newNode = treeList1.AppendNode(tmp.Name, nodeSelected, tmp);
                         newNode.SetValue(0, tmp.Name);
                         setImageToNode(newNode, true);
-                        // Focusing each appended child raises FocusedNodeChanged again from inside
-                        // this handler. The last child ends up focused, and its own children load
-                        // in turn.
-                        treeList1.FocusedNode = newNode;
+                        // Focus stays on the selected node; children load when they are focused
+                        // or expanded.
                     });
             }
             catch (System.Exception ex)
@@ -274,7 +273,7 @@ namespace RATES.UI.BGT.Controls
         {
                     DoFocusedNodeChanged();
                     // Subscribers are told after DoFocusedNodeChanged runs, so they get whatever
-                    // node is focused once loading ends, which may be a newly loaded child.
+                    // node is focused once loading ends.
                     OnSelectedFolderChanged(new FolderEventArgs(CurrentFolder()));
         }
 
