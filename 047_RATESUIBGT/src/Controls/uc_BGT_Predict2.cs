@@ -329,7 +329,7 @@ namespace RATES.UI.BGT.Controls
                             CallSendMessage(string.Format("ارسال اطلاعات به {0} انجام نشد", "ستاد"));
                         }
                     }
-                    else if (lstAllPredicts.Any(x => x.T2Id != -1))
+                    else if (lstAllPredicts.Any(x => x.T2Id != -1 && x.IsDirty))
                     {
                         BgtPredict.SendToSetad(lstAllPredicts.Where(x => x.T2Id != -1 && x.IsDirty).ToList(), new BgtRep(-1, "-1"));
                         UpdateBgtRepList();
@@ -477,6 +477,7 @@ namespace RATES.UI.BGT.Controls
                     }
                     if (e.IsSetData)
                     {
+                        ChangeDirtyCode(bgt, true);
                         var item = grvAcc.GetSelectedItem<BgtPredict>();
                         // Reverse of the shown value, with the fraction truncated by the cast. For
                         // example, actual 200 and 25 give 200 + 50 = 250, while 12.5 gives 200 +
