@@ -178,7 +178,7 @@ namespace RATES.UI.CRDT.Controls
             this.a_TabPages.TabPages.Clear();
             List<DevExpress.XtraTab.XtraTabPage> TabList = new List<DevExpress.XtraTab.XtraTabPage>();
             // سند را چند گروه کنیم
-            foreach (T2ValsOfDoc tvd in T2ValsOfDoc.GetBy(this.Doc))
+            foreach (T2ValsOfDoc tvd in this.Doc == null ? new List<T2ValsOfDoc>() : T2ValsOfDoc.GetBy(this.Doc))
             {
                 DevExpress.XtraTab.XtraTabPage xtraTabPage = new DevExpress.XtraTab.XtraTabPage();
                 xtraTabPage.Name = "xtraTab" + tvd.T2Id.ToString();
