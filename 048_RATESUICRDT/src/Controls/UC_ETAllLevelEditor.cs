@@ -71,6 +71,12 @@ namespace RATES.UI.CRDT.Controls
                 // The designer supplies three columns: Code, Name and Id. Level 2 adds the two
                 // income columns, which brings the count to 5. Checking for exactly 3 keeps
                 // repeated loads from adding them again.
+                if (dataLev == 2 && grv1.Columns.Count == 5 && grv1.Columns["IsSystematic"] != null)
+                {
+                    grv1.Columns.RemoveAt(3);
+                    grv1.Columns.RemoveAt(3);
+                }
+
                 if (dataLev == 2 && grv1.Columns.Count == 3)
                 {
                     DevExpress.XtraGrid.Columns.GridColumn gcIncomeCode = new DevExpress.XtraGrid.Columns.GridColumn();
