@@ -240,6 +240,8 @@ namespace RATES.UI.CRDT.Forms
                     this.Position = TELVEVIO.UI.Utils.Controls.GetPopUpLocation(runData.Caller, this.Size);
                 }
             }
+            txtData1.Properties.MaxLength = runData.MaxLen1;
+            txtData2.Properties.MaxLength = runData.MaxLen2;
             //Masking-------
             if (runData.MaskTypeTxt1 != MaskType.None && runData.EditMask1 != "")
             {
@@ -365,9 +367,9 @@ namespace RATES.UI.CRDT.Forms
                     break;
                 case DataType.Num:
                     // The mask length follows Properties.MaxLength, so MaxLen must be applied
-                    // before this runs; the constructor calls setMask before it sets MaxLength, so
-                    // a Num field gets a one-digit "9" mask unless MaxLength was already set
-                    // elsewhere.
+                    // before this runs; the constructor sets MaxLength before it calls setMask, so
+                    // a Num field gets a mask as long as its MaxLength, or a one-digit "9" mask
+                    // when MaxLength is zero.
                     txtForSet.Properties.Mask.EditMask = "9".PadLeft(txtForSet.Properties.MaxLength, '9');
                     txtForSet.RightToLeft = RightToLeft.No;
                     break;
