@@ -174,10 +174,11 @@ namespace RATES.UI.CRDT.Controls
 
 
                 this.txtName.Text = "";
-                // New records start with both flags set. Setting chkHasEblagh also shows the
+                // New records start with all three flags set, as in the designer. Setting chkHasEblagh also shows the
                 // account-code panel through its CheckedChanged handler.
                 this.chkHasTarh.Checked = true;
                 this.chkHasEblagh.Checked = true;
+                this.chkHasRaHa.Checked = true;
                 
             }
             else
@@ -199,8 +200,7 @@ namespace RATES.UI.CRDT.Controls
                 this.txtName.Text = t2.Name;
                 this.chkHasTarh.Checked = t2.HProg;
                 this.chkHasEblagh.Checked = t2.HEbl;
-                // The null branch above never sets chkHasRaHa, so a new record keeps whatever
-                // value the last shown row left there.
+                // The null branch above sets chkHasRaHa back to its designer default.
                 this.chkHasRaHa.Checked = t2.HasRH;
             }
         }
