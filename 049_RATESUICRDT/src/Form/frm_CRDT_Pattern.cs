@@ -68,6 +68,7 @@ namespace RATES.UI.CRDT.Form
             else
             {
                 CallSendError("لطفا");
+                return;
             }
             New.T3Id = newDoc.T3Id;
             New.Detail = txt_Datial.Text;
@@ -76,16 +77,22 @@ namespace RATES.UI.CRDT.Form
             // this document plus those added in this session.
             if (txt_Code.Text.Length > 0)
             {
+                short code;
+                if (!Int16.TryParse(txt_Code.Text, out code))
+                {
+                    CallSendError("لطفا فيلد شماره الگو را پر کنيد");
+                    return;
+                }
                 for (int i = 0; i < Source.Count; i++)
                 {
                     // The RegEx mask on txt_Code admits digits only.
-                    if (Convert.ToInt32(txt_Code.Text) == Source[i].Code)
+                    if (code == Source[i].Code)
                     {
                         CallSendError("شماره الگو تکراري مي باشد");
                         return;
                     }
                 }
-                New.Code = Int16.Parse(txt_Code.Text);
+                New.Code = code;
 
                 StartWaitForm();
                 Filter_Pattern.Save(New);
