@@ -482,9 +482,21 @@ namespace RATES.UI.ORG.Controls
                 }
                 // The move is applied directly to the tree's own object, not a clone, and is saved
                 // for the logged-in user.
+                var oldParentId = TrvSelectedItem.ParentId;
                 TrvSelectedItem.ParentId = TrvSelectChangeUnit.Id;
                 StartWaitCu();
-                OrganizationUnit.Save(TrvSelectedItem,RATES.BL.Helper.BELDEVAN.Client.IDofLogedUser);
+                try
+                {
+                    OrganizationUnit.Save(TrvSelectedItem,RATES.BL.Helper.BELDEVAN.Client.IDofLogedUser);
+                }
+                catch
+                {
+                    TrvSelectedItem.ParentId = oldParentId;
+                    StopWaitCu();
+                    popChangeUnit.Hide();
+                    trv.Enabled = true;
+                    throw;
+                }
                 popChangeUnit.Hide();
                 trv.Enabled = true;
                 trv.InitControl();
