@@ -427,7 +427,7 @@ namespace RATES.UI.ORG.Controls
             if (info.InRow)
             {
                 view.FocusedRowHandle = info.RowHandle;
-                this.popupMenu1.ShowPopup(this.barManager_1, e.Point);
+                this.popupMenu1.ShowPopup(this.barManager_1, view.GridControl.PointToScreen(e.Point));
             }
         }
 
