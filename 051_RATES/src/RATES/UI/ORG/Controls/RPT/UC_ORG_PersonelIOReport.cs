@@ -135,6 +135,7 @@ namespace RATES.UI.ORG.Controls.RPT
             }
             catch
             {
+                StopWaitForm();
                 CallSendError("مشکلي در ذخيره سازي فايل وجود دارد.");
             }
         }
@@ -219,6 +220,7 @@ namespace RATES.UI.ORG.Controls.RPT
             #region catch
             catch
             {
+                throw;
             }
             #endregion
         }
