@@ -343,16 +343,24 @@ namespace RATES.UI.ORG.Controls
             List<UsersWithPMA> userList = TELVEVIO.UI.Controls.XtraGrid.Utils.GetSelectedItems<UsersWithPMA>(grv);
             // Each selected user is asked about separately. Answering No skips only that user.
             int MAX = userList.Count;
+            if (trvAllCodes.FocusedNode == null)
+                return;
             PMA ActivPMA = trvAllCodes.FocusedNode.Tag as PMA;
+            if (ActivPMA == null)
+                return;
             for(int i = 0; i < MAX; i++)
             {
                 if (CallQuesstion3Type("آيا از حذف " + userList[i].FullName + " مطمئن هستيد؟.") == DialogResult.Yes)
                 {
                     // The delete goes to the data layer before the row leaves the cached list, so
                     // a failed call leaves the row in place.
-                    UsersWithPMA.DELFromUserPMA(ActivPMA.Id, userList[i].UserId, BELDEVAN.Client.LogedUserT3Id);
-                    currentData.Remove(userList[i]);
-                    grv.RefreshData();
+                    try
+                    {
+                        UsersWithPMA.DELFromUserPMA(ActivPMA.Id, userList[i].UserId, BELDEVAN.Client.LogedUserT3Id);
+                        currentData.Remove(userList[i]);
+                        grv.RefreshData();
+                    }
+                    catch (Exception ex) { CallSendError(ex); }
                 }
             }
             grv.ClearSelection();
