@@ -349,9 +349,10 @@ namespace RATES.UI.ORG.Controls
             trvAllCodes.Enabled = false;
             try
             {
-                // The new check value is read from the focused node's cell. A null cell counts as
-                // unticked.
-                bool isChecked = (tNode.GetValue(colCode) as bool?) ?? false;
+                // The new check value is read from the check editor, or from the focused node's
+                // cell when no editor raised the event. A null value counts as unticked.
+                DevExpress.XtraEditors.BaseEdit edit = sender as DevExpress.XtraEditors.BaseEdit;
+                bool isChecked = ((edit != null ? edit.EditValue : tNode.GetValue(colCode)) as bool?) ?? false;
                 if (currentSeelected.Access != isChecked)
                 {
                     currentSeelected.Access = isChecked;
