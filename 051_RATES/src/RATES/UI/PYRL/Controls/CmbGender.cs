@@ -77,7 +77,7 @@ namespace RATES.UI.PYRL.Controls
             {
                 if (value != null)
                     base.EditValue = value;
-                if (this.SelectedItem != value)
+                if (value != null && this.SelectedItem != value)
                     this.SelectedItem = value;
             }
         }
@@ -92,10 +92,10 @@ namespace RATES.UI.PYRL.Controls
             }
             set
             {
-                // Null is not passed down. EditValue is then synced when it differs by reference.
+                // Null is not passed down. A non-null value is then synced to EditValue when it differs by reference.
                 if (value != null)
                     base.SelectedItem = value;
-                if (this.EditValue != value)
+                if (value != null && this.EditValue != value)
                     this.EditValue = value;
             }
         }
