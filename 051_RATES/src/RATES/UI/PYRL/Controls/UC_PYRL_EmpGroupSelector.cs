@@ -226,14 +226,14 @@ namespace RATES.UI.PYRL.Controls
         {
             get
             {
-                if (!(EditValue is EmpGroup))
+                if (!(base.EditValue is EmpGroup))
                 {
                     if (DataOnControl() != null && DataOnControl().Count > 0)
                         return DataOnControl()[0];
                     else
                         return null;
                 }
-                return EditValue as EmpGroup;
+                return base.EditValue as EmpGroup;
             }
             set
             {
@@ -243,7 +243,7 @@ namespace RATES.UI.PYRL.Controls
                 {
 
                     this.SelectedExecCode = value.ExecCode;
-                    EditValue = value;
+                    base.EditValue = value;
                 }
 
             }
