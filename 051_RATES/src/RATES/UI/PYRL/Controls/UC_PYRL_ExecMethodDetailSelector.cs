@@ -132,21 +132,21 @@ namespace RATES.UI.PYRL.Controls
         {
             get
             {
-                if (!(EditValue is ExecMethodDetail))
+                if (!(base.EditValue is ExecMethodDetail))
                 {
                     if (DataOnControl() != null && DataOnControl().Count > 0)
                         return DataOnControl()[0];
                     else
                         return null;
                 }
-                return EditValue as ExecMethodDetail;
+                return base.EditValue as ExecMethodDetail;
             }
             set
             {
                 // Null is ignored, so the selection cannot be cleared through this setter.
                 if (value != null)
                 {
-                    EditValue = value;
+                    base.EditValue = value;
                 }
             }
         }
