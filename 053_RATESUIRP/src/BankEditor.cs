@@ -98,11 +98,12 @@ namespace RATES.UI.RP
                         if (uC_BankTypeSelector1.SelectedItem == null)
                             uC_BankTypeSelector1.SelectByifThisContain(SelectedItem.Name);
                         // Only a positive id is searched for. If no list item has that id, the
-                        // combo keeps whatever was selected for the previous account. Zero or a
+                        // combo is left empty. Zero or a
                         // negative id selects the first currency, or clears the combo when the
                         // list is empty.
                         if (SelectedItem.MoneyTypeId > 0)
                         {
+                            baMonyType.SelectedItem = null;
                             for (int i = 0; i < baMonyType.Properties.Items.Count; i++)
                             {
                                 RATES.BL.Acc.MoneyType item = (baMonyType.Properties.Items[i] as RATES.BL.Acc.MoneyType);
