@@ -85,9 +85,8 @@ namespace RATES.UI.RP.Controls
                     return;
 
                 // A clone is stored, so Cancel can restore the values as loaded. If nothing is
-                // held yet, the incoming value is not used; a new layout is built from the field
-                // positions currently on screen.
-                if (this._SelectedValue != null)
+                // held yet, the incoming value is used as well.
+                if (this._SelectedValue != null || value != null)
                 {
                     this._OrgSelectedValue = value;
                     if (value != null)
@@ -528,6 +527,7 @@ namespace RATES.UI.RP.Controls
             if (SelectedValue == null && cmbOldItems.Properties.Items.Count > 0)
             {
                 cmbOldItems.SelectedIndex = cmbOldItems.Properties.Items.Count - 1;
+                cmbOldItems.Enabled = true;
                 cmbOldItems_SelectedIndexChanged(cmbOldItems, null);
             }
             // If nothing was loaded, the current screen state becomes a new, unsaved layout.
