@@ -110,8 +110,8 @@ namespace RATES.UI.RP.Controls
                 throw new Exception("امکان ثبت صورت مغايرت در بازه زماني انتخابي به علت تداخل زمانی با صورت مغایرت\u200Cهای ذخیره شده قبلی وجود ندارد");
             }
             // The voucher total is computed just before saving, so it matches the current month
-            // and date-type selection. getSumDoc returns 0 on any error, so the save still goes
-            // ahead.
+            // and date-type selection. Any error in getSumDoc stops the save and reaches the
+            // caller.
             DocInvent = getSumDoc();
             try
             {
@@ -755,7 +755,7 @@ namespace RATES.UI.RP.Controls
         }
         /// <summary>
         /// Returns the voucher remainder for the selected bank account over the chosen range. Any
-        /// failure, including no month selected, gives 0.
+        /// failure, including no month selected, is passed on to the caller.
         /// </summary>
         public Int64 getSumDoc()
         {
@@ -818,7 +818,7 @@ namespace RATES.UI.RP.Controls
             }
             catch (Exception)
             {
-                return 0;
+                throw;
             }
         }
 
