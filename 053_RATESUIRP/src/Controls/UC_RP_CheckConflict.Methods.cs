@@ -564,7 +564,7 @@ namespace RATES.UI.RP.Controls
 				List<CHConflict> returnData;
 				// With chkOldYear checked, LoadFromDocs runs twice: its flag is false on the first
 				// call and true on the second, and the results are concatenated. A call is added
-				// only when it returns more than one row.
+				// only when it returns at least one row.
 				if (!chkOldYear.Checked)
 				{
 					returnData = CHConflict.LoadFromDocs(SelectedT1().T3Id, SelectedT1().Id, fromdate, ToDate, WithPreDoc(), ActiceYears.ActiveYear, chkOldMonth.Checked, false, GetDateType(), firstDateOfCurrentYear);
@@ -573,12 +573,12 @@ namespace RATES.UI.RP.Controls
 				{
 					returnData = new List<CHConflict>();
 					List<CHConflict> returnData1 = CHConflict.LoadFromDocs(SelectedT1().T3Id, SelectedT1().Id, fromdate, ToDate, WithPreDoc(), ActiceYears.ActiveYear, chkOldMonth.Checked, false, GetDateType(), firstDateOfCurrentYear);
-					if (returnData1 != null && returnData1.Count > 1)
+					if (returnData1 != null && returnData1.Count > 0)
 					{
 						returnData.AddRange(returnData1);
 					}
 					returnData1 = CHConflict.LoadFromDocs(SelectedT1().T3Id, SelectedT1().Id, fromdate, ToDate, WithPreDoc(), ActiceYears.ActiveYear, chkOldMonth.Checked, true, GetDateType(), firstDateOfCurrentYear);
-					if (returnData1 != null && returnData1.Count > 1)
+					if (returnData1 != null && returnData1.Count > 0)
 					{
 						returnData.AddRange(returnData1);
 					}
