@@ -154,6 +154,7 @@ namespace RATES.UI.RP.Forms
         bool L5FirstTimeSet = false;
         bool L6FirstTimeSet = false;
         bool L7FirstTimeSet = false;
+        bool L8FirstTimeSet = false;
         CheckPrint _CP;
         PR_ShowCheckProp thisFormProps;
 
@@ -536,6 +537,17 @@ namespace RATES.UI.RP.Forms
                     Currdata.ForeColor = thisFormProps.L7ForeColor;
                     Currdata.TextAlignReal = (ContentAlignment)thisFormProps.L7State;
                 }
+                if (!L8FirstTimeSet)
+                {
+                    Currdata = uC_CheckPrintingControl1.L8;
+                    L8FirstTimeSet = true;
+                    if (thisFormProps.L8Fa)
+                        Currdata.RightToLeft = RightToLeft.Yes;
+                    else
+                        Currdata.RightToLeft = RightToLeft.No;
+                    Currdata.ForeColor = thisFormProps.L8ForeColor;
+                    Currdata.TextAlignReal = (ContentAlignment)thisFormProps.L8State;
+                }
                 if (_CP == null)
                     throw new Exception(String.Format("F_PR_CH15984Ln818:{0}{1}", Environment.NewLine, "اطلاعات تنظیمات چک یافت نشد"));
                 // The cheque layout is placed at the saved position, and the editor is then
@@ -632,6 +644,12 @@ namespace RATES.UI.RP.Forms
             thisFormProps.L7Fa = (_lbl.RightToLeft == RightToLeft.Yes);
             thisFormProps.L7ForeColor = _lbl.ForeColor;
             thisFormProps.L7State = (int)_lbl.TextAlignReal;
+
+            _lbl = uC_CheckPrintingControl1.L8;
+            L8FirstTimeSet = true;
+            thisFormProps.L8Fa = (_lbl.RightToLeft == RightToLeft.Yes);
+            thisFormProps.L8ForeColor = _lbl.ForeColor;
+            thisFormProps.L8State = (int)_lbl.TextAlignReal;
             // Preferences are written before the print dialog opens, so they are kept even if the
             // user cancels printing. The write happens whether or not mustSave is set.
             thisFormProps.Serialize();
