@@ -39,8 +39,8 @@ namespace RATES.UI.RP.RPTDesign
             {
                 CHekPrint r = new CHekPrint(cp, Lanscape, fromCenter);
                 r._frmOwner = owner;
-               // AfterPrint is wired after construction, so it does not see the direct print
-               // issued in the constructor.
+               // AfterPrint is wired after construction, so it sees prints issued from the
+               // preview.
                r.AfterPrint+=new EventHandler(r.Rpt_AfterPrint);
                 if (owner != null)
                 {
@@ -74,9 +74,9 @@ namespace RATES.UI.RP.RPTDesign
             this.BeginInit();
             this.setLbls();
             this.EndInit();
-            // Sends the cheque straight to the printer from the constructor, so every instance
-            // prints before any preview is shown.
-            this.PrintingSystem.ExecCommand(PrintingSystemCommand.PrintDirect);
+            // Builds the document from the constructor; printing is left to the preview so the
+            // cheque can be reviewed first.
+            this.CreateDocument();
         }
 
         #endregion
