@@ -58,6 +58,8 @@ namespace RATES.UI.RP.BankCoding
         private string _strDetail = "";
         private string _strBed = "";
         private int no = 1 ;
+        [NonSerialized]
+        private int? convertedCount;
         const string Separator = "\n";
         
         #endregion
@@ -198,6 +200,7 @@ namespace RATES.UI.RP.BankCoding
             cloned.CheckNumber = this.CheckNumber;
             cloned.CheckNumber2 = this.CheckNumber2;
             cloned.Date = this.Date;
+            cloned.DateKind = this.DateKind;
             cloned.Detail = this.Detail;
             cloned.IsFixSize = this.IsFixSize;
             cloned.OperationCode = this.OperationCode;
@@ -297,6 +300,9 @@ namespace RATES.UI.RP.BankCoding
             catch (Exception ex) { throw ex; }
             finally
             {
+                // Set here so a load that stops at a bad line still counts only the rows it
+                // put into views.
+                convertedCount = views.Count;
                 locked = false;
             }
             return true;
@@ -340,13 +346,13 @@ namespace RATES.UI.RP.BankCoding
                     }
                 }
 
+                int firstManual = convertedCount ?? (lines != null ? lines.Length : 0);
+                convertedCount = newViews.Count;
                 if (lines != null && views != null)
                 {
-                    // Rows at index OldCoding.Length and beyond are treated as manual appends.
-                    // This relies on views holding exactly one entry per original line in front of
-                    // them. Because empty lines are not added to views, that only holds when none
-                    // of the lines were empty.
-                    for (int i = OldCoding.Length; i < views.Count; i++)
+                    // Rows after those produced by the previous conversion are treated as manual
+                    // appends. Without a recorded count, index OldCoding.Length is assumed.
+                    for (int i = firstManual; i < views.Count; i++)
                     {
                         // Manual rows take the current DateKind so they stay consistent with the
                         // re-converted rows.
@@ -370,7 +376,7 @@ namespace RATES.UI.RP.BankCoding
             {
                 locked = false;
             }
-            return true;
+            return errsOnConvert == "";
         }
 
         #endregion
@@ -463,9 +469,10 @@ namespace RATES.UI.RP.BankCoding
                         retVal += "".PadLeft(25, '0');
                         _tempView.strCheckNumber2 = "".PadLeft(25, '0');
                     }
-                    // The amount is written before the debit/credit flag. The returned message
-                    // text is discarded here.
-                    GetFBedBesAndAmount(str, out act, out amt);
+                    // The amount is written before the debit/credit flag. A returned message
+                    // is thrown as an exception.
+                    tmp = GetFBedBesAndAmount(str, out act, out amt);
+                    if (tmp != "") throw new Exception(tmp);
                     retVal += amt;
                     retVal += act;
                     // Detail is appended unpadded and only when Start > 0. A Length of 0 takes the
@@ -576,7 +583,8 @@ namespace RATES.UI.RP.BankCoding
                         _tempView.strCheckNumber2 = "".PadLeft(25, '0');
                         retVal += _tempView.strCheckNumber2;
                     }
-                    GetVBedBesAndAmount(strs, out act, out amt);
+                    tmp = GetVBedBesAndAmount(strs, out act, out amt);
+                    if (tmp != "") throw new Exception(tmp);
                     retVal += amt;
                     retVal += act;
                     // Unlike fixed mode, a missing Detail part explicitly clears strDetail.
@@ -656,10 +664,10 @@ namespace RATES.UI.RP.BankCoding
                 if (Bed.Start > 0 && Bes.Start > 0)
                 {
                     string tmpBed, tmpBes;
-                    // A column length of 0 defaults to 15 characters. PadLeft(1, '0') turns an
-                    // empty slice into "0" so it parses as zero.
-                    tmpBed = str.Substring(Bed.Start - 1, Math.Min(str.Length - Bed.Start + 1, (Bed.Length == 0) ? 15 : Bed.Length)).PadLeft(1, '0');
-                    tmpBes = str.Substring(Bes.Start - 1, Math.Min(str.Length - Bes.Start + 1, (Bes.Length == 0) ? 15 : Bes.Length)).PadLeft(1, '0');
+                    // A column length of 0 defaults to 15 characters. A blank slice is trimmed and
+                    // PadLeft(1, '0') turns it into "0" so it parses as zero.
+                    tmpBed = str.Substring(Bed.Start - 1, Math.Min(str.Length - Bed.Start + 1, (Bed.Length == 0) ? 15 : Bed.Length)).Trim().PadLeft(1, '0');
+                    tmpBes = str.Substring(Bes.Start - 1, Math.Min(str.Length - Bes.Start + 1, (Bes.Length == 0) ? 15 : Bes.Length)).Trim().PadLeft(1, '0');
                     long amtBed = 0;
                     long amtBes = 0;
                     try
@@ -757,19 +765,18 @@ namespace RATES.UI.RP.BankCoding
             }
             else
             {
-                // Part must be strictly less than str.Length here, so the last split field can
-                // never hold a debit or credit amount.
-                if (Bed.Part > 0 && Bes.Part > 0 && Bed.Part < str.Length && Bes.Part < str.Length)
+                // Part is 1-based, so the last split field may hold a debit or credit amount.
+                if (Bed.Part > 0 && Bes.Part > 0 && Bed.Part <= str.Length && Bes.Part <= str.Length)
                 {
                     string tmpBed, tmpBes;
                     if (Bed.Start > 0)
                         tmpBed = str[Bed.Part - 1].Substring(Bed.Start - 1, Math.Min(str[Bed.Part - 1].Length - Bed.Start + 1, (Bed.Length == 0) ? 15 : Bed.Length)).PadLeft(1, '0');
                     else
-                        tmpBed = str[Bed.Part - 1].Substring(0, Math.Min(str[Bed.Part - 1].Length - 1, (Bed.Length == 0) ? 15 : Bed.Length)).PadLeft(1, '0');
+                        tmpBed = str[Bed.Part - 1].Substring(0, Math.Min(str[Bed.Part - 1].Length, (Bed.Length == 0) ? 15 : Bed.Length)).PadLeft(1, '0');
                     if (Bes.Start > 0)
                         tmpBes = str[Bes.Part - 1].Substring(Bes.Start - 1, Math.Min(str[Bes.Part - 1].Length - Bes.Start + 1, (Bes.Length == 0) ? 15 : Bes.Length)).PadLeft(1, '0');
                     else
-                        tmpBes = str[Bes.Part - 1].Substring(0, Math.Min(str[Bes.Part - 1].Length - 1, (Bes.Length == 0) ? 15 : Bes.Length)).PadLeft(1, '0');
+                        tmpBes = str[Bes.Part - 1].Substring(0, Math.Min(str[Bes.Part - 1].Length, (Bes.Length == 0) ? 15 : Bes.Length)).PadLeft(1, '0');
 
                     long amtBed = 0;
                     long amtBes = 0;
