@@ -66,7 +66,7 @@ namespace RATES.UI.RP.BankCoding
         {
             // Until Load, changes from the child editors are ignored.
             isFirstLoad = false;
-            Current.BedKind = false;
+            Current.BedKind = stateBed.HasBedChar;
         }
 
         private void cmbTitle_SelectedIndexChanged(object sender, EventArgs e)
