@@ -299,6 +299,8 @@ namespace RATES.UI.RPT.STK.Controls
                         // output nests stocks inside centres.
                         colT3Code.Group();
                         colT3Code.GroupIndex = 0;
+                        colStkName.UnGroup();
+                        colStkName.Visible = false;
                         if (!isSetad)
                         {
                             if (cmbAllStkType.SelectedIndex == 1)
