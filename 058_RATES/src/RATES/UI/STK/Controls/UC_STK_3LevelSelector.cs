@@ -305,7 +305,15 @@ namespace RATES.UI.STK.Controls
             {
                 // A null value clears from level 3 upward. The label then shows "- - -", not the
                 // "---" that SetLevel writes.
-                if (value == null) { SelectedLevel3 = null; labelControl1.Text = "- - -"; return; }
+                if (value == null)
+                {
+                    SelectedLevel3 = null;
+                    _SelectedLevel2 = null;
+                    _SelectedLevel1 = null;
+                    fi_cboLevel2.SelectedItem = null;
+                    fi_cboLevel1.SelectedItem = null;
+                    labelControl1.Text = "- - -"; return;
+                }
                 else switch (value.LevelId)
                     {
                         case 1: SelectedLevel1 = value; labelControl1.Text = value.Code + " - -"; break;
