@@ -76,6 +76,7 @@ namespace RATES.UI.STK.Controls
                 articleId = value;
                 // Dropping the cached values forces RefreshValues to reload for the new id.
                 _Values = null;
+                loadedArticleId = int.MinValue;
                 RefreshValues();
             }
         }
@@ -90,6 +91,7 @@ namespace RATES.UI.STK.Controls
 
                 stockId = value;
                 _Values = null;
+                loadedstockId = int.MinValue;
                 RefreshValues();
             }
         }
