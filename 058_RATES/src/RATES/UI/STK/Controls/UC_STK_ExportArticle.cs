@@ -133,7 +133,7 @@ namespace RATES.UI.STK.Controls
             }
             // Kind "17" issues without a receiver: the receiver and unit selectors are hidden, and
             // Save passes a null receiver for index 17.
-            if(_ExportKind.Code=="17")//بهره برداري
+            else if(_ExportKind.Code=="17")//بهره برداري
             {
                 chk_Accrual.Visible = false;
                 chk_Accrual.Checked = true;
