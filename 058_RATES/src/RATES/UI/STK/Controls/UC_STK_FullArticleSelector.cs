@@ -259,9 +259,9 @@ namespace RATES.UI.STK.Controls
         private void i_ArticleSelector_SelectedItemChanging(UC_STK_ArticlesSelector control, UC_STK_ArticlesSelector.ItemChangingEventArgs e)
         {
             if (e == null) return;
-            // The result of the outer handlers is discarded here, so their Cancel does not stop a
+            // The result of the outer handlers is passed on here, so their Cancel also stops a
             // change started in the inner picker.
-            RiseItemChanging(e.OldItem, e.NewItem);
+            if (RiseItemChanging(e.OldItem, e.NewItem)) e.Cancel = true;
         }
 
         protected override void Dispose(bool disposing)
