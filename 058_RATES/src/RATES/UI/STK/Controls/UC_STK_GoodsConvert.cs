@@ -105,6 +105,8 @@ namespace RATES.UI.STK.Controls
                     {
                         StopWaitForm();
                         StopWaitCu();
+                        ListAccrualArticles = null;
+                        EnableButton(false);
                         CallSendError("قادر به معادلسازي نيست");
                         return;
                     }
