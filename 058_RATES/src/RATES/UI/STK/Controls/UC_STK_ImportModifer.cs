@@ -644,13 +644,19 @@ namespace RATES.UI.STK.Controls
             try
             {
                 grvInsertRows.BeginDataUpdate();
-                // A new free row is added only if the current row passes Store; otherwise the grid
-                // keeps the current row.
-                if (this.Store())
+                try
                 {
-                    currentRow = AddFreeRow();
+                    // A new free row is added only if the current row passes Store; otherwise the grid
+                    // keeps the current row.
+                    if (this.Store())
+                    {
+                        currentRow = AddFreeRow();
+                    }
                 }
-                grvInsertRows.EndDataUpdate();
+                finally
+                {
+                    grvInsertRows.EndDataUpdate();
+                }
                 this.RowChanged();
             }
             catch (Exception exc)
