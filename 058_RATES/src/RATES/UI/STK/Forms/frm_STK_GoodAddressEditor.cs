@@ -203,6 +203,8 @@ namespace RATES.UI.STK.Forms
         {
             // Every grid button action runs inside the wait cursor.
             base.StartWaitCu();
+            try
+            {
             switch (kind)
             {
                 case BtnsForGrv.BtnsKind.Add:
@@ -220,7 +222,15 @@ namespace RATES.UI.STK.Forms
                 default:
                     break;
             }
-            base.StopWaitCu();
+            }
+            catch (Exception ex)
+            {
+                EV_SendMessage(this, ex.Message, MessageType.Error);
+            }
+            finally
+            {
+                base.StopWaitCu();
+            }
         }
 
         private void UC_CnAd_DoubleClickOnGrv(UC_CodeNameSelector control)
