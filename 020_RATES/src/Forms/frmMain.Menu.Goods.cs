@@ -115,7 +115,7 @@ namespace RATES.Forms
         /// <summary>The receipt/issue list of the kind, of the unit given (null: the user's own stocks).</summary>
         private void STK_ShowImportExportList(RATES.BL.ORG.T3 t3, frm_STK_I_E_List.FormType kind)
         {
-            // The unit stays set on the list's class (frm_STK_I_E_List.VahedT3) after it closes: the own lists clear it.
+            // A unit's list clears the unit on the list's class (frm_STK_I_E_List.VahedT3) when it closes; cleared here too.
             frm_STK_I_E_List.VahedT3 = null;
             if (t3 == null)
                 frm_STK_I_E_List.ShowListForPrint(this, kind);

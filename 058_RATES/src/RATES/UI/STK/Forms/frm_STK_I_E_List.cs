@@ -34,8 +34,8 @@ namespace RATES.UI.STK.Forms
 
         #region result fileds
         /// <summary>
-        /// Static, so a unit set through ShowListForPrint stays set for later instances of this
-        /// form too. When it is set, the stock-access filter and the print permission checks are
+        /// Static. A unit set through ShowListForPrint stays set only while that dialog is open.
+        /// When it is set, the stock-access filter and the print permission checks are
         /// skipped.
         /// </summary>
         public static T3 VahedT3;
@@ -49,7 +49,14 @@ namespace RATES.UI.STK.Forms
         public static void ShowListForPrint(IWin32Window owner, T3 t3)
         {
             VahedT3 = t3;
-            ShowListForPrint(owner, FormType.Imports);
+            try
+            {
+                ShowListForPrint(owner, FormType.Imports);
+            }
+            finally
+            {
+                VahedT3 = null;
+            }
         }
 
         public static void ShowListForPrint(IWin32Window owner)
@@ -590,6 +597,8 @@ namespace RATES.UI.STK.Forms
                                     this.gridControl1.DataSource = data;
                                     this.gridView1.EndDataUpdate();
                                 }
+                                // Each load returns month mm and the month after it (USP_STK_Load_IorE_List),
+                                // so the walk steps by two.
                                 mm += 2;
                                 System.Windows.Forms.Application.DoEvents();
                             }
