@@ -18,6 +18,7 @@ namespace RATES.UI.STK.Forms
         private Stock _SelectedStock;
         private List<Stock> dataSource = null;
         private bool loadCalled = false;
+        private bool manageOnly = false;
         #region Initialization, Constructors, Destructors ...
 
         public static Stock SelectByForm(IWin32Window owner)
@@ -55,6 +56,7 @@ namespace RATES.UI.STK.Forms
                 // only for managing warehouses, and the dialog result is ignored.
                 frm_STK_StockSelector frmStks = new frm_STK_StockSelector();
                 frmStks.btnSelect.Visible = false;
+                frmStks.manageOnly = true;
                 frmStks.ShowDialog(owner);
             }
             catch
@@ -120,9 +122,9 @@ namespace RATES.UI.STK.Forms
             if (dataSource == null)
                 dataSource = new List<Stock>();
 
-            // A single accessible warehouse is taken at once and the dialog closes with OK, so the
-            // list is never shown; with zero or several, the grid is filled instead.
-            if (dataSource.Count == 1)
+            // Outside the create entry, a single accessible warehouse is taken at once and the dialog
+            // closes with OK, so the list is never shown; otherwise the grid is filled instead.
+            if (dataSource.Count == 1 && !manageOnly)
             {
                 _SelectedStock = dataSource[0];
                 if (_SelectedStock != null)
