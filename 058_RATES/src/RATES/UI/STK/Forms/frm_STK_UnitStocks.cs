@@ -86,9 +86,10 @@ namespace RATES.UI.STK.Forms
                         else
                         {
                             // Receipt cap accepts 10 through 75 inclusive; for example 75 passes,
-                            // 76 and 9 are refused. A digit string too long for an int throws from
-                            // Convert.ToInt32 before either check.
-                            if (Convert.ToInt32(value) > 75)
+                            // 76 and 9 are refused. A digit string too long for an int is refused
+                            // as out of range.
+                            int parsedImp;
+                            if (!int.TryParse(value, out parsedImp) || parsedImp > 75)
                             {
                                 e.Valid = false;
                                 e.ErrorText = " محدودیت تعداد رسید در محدوده مجاز نمی باشد.";
@@ -122,7 +123,8 @@ namespace RATES.UI.STK.Forms
                         {
                             // Issue cap accepts 100 through 5000 inclusive; for example 5000
                             // passes, 5001 and 99 are refused.
-                            if (Convert.ToInt32(value) > 5000)
+                            int parsedExp;
+                            if (!int.TryParse(value, out parsedExp) || parsedExp > 5000)
                             {
                                 e.Valid = false;
                                 e.ErrorText = " محدودیت تعداد حواله در محدوده مجاز نمی باشد.";
