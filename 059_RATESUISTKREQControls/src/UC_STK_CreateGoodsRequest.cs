@@ -588,7 +588,7 @@ namespace RATES.UI.STK.REQ.Controls {
             d_txtQuan.Properties.Appearance.Options.UseFont = true;
             d_txtQuan.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis, "سيستم تبديل واحد\u200Cها", -1, true, true, true, DevExpress.Utils.HorzAlignment.Center, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), "سيستم تبديل واحد\u200Cها")});
-            d_txtQuan.Properties.Mask.EditMask = "([1-9]|[1-9]\\d*)|(0\\.\\d*) |([1-9]\\d*\\.\\d*)";
+            d_txtQuan.Properties.Mask.EditMask = "([1-9]|[1-9]\\d*)|(0\\.\\d*)|([1-9]\\d*\\.\\d*)";
             d_txtQuan.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             d_txtQuan.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(d_txtQuan_Properties_ButtonClick);
             d_txtQuan.RightToLeft = System.Windows.Forms.RightToLeft.No;
