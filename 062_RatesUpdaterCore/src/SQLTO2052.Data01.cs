@@ -294,14 +294,14 @@ END");
             AddMessage(HSDate.Now.ToString("HH:mm:ss.ffff") + "     2.0.5.2 P04: Code 006 "); System.Diagnostics.Debug.Print(HSDate.Now.ToString("HH:mm:ss.ffff" + " " + "2.0.5.2 P04: Code 006 "));
             // The duplicate check reads only the first row of INSERTED, so in a multi-row insert
             // or update only one row's T1Id is compared against the rest of the table. The check
-            // is skipped whenever PMA is among the updated columns.
+            // is skipped whenever an update has PMA among the updated columns.
             Exec(sCode, @"ALTER TRIGGER [dbo].[TRG_ORG_Personnel_T1Checker]
 ON  [dbo].[ORG_Personnel]
 AFTER DELETE,INSERT,UPDATE
 AS 
 BEGIN
 	SET NOCOUNT ON
-	IF (NOT UPDATE(PMA))
+	IF (NOT UPDATE(PMA) OR NOT EXISTS (SELECT * FROM DELETED))
 	BEGIN
 		Declare @T1IdIns int,@IdIns int
 		Select TOP(1) @T1IdIns = T1Id , @IdIns = Id From INSERTED
