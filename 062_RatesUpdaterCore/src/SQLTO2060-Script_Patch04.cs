@@ -715,8 +715,8 @@ BEGIN
 			if (@NT2R =1)		Set @StrForExec = @StrForExec + ',[T2R].[Code]		AS [T2RCode]  ,T2R.Name	   AS [T2RName]  '
 			if (@NT2B =1)		Set @StrForExec = @StrForExec + ',[T2B].[Code]		AS [T2BCode]  ,T2B.Name	   AS [T2BName]  '
 			if (@NT2RH =1)		Set @StrForExec = @StrForExec + ',[T2RH].[Code]		AS [T2RHCode] ,T2RH.Name   AS [T2RHName] '
-			if (@NT2F =1)		Set @StrForExec = @StrForExec + ',[T2].[T2FCode]	AS [T2FCode]  '
-			if (@NT2AZ =1)		Set @StrForExec = @StrForExec + ',[T2AZ].[Code]		AS [T2AZCode]   ,T2AZ.Name   AS [T2AZName] '
+			if (@NT2F =1)		Begin Set @NT2Join=1	Set @StrForExec = @StrForExec + ',[T2].[T2FCode]	AS [T2FCode]  ' END
+			if (@NT2AZ =1)		Begin Set @NT2Join=1	Set @StrForExec = @StrForExec + ',[T2AZ].[Code]		AS [T2AZCode]   ,T2AZ.Name   AS [T2AZName] ' END
 			if (@NDocOrgT3 =1)	Set @StrForExec = @StrForExec + ',[DOrgT3].[Code]	AS [T3OrGCode]  ,DOrgT3.Name AS [T3OrGName] '
 			if (@NMonyType =1)	Set @StrForExec = @StrForExec + ',[Mony].[Id]		AS [MonyTypeId] ,[Mony].[Name]		AS [MonyName] ,Row.MonyRatio AS [MonyRatio] '
 			Set @StrForExec = @StrForExec + '
@@ -984,8 +984,8 @@ BEGIN
 			if (@NT2R =1)		Set @StrForExec = @StrForExec + ',[T2R].[Code]		AS [T2RCode]  ,T2R.Name	   AS [T2RName]  '
 			if (@NT2B =1)		Set @StrForExec = @StrForExec + ',[T2B].[Code]		AS [T2BCode]  ,T2B.Name	   AS [T2BName]  '
 			if (@NT2RH =1)		Set @StrForExec = @StrForExec + ',[T2RH].[Code]		AS [T2RHCode] ,T2RH.Name   AS [T2RHName] '
-			if (@NT2F =1)		Set @StrForExec = @StrForExec + ',[T2].[T2FCode]	AS [T2FCode]  '
-			if (@NT2AZ =1)		Set @StrForExec = @StrForExec + ',[T2AZ].[Code]		AS [T2AZCode]	,T2AZ.Name   AS [T2AZName] '
+			if (@NT2F =1)		Begin Set @NT2Join=1	Set @StrForExec = @StrForExec + ',[T2].[T2FCode]	AS [T2FCode]  ' END
+			if (@NT2AZ =1)		Begin Set @NT2Join=1	Set @StrForExec = @StrForExec + ',[T2AZ].[Code]		AS [T2AZCode]	,T2AZ.Name   AS [T2AZName] ' END
 			if (@NDocOrgT3 =1)	Set @StrForExec = @StrForExec + ',[DOrgT3].[Code]	AS [T3OrGCode]	,DOrgT3.Name AS [T3OrGName] '
 			if (@NMonyType =1)	Set @StrForExec = @StrForExec + ',[Mony].[Id]		AS [MonyTypeId] ,[Mony].[Name]		AS [MonyName] ,Row.MonyRatio AS [MonyRatio] '
 			Set @StrForExec = @StrForExec + '
@@ -1434,7 +1434,7 @@ BEGIN
 		   
 		   ,CASE WHEN NVAL > 0 THEN (CASE WHEN VAL <= 0 THEN (CASE WHEN NVAL >= ABS(VAL) THEN NVAL + VAL ELSE 0 END) ELSE NVAL END) ELSE 0 END AS [NBed]
 		   
-		   ,CASE WHEN NVAL < 0 THEN (CASE WHEN VAL >= 0 THEN (CASE WHEN VAL <= ABS(NVAL) THEN ABS(NVAL + VAL) ELSE 0 END) ELSE ABS(VAL) END) ELSE 0 END AS [NBeS]
+		   ,CASE WHEN NVAL < 0 THEN (CASE WHEN VAL >= 0 THEN (CASE WHEN VAL <= ABS(NVAL) THEN ABS(NVAL + VAL) ELSE 0 END) ELSE ABS(NVAL) END) ELSE 0 END AS [NBeS]
 		   
 			   
 			From  DOCPreDataAll02  -- Order By [CodeId]
@@ -1976,7 +1976,7 @@ BEGIN
 		   
 		   ,CASE WHEN NVAL > 0 THEN (CASE WHEN VAL <= 0 THEN (CASE WHEN NVAL >= ABS(VAL) THEN NVAL + VAL ELSE 0 END) ELSE NVAL END) ELSE 0 END AS [NBed]
 		   
-		   ,CASE WHEN NVAL < 0 THEN (CASE WHEN VAL >= 0 THEN (CASE WHEN VAL <= ABS(NVAL) THEN ABS(NVAL + VAL) ELSE 0 END) ELSE ABS(VAL) END) ELSE 0 END AS [NBeS]
+		   ,CASE WHEN NVAL < 0 THEN (CASE WHEN VAL >= 0 THEN (CASE WHEN VAL <= ABS(NVAL) THEN ABS(NVAL + VAL) ELSE 0 END) ELSE ABS(NVAL) END) ELSE 0 END AS [NBeS]
 		   
 		From  DOCPreDataAll -- Order By [CodeId]
 	),FinalRes AS
@@ -2224,7 +2224,7 @@ BEGIN
 		   
 		   ,CASE WHEN NVAL > 0 THEN (CASE WHEN VAL <= 0 THEN (CASE WHEN NVAL >= ABS(VAL) THEN NVAL + VAL ELSE 0 END) ELSE NVAL END) ELSE 0 END AS [NBed]
 		   
-		   ,CASE WHEN NVAL < 0 THEN (CASE WHEN VAL >= 0 THEN (CASE WHEN VAL <= ABS(NVAL) THEN ABS(NVAL + VAL) ELSE 0 END) ELSE ABS(VAL) END) ELSE 0 END AS [NBeS]
+		   ,CASE WHEN NVAL < 0 THEN (CASE WHEN VAL >= 0 THEN (CASE WHEN VAL <= ABS(NVAL) THEN ABS(NVAL + VAL) ELSE 0 END) ELSE ABS(NVAL) END) ELSE 0 END AS [NBeS]
 		   
 		   --,CASE When (VAL > 0) THEN  (Case When  NVAL <= 0 AND VAL > ABS(NVAL) THEN VAL + NVAL ELSE VAL END ) ELSE 0 END AS [Bed]
 		   --,CASE When (VAL < 0) THEN  (Case When  NVAL >= 0 AND ABS(VAL) > NVAL THEN ABS(VAL + NVAL) ELSE 0 END ) ELSE 0 END AS [Bes]
