@@ -40,7 +40,7 @@ namespace Rates.UpdaterCore
 "\tSet Nocount On\r\n" +
 "\tdeclare\t@T3Id int, @DocNo int, @LastState int\r\n" +
 "\tSelect @T3Id = [T3Id] , @LastState = [State] , @DocNo = [DocNo] from dbo.ACC_AccDoc where ([Id] = @DocId AND [State] in (3,11))\r\n" +
-"\tIF @T3Id < 1 Or @DocNo > 0 \r\n" +
+"\tIF @T3Id IS NULL Or @T3Id < 1 Or @DocNo > 0 \r\n" +
 "\t\tBEGIN\r\n" +
 "\t\t\texec dbo.usp_None_Load_RAISERROR N''سند مورد نظر معتبر نيست يا اين عمليات پيش از اين انجام شده است''\r\n" +
 "\t\t\tRETURN\r\n" +
