@@ -164,7 +164,10 @@ BEGIN
 	IF (@Message IS NOT NULL)
 		BEGIN
 			IF (@Message = N'-1')
-				Exec dbo.usp_None_Load_RAISERROR N'سال مالي انتخابي صحيح نيست'
+				BEGIN
+					Exec dbo.usp_None_Load_RAISERROR N'سال مالي انتخابي صحيح نيست'
+					RETURN;
+				END
 			ELSE IF (@Message <> N'0' AND @Message <> N'1')			
 				BEGIN
 					Exec dbo.usp_None_Load_RAISERROR @Message
@@ -250,7 +253,7 @@ END";
             // The credit document is built in fixed order: create the accounting document, insert
             // its rows, recalculate, then link DocId and each credit row's DocProvideRowId. The
             // header select filters on DocId IS NULL, so for a credit that already has a document
-            // the variables keep their defaults and usp_ACC_Save_Doc is still called with them.
+            // no row is read and the procedure returns without creating another document.
             str = @"ALTER PROCEDURE [dbo].[usp_CRDT_Save_UsingCreditDoc]
 	 @UCId bigint
 	,@UserId int = NUll
@@ -279,6 +282,7 @@ BEGIN
 		  ,@D_ResultDocId = -1
 	FROM [dbo].[CRDT_UsingCredit] 
 	Where Id = @UCId AND [DocId] IS NULL
+	IF @@ROWCOUNT = 0 RETURN;
 
 	Set @D_ResultDocId = -1		
 	Exec [dbo].[usp_ACC_Save_Doc]
@@ -2087,9 +2091,8 @@ END')";
             // such databases. The Persian message joins a right-to-left mark into the T-SQL
             // literal through C# string concatenation, and single quotes are doubled because the
             // body sits inside EXEC(''). The save procedure maps a missing or non-positive T3Id or
-            // UserId to -100, which is the same sentinel the load procedure compares against
-            // through ISNULL, so rows saved with no organisation or user are still found by a load
-            // with -100.
+            // UserId to NULL, which the load procedure maps to -100 through ISNULL, so rows saved
+            // with no organisation or user are still found by a load with -100.
             str = @"IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'[dbo].[usp_ACC_SAVE_RowTempSave]') AND type in (N'P', N'PC'))
 EXEC('Create PROCEDURE [dbo].[usp_ACC_SAVE_RowTempSave]
 	@Id Int,  
@@ -2112,8 +2115,8 @@ EXEC('Create PROCEDURE [dbo].[usp_ACC_SAVE_RowTempSave]
 AS
 BEGIN
 	Set NoCount ON
-	if @T3Id is null OR @T3Id < 1 SET @T3Id = -100
-	if @UserId is null OR @UserId < 1 SET @UserId = -100
+	if @T3Id is null OR @T3Id < 1 SET @T3Id = NULL
+	if @UserId is null OR @UserId < 1 SET @UserId = NULL
 	SET	@Detail  = [dbo].[UF_YK_Replacer] (@Detail)
 
 	if(@Id < 1)
