@@ -21,6 +21,11 @@ namespace Rates.UpdaterCore
 	,@L2Id int
 AS
 BEGIN
+IF (ISNULL(@AllCards,0) <> 1 AND @Ids LIKE '%[^0-9, ]%')
+	BEGIN
+		exec dbo.usp_None_Load_RAISERROR N'ChangeHolder: Id list is not valid'
+		RETURN
+	END
 Declare @STR VARCHAR (MAX)
 SET @STR ='Declare 
 	@UserUnitId int,
@@ -778,7 +783,7 @@ BEGIN
 						Select @T3Id = [T3Id] , @LastState = [State] , @DocNo = [DocNo] 
 						from dbo.ACC_AccDoc WITH (ROWLOCK, HOLDLOCK)
 						where ([Id] = @DId AND [State] in (3,11))
-						IF @T3Id < 1 Or @DocNo > 0 
+						IF ISNULL(@T3Id,0) < 1 Or @DocNo > 0 
 							BEGIN
 								exec dbo.usp_None_Load_RAISERROR N'سند مورد نظر معتبر نيست يا اين عمليات پيش از اين انجام شده است'
 								RETURN;
@@ -833,6 +838,11 @@ BEGIN
 		Return;
 	END	
 	SET @DeleteNoteForFinalize = LTRIM(RTRIM(ISNULL(@DeleteNoteForFinalize,'')))
+	IF @IdList LIKE N'%[^0-9, ]%'
+	Begin
+		Exec dbo.usp_None_Load_RAISERROR N'Del_ASTCard: Id list is not valid'
+		Return;
+	END
 	Declare @STR NVARCHAR (MAX)
 	SET @STR =
 N'Declare 
@@ -841,7 +851,7 @@ N'Declare
 	,@CardsIdList NVARCHAR (MAX)
 	,@DeleteNoteForFinalize NVARCHAR(150)
 SET @UserId = ' + CAST(@UserId AS NVARCHAR) + N'
-SET @DeleteNoteForFinalize = ' + Case When @DeleteNoteForFinalize = '' Then N'NULL' ELSE @DeleteNoteForFinalize END + N'
+SET @DeleteNoteForFinalize = ' + Case When @DeleteNoteForFinalize = '' Then N'NULL' ELSE N'N''' + REPLACE(@DeleteNoteForFinalize, N'''', N'''''') + N'''' END + N'
 Select @T3Id = T3Id From dbo.ORG_Personnel Where Id = @UserId
 IF @T3Id IS NULL		
 	Begin
@@ -918,7 +928,7 @@ Select
 		,11 AS [TypeIndex]
 		,NULL AS [LocaleDataId]
 		,'' + Cast(@T3Id AS NVARCHAR)+N'' AS [T3Id]
-		,'' + Case When @DeleteNoteForFinalize IS NULL Then N''NULL'' ELSE @DeleteNoteForFinalize END + N'' AS [Note]
+		,'' + Case When @DeleteNoteForFinalize IS NULL Then N''NULL'' ELSE N''N'''''' + REPLACE(@DeleteNoteForFinalize, N'''''''', N'''''''''''') + N'''''''' END + N'' AS [Note]
 		,'' + Cast(@UserId AS NVARCHAR)+N'' AS UserId
 From @DeletedIds
 	'' END + N''
@@ -952,6 +962,11 @@ BEGIN
 	Declare @Pos int
 	if (@RowIds != '-1') -- SET CHECK TO UNUSABLE (DELETED)
 	Begin 
+		IF (@RowIds LIKE N'%[^0-9, ]%')
+			Begin
+				Exec dbo.usp_None_Load_RAISERROR N'SP: Row id list is not valid'
+				RETURN;
+			END
 		SET @State = 1 -- FOR ....
 		
 		Set @Pos=CHARINDEX(',', @RowIds)
