@@ -214,7 +214,7 @@ END";
             // Reads @Id as a mode switch. -100 only echoes @T3Id. -999 refreshes two cache groups
             // (TypeId 68 for goods parents, TypeId 21 for the first three characters of each local
             // code, or an empty string when the code is shorter than three). Any other value
-            // upserts the local code keyed only by GoodsId. A null or non-positive @T3Id returns
+            // upserts the unit's local code keyed by GoodsId and T3Id. A null or non-positive @T3Id returns
             // before any mode runs.
             sQuery = @"ALTER PROCEDURE [dbo].[usp_STK_Save_GoodsLocalCodeList]
 	@UserId Int,
@@ -300,7 +300,7 @@ BEGIN
 							@T3Id as T3Id,
 							@LocalCode as LocalCode 
 					) AS Source
-				ON (Target.GoodsId = Source.GoodsId)
+				ON (Target.GoodsId = Source.GoodsId AND Target.T3Id = Source.T3Id)
 			WHEN MATCHED THEN
 				UPDATE SET Target.LocalCode = Source.LocalCode
 			WHEN NOT MATCHED THEN
@@ -769,7 +769,7 @@ if(@repNo=0) set @repNo=-1
 		(
 			  select M.AId,M.BcId,M.BmtId,ISNULL(P.Predict,0) As Predict ,ISNULL( P.RepId,-1) AS RepId 
 			  from [dbo].BGT_Map AS M 
-			  left join BGT_Predict AS P On M.AId=P.AId ANd M.BcId=P.BcId ANd M.BmtId=P.BmtId
+			  left join BGT_Predict AS P On M.AId=P.AId ANd M.BcId=P.BcId ANd M.BmtId=P.BmtId ANd P.T3Id=@T3Id ANd P.Dcode=@dCode
 			  where M.BmtId=@BmtId
 		)
 		,B AS
@@ -1622,11 +1622,11 @@ BEGIN
 		,ISNULL(MV.T3Id,@T3Id) T3Id
 		,BC.Id AS BGTCodeId
 	FROM dbo.Bgt_Code BC  
-	Left Outer Join [dbo].[BGT_MultiValPerT3] MV ON BC.Id = MV.[BGTCodeId]
+	Left Outer Join [dbo].[BGT_MultiValPerT3] MV ON BC.Id = MV.[BGTCodeId] AND MV.[T3Id] = @T3Id
 			 WHERE
 				   (MV.[T3Id] Is null or MV.[T3Id] = @T3Id)
 				   AND
-				   (@BGTCodeId Is Null Or MV.[BGTCodeId] = MV.[BGTCodeId])
+				   (@BGTCodeId Is Null Or BC.Id = @BGTCodeId)
 
 END')
 ELSE
@@ -1642,11 +1642,11 @@ BEGIN
 		,ISNULL(MV.T3Id,@T3Id) T3Id
 		,BC.Id AS BGTCodeId
 	FROM dbo.Bgt_Code BC  
-	Left Outer Join [dbo].[BGT_MultiValPerT3] MV ON BC.Id = MV.[BGTCodeId]
+	Left Outer Join [dbo].[BGT_MultiValPerT3] MV ON BC.Id = MV.[BGTCodeId] AND MV.[T3Id] = @T3Id
 			 WHERE
 				   (MV.[T3Id] Is null or MV.[T3Id] = @T3Id)
 				   AND
-				   (@BGTCodeId Is Null Or MV.[BGTCodeId] = MV.[BGTCodeId])
+				   (@BGTCodeId Is Null Or BC.Id = @BGTCodeId)
 
 END')";
             dc = Exec(sCode, sQuery);
@@ -2579,6 +2579,7 @@ else
 		   ,@ProjectId
 		   ,Case When @SetSerial = 1 Then (ISNULL((Select Max([OrderSerial]) From [dbo].[STK_GoodsImport] where T3Id = @T3Id),0)+1) Else 0 END AS [OrderSerial] 	   
 		Set @Id = scope_Identity();
+		Select @Serial = [Serial] From [dbo].[STK_GoodsImport] Where Id = @Id
 	END
 IF (@SelectAndReturn = 1)	
 Select  @Id AS Id, 

@@ -376,8 +376,8 @@ namespace SqlServerStandIn
         /// <summary>
         /// The local codes of unit @T3Id (Articles.SaveLocalCodes, a master-detail save): the first call (@Id -100) answers
         /// the unit as the master's Id, the last (@Id -999) closes the list; each other call gives good @Id its local code
-        /// @LocalCode, one per good as the database's MERGE on GoodsId keeps it, in the goods' own row, which the goods
-        /// load answers.
+        /// @LocalCode, in the goods' own row, which the goods load answers: one per good here, where the database's MERGE on
+        /// GoodsId and T3Id keeps one per good and unit.
         /// </summary>
         [Procedure("usp_STK_Save_GoodsLocalCodeList")]
         ProcResult SaveGoodsLocalCodeList(List<Param> ps, List<Action> undo)
