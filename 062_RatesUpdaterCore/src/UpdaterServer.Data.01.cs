@@ -1187,6 +1187,7 @@ BEGIN
 		,@nullT1Name [Name]
 		,3 [FolderId]
 		,NULL [T3Id]
+	IF @NULLT1Id IS NULL
 	SET @NULLT1Id = SCOPE_IDENTITY();
 	
 	--END: Find T1Id For Null Rows
@@ -2214,6 +2215,8 @@ WHERE
 									SELECT Top(@NationalIdCount) NationalNo FROM #Temp_SOLNEVIK_LINK_PRL_NationalNo WHERE NationalNo > @lstNationalNo Order by NationalNo;
 									SELECT @NationalNo = MAX(NationalNo) FROM #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad;
 								END
+							ELSE
+								SET @NationalNo = NULL;
 						END TRY
 						BEGIN CATCH
 							PRINT Error_Message()
@@ -2222,6 +2225,13 @@ WHERE
 							ROLLBACK TRANSACTION InsertJob
 							
 							IF @Time > GETDATE() 
+								BEGIN
+									TRUNCATE TABLE #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad;
+									INSERT INTO #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad (NationalNo)
+									SELECT Top(@NationalIdCount) NationalNo FROM #Temp_SOLNEVIK_LINK_PRL_NationalNo WHERE NationalNo > @lstNationalNo Order by NationalNo;
+									SELECT @NationalNo = MAX(NationalNo) FROM #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad;
+								END
+							ELSE
 								SET @NationalNo = NULL;
 						END CATCH
 				END
@@ -2599,7 +2609,7 @@ WHERE
 		
 		UPDATE MT SET MT.[T1Id] = T1.Id
 		FROM [dbo].[LINK_PRL_MAPT1] MT
-		INNER JOIN ORG_Personnel AS P ON P.NationalCode = MT.[NationalNoInt]
+		INNER JOIN ORG_Personnel AS P ON ISNULL(P.NationalCode,'') != '' AND ISNUMERIC(P.NationalCode) = 1 AND CONVERT(BIGINT,P.NationalCode) = MT.[NationalNoInt]
 		Inner JOIN dbo.ACC_T1 T1 ON T1.T3Id= MT.T3Id AND T1.FolderIndexCode = 2 AND T1.Id = P.T1Id
 		WHERE MT.[T1Id] IS NULL;
 
