@@ -107,7 +107,7 @@ BEGIN
 		,@nullT1Name [Name]
 		,3 [FolderId]
 		,NULL [T3Id]
-	SET @NULLT1Id = SCOPE_IDENTITY();
+	SET @NULLT1Id = ISNULL(@NULLT1Id, SCOPE_IDENTITY());
 	
 	--END: Find T1Id For Null Rows
 
@@ -1107,7 +1107,7 @@ BEGIN
 			 @AccountNumber AS AccountNumber
 			,T3.Code AS T3Code
 			,T3.Name AS T3Name
-			,BR.CreditAmount AS Remind
+			,BR.Balance AS Remind
 			,BR.Bedbesval
 			,CASE 
 				WHEN BR.Bedbes = 0 THEN @BesDetail
@@ -1175,7 +1175,7 @@ EXEC('ALTER TABLE [dbo].[LINK_BANK_AccountReportDataMelat] ADD
             AddMessage(TELVEVIO.DATA.Types.HSDate.Now.ToString("HH:mm:ss.ffff") + "     4007P00:Code 009 ");
             // This is the final version of the BankType 5 retry picker, and it supersedes step
             // 005. The quiet window now covers hours 6 to 23 as well as 1 to 3, so the procedure
-            // only proceeds at hour 0 and at hours 4 and 5. Before the jobs are selected, any job
+            // only proceeds at hour 0 and at hours 4 and 5. Before the jobs are selected, any BankType 5 job
             // that got a response with an empty error message but has no matching data row is
             // marked 'RETRY'. Because this update runs first, those jobs are then picked up by the
             // "other errors" branch.
@@ -1196,6 +1196,7 @@ BEGIN
 
 	UPDATE J SET J.ErrorMessage = 'RETRY'
 	FROM [dbo].[LINK_BANK_AccountReportDataJobs] J
+	INNER JOIN [dbo].RP_BankAccounts AS Bank ON Bank.accountNo = J.AccountNumber AND Bank.BankType = 5
 	LEFT JOIN [dbo].[LINK_BANK_AccountReportData] R ON
 		J.[AccountNumber] = R.[StrInput] AND
 		J.[RequestDate] = R.[RequestDate]
