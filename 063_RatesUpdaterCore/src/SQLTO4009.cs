@@ -110,7 +110,8 @@ END";
 			 AddMessage(HSDate.Now.ToString("HH:mm:ss.ffff") + "     4009P00:Code 003 ");
 			 // With GroupId below 1 the procedure builds a new group and returns only its id and
 			 // row count; a later call with that GroupId pages through it. The exclusive table
-			 // lock held while taking MAX+1 keeps two callers from getting the same GroupId.
+			 // lock held from taking MAX+1 until the group's rows are inserted keeps two callers
+			 // from getting the same GroupId.
 			 s = @"ALTER PROCEDURE [dbo].[USP_RP_RPT_BANK_AccountReportDataTurnover]
 	@AccountNumber BIGINT = -1,
 	@FromDate INT = -1,
@@ -123,6 +124,8 @@ BEGIN
 	SET NOCOUNT ON;
 	IF (@GroupId < 1)
 	BEGIN
+		SET XACT_ABORT ON;
+		BEGIN TRANSACTION;
 		SET @GroupId = (SELECT ISNULL(MAX([GroupId]),0) + 1
 		FROM [dbo].[LINK_BANK_AccountReportData_ReportTemp] 
 		WITH (TABLOCKX,HOLDLOCK));
@@ -255,6 +258,7 @@ BEGIN
 			SET @ROWCn = @@ROWCOUNT;
 		END
 
+		COMMIT TRANSACTION;
 		SELECT
 			@GroupId AS GROUpId,
 			@ROWCn AS InsertedRows
@@ -384,7 +388,7 @@ BEGIN
 		,@nullT1Name [Name]
 		,3 [FolderId]
 		,NULL [T3Id]
-	SET @NULLT1Id = SCOPE_IDENTITY();
+	SET @NULLT1Id = ISNULL(@NULLT1Id, SCOPE_IDENTITY());
 	
 	--END: Find T1Id For Null Rows
 
