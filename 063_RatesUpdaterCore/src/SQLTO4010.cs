@@ -1271,7 +1271,7 @@ BEGIN
 		EmployTypeName NVARCHAR(100)  COLLATE Arabic_CI_AS,
 		[status] NVARCHAR(50) COLLATE Arabic_CI_AS,
 		[ProcessGroupId] INT,
-		UNIQUE_DOC_DATA NVARCHAR(500),
+		UNIQUE_DOC_DATA NVARCHAR(500) COLLATE Arabic_CI_AS,
 		[Detail] AS N'بابت ثبت ' + 
 		Space(1) + 
 		/*
@@ -2184,6 +2184,8 @@ WHERE
 									SELECT Top(@NationalIdCount) NationalNo FROM #Temp_SOLNEVIK_LINK_PRL_NationalNo WHERE NationalNo > @lstNationalNo Order by NationalNo;
 									SELECT @NationalNo = MAX(NationalNo) FROM #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad;
 								END
+							ELSE
+								SET @NationalNo = NULL;
 						END TRY
 						BEGIN CATCH
 							PRINT Error_Message()
@@ -2192,6 +2194,13 @@ WHERE
 							ROLLBACK TRANSACTION InsertJob
 							
 							IF @Time > GETDATE() 
+								BEGIN
+									TRUNCATE TABLE #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad;
+									INSERT INTO #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad (NationalNo)
+									SELECT Top(@NationalIdCount) NationalNo FROM #Temp_SOLNEVIK_LINK_PRL_NationalNo WHERE NationalNo > @lstNationalNo Order by NationalNo;
+									SELECT @NationalNo = MAX(NationalNo) FROM #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad;
+								END
+							ELSE
 								SET @NationalNo = NULL;
 						END CATCH
 				END
