@@ -116,7 +116,7 @@ IF (@Name IS not null)
 	
 IF (@Note IS not null)
 	BEGIN
-		SET @Name = dbo.UF_YK_Replacer (LTRIM(RTRIM(@Note)))
+		SET @Note = dbo.UF_YK_Replacer (LTRIM(RTRIM(@Note)))
 		SEt @NeeadToGDJoin = 1
 		SET @WhereSTR = CASE WHEN @WhereSTR = N'' 
 								THEN N' Where ' 
