@@ -1162,6 +1162,8 @@ WHERE
 									SELECT Top(@NationalIdCount) NationalNo FROM #Temp_SOLNEVIK_LINK_PRL_NationalNo WHERE NationalNo > @lstNationalNo Order by NationalNo;
 									SELECT @NationalNo = MAX(NationalNo) FROM #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad;
 								END
+							ELSE
+								SET @NationalNo = NULL;
 						END TRY
 						BEGIN CATCH
 							PRINT Error_Message()
@@ -1170,6 +1172,13 @@ WHERE
 							ROLLBACK TRANSACTION InsertJob
 							
 							IF @Time > GETDATE() 
+								BEGIN
+									TRUNCATE TABLE #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad;
+									INSERT INTO #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad (NationalNo)
+									SELECT Top(@NationalIdCount) NationalNo FROM #Temp_SOLNEVIK_LINK_PRL_NationalNo WHERE NationalNo > @lstNationalNo Order by NationalNo;
+									SELECT @NationalNo = MAX(NationalNo) FROM #Temp_SOLNEVIK_LINK_PRL_NIdsToLoad;
+								END
+							ELSE
 								SET @NationalNo = NULL;
 						END CATCH
 				END
