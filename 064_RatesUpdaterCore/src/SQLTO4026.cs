@@ -260,18 +260,21 @@ BEGIN
 END
 
 
-Declare @WhereSTR   NVarchar(MAX),@StockId int,@NeeadToGDJoin bit
+Declare @WhereSTR   NVarchar(MAX),@StockId int,@NeeadToGDJoin bit,@LevelList NVarchar(MAX)
 SET @StockId = CONVERT(int,@ETC3)
 SET @WhereSTR = N'' 
 SET @NeeadToGDJoin = 0 
 SET @ETC1 = ISNULL(@ETC1,0)
 
 IF (@LevelSelector IS NOT NULL AND @LevelSelector <> '') 
+	BEGIN
+		SET @LevelList = N',' + REPLACE(REPLACE(@LevelSelector, N'''', N''), N' ', N'') + N','
 		SET @WhereSTR = CASE WHEN @WhereSTR = N'' 
 							THEN N' Where ' 
 							ELSE (@WhereSTR + ' AND ') 
 						END 
-					+ N' (G.[LevelCode] IN (' + @LevelSelector + N')) '
+					+ N' (CHARINDEX(N'','' + CONVERT(NVARCHAR(200),G.[LevelCode]) + N'','', @LevelList) > 0) '
+	END
 						
 IF (@Name IS not null) 
 	BEGIN
@@ -365,7 +368,7 @@ ELSE
 			  
 SET @Str = @Str + N' Order by [BigIntCode] ' 
 print @Str
-execute sp_executesql  @Str,N'@T3Id INT,@StockId Int,@Name Nvarchar(200),@Note NVarchar(250),@Code Varchar(20)',@T3Id,@StockId,@Name,@Note,@Code
+execute sp_executesql  @Str,N'@T3Id INT,@StockId Int,@Name Nvarchar(200),@Note NVarchar(250),@Code Varchar(20),@LevelList NVarchar(MAX)',@T3Id,@StockId,@Name,@Note,@Code,@LevelList
 END";
             dc = Exec(sCode, SqlStr);
 
