@@ -956,7 +956,7 @@ BEGIN
 
 	SET @STR +=
 	CASE 
-		WHEN (@HTransferredFromDocId = 1) THEN N'
+		WHEN (@HExpertDate = 1 OR @HTransferredFromDocId = 1) THEN N'
 		JOIN [dbo].[AST_StoredHistory] AS MinSH ON MinSH.Id = SHMaxMin.MinId'
 		ELSE N''
 	END  
@@ -984,8 +984,7 @@ BEGIN
 
 	SET @STR +=
 	CASE
-		WHEN (@HLastStateDate = 1) THEN N'
-	    JOIN [dbo].[AST_History] AS LHD WITH (NOLOCK)  ON LHD.Id = MAXH.MaxId'
+		WHEN (@HLastStateDate = 1) THEN N''
 	    ELSE N''
 	END
 
@@ -1048,8 +1047,8 @@ BEGIN
 	
 	SET @STR +=
 	CASE
-	   	WHEN (@HIMDocID = 1) THEN N'
-	    LEFT JOIN [dbo].[STK_GoodsImportRow] IMPR WITH (NOLOCK)  ON IMPR.Id = C.DirectImpExpRowId
+	   	WHEN (@HIMDocID = 1) THEN CASE WHEN (@HInDirectImport = 1 OR @HdirectImpId = 1) THEN N'' ELSE N'
+	    LEFT JOIN [dbo].[STK_GoodsImportRow] IMPR WITH (NOLOCK)  ON IMPR.Id = C.DirectImpExpRowId' END + N'
 	    LEFT JOIN [dbo].[STK_GoodsImport] IM WITH (NOLOCK)  ON IM.Id = IMPR.GoodsImportId'
 		ELSE N''
 	END
