@@ -97,7 +97,7 @@ namespace RATES.Updates.DSResource
             public byte[] Data { get { return data; } }
             public string ProductVersion { get { return AssemblyVersion == "" ? productVersion : AssemblyVersion; } }
             public string FileVersion { get { return fileVersion; } }
-            public int IntVer { get { return int.Parse(ProductVersion.Replace(".", "")); } }
+            public int IntVer { get { int v; return int.TryParse((ProductVersion ?? "").Replace(".", ""), out v) ? v : 0; } }
             public DateTime WriteTime { get { return writeTime; } }
             public DateTime CreationTime { get { return creationTime; } }
             public string OriginalFilename { get { return originalFilename; } }
