@@ -44,7 +44,8 @@ namespace RATES.Updates.DSResource
                     // Stopped before files are overwritten.
                     for (int l = 0; l < 20 && sc.Status != ServiceControllerStatus.Stopped; l++)
                     {
-                        sc.Stop();
+                        sc.Refresh();
+                        if (sc.Status != ServiceControllerStatus.StopPending && sc.Status != ServiceControllerStatus.Stopped) sc.Stop();
                         sc.Refresh();
                         Thread.Sleep(200);
                     }
@@ -60,7 +61,8 @@ namespace RATES.Updates.DSResource
                     {
                         for (int l = 0; l < 20 && sc.Status != ServiceControllerStatus.Stopped; l++)
                         {
-                            sc.Stop();
+                            sc.Refresh();
+                            if (sc.Status != ServiceControllerStatus.StopPending && sc.Status != ServiceControllerStatus.Stopped) sc.Stop();
                             sc.Refresh();
                             Thread.Sleep(200);
                         }
