@@ -45,8 +45,10 @@ namespace TORRITRA.UI.STM.Controls
                     throw new Exception("مسئول واحد سازماني انتخاب نشده است");
                 }
             }
-            // config is assigned only in the Load handler, so this line expects Load to have run
-            // and BaseConfig.Load to have returned an object.
+            // config is assigned in the Load handler; when none is stored yet, a new one is
+            // created here.
+            if (config == null)
+                config = new BL.STM.BaseConfig();
             config.ManagerId = orG_PersonnelSelector2.SelectedId;
             try
             {
