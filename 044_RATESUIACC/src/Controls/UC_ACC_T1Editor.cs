@@ -830,10 +830,10 @@ namespace RATES.UI.ACC.Controls
         /// </summary>
         private void imSave_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Moving off the row commits any pending cell edit into the bound object before the
+            // Posting the editor commits any pending cell edit into the bound object before the
             // flags are read.
             if (grvList.EditingValueModified)
-                grvList.MoveNext();
+                grvList.PostEditor();
 
             List<T1> lst = new List<T1>();
             foreach (var item in this._data)
