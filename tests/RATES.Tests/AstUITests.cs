@@ -363,6 +363,22 @@ namespace RATES.Tests
             Assert.Equal(new object[] { 650000.0, 520000.0 }, new object[] { listed.Buy, listed.RecordPriceFinal });
         }
 
+        /// <summary>The list of all cards shown a second time (its question to rebuild answered yes) shows the card again.</summary>
+        [Fact]
+        public void CardList_ShownAgain_StillShowsTheCards()
+        {
+            LogIn();
+            CardInitiallItems stand = Card(Goods("2109", "جالباسي"), "AST-2109", 400000, 5, 1, new HSDate(1402, 1, 1, true));
+            var list = new frm_AST_CardsReport(frm_AST_CardsReport.CardsListType.WithDocAndWithoutDoc);
+            list.EV_MessageReporter += (Control c, object s, string message, TELVEVIO.UI.MessageType type, ref DialogResult r) => r = DialogResult.Yes;
+            list.Show();
+
+            Field<SimpleButton>(list, "btnShow").PerformClick();
+            Field<SimpleButton>(list, "btnShow").PerformClick();
+
+            Assert.Contains(((List<AST_CardRPTBase>)Field<DevExpress.XtraGrid.GridControl>(list, "grd").DataSource), c => c.Id == stand.Id);
+        }
+
         /// <summary>The card list numbers two cards of one good -1 and -2 after the good's code and shows its classes' names.</summary>
         [Fact]
         public void CardList_OfTwoCardsOfOneGood_ShowsTheirPlateNumbersAndClasses()
