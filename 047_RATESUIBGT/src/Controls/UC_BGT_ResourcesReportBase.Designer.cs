@@ -195,6 +195,7 @@ namespace RATES.UI.BGT.Controls
             this.iOrder.Id = 13;
             this.iOrder.ImageIndex = 13;
             this.iOrder.Name = "iOrder";
+            this.iOrder.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.iOrder_ItemClick);
             // 
             // barsubitem_1
             // 
@@ -492,14 +493,14 @@ namespace RATES.UI.BGT.Controls
             // 
             // btnOrder
             // 
-            this.btnOrder.ImageIndex = 3;
+            this.btnOrder.ImageIndex = 13;
             this.btnOrder.ImageList = this.imgListBase;
             this.btnOrder.Location = new System.Drawing.Point(97, 4);
             this.btnOrder.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.btnOrder.Name = "btnOrder";
             this.btnOrder.Size = new System.Drawing.Size(141, 19);
             this.btnOrder.TabIndex = 5;
-            this.btnOrder.Text = "چاپ جدول";
+            this.btnOrder.Text = "ثبت سفارش خريد";
             this.btnOrder.Click += new System.EventHandler(this.btnOrder_Click);
             // 
             // simpleButton_2

@@ -171,6 +171,11 @@ namespace RATES.UI.BGT.Controls
             DoOnControlClick(btnOrder, Order);
         }
 
+        private void iOrder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            DoOnControlClick(btnOrder, Order);
+        }
+
         /// <summary>
         /// Turns the remaining filtered rows into at most two purchase orders, one for direct
         /// delivery and one regular. It does nothing when FilterRequestRows is null or empty.
