@@ -134,6 +134,41 @@ namespace RATES.Tests
             Assert.DoesNotContain(BgtAppropriation.LoadAppropriations(3, 1), a => a.Detail == "بدون رديف اعتبار");
         }
 
+        /// <summary>A saved appropriation whose credit code (source 21) takes a project, edited and saved again, keeps its project.</summary>
+        [Fact]
+        public void Appropriation_WithAProject_KeepsItAfterEdit()
+        {
+            Lookups();
+            var source = new RATES.BL.CRDT.T2Base { Level = 0, Code = "21", Name = "منبع طرح آزمون بودجه", T3Id = 3 };
+            Assert.True(source.Save(1));
+            var code = new RATES.BL.CRDT.T2(3, 3) { T2MId = source.Id };
+            Assert.True(code.Save(1));
+            var project = new RATES.BL.Acc.Project(1, 1403) { Name = "پروژه تخصيص آزمون", RealCode = "731301" };
+            Assert.True(project.Save(1));
+            try
+            {
+                UC_BGT_Appropriation screen = OnForm(new UC_BGT_Appropriation());
+                Fill(screen, "تخصيص با پروژه", false);
+                var credit = Field<RATES.UI.CRDT.Controls.T2Selector>(screen, "t2Selector1");
+                credit.SelectedItem = credit.Data().First(t => t.Id == code.Id);
+                Field<RATES.UI.ACC.Controls.ExtraProjectSelector>(screen, "ProjectSelector").SelectedItem = project;
+                ClickBarItem(screen, "تأييد");
+                ClickBarItem(screen, "ذخيره");
+
+                ClickBarItem(screen, "ويرايش");
+                Field<CalcEditMoney_>(screen, "ApprovedAmount").ValueDouble = 900;
+                ClickBarItem(screen, "تأييد");
+                ClickBarItem(screen, "ذخيره");
+
+                BgtAppropriation saved = Assert.Single(BgtAppropriation.LoadAppropriations(3, 1), a => a.Detail == "تخصيص با پروژه");
+                Assert.Equal((900d, project.Id), (saved.ApprovedAmount, saved.ProjectId));
+            }
+            finally
+            {
+                code.Delete(1);
+            }
+        }
+
         static int Classification(int parentId, byte level, string code, string name) =>
             Convert.ToInt32(DALCaller.DoExecute(10301, "USP_BGTV4_SAVE_CapitalFinancial", new SP_Parameter("@Id", ParamType.Int, -1),
                 new SP_Parameter("@UserId", ParamType.Int, 1), new SP_Parameter("@ParentId", ParamType.Int, parentId),
