@@ -412,7 +412,7 @@ namespace RATES.UI.ORG.Controls
         {
             if (e.Button == MouseButtons.Right)
             {
-                this.popupMenu1.ShowPopup(this.barManager_1, base.PointToScreen(e.Location));
+                this.popupMenu1.ShowPopup(this.barManager_1, this.grd_Personnels.PointToScreen(e.Location));
             }
         }
 
