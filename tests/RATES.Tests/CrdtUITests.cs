@@ -198,6 +198,22 @@ namespace RATES.Tests
             Assert.DoesNotContain(T2Base.GetAll(1, 4), p => p.Name == "ابلاغ بدون كد");
         }
 
+        /// <summary>The T2 editor opened on level 3 and then switched to the level-2 tab shows level 2's income columns, not level 3's.</summary>
+        [Fact]
+        public void T2Editor_SwitchedFromLevel3ToLevel2_ShowsTheIncomeColumns()
+        {
+            LogIn("admin", 1);
+            var parent = OnForm(new UC_ETAllLevelEditorParent(3));
+            parent.CurrentPageByLevel = 2;
+            Application.DoEvents();
+
+            var grid = All(parent).OfType<DevExpress.XtraGrid.GridControl>().Single(g => g.Name == "gridControl1");
+            var fields = ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.FieldName).ToList();
+            Assert.Contains("IncomeCode", fields);
+            Assert.Contains("IncomeName", fields);
+            Assert.DoesNotContain("IsSystematic", fields);
+        }
+
         /// <summary>
         /// An allocation of 250,000 on a credit code is saved through the credit editor; the balance the main form shows
         /// (its criteria dialog, then the report's preview) has the amount as the assigned credit of the code's source.
