@@ -488,7 +488,7 @@ namespace RATES.UI.STK.Controls
             this.fi_txtUseAvg.Name = "fi_txtUseAvg";
             this.fi_txtUseAvg.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.fi_txtUseAvg.Properties.Appearance.Options.UseFont = true;
-            this.fi_txtUseAvg.Properties.Mask.EditMask = "([1-9]|[1-9]\\d*)|(0\\.\\d*) |([1-9]\\d*\\.\\d*)|(\\.\\d*)";
+            this.fi_txtUseAvg.Properties.Mask.EditMask = "([1-9]|[1-9]\\d*)|(0\\.\\d*)|([1-9]\\d*\\.\\d*)|(\\.\\d*)";
             this.fi_txtUseAvg.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.fi_txtUseAvg.Properties.MaxLength = 5;
             this.fi_txtUseAvg.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -526,7 +526,7 @@ namespace RATES.UI.STK.Controls
             this.fi_txtOrderValue.Name = "fi_txtOrderValue";
             this.fi_txtOrderValue.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.fi_txtOrderValue.Properties.Appearance.Options.UseFont = true;
-            this.fi_txtOrderValue.Properties.Mask.EditMask = "([1-9]|[1-9]\\d{0,6})|(0\\.\\d{0,6}) |([1-9]\\d{0,6}\\.\\d{0,6})|(\\.\\d{0,6})";
+            this.fi_txtOrderValue.Properties.Mask.EditMask = "([1-9]|[1-9]\\d{0,6})|(0\\.\\d{0,6})|([1-9]\\d{0,6}\\.\\d{0,6})|(\\.\\d{0,6})";
             this.fi_txtOrderValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.fi_txtOrderValue.Properties.MaxLength = 10;
             this.fi_txtOrderValue.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -548,7 +548,7 @@ namespace RATES.UI.STK.Controls
             this.fi_txtMinExist.Name = "fi_txtMinExist";
             this.fi_txtMinExist.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.fi_txtMinExist.Properties.Appearance.Options.UseFont = true;
-            this.fi_txtMinExist.Properties.Mask.EditMask = "([1-9]|[1-9]\\d{0,6})|(0\\.\\d{0,6}) |([1-9]\\d{0,6}\\.\\d{0,6})|(\\.\\d{0,6})";
+            this.fi_txtMinExist.Properties.Mask.EditMask = "([1-9]|[1-9]\\d{0,6})|(0\\.\\d{0,6})|([1-9]\\d{0,6}\\.\\d{0,6})|(\\.\\d{0,6})";
             this.fi_txtMinExist.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.fi_txtMinExist.Properties.MaxLength = 10;
             this.fi_txtMinExist.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -569,7 +569,7 @@ namespace RATES.UI.STK.Controls
             this.fi_txtOrderPoint.Name = "fi_txtOrderPoint";
             this.fi_txtOrderPoint.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.fi_txtOrderPoint.Properties.Appearance.Options.UseFont = true;
-            this.fi_txtOrderPoint.Properties.Mask.EditMask = "([1-9]|[1-9]\\d{0,6})|(0\\.\\d{0,6}) |([1-9]\\d{0,6}\\.\\d{0,6})|(\\.\\d{0,6})";
+            this.fi_txtOrderPoint.Properties.Mask.EditMask = "([1-9]|[1-9]\\d{0,6})|(0\\.\\d{0,6})|([1-9]\\d{0,6}\\.\\d{0,6})|(\\.\\d{0,6})";
             this.fi_txtOrderPoint.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.fi_txtOrderPoint.Properties.MaxLength = 10;
             this.fi_txtOrderPoint.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -599,7 +599,7 @@ namespace RATES.UI.STK.Controls
             this.fi_txtMaxExist.Name = "fi_txtMaxExist";
             this.fi_txtMaxExist.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.fi_txtMaxExist.Properties.Appearance.Options.UseFont = true;
-            this.fi_txtMaxExist.Properties.Mask.EditMask = "([1-9]|[1-9]\\d{0,6})|(0\\.\\d{0,6}) |([1-9]\\d{0,6}\\.\\d{0,6})|(\\.\\d{0,6})";
+            this.fi_txtMaxExist.Properties.Mask.EditMask = "([1-9]|[1-9]\\d{0,6})|(0\\.\\d{0,6})|([1-9]\\d{0,6}\\.\\d{0,6})|(\\.\\d{0,6})";
             this.fi_txtMaxExist.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.fi_txtMaxExist.Properties.MaxLength = 10;
             this.fi_txtMaxExist.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1300,7 +1300,7 @@ namespace RATES.UI.STK.Controls
             this.fi_txtConfficient3.Name = "fi_txtConfficient3";
             this.fi_txtConfficient3.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.fi_txtConfficient3.Properties.Appearance.Options.UseFont = true;
-            this.fi_txtConfficient3.Properties.Mask.EditMask = "([1-9]|[1-9]\\d*)|(0\\.\\d*) |([1-9]\\d*\\.\\d*)";
+            this.fi_txtConfficient3.Properties.Mask.EditMask = "([1-9]|[1-9]\\d*)|(0\\.\\d*)|([1-9]\\d*\\.\\d*)";
             this.fi_txtConfficient3.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.fi_txtConfficient3.Properties.MaxLength = 5;
             this.fi_txtConfficient3.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1355,7 +1355,7 @@ namespace RATES.UI.STK.Controls
             this.fi_txtConfficient2.Name = "fi_txtConfficient2";
             this.fi_txtConfficient2.Properties.Appearance.Font = new System.Drawing.Font("RAFont3TAH", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.fi_txtConfficient2.Properties.Appearance.Options.UseFont = true;
-            this.fi_txtConfficient2.Properties.Mask.EditMask = "([1-9]|[1-9]\\d*)|(0\\.\\d*) |([1-9]\\d*\\.\\d*)";
+            this.fi_txtConfficient2.Properties.Mask.EditMask = "([1-9]|[1-9]\\d*)|(0\\.\\d*)|([1-9]\\d*\\.\\d*)";
             this.fi_txtConfficient2.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.fi_txtConfficient2.Properties.MaxLength = 5;
             this.fi_txtConfficient2.Properties.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
