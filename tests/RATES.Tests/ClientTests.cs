@@ -308,6 +308,22 @@ namespace RATES.Tests
             Assert.Empty(messages);
         }
 
+        /// <summary>The log-in statistics saved to Excel in a folder that is not there: the screen reports the failure, not a save.</summary>
+        [Fact]
+        public void LogInStatistics_ExcelIntoAMissingFolder_ReportsTheFailure()
+        {
+            var main = MainFor("admin", 1);
+            ClickItem(main, "nv_SYS_iUserIORptInfo");
+
+            var report = Assert.IsType<RATES.UI.ORG.Controls.RPT.UC_ORG_PersonelIOReport>(Field<MainControler>(main, "mainController1").Current);
+            Field<ORG_PersonnelSelector>(report, "pUser").SelectedId = 1;
+            report.fD.Text = new TELVEVIO.DATA.Types.HSDate(DateTime.Today.AddDays(-1)).ToString("YYYY/MM/DD");
+            report.toD.Text = new TELVEVIO.DATA.Types.HSDate(DateTime.Today.AddDays(1)).ToString("YYYY/MM/DD");
+            report.SelectedPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"), "missing");
+            Click(report, "btnCreateExcel");
+            Assert.EndsWith("مشکلي در ذخيره سازي فايل وجود دارد.", Assert.Single(messages));
+        }
+
         [Fact]
         public void ChangeOfYear_ClosesWithAbort_AndTheYearPickerSetsTheYearPicked()
         {
