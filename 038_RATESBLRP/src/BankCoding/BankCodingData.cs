@@ -456,6 +456,7 @@ namespace RATES.BL.RP.BankCoding
                 CheckNumber = this.CheckNumber,
                 CheckNumber2 = this.CheckNumber2,
                 Date = this.Date,
+                DateKind = this.DateKind,
                 Detail = this.Detail,
                 IsFixSize = this.IsFixSize,
                 IsExcel = this.IsExcel,
