@@ -1860,10 +1860,10 @@ namespace RATES.BL.RP.BankCoding
             }
             else if (Bed.Start > 0 && Bes.Start > 0)
             {
-                // Length 0 means 15 characters. PadLeft(1, '0') turns an empty slice into "0", so
-                // it parses as zero.
-                string strBed = str.Substring(Bed.Start - 1, Math.Min(str.Length - Bed.Start + 1, Bed.Length == 0 ? 15 : Bed.Length)).PadLeft(1, '0');
-                string strBes = str.Substring(Bes.Start - 1, Math.Min(str.Length - Bes.Start + 1, Bes.Length == 0 ? 15 : Bes.Length)).PadLeft(1, '0');
+                // Length 0 means 15 characters. A blank slice is trimmed and PadLeft(1, '0') turns
+                // it into "0", so it parses as zero.
+                string strBed = str.Substring(Bed.Start - 1, Math.Min(str.Length - Bed.Start + 1, Bed.Length == 0 ? 15 : Bed.Length)).Trim().PadLeft(1, '0');
+                string strBes = str.Substring(Bes.Start - 1, Math.Min(str.Length - Bes.Start + 1, Bes.Length == 0 ? 15 : Bes.Length)).Trim().PadLeft(1, '0');
                 long longBed = 0;
                 long longBes = 0;
 
