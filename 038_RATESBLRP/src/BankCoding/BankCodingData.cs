@@ -1982,7 +1982,7 @@ namespace RATES.BL.RP.BankCoding
                 _tempView.strAmount = returnString;
                 amount = returnString;
             }
-            else if (Bed.Part > 0 && Bes.Part > 0 && Bed.Part < str.Length && Bes.Part < str.Length)
+            else if (Bed.Part > 0 && Bes.Part > 0 && Bed.Part <= str.Length && Bes.Part <= str.Length)
             {
                 string strBed, strBes;
                 if (Bed.Start > 0)
