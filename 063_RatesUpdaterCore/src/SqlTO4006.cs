@@ -1556,7 +1556,7 @@ WHERE
 		
 		UPDATE MT SET MT.[T1Id] = T1.Id
 		FROM [dbo].[LINK_PRL_MAPT1] MT
-		INNER JOIN ORG_Personnel AS P ON P.NationalCode = MT.[NationalNoInt]
+		INNER JOIN ORG_Personnel AS P ON ISNULL(P.NationalCode,'') != '' AND ISNUMERIC(P.NationalCode) = 1 AND CONVERT(BIGINT,P.NationalCode) = MT.[NationalNoInt]
 		Inner JOIN dbo.ACC_T1 T1 ON T1.T3Id= MT.T3Id AND T1.FolderIndexCode = 2 AND T1.Id = P.T1Id
 		WHERE MT.[T1Id] IS NULL;
 
