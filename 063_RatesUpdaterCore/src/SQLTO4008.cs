@@ -159,7 +159,7 @@ BEGIN
 			 @AccountNumber AS AccountNumber
 			,T3.Code AS T3Code
 			,T3.Name AS T3Name
-			,BR.CreditAmount AS Remind
+			,BR.Balance AS Remind
 			,BR.Bedbesval
 			,CASE 
 				WHEN BR.Bedbes = 0 THEN @BesDetail
