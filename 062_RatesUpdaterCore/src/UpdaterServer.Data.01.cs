@@ -1297,7 +1297,7 @@ BEGIN
 		EmployTypeName NVARCHAR(100)  COLLATE Arabic_CI_AS,
 		[status] NVARCHAR(50) COLLATE Arabic_CI_AS,
 		[ProcessGroupId] INT,
-		UNIQUE_DOC_DATA NVARCHAR(500),
+		UNIQUE_DOC_DATA NVARCHAR(500) COLLATE Arabic_CI_AS,
 		[Detail] AS N'بابت ثبت ' + 
 		Space(1) + 
 		/*
