@@ -1162,6 +1162,7 @@ BEGIN
 		,@nullT1Name [Name]
 		,3 [FolderId]
 		,NULL [T3Id]
+	IF @NULLT1Id IS NULL
 	SET @NULLT1Id = SCOPE_IDENTITY();
 	
 	--END: Find T1Id For Null Rows
