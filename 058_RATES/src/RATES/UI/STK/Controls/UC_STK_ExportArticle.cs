@@ -869,14 +869,20 @@ namespace RATES.UI.STK.Controls
             try
             {
                 grvInsertRows.BeginDataUpdate();
-                // With nothing selected and no rows there is nothing to store, so a blank row is
-                // added directly. Otherwise the current row must pass Store first.
-                if (_Selected == null && (_RowsOnForm == null || _RowsOnForm.Count == 0))
+                try
                 {
-                    rec = AddFreeRow();
+                    // With nothing selected and no rows there is nothing to store, so a blank row is
+                    // added directly. Otherwise the current row must pass Store first.
+                    if (_Selected == null && (_RowsOnForm == null || _RowsOnForm.Count == 0))
+                    {
+                        rec = AddFreeRow();
+                    }
+                    else if (Store()) rec = AddFreeRow();
                 }
-                else if (Store()) rec = AddFreeRow();
-                grvInsertRows.EndDataUpdate();
+                finally
+                {
+                    grvInsertRows.EndDataUpdate();
+                }
                 RowChanged();
             }
             catch (Exception ex)
