@@ -646,5 +646,13 @@ namespace RATES.Tests
             Assert.True(listed[1].Contains(code) && !listed[1].Contains("1010101"), string.Join(" | ", listed[1]));
             Assert.Empty(listed[2]);
         }
+
+        /// <summary>The issue editor of gifts (kind 15) offers the user the asset-goods option, as its kind's branch shows it.</summary>
+        [Fact]
+        public void IssueEditor_OfGifts_OffersTheAssetGoodsOption()
+        {
+            var editor = OnForm(new UC_STK_ExportArticle(CentralStock(), ExportKind.Gifts));
+            Assert.True(Field<System.Windows.Forms.CheckBox>(editor, "chk_Accrual").Visible);
+        }
     }
 }
