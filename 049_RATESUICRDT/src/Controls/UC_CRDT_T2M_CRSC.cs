@@ -174,7 +174,7 @@ namespace RATES.UI.CRDT.Controls
 
 
                 this.txtName.Text = "";
-                // New records start with all three flags set, as in the designer. Setting chkHasEblagh also shows the
+                // New records start with all flags set. Setting chkHasEblagh also shows the
                 // account-code panel through its CheckedChanged handler.
                 this.chkHasTarh.Checked = true;
                 this.chkHasEblagh.Checked = true;
