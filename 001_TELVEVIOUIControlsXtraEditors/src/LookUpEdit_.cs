@@ -141,13 +141,13 @@ namespace TELVEVIO.UI.Controls.XtraEditors
                 {
                     // EditValue is only ever set to the list's own object, never the passed one,
                     // so the selection always belongs to the current list.
-                    System.Collections.IList l1 = this.DataSource;
-                    if (l1 != null)
-                        foreach (object l2 in l1)
+                    System.Collections.IList list = this.DataSource;
+                    if (list != null)
+                        foreach (object item in list)
                         {
-                            if (BaseNameCode.ISEqualByCompare(l2 as TELVEVIO.DATA.Interfaces.IBaseNameCode, value))
+                            if (BaseNameCode.ISEqualByCompare(item as TELVEVIO.DATA.Interfaces.IBaseNameCode, value))
                             {
-                                this.EditValue = l2;
+                                this.EditValue = item;
                                 this.ClosePopup();
                                 return;
                             }
