@@ -109,15 +109,15 @@ namespace TELVEVIO.UI.Controls.XtraEditors
                 string s = e.NewValue.ToString().Replace("_", "");
                 if (s != "")
                 {
-                    double dsd = 0;
-                    if (Double.TryParse(s, out dsd))
+                    double number = 0;
+                    if (Double.TryParse(s, out number))
                     {
                         // A negative value is replaced by its absolute value, so -500 is stored as
                         // 500.
-                        if (dsd < 0 && !LessThanZeroSupport)
+                        if (number < 0 && !LessThanZeroSupport)
                         {
                             e.Cancel = true;
-                            this.EditValue = Math.Abs(dsd);
+                            this.EditValue = Math.Abs(number);
                         }
 
                     }
