@@ -341,9 +341,9 @@ namespace RATES.DAL.Common
                         result = DataContainer.GetFrom(cmd.ExecuteReader());
                         cmd.CommandTimeout = defT;
                     }
-                    catch (Exception evv)
+                    catch (Exception eexecute)
                     {
-                        forThrowAfterConnectionOppend = evv;
+                        forThrowAfterConnectionOppend = eexecute;
                         throw forThrowAfterConnectionOppend;
                     }
                     #endregion
@@ -452,11 +452,11 @@ namespace RATES.DAL.Common
                             foreach (SP_Parameter[] p in obj.Mdso.RowsSpParamArry)
                             {
                                 irow += 1;
-                                foreach (var svv in p)
+                                foreach (var parameter in p)
                                 {
-                                    if (svv.Name == obj.Mdso.RowsParamNameForMasterId)
+                                    if (parameter.Name == obj.Mdso.RowsParamNameForMasterId)
                                     {
-                                        svv.Value = masterId; break;
+                                        parameter.Value = masterId; break;
                                     }
                                 }
                                 SetParamsToCmd(ref cmd, p);
@@ -478,9 +478,9 @@ namespace RATES.DAL.Common
                         }
                         cmd.CommandTimeout = defT;
                     }
-                    catch (Exception vvvvvv)
+                    catch (Exception eexecute)
                     {
-                        forThrowAfterConnectionOppend = vvvvvv;
+                        forThrowAfterConnectionOppend = eexecute;
                         throw forThrowAfterConnectionOppend;
                     }
                     #endregion
