@@ -37,14 +37,12 @@ namespace RATES.DAL.Common
 
         public static byte[] GetData(ExecutableObject obj)
         {
-            byte[] data = Serializer.Serialize(obj);
-            return data;
+            return Serializer.Serialize(obj);
         }
 
         public static byte[] GetCopressedData(ExecutableObject obj)
         {
-            byte[] compresssedData = TELVEVIO.IO.Helper.Compressors.Zip.Compress(GetData(obj));
-            return compresssedData;
+            return TELVEVIO.IO.Helper.Compressors.Zip.Compress(GetData(obj));
         }
 
         /// convert bytes to object
@@ -664,8 +662,7 @@ namespace RATES.DAL.Common
         public static byte[] GetCopressedData(ExecutedObject obj)
         {
             byte[] data = GetData(obj);
-            byte[] compresssedData = TELVEVIO.IO.Helper.Compressors.Zip.Compress(data);
-            return compresssedData;
+            return TELVEVIO.IO.Helper.Compressors.Zip.Compress(data);
         }
 
         /// convert bytes to object
