@@ -178,8 +178,7 @@ namespace RATES.BL
             }
             catch (Exception ex)
             {
-                String str = ex.Message;
-                return str;
+                return ex.Message;
             }
             finally
             {
@@ -201,8 +200,7 @@ namespace RATES.BL
 
         public static List<LogSetting> Load(int t3Id, int year)
         {
-            List<LogSetting> result = new List<LogSetting>();
-            return result;
+            return new List<LogSetting>();
         }
 
         public static void Save(LogSetting data, int userId)
