@@ -88,7 +88,7 @@ namespace TELVEVIO.DATA.Utils
                 myExcelWorkbook.Worksheets.Add("Sheet1");
             }
             // EPPlus worksheet indexes are 1-based here, so index 1 is the first sheet.
-            myExcelWorkSheet = (ExcelWorksheet)myExcelWorkbook.Worksheets[1];
+            myExcelWorkSheet = myExcelWorkbook.Worksheets[1];
         }
         public void OpenExcel()
         {
@@ -107,7 +107,7 @@ namespace TELVEVIO.DATA.Utils
             {
                 // Leaves the current sheet set to whichever sheet was visited last, which can be a
                 // deleted one.
-                myExcelWorkSheet = (ExcelWorksheet)myExcelWorkbook.Worksheets[i];
+                myExcelWorkSheet = myExcelWorkbook.Worksheets[i];
 
                 if (myExcelWorkSheet.Name.Contains("DetailSheet"))
                 {
@@ -143,7 +143,7 @@ namespace TELVEVIO.DATA.Utils
 
             if (workshit != 0)
             {
-                myExcelWorkSheet = (ExcelWorksheet)myExcelWorkbook.Worksheets[workshit];
+                myExcelWorkSheet = myExcelWorkbook.Worksheets[workshit];
             }
             // The inserted row lands at Row + 2, not at Row, so the cell written below is not the
             // new row.
@@ -293,7 +293,7 @@ namespace TELVEVIO.DATA.Utils
         /// </summary>
         public void ColumnSize(int Sheet, double[] ColSize)
         {
-            myExcelWorkSheet = (ExcelWorksheet)myExcelWorkbook.Worksheets[Sheet];
+            myExcelWorkSheet = myExcelWorkbook.Worksheets[Sheet];
             for (int i = 0; i < ColSize.Length; i++)
             {
                 if (ColSize[i] != 0)
@@ -369,7 +369,7 @@ namespace TELVEVIO.DATA.Utils
         /// </summary>
         public void WorkShitName(int workshit, string shitname)
         {
-            myExcelWorkSheet = (ExcelWorksheet)myExcelWorkbook.Worksheets[workshit];
+            myExcelWorkSheet = myExcelWorkbook.Worksheets[workshit];
 
             if (myExcelWorkSheet == null) { return; }
             myExcelWorkSheet.Name = shitname;
