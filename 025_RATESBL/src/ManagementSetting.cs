@@ -116,12 +116,12 @@ namespace RATES.BL
                     // TypeIndex 0 is logged under "LockConfigure", any other value under
                     // "InstanceConfigure".
                     if (LogSetting.IsLoggable(data.T3Id, year, data.TypeIndex == 0 ? "LockConfigure" : "InstanceConfigure",
-                    (byte)(AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update)))
+                    (AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update)))
                     {
                         String xmlData = LogSetting.GetXMLFromObject(data);
                         string t = (data.TypeIndex == 0 ? "LockConfigure" : "InstanceConfigure");
                         EntityLog.Save(year, t, data.Id, true,
-                            (byte)(AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update),
+                            (AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update),
                             null, userId, data.T3Id, 0, null);
                     }
                 }
@@ -133,12 +133,12 @@ namespace RATES.BL
                 // A failed save is also logged, with a false result, before the exception is
                 // rethrown.
                 if (LogSetting.IsLoggable(data.T3Id, year, data.TypeIndex == 0 ? "LockConfigure" : "InstanceConfigure",
-                    (byte)(AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update)))
+                    (AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update)))
                 {
                     String xmlData = LogSetting.GetXMLFromObject(data);
                     string t = (data.TypeIndex == 0 ? "LockConfigure" : "InstanceConfigure");
                     EntityLog.Save(year, t, data.Id, false,
-                    (byte)(AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update),
+                    (AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update),
                     null, userId, data.T3Id, 0, null);
                 }
                 
@@ -200,12 +200,12 @@ namespace RATES.BL
 
 
                     if (LogSetting.IsLoggable(data.T3Id, year, data.TypeIndex == 0 ? "SessionConfigure" : "UserConfigure",
-                    (byte)(AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update)))
+                    (AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update)))
                     {
                         String xmlData = LogSetting.GetXMLFromObject(data);
                         string t = (data.TypeIndex == 0 ? "SessionConfigure" : "UserConfigure");
                         EntityLog.Save(year, t, data.Id, true,
-                            (byte)(AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update),
+                            (AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update),
                             null, userId, data.T3Id, 0, null);
                     }
 
@@ -217,12 +217,12 @@ namespace RATES.BL
             {
 
                 if (LogSetting.IsLoggable(data.T3Id, year, data.TypeIndex == 0 ? "LockConfigure" : "InstanceConfigure",
-                    (byte)(AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update)))
+                    (AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update)))
                 {
                     String xmlData = LogSetting.GetXMLFromObject(data);
                     string t = (data.TypeIndex == 0 ? "SessionConfigure" : "UserConfigure");
                     EntityLog.Save(year, t, data.Id, false,
-                    (byte)(AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update),
+                    (AddOrEdit ? (byte)LogOperationType.Add : (byte)LogOperationType.Update),
                     null, userId, data.T3Id, 0, null);
                 }
 
