@@ -1,4 +1,4 @@
-// the data layer's connection codes that 029 names (RATES.DAL.Common.Enums.ConnectionType), not in the tree.
+// The data layer's connection codes that 029 names (RATES.DAL.Common.Enums.ConnectionType), not in the tree.
 namespace RATES.DAL.Common.Enums
 {
     /// <summary>

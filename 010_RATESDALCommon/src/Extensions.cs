@@ -1,4 +1,4 @@
-// the string format shortcut that ExecutableObject calls ("...".F(args)), from a library not in the tree.
+// The string format shortcut that ExecutableObject calls ("...".F(args)), from a library not in the tree.
 namespace RATES.DAL.Common
 {
     internal static class Extensions

@@ -1,4 +1,4 @@
-// the data server's remoting object, whose source is not in the tree: it runs the requests DALCaller sends.
+// The data server's remoting object, whose source is not in the tree: it runs the requests DALCaller sends.
 using System;
 using System.Diagnostics;
 using System.IO;
