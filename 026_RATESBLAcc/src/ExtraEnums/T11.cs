@@ -133,7 +133,7 @@ namespace RATES.BL.Acc.ExtraEnums
 				// the same number, so equality by reference is then not guaranteed.
 				if (bankBond == null)
 				{
-					bankBond = new T11(S1, (int)1);
+					bankBond = new T11(S1, 1);
 				}
 				return bankBond;
 			}
@@ -145,7 +145,7 @@ namespace RATES.BL.Acc.ExtraEnums
 			{
 				if (cash == null)
 				{
-					cash = new T11(S2, (int)2);
+					cash = new T11(S2, 2);
 				}
 				return cash;
 			}
@@ -157,7 +157,7 @@ namespace RATES.BL.Acc.ExtraEnums
 			{
 				if (insuranceBond == null)
 				{
-					insuranceBond = new T11(S3, (int)3);
+					insuranceBond = new T11(S3, 3);
 				}
 				return insuranceBond;
 			}
@@ -169,7 +169,7 @@ namespace RATES.BL.Acc.ExtraEnums
 			{
 				if (bill == null)
 				{
-					bill = new T11(S4, (int)4);
+					bill = new T11(S4, 4);
 				}
 				return bill;
 			}
@@ -183,7 +183,7 @@ namespace RATES.BL.Acc.ExtraEnums
 				{
                     // Number and name pairing must stay in step with the switch above and with
                     // Indexes.
-                    contractDebitCertification = new T11(S5, (int)5);
+                    contractDebitCertification = new T11(S5, 5);
 				}
                 return contractDebitCertification;
 			}
@@ -195,7 +195,7 @@ namespace RATES.BL.Acc.ExtraEnums
 			{
                 if (bonds == null)
 				{
-                    bonds = new T11(S6, (int)6);
+                    bonds = new T11(S6, 6);
 				}
                 return bonds;
 			}
@@ -207,7 +207,7 @@ namespace RATES.BL.Acc.ExtraEnums
 			{
                 if (security == null)
 				{
-					security = new T11(S7, (int)7);
+					security = new T11(S7, 7);
 				}
                 return security;
 			}
@@ -219,7 +219,7 @@ namespace RATES.BL.Acc.ExtraEnums
 			{
                 if (governmentalFundBond == null)
 				{
-					governmentalFundBond = new T11(S8, (int)8);
+					governmentalFundBond = new T11(S8, 8);
 				}
                 return governmentalFundBond;
 			}
@@ -231,7 +231,7 @@ namespace RATES.BL.Acc.ExtraEnums
             {
                 if (innovationFundBond == null)
                 {
-                    innovationFundBond = new T11(S9, (int)9);
+                    innovationFundBond = new T11(S9, 9);
                 }
                 return innovationFundBond;
             }
@@ -243,7 +243,7 @@ namespace RATES.BL.Acc.ExtraEnums
             {
                 if (goodsContractor == null)
                 {
-                    goodsContractor = new T11(S10, (int)10);
+                    goodsContractor = new T11(S10, 10);
                 }
                 return goodsContractor;
             }
@@ -255,7 +255,7 @@ namespace RATES.BL.Acc.ExtraEnums
             {
                 if (uniBond == null)
                 {
-                    uniBond = new T11(S11, (int)11);
+                    uniBond = new T11(S11, 11);
                 }
                 return uniBond;
             }
@@ -267,7 +267,7 @@ namespace RATES.BL.Acc.ExtraEnums
             {
                 if (other == null)
                 {
-                    other = new T11(S12, (int)12);
+                    other = new T11(S12, 12);
                 }
                 return other;
             }
@@ -279,7 +279,7 @@ namespace RATES.BL.Acc.ExtraEnums
             {
                 if (islamicTreasuryDocuments == null)
                 {
-                    islamicTreasuryDocuments = new T11(S13, (int)13);
+                    islamicTreasuryDocuments = new T11(S13, 13);
                 }
                 return islamicTreasuryDocuments;
             }

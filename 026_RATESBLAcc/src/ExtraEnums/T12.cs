@@ -81,7 +81,7 @@ namespace RATES.BL.Acc.ExtraEnums
 			{
 				if (social == null)
 				{
-					social = new T12(S1, (int)1);
+					social = new T12(S1, 1);
 				}
 				return social;
 			}
@@ -93,7 +93,7 @@ namespace RATES.BL.Acc.ExtraEnums
 			{
 				if (nHS == null)
 				{
-					nHS = new T12(S2, (int)2);
+					nHS = new T12(S2, 2);
 				}
 				return nHS;
 			}
@@ -105,7 +105,7 @@ namespace RATES.BL.Acc.ExtraEnums
 			{
 				if (other == null)
 				{
-					other = new T12(S3, (int)3);
+					other = new T12(S3, 3);
 				}
 				return other;
 			}

@@ -121,7 +121,7 @@ namespace RATES.BL.Acc.ExtraEnums
         /// </summary>
         private T32(string nameFA, int index)
         {
-            this.index = (int)index;
+            this.index = index;
             this.nameFA = nameFA;
         }
 
@@ -133,25 +133,25 @@ namespace RATES.BL.Acc.ExtraEnums
         {
             switch (index)
             {
-                case (int)1: return Excessiverevaluation;
-                case (int)2: return CurrencyDifference;
-                case (int)11000: return Cash;
-                case (int)11500: return ExchangeableReceivablesAccounts;
-                case (int)12000: return NonExchangeableReceivablesAccounts;
-                case (int)13000: return Inventories;
-                case (int)14000: return Prepaids;
-                case (int)15000: return TangibleAssets;
-                case (int)16000: return IntangibleAssets;
-                case (int)17000: return LongtermInvestments;
-                case (int)18000: return OtherAssets;
-                case (int)21000: return ExchangeablePayablesAccounts;
-                case (int)22000: return NonExchangeablePayablesAccounts;
-                case (int)23000: return Prepayments;
-                case (int)24000: return OtherCurrentDebt;
-                case (int)25000: return LongtermPayableAccounts;
-                case (int)26000: return SaveEmployeeBenefits;
-                case (int)27000: return OtherNonCurrentDebt;
-                case (int)32001: return RevaluationSurplus;
+                case 1: return Excessiverevaluation;
+                case 2: return CurrencyDifference;
+                case 11000: return Cash;
+                case 11500: return ExchangeableReceivablesAccounts;
+                case 12000: return NonExchangeableReceivablesAccounts;
+                case 13000: return Inventories;
+                case 14000: return Prepaids;
+                case 15000: return TangibleAssets;
+                case 16000: return IntangibleAssets;
+                case 17000: return LongtermInvestments;
+                case 18000: return OtherAssets;
+                case 21000: return ExchangeablePayablesAccounts;
+                case 22000: return NonExchangeablePayablesAccounts;
+                case 23000: return Prepayments;
+                case 24000: return OtherCurrentDebt;
+                case 25000: return LongtermPayableAccounts;
+                case 26000: return SaveEmployeeBenefits;
+                case 27000: return OtherNonCurrentDebt;
+                case 32001: return RevaluationSurplus;
 
                 default: return null;
             }

@@ -22,7 +22,7 @@ namespace RATES.BL.Acc.ExtraEnums
         private static T4 financialassetTransfer;
         private T4(string nameFA, int index)
         {
-            this.index = (int)index;
+            this.index = index;
             this.nameFA = nameFA;
         }
 
@@ -33,9 +33,9 @@ namespace RATES.BL.Acc.ExtraEnums
         {
             switch (index)
             {
-                case (int)1: return Income;
-                case (int)2: return CapitalAssetTransfer;
-                case (int)3: return FinancialassetTransfer;
+                case 1: return Income;
+                case 2: return CapitalAssetTransfer;
+                case 3: return FinancialassetTransfer;
                 default: return null;
             }
         }

@@ -20,7 +20,7 @@ namespace RATES.BL.Acc.ExtraEnums
         private static T6 nonGovernmental;
         private T6(string nameFA, int index)
         {
-            this.index = (int)index;
+            this.index = index;
             this.nameFA = nameFA;
         }
 
@@ -31,8 +31,8 @@ namespace RATES.BL.Acc.ExtraEnums
         {
             switch (index)
             {
-                case (int)2: return NonGovernmental;
-                case (int)1: return Governmental;
+                case 2: return NonGovernmental;
+                case 1: return Governmental;
                 default: return null;
             }
         }

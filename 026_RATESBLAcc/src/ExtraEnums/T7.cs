@@ -24,7 +24,7 @@ namespace RATES.BL.Acc.ExtraEnums
         private static T7 fourthTrimester;
         private T7(string nameFA, int index)
         {
-            this.index = (int)index;
+            this.index = index;
             this.nameFA = nameFA;
         }
 
@@ -35,10 +35,10 @@ namespace RATES.BL.Acc.ExtraEnums
         {
             switch (index)
             {
-                case (int)1: return FirstTrimester;
-                case (int)2: return SecondTrimester;
-                case (int)3: return ThirdTrimester;
-                case (int)4: return FourthTrimester;
+                case 1: return FirstTrimester;
+                case 2: return SecondTrimester;
+                case 3: return ThirdTrimester;
+                case 4: return FourthTrimester;
                 default: return null;
             }
         }
