@@ -304,10 +304,9 @@ namespace RATES.Controls
                             item.Enabled = OpenedControls.Count > 1;
                             break;
                         case DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph:
-                            bool v;
                             // The close-all glyph is shown and enabled only while more than one
                             // screen is open.
-                            item.Enabled = v = (item.Visible = OpenedControls.Count > 1);
+                            item.Enabled = (item.Visible = OpenedControls.Count > 1);
                             break;
                     }
                 }
@@ -323,8 +322,7 @@ namespace RATES.Controls
                             item.Enabled = true;
                             break;
                         case DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph:
-                            bool v;
-                            item.Enabled = v = (item.Visible = OpenedControls.Count > 1);
+                            item.Enabled = (item.Visible = OpenedControls.Count > 1);
                             break;
                     }
                 }
@@ -340,8 +338,7 @@ namespace RATES.Controls
                             item.Enabled = false;
                             break;
                         case DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph:
-                            bool v;
-                            item.Enabled = v = (item.Visible = OpenedControls.Count > 1);
+                            item.Enabled = (item.Visible = OpenedControls.Count > 1);
                             break;
                     }
                 }
