@@ -748,9 +748,7 @@ namespace RATES.Forms
         }
         private void ShowRPTUserAccessWithPMA()
         {
-            US_PMA_UserInfo _US_PMA_UserInfo = US_PMA_UserInfo();
-
-            mainController1.ActiveBaseControl(_US_PMA_UserInfo);
+            mainController1.ActiveBaseControl(US_PMA_UserInfo());
         }
         US_PMA_UserInfo _US_PMA_UserInfo;
         /// <summary>
