@@ -46,8 +46,8 @@ namespace RATES
                         try { _TmpForWait.Show(); }
                         catch { }
                     Personnel user = fl.LogedUser;
-                    bool exit = true;
-                    while (exit)
+                    bool keepRunning = true;
+                    while (keepRunning)
                     {
                         // The logged user is set again on every pass, because it is cleared after
                         // each main form closes.
@@ -74,7 +74,7 @@ namespace RATES
                         // loop does not reopen the main form meanwhile.
                         if (MForm.DialogResult == DialogResult.Retry)
                         {
-                            exit = false;
+                            keepRunning = false;
                             Application.Restart();
                         }
                         else if (MForm.DialogResult == DialogResult.Abort)
@@ -85,7 +85,7 @@ namespace RATES
                                 frmLogin.SetLstYears(BELDEVAN.Client.CurrenClientYear4Char);
                         }
                         else
-                            exit = false;
+                            keepRunning = false;
                     }
                 }
                 else if (fl.DialogResult == DialogResult.Retry)
