@@ -1089,10 +1089,10 @@ namespace RATES.BL.Acc
         List<AccCode> TELVEVIO.DATA.Interfaces.ITrvBrowsabale<AccCode>.GetFirstLevelData()
         {
             List<AccCode> result = null;
-            int test = 0;
-            while (result == null && test < 50)
+            int tries = 0;
+            while (result == null && tries < 50)
             {
-                test++;
+                tries++;
                 try
                 {
 
@@ -1146,10 +1146,10 @@ namespace RATES.BL.Acc
             }
 
             List<AccCode> result = null;
-            int test = 0;
-            while (result == null && test < 20)
+            int tries = 0;
+            while (result == null && tries < 20)
             {
-                test++;
+                tries++;
                 try
                 {
 
