@@ -264,7 +264,7 @@ namespace RATES.BL.AST
                 // computed. A single closing row at price 1 or above is saved.
                 if (endSH.SaleValue > 0 || endSH.DropValue > 0 || endSH.DeleteValue > 0) //*1402/02/03
                 {
-                    StoredHistory bqq = new StoredHistory
+                    StoredHistory closingRow = new StoredHistory
                     {
                         Amortization = 0,
                         DateOfRecord = GetLastDayOfPrevMonth(realDate),
@@ -283,7 +283,7 @@ namespace RATES.BL.AST
                         CardId = cardId,
                         CCId = endSH.CCId
                     };
-                    ro.ForCraeteDoc.Add(bqq);
+                    ro.ForCraeteDoc.Add(closingRow);
 
                     SaveCalcedData(this, UserId);
                     _SDECardData = null;
