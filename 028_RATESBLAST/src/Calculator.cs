@@ -92,21 +92,21 @@ namespace RATES.BL.AST
                     EndMont = 12;
 
 
-                CardsRates nKkt = Crates.Count > 0 ? (CardsRates)Crates[0] : new CardsRates();
+                CardsRates yearRate = Crates.Count > 0 ? (CardsRates)Crates[0] : new CardsRates();
                 foreach (CardsRates k in Crates)
                 {
                     // Y's last two digits are compared with k.Year, so rate rows use a two-digit
                     // year; the row with the highest such year not after Y wins, e.g. Y=1402 gives
                     // 2 and picks a row for year 2 over year 1 but not year 3.
                     if (Convert.ToInt32(Y.ToString().Substring(2, 2)) >= k.Year
-                      && nKkt.Year < k.Year)
-                        nKkt = k;
+                      && yearRate.Year < k.Year)
+                        yearRate = k;
                 }
-                int Krate = nKkt.Rate;
+                int Krate = yearRate.Rate;
                 // With no rate rows the card keeps its own method.
                 if (Crates.Count > 0)
-                    IsDirect = !nKkt.IsDescending;
-                if (nKkt.Changed)
+                    IsDirect = !yearRate.IsDescending;
+                if (yearRate.Changed)
                     changed = true;
                 // M and prevM stay 0 during the first year, so sumOfMonth grows only from the
                 // second year, by EndMont minus the month where the start year began.
