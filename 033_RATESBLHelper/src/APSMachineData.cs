@@ -99,18 +99,18 @@ namespace RATES.BL.Helper
             {
                 if (BELDEVAN.ExecutedIsServer || System.Windows.Forms.Application.ProductName.Contains("AP"))
                 {
-                    APSMachineData iii = new APSMachineData { apsDate = DateTime.Now, aPSReceive = BELDEVAN.APSReceive(), aPSSend = BELDEVAN.APSSend() };
+                    APSMachineData machineData = new APSMachineData { apsDate = DateTime.Now, aPSReceive = BELDEVAN.APSReceive(), aPSSend = BELDEVAN.APSSend() };
                     try
                     {
-                        iii.dsData = DALMachineData.Instance();
+                        machineData.dsData = DALMachineData.Instance();
                     }
                     catch
                     {
-                        iii.dsData = null;
+                        machineData.dsData = null;
                     }
-                    iii.name = System.Environment.MachineName;
-                    iii.version = TELVEVIO.IO.Helper.Application.Version;
-                    return iii;
+                    machineData.name = System.Environment.MachineName;
+                    machineData.version = TELVEVIO.IO.Helper.Application.Version;
+                    return machineData;
                 }
                 else
                 {
