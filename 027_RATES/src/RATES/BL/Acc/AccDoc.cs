@@ -718,10 +718,10 @@ namespace RATES.BL.Acc
                 return -1;
 
             int idx = Rows.IndexOf(row);
-            int okr = Rows.Count;
+            int rowCount = Rows.Count;
 
 
-            if (okr < 2 || idx == okr - 1)
+            if (rowCount < 2 || idx == rowCount - 1)
                 return -1;
 
             AccDocRow ShiftTo = Rows[idx + 1];
