@@ -424,11 +424,11 @@ namespace RATES.BL.Cache
                 }
                 else
                 {
-                    CachableList<T> sss = new CachableList<T>();
+                    CachableList<T> emptyList = new CachableList<T>();
                     MethodBase mb = System.Reflection.MethodBase.GetCurrentMethod();
                     // The client sends a throwaway instance. Only the arguments matter on the
                     // server.
-                    return APSHelper.Execute(typeof(ICachableList), sss, mb.Name, new object[] { levelId, parentId, idForFind, spName, converterMetode, t3Id, etc });
+                    return APSHelper.Execute(typeof(ICachableList), emptyList, mb.Name, new object[] { levelId, parentId, idForFind, spName, converterMetode, t3Id, etc });
                 }
             }
             catch { throw; }
@@ -455,9 +455,9 @@ namespace RATES.BL.Cache
                 }
                 else
                 {
-                    CachableList<T> sss = new CachableList<T>();
+                    CachableList<T> emptyList = new CachableList<T>();
                     MethodBase mb = System.Reflection.MethodBase.GetCurrentMethod();
-                    return APSHelper.Execute(typeof(ICachableList), sss, mb.Name, new object[] { levelId, parentId, etc, B_dataForFinder, spName, converterMetode, t3Id });
+                    return APSHelper.Execute(typeof(ICachableList), emptyList, mb.Name, new object[] { levelId, parentId, etc, B_dataForFinder, spName, converterMetode, t3Id });
                 }
             }
             catch { throw; }
@@ -474,26 +474,26 @@ namespace RATES.BL.Cache
                     // An item that is not a T is rejected with false rather than an exception.
                     try { _forAdd = (T)ForAdd; }
                     catch { return false; }
-                    CachableList<T> ccc = null;
+                    CachableList<T> cachedList = null;
 
                     // Only a list already present in the cache is changed. If no list exists for
                     // the key, nothing is loaded and the result is false.
                     ICachableList IList = CacheControl.FindListFor(TypeId, t3Id, levelId, parentId, etc);
-                    if (IList != null) ccc = IList.GetThis() as CachableList<T>;
-                    if (ccc != null)
+                    if (IList != null) cachedList = IList.GetThis() as CachableList<T>;
+                    if (cachedList != null)
                     {
                         // The item is added to the in-memory list only. The disk copy is written
                         // again only on the next load or refresh that changes the entry.
-                        lock (ccc) { ccc.Add(_forAdd); }
+                        lock (cachedList) { cachedList.Add(_forAdd); }
                         return true;
                     }
                     else return false;
                 }
                 else
                 {
-                    CachableList<T> sss = new CachableList<T>();
+                    CachableList<T> emptyList = new CachableList<T>();
                     MethodBase mb = System.Reflection.MethodBase.GetCurrentMethod();
-                    object toret = APSHelper.Execute(typeof(ICachableList), sss, mb.Name, new object[] { ForAdd, TypeId, t3Id, levelId,parentId, etc });
+                    object toret = APSHelper.Execute(typeof(ICachableList), emptyList, mb.Name, new object[] { ForAdd, TypeId, t3Id, levelId,parentId, etc });
                     // A null or non-bool reply from the server counts as false.
                     if (toret != null) return (toret as bool?).GetValueOrDefault();
                 }
@@ -514,23 +514,23 @@ namespace RATES.BL.Cache
                     catch {
                         return false; 
                     }
-                    CachableList<T> ccc = null;
+                    CachableList<T> cachedList = null;
 
                     ICachableList IList = CacheControl.FindListFor(TypeId, t3Id, levelId, parentId, etc);
-                    if (IList != null) ccc = IList.GetThis() as CachableList<T>;
-                    if (ccc != null)
+                    if (IList != null) cachedList = IList.GetThis() as CachableList<T>;
+                    if (cachedList != null)
                     {
                         // Remove uses the default equality of T, so a copy that is not equal to a
                         // cached item removes nothing and returns false.
-                        lock (ccc) { return ccc.Remove(_forDel); }
+                        lock (cachedList) { return cachedList.Remove(_forDel); }
                     }
                     else return false;
                 }
                 else
                 {
-                    CachableList<T> sss = new CachableList<T>();
+                    CachableList<T> emptyList = new CachableList<T>();
                     MethodBase mb = System.Reflection.MethodBase.GetCurrentMethod();
-                    object toret = APSHelper.Execute(typeof(ICachableList), sss, mb.Name, new object[] { ForDel, TypeId, t3Id, levelId, parentId, etc });
+                    object toret = APSHelper.Execute(typeof(ICachableList), emptyList, mb.Name, new object[] { ForDel, TypeId, t3Id, levelId, parentId, etc });
                     if (toret != null) return (toret as bool?).GetValueOrDefault();
                 }
             }
