@@ -92,7 +92,7 @@ namespace RATES.BL.AST
                     EndMont = 12;
 
 
-                CardsRates yearRate = Crates.Count > 0 ? (CardsRates)Crates[0] : new CardsRates();
+                CardsRates yearRate = Crates.Count > 0 ? Crates[0] : new CardsRates();
                 foreach (CardsRates k in Crates)
                 {
                     // Y's last two digits are compared with k.Year, so rate rows use a two-digit
