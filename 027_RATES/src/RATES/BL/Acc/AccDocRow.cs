@@ -1929,8 +1929,7 @@ new SP_Parameter(ParamType.Int, "@T3Id", System.Data.ParameterDirection.Input, t
             {
                 // On a client the whole list is sent through the remote call, and anything other
                 // than a bool coming back counts as failure.
-                bool result = (RATES.BL.Helper.APSHelper.Execute<AccDocRow>(System.Reflection.MethodBase.GetCurrentMethod().Name, userId, doct3Id, data, setDocNo) as bool?) ?? false;
-                return result;
+                return (RATES.BL.Helper.APSHelper.Execute<AccDocRow>(System.Reflection.MethodBase.GetCurrentMethod().Name, userId, doct3Id, data, setDocNo) as bool?) ?? false;
             }
         }
     }
