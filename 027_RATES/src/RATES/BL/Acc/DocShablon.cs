@@ -154,8 +154,7 @@ namespace RATES.BL.Acc
         {
             try
             {
-                CachableList<DocShablon> result = CachableList<DocShablon>.GetLoadedAfterCheck((long)folderID, "usp_ACC_Load_DocShablonList");
-                return result;
+                return CachableList<DocShablon>.GetLoadedAfterCheck((long)folderID, "usp_ACC_Load_DocShablonList");
             }
             catch
             {
