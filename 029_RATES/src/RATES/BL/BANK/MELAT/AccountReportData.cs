@@ -189,8 +189,7 @@ namespace RATES.BL.BANK.MELAT
         }
         private static ListActicnOject prepairData(Transactions item, long AccountNo, string Date, int UserId)
         {
-            ListActicnOject retItem = new ListActicnOject(SP_Save, PrepairParameterForPayRollSave(item, AccountNo, Date, UserId));
-            return retItem;
+            return new ListActicnOject(SP_Save, PrepairParameterForPayRollSave(item, AccountNo, Date, UserId));
         }
 
         private static SP_Parameter[] PrepairParameterForPayRollSave(Transactions data, long AccountNumber, string RequestDate, int UserId)

@@ -262,8 +262,7 @@ namespace RATES.BL.BANK.OBNEREX
         {
 
 
-            ListActicnOject Data = new ListActicnOject(SP_Save, PrepairParameterForPayRollSave(item, AccountNo, Date, UserId));
-            return Data;
+            return new ListActicnOject(SP_Save, PrepairParameterForPayRollSave(item, AccountNo, Date, UserId));
         }
 
         private static SP_Parameter[] PrepairParameterForPayRollSave(ResponseItemOld data, long AccountNumber, int RequestDate, int UserId)
