@@ -296,15 +296,15 @@ namespace RATES.BL.AST
                 double dropVal = -1;
                 // Only the first history entry with one of these type indexes is used. Its date
                 // becomes the cut-off for the calculation.
-                History exitHis = hLst.FirstOrDefault(h => h.TypeIndex == 5 || h.TypeIndex == 6 || h.TypeIndex == 11 || h.TypeIndex == 18 || h.TypeIndex == 13);
+                History exitHis = hLst.FirstOrDefault(h => h.TypeIndex == (int)CardInitiallItems.ResultStateType.Dropped || h.TypeIndex == (int)CardInitiallItems.ResultStateType.Saled || h.TypeIndex == (int)CardInitiallItems.ResultStateType.Deleted || h.TypeIndex == (int)CardInitiallItems.ResultStateType.Transferred || h.TypeIndex == (int)CardInitiallItems.ResultStateType.VotedByT3);
                 if (exitHis != null)
                 {
                     realDate = (HSDate)exitHis.Date;
-                    if (exitHis.TypeIndex == 5)
+                    if (exitHis.TypeIndex == (int)CardInitiallItems.ResultStateType.Dropped)
                         dropVal = exitHis.HValue;
-                    if (exitHis.TypeIndex == 6)
+                    if (exitHis.TypeIndex == (int)CardInitiallItems.ResultStateType.Saled)
                         saleVal = exitHis.HValue;
-                    if (exitHis.TypeIndex == 11)
+                    if (exitHis.TypeIndex == (int)CardInitiallItems.ResultStateType.Deleted)
                         deleteVal = exitHis.HValue;
                 }
 
