@@ -2384,12 +2384,12 @@ namespace RATES.BL.Acc
         /// </summary>
         void ChangeBedBesValue(AccDocRow row)
         {
-            var tmp = row.NBed;
-            var tmpn = row.Bed;
+            var oldNBed = row.NBed;
+            var oldBed = row.Bed;
             row.NBed = row.NBes;
-            row.NBes = tmp;
+            row.NBes = oldNBed;
             row.Bed = row.Bes;
-            row.Bes = tmpn;            
+            row.Bes = oldBed;            
         }
 
         /// <summary>
