@@ -1232,7 +1232,7 @@ namespace RATES.BL.Acc
                                              );
                 if (res == null || res.Data.Count == 0)
                 {
-                    CacheControl.ClearAllCachedData(-100, (short)CachableType.AccDoc, -100, doc.id, CacheControl.NullEtc);
+                    CacheControl.ClearAllCachedData(CacheControl.NullId, (short)CachableType.AccDoc, CacheControl.NullLevelId, doc.id, CacheControl.NullEtc);
                     CacheControl.ClearAllCachedData(doc.t3Id, (short)CachableType.AccDocList, doc.state, doc.id, doc.year);
                     return false;
                 }
@@ -1240,9 +1240,9 @@ namespace RATES.BL.Acc
                 var row = res.AllRows()[0];
                 if (doc.state != byte.Parse(row["State"].Value.ToString()) || doc.docNo != int.Parse(row["DocNo"].Value.ToString()))
                 {
-                    CacheControl.ClearAllCachedData(-100, (short)CachableType.AccDoc, -100, doc.id, CacheControl.NullEtc);
-                    CacheControl.ClearAllCachedData(doc.t3Id, (short)CachableType.AccDocList, doc.state, -100, doc.year);
-                    CacheControl.ClearAllCachedData(doc.t3Id, (short)CachableType.AccDocList, long.Parse(row["State"].Value.ToString()), -100, doc.year);
+                    CacheControl.ClearAllCachedData(CacheControl.NullId, (short)CachableType.AccDoc, CacheControl.NullLevelId, doc.id, CacheControl.NullEtc);
+                    CacheControl.ClearAllCachedData(doc.t3Id, (short)CachableType.AccDocList, doc.state, CacheControl.NullParentId, doc.year);
+                    CacheControl.ClearAllCachedData(doc.t3Id, (short)CachableType.AccDocList, long.Parse(row["State"].Value.ToString()), CacheControl.NullParentId, doc.year);
                     return false;
                 }
 
