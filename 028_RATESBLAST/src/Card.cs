@@ -1363,8 +1363,8 @@ namespace RATES.BL.AST
             try
             {
                 cl = new CachableList<Card>(
-                    -100
-                    , -100
+                    CacheControl.NullId
+                    , CacheControl.NullLevelId
                     , goodsId
                     , "usp_AST_Load_CardListForGoodsId"
                     , "BaseConverter"
