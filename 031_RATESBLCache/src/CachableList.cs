@@ -65,7 +65,7 @@ namespace RATES.BL.Cache
             // When a positive ParentId is given, the passed t3Id is ignored and the list is stored
             // under the null parent marker value instead. Lists with a parent therefore share one
             // t3Id bucket.
-            if (this.properties.ParentId > 0) this.t3Id = (int)((long)(CacheControl.NullParentId));
+            if (this.properties.ParentId > 0) this.t3Id = (int)CacheControl.NullParentId;
             else this.t3Id = t3Id;
 
             // instans information
@@ -74,10 +74,10 @@ namespace RATES.BL.Cache
             this.loadable = true;
         }
 
-        public CachableList(string spName, long parentId, string converterMetodeName) : this((int)CacheControl.NullId, CacheControl.NullLevelId, parentId, spName, converterMetodeName) { }
-        public CachableList(string spName, long parentId) : this((int)CacheControl.NullId, CacheControl.NullLevelId, parentId, spName, "BaseConverter") { }
-        public CachableList(string spName, string converterMetodeName) : this((int)CacheControl.NullId, CacheControl.NullLevelId, CacheControl.NullParentId, spName, converterMetodeName) { }
-        public CachableList(string spName) : this((int)CacheControl.NullId, CacheControl.NullLevelId, CacheControl.NullParentId, spName, "BaseConverter") { }
+        public CachableList(string spName, long parentId, string converterMetodeName) : this(CacheControl.NullId, CacheControl.NullLevelId, parentId, spName, converterMetodeName) { }
+        public CachableList(string spName, long parentId) : this(CacheControl.NullId, CacheControl.NullLevelId, parentId, spName, "BaseConverter") { }
+        public CachableList(string spName, string converterMetodeName) : this(CacheControl.NullId, CacheControl.NullLevelId, CacheControl.NullParentId, spName, converterMetodeName) { }
+        public CachableList(string spName) : this(CacheControl.NullId, CacheControl.NullLevelId, CacheControl.NullParentId, spName, "BaseConverter") { }
         public CachableList(int t3Id, string spName, string converterMetodeName) : this(t3Id, CacheControl.NullLevelId, CacheControl.NullParentId, spName, converterMetodeName) { }
         public CachableList(int t3Id, string spName) : this(t3Id, CacheControl.NullLevelId, CacheControl.NullParentId, spName, "BaseConverter") { }
         public CachableList(int t3Id, long levelId, string spName, string converterMetodeName) : this(t3Id, levelId, CacheControl.NullParentId, spName, converterMetodeName) { }
