@@ -161,10 +161,10 @@ namespace RATES.BL.PYRL
                     }
                     else
                     {
-                        long num2 = 0L;
-                        if (long.TryParse(value, out num2))
+                        long integer = 0L;
+                        if (long.TryParse(value, out integer))
                         {
-                            base.FValue = num2.ToString();
+                            base.FValue = integer.ToString();
                         }
                     }
                 }
@@ -310,7 +310,7 @@ namespace RATES.BL.PYRL
         /// </summary>
         public static bool Calculate(int otherDataCount, int savedData, List<PItemesValue> data, int UserId, ForEachRowChangeHandeler method, int dayOfmonth, byte taxKindId_ExecCode)
         {
-            double num5;
+            double amount;
             PItemesValue.SaveReportValue spv = new PItemesValue.SaveReportValue
             {
                 All = data.Count + otherDataCount,
@@ -362,12 +362,12 @@ namespace RATES.BL.PYRL
                     throw new Exception(string.Format("{0}{1}FN: {2}{1}FV: {3}", new object[] { innerException.Message, Environment.NewLine, pv.FName, pv.FValue }));
                 }
             });
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num = 0.0;
-            double num7 = 0.0;
-            double num8 = 0.0;
+            double benefitsTotal = 0.0;
+            double commandCodeTotal = 0.0;
+            double insuranceTotal = 0.0;
+            double retirementTotal = 0.0;
+            double taxItemsTotal = 0.0;
+            double continuatorTotal = 0.0;
             PItemesValue _LTOT = null;
             PItemesValue _TAX = null;
             PItemesValue _TOTINSUR = null;
@@ -418,8 +418,8 @@ namespace RATES.BL.PYRL
                 {
                     if (pv2.IsBenefit)
                     {
-                        num5 = pv2.Result;
-                        num2 += num5;
+                        amount = pv2.Result;
+                        benefitsTotal += amount;
                     }
                     else
                     {
@@ -429,63 +429,63 @@ namespace RATES.BL.PYRL
                         }
                         // Debits add their negated result. An item that is neither benefit nor
                         // debit is left out of every total.
-                        num5 = -pv2.Result;
+                        amount = -pv2.Result;
                     }
                     if (pv2.IsContinuator)
                     {
-                        num8 += num5;
+                        continuatorTotal += amount;
                     }
                     // The sum grouped by CommandCode is accumulated but is not written to any
                     // item.
                     if (pv2.CommandCode > 0)
                     {
-                        num3 += num5;
+                        commandCodeTotal += amount;
                     }
                     if (pv2.InclusiveInsurance)
                     {
-                        num4 += num5;
+                        insuranceTotal += amount;
                     }
                     if (pv2.InclusiveRetirements)
                     {
-                        num += num5;
+                        retirementTotal += amount;
                     }
                     if (pv2.InclusiveTax)
                     {
-                        num7 += num5;
+                        taxItemsTotal += amount;
                     }
                 }
             }
             if (_LTOT != null)
             {
-                _LTOT.Result = num2;
-                inDic["LTOT"] = num2.ToString();
+                _LTOT.Result = benefitsTotal;
+                inDic["LTOT"] = benefitsTotal.ToString();
             }
             if (_TOTINSUR != null)
             {
-                _TOTINSUR.Result = num4;
-                inDic["TOTINSUR"] = num4.ToString();
+                _TOTINSUR.Result = insuranceTotal;
+                inDic["TOTINSUR"] = insuranceTotal.ToString();
             }
             if (_TOTCONTINUATOR != null)
             {
-                _TOTCONTINUATOR.Result = num8;
+                _TOTCONTINUATOR.Result = continuatorTotal;
                 // This overwrites the TOTCONTINUATOR entry that formulas read.
-                inDic["TOTCONTINUATOR"] = num8.ToString();
+                inDic["TOTCONTINUATOR"] = continuatorTotal.ToString();
             }
             if (_TOTRET != null)
             {
-                _TOTRET.Result = num;
-                inDic["TOTRET"] = num.ToString();
+                _TOTRET.Result = retirementTotal;
+                inDic["TOTRET"] = retirementTotal.ToString();
             }
             if (_TOTTAXITM != null)
             {
-                _TOTTAXITM.Result = num7;
-                inDic["TOTTAXITM"] = num7.ToString();
+                _TOTTAXITM.Result = taxItemsTotal;
+                inDic["TOTTAXITM"] = taxItemsTotal.ToString();
             }
             if (_TAX != null)
             {
-                // TAX is computed from the gross total (num2, the benefits only), not from the
+                // TAX is computed from the gross total (the benefits only), not from the
                 // taxable total.
-                _TAX.Result = TaxCalculator.Calc(num2, taxKindId_ExecCode);
+                _TAX.Result = TaxCalculator.Calc(benefitsTotal, taxKindId_ExecCode);
                 inDic["TAX"] = _TAX.Result.ToString();
             }
             // The second pass re-evaluates every key, including ones already resolved. Progress
@@ -586,33 +586,33 @@ namespace RATES.BL.PYRL
                 expression = expression.Replace(" ", "");
                 expression = expression.Trim();
                 List<Token> resultTokens = new List<Token>();
-                List<string> list2 = new List<string>();
+                List<string> tokenTexts = new List<string>();
                 for (int i = 0; i < expression.Length; i++)
                 {
                     char c = expression[i];
                     if (((c == '(') || (c == ')') || (c == '+')) || ((c == '-') || (c == '*')) || (c == '/'))
                     {
-                        list2.Add(c.ToString());
+                        tokenTexts.Add(c.ToString());
                     }
                     else if (char.IsDigit(c))
                     {
                         // A number starts with a digit and then takes digits and dots. A leading
                         // "." or a unary minus is therefore not accepted as part of a number.
-                        int num3 = 1;
+                        int length = 1;
                         StringBuilder builder = new StringBuilder();
                         builder.Append(c);
-                        while (i + num3 < expression.Length)
+                        while (i + length < expression.Length)
                         {
-                            c = expression[i + num3];
+                            c = expression[i + length];
                             if (!(char.IsDigit(c) || (c == '.')))
                             {
                                 break;
                             }
                             builder.Append(c);
-                            num3++;
+                            length++;
                         }
-                        i += num3 - 1;
-                        list2.Add(builder.ToString());
+                        i += length - 1;
+                        tokenTexts.Add(builder.ToString());
                     }
                     else
                     {
@@ -624,39 +624,39 @@ namespace RATES.BL.PYRL
                         // the nth "]". If a key has no closing "]", Substring fails.
                         string item = expression.Substring(i, ((expression.IndexOf(']', rightIndex) - i) + 1));
                         rightIndex = expression.IndexOf(']', rightIndex) + 1;
-                        list2.Add(item);
+                        tokenTexts.Add(item);
                         i += item.Length - 1;
                     }
                 }
-                foreach (string str2 in list2)
+                foreach (string tokenText in tokenTexts)
                 {
-                    if (str2 != "")
+                    if (tokenText != "")
                     {
                         // These checks are not exclusive, but each token string matches only one
                         // of them.
-                        if (str2.StartsWith("["))
+                        if (tokenText.StartsWith("["))
                         {
-                            resultTokens.Add(new Token(str2, TokenTypePrecedence.OperandDictionaryKey));
+                            resultTokens.Add(new Token(tokenText, TokenTypePrecedence.OperandDictionaryKey));
                         }
-                        if (str2.StartsWith("("))
+                        if (tokenText.StartsWith("("))
                         {
-                            resultTokens.Add(new Token(str2, TokenTypePrecedence.OpenParentheses));
+                            resultTokens.Add(new Token(tokenText, TokenTypePrecedence.OpenParentheses));
                         }
-                        if (str2.StartsWith(")"))
+                        if (tokenText.StartsWith(")"))
                         {
-                            resultTokens.Add(new Token(str2, TokenTypePrecedence.CloseParentheses));
+                            resultTokens.Add(new Token(tokenText, TokenTypePrecedence.CloseParentheses));
                         }
-                        if (char.IsDigit(str2, 0))
+                        if (char.IsDigit(tokenText, 0))
                         {
-                            resultTokens.Add(new Token(str2, TokenTypePrecedence.OperandDigit));
+                            resultTokens.Add(new Token(tokenText, TokenTypePrecedence.OperandDigit));
                         }
-                        if ((str2 == "+") || (str2 == "-"))
+                        if ((tokenText == "+") || (tokenText == "-"))
                         {
-                            resultTokens.Add(new Token(str2, TokenTypePrecedence.OperatorAdd));
+                            resultTokens.Add(new Token(tokenText, TokenTypePrecedence.OperatorAdd));
                         }
-                        if ((str2 == "*") || (str2 == "/"))
+                        if ((tokenText == "*") || (tokenText == "/"))
                         {
-                            resultTokens.Add(new Token(str2, TokenTypePrecedence.OperatorMul));
+                            resultTokens.Add(new Token(tokenText, TokenTypePrecedence.OperatorMul));
                         }
                     }
                 }
@@ -677,88 +677,88 @@ namespace RATES.BL.PYRL
                 List<Token> list = GetTokens(expression);
                 Token item = new Token("$", TokenTypePrecedence.StartingSymbol);
                 stack.Push(item);
-                foreach (Token token3 in list)
+                foreach (Token current in list)
                 {
-                    Token token2;
-                    string str;
-                    Stack<Token> stack2;
-                    int num;
-                    int num2;
-                    if (token3.Type == TokenTypePrecedence.OperandDigit)
+                    Token top;
+                    string innerText;
+                    Stack<Token> inner;
+                    int innerCount;
+                    int k;
+                    if (current.Type == TokenTypePrecedence.OperandDigit)
                     {
-                        stack.Push(token3);
+                        stack.Push(current);
                     }
                     else
                     {
-                        if (token3.Type == TokenTypePrecedence.OpenParentheses)
+                        if (current.Type == TokenTypePrecedence.OpenParentheses)
                         {
-                            stack.Push(token3);
+                            stack.Push(current);
                             continue;
                         }
-                        if (token3.Type == TokenTypePrecedence.CloseParentheses)
+                        if (current.Type == TokenTypePrecedence.CloseParentheses)
                         {
                             // On ")", the tokens back to the matching "(" are joined into a string
                             // and evaluated as a sub-expression.
-                            token2 = stack.Pop();
-                            str = "";
-                            stack2 = new Stack<Token>();
-                            while (token2.Type != TokenTypePrecedence.OpenParentheses)
+                            top = stack.Pop();
+                            innerText = "";
+                            inner = new Stack<Token>();
+                            while (top.Type != TokenTypePrecedence.OpenParentheses)
                             {
-                                stack2.Push(token2);
-                                token2 = stack.Pop();
+                                inner.Push(top);
+                                top = stack.Pop();
                             }
-                            num = stack2.Count;
-                            for (num2 = 0; num2 < num; num2++)
+                            innerCount = inner.Count;
+                            for (k = 0; k < innerCount; k++)
                             {
-                                Token part = stack2.Pop();
-                                str = str + (((part.Type == TokenTypePrecedence.OperandDigit) && part.Value.StartsWith("-")) ? ("(" + part.Value + ")") : part.Value);
+                                Token part = inner.Pop();
+                                innerText = innerText + (((part.Type == TokenTypePrecedence.OperandDigit) && part.Value.StartsWith("-")) ? ("(" + part.Value + ")") : part.Value);
                             }
-                            stack.Push(new Token(Analyze(str, dic), TokenTypePrecedence.OperandDigit));
+                            stack.Push(new Token(Analyze(innerText, dic), TokenTypePrecedence.OperandDigit));
                         }
                         else
                         {
-                            Token token;
-                            string str2;
-                            Stack<Token> stack3;
-                            int num3;
-                            int num4;
-                            if (token3.Type == TokenTypePrecedence.OperandDictionaryKey)
+                            Token stackTop;
+                            string foldedText;
+                            Stack<Token> folded;
+                            int foldedCount;
+                            int f;
+                            if (current.Type == TokenTypePrecedence.OperandDictionaryKey)
                             {
                                 // A key is replaced by recursively evaluating its dictionary text.
                                 // A missing key throws KeyNotFoundException, and a key whose value
                                 // refers back to itself recurses until the stack overflows.
-                                stack.Push(new Token(Analyze(dic[token3.Value], dic), TokenTypePrecedence.OperandDigit));
+                                stack.Push(new Token(Analyze(dic[current.Value], dic), TokenTypePrecedence.OperandDigit));
                             }
-                            else if ((token3.Type == TokenTypePrecedence.OperatorMul) || (token3.Type == TokenTypePrecedence.OperatorAdd))
+                            else if ((current.Type == TokenTypePrecedence.OperatorMul) || (current.Type == TokenTypePrecedence.OperatorAdd))
                             {
                                 // precedence starts at Mul. The first operator is pushed only if
                                 // it binds tighter than that, so a leading "*" folds straight
                                 // away.
-                                if (token3.Type < precedence)
+                                if (current.Type < precedence)
                                 {
-                                    stack.Push(token3);
-                                    precedence = token3.Type;
+                                    stack.Push(current);
+                                    precedence = current.Type;
                                 }
                                 else
                                 {
-                                    token = stack.Pop();
-                                    str2 = "";
-                                    stack3 = new Stack<Token>();
-                                    while ((token3.Type >= token.Type) && (token.Type != TokenTypePrecedence.OpenParentheses))
+                                    stackTop = stack.Pop();
+                                    foldedText = "";
+                                    folded = new Stack<Token>();
+                                    while ((current.Type >= stackTop.Type) && (stackTop.Type != TokenTypePrecedence.OpenParentheses))
                                     {
-                                        stack3.Push(token);
-                                        token = stack.Pop();
+                                        folded.Push(stackTop);
+                                        stackTop = stack.Pop();
                                     }
-                                    num3 = stack3.Count;
-                                    for (num4 = 0; num4 < num3; num4++)
+                                    foldedCount = folded.Count;
+                                    for (f = 0; f < foldedCount; f++)
                                     {
-                                        Token part = stack3.Pop();
-                                        str2 = str2 + (((part.Type == TokenTypePrecedence.OperandDigit) && part.Value.StartsWith("-")) ? ("(" + part.Value + ")") : part.Value);
+                                        Token part = folded.Pop();
+                                        foldedText = foldedText + (((part.Type == TokenTypePrecedence.OperandDigit) && part.Value.StartsWith("-")) ? ("(" + part.Value + ")") : part.Value);
                                     }
-                                    stack.Push(token);
-                                    stack.Push(new Token(Analyze(str2, dic), TokenTypePrecedence.OperandDigit));
-                                    stack.Push(token3);
-                                    precedence = token3.Type;
+                                    stack.Push(stackTop);
+                                    stack.Push(new Token(Analyze(foldedText, dic), TokenTypePrecedence.OperandDigit));
+                                    stack.Push(current);
+                                    precedence = current.Type;
                                 }
                             }
                         }
@@ -780,32 +780,32 @@ namespace RATES.BL.PYRL
                         return result;
                     }
 
-                    double num5 = double.Parse(stack.Pop().Value);
-                    Token token4 = stack.Pop();
-                    double num6 = double.Parse(stack.Pop().Value);
-                    double num7 = 0.0;
-                    // The pops take the right operand first, so num6 is the left operand. For
+                    double right = double.Parse(stack.Pop().Value);
+                    Token op = stack.Pop();
+                    double left = double.Parse(stack.Pop().Value);
+                    double value = 0.0;
+                    // The pops take the right operand first and the left one second. For
                     // example, "8-2" gives 6. Division by zero follows IEEE rules and yields
                     // infinity or NaN rather than throwing.
-                    switch (token4.Value)
+                    switch (op.Value)
                     {
                         case "+":
-                            num7 = num6 + num5;
+                            value = left + right;
                             break;
 
                         case "-":
-                            num7 = num6 - num5;
+                            value = left - right;
                             break;
 
                         case "*":
-                            num7 = num6 * num5;
+                            value = left * right;
                             break;
 
                         case "/":
-                            num7 = num6 / num5;
+                            value = left / right;
                             break;
                     }
-                    stack.Push(new Token(num7, TokenTypePrecedence.OperandDigit));
+                    stack.Push(new Token(value, TokenTypePrecedence.OperandDigit));
                 }
             }
 
