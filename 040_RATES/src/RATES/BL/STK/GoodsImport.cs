@@ -770,10 +770,10 @@ namespace RATES.BL.STK
 
         public string Get_ProcessReport()
         {
-            string tkhsv = "";
+            string report = "";
             if (!string.IsNullOrEmpty(processReport))
-                tkhsv = processReport;
-            return tkhsv;
+                report = processReport;
+            return report;
         }
 
         public void Set_ProcessReport(string value)
@@ -1312,10 +1312,10 @@ namespace RATES.BL.STK
             {
                 // The cache key parameter is "yy,mm,stockId", for example "3,7,12"; failures give
                 // an empty list.
-                List<GoodsImport> tkh = CachableList<GoodsImport>.GetLoadedAfterCheck(Load_GoodsImport
+                List<GoodsImport> cached = CachableList<GoodsImport>.GetLoadedAfterCheck(Load_GoodsImport
                     , T3Id, kind.Index, yy.ToString() + "," + mm.ToString() + "," + StockId.ToString());
-                if (tkh != null)
-                    res.AddRange(tkh);
+                if (cached != null)
+                    res.AddRange(cached);
             }
             catch { }
             return res;
