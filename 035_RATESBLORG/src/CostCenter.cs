@@ -315,8 +315,7 @@ namespace RATES.BL.ORG
                     }
                     return null;
                 }
-                CostCenter result = APSHelper.Execute(typeof(CostCenter), null, MethodInfo.GetCurrentMethod().Name, new object[] { id, parentId }) as CostCenter;
-                return result;
+                return APSHelper.Execute(typeof(CostCenter), null, MethodInfo.GetCurrentMethod().Name, new object[] { id, parentId }) as CostCenter;
             }
             catch
             {
@@ -419,8 +418,7 @@ namespace RATES.BL.ORG
                     }
                     return null;
                 }
-                CostCenter result = APSHelper.ExecuteGetObject<CostCenter>(MethodInfo.GetCurrentMethod().Name, new object[] { code });
-                return result;
+                return APSHelper.ExecuteGetObject<CostCenter>(MethodInfo.GetCurrentMethod().Name, new object[] { code });
             }
             catch (Exception ae)
             {

@@ -550,8 +550,7 @@ namespace RATES.BL.PYRL
         /// </summary>
         public static List<SalaryItems> GetAll()
         {
-            List<SalaryItems> l = CachableList<SalaryItems>.GetLoadedAfterCheck(true, SP_Load);
-            return l;
+            return CachableList<SalaryItems>.GetLoadedAfterCheck(true, SP_Load);
         }
 
         public static List<SalaryItems> GetAllResultTypes()

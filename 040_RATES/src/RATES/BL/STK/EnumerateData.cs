@@ -401,8 +401,7 @@ namespace RATES.BL.STK
             DataContainer dc = DALHelperForAPS.DoExecute(ModuleId, SP_Load, prs);
             // A first row with a single column is treated as "no count", giving null instead of a
             // half-filled object. A null container is not checked and would throw.
-            EnumerateData ed = dc.Data.Count == 0 ? null : dc.Data[0].Length == 1 ? null : BaseConverter(dc.AllRows()[0]);
-            return ed;
+            return dc.Data.Count == 0 ? null : dc.Data[0].Length == 1 ? null : BaseConverter(dc.AllRows()[0]);
         }
 
         public static List<EnumerateData> LoadEnumerateArticlescourse(int t3Id, int UserId, int stockId, byte yy)
@@ -683,8 +682,7 @@ namespace RATES.BL.STK
             if (dc.Data[0].Length == 1)
                 return null;
 
-            EnumerateData ed = BaseConverter(dc.AllRows()[0]);
-            return ed;
+            return BaseConverter(dc.AllRows()[0]);
         }
     }
 }

@@ -118,14 +118,11 @@ namespace RATES.BL.STK
 					case 0:
 						return 0;
 					case 1:
-						var w1 = quantityL1 - onSystem;
-						return w1;
+						return quantityL1 - onSystem;
 					case 2:
-						var w2 = quantityL2 - onSystem;
-						return w2;
+						return quantityL2 - onSystem;
 					case 3:
-						var w3 = quantityL3 - onSystem;
-						return w3;
+						return quantityL3 - onSystem;
 					default:
 						return 0;
 				}

@@ -327,8 +327,7 @@ namespace RATES.BL.STK
                         if (T3Id < 1 || GoodsId < 1) return new List<GoodsValues>();
                         // The remote result is cast with 'as', so a result of any other type comes
                         // back as null instead of throwing.
-                        List<GoodsValues> retLst = BL.Helper.APSHelper.Execute<GoodsValues>(System.Reflection.MethodInfo.GetCurrentMethod().Name, new object[] { T3Id, GoodsId, StockId }) as List<GoodsValues>;
-                        return retLst;
+                        return BL.Helper.APSHelper.Execute<GoodsValues>(System.Reflection.MethodInfo.GetCurrentMethod().Name, new object[] { T3Id, GoodsId, StockId }) as List<GoodsValues>;
                     }
                     catch { throw; }
                     #endregion

@@ -89,8 +89,7 @@ namespace RATES.BL.STK
                 if (!BELDEVAN.ExecutedIsServer)
                 {
                     object[] para = { t3Id };
-                     List<HIX> r = APSHelper.Execute<HIX>(MethodBase.GetCurrentMethod().Name, para) as List<HIX>;
-                     return r;
+                     return APSHelper.Execute<HIX>(MethodBase.GetCurrentMethod().Name, para) as List<HIX>;
                 }
 
                 SP_Parameter[] pars = new SP_Parameter[] 

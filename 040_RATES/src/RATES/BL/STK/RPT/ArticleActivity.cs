@@ -223,8 +223,7 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                var result = isIndependent ? "مستقل" : "غیرمستقل";
-                return result;
+                return isIndependent ? "مستقل" : "غیرمستقل";
             }
         }
 
