@@ -112,7 +112,7 @@ namespace RATES.BL.MellatServiceHelper
                 // the items built so far.
                 dc.AllRows().ForEach( delegate (DataContainer.DataRow dr )
                 {
-                    MelatBankHelper data = (MelatBankHelper) BaseConverter( dr );
+                    MelatBankHelper data = BaseConverter( dr );
                     if (data != null) result.Add( data );
                 });
             }

@@ -1049,7 +1049,7 @@ namespace RATES.BL.ORG
             if (BELDEVAN.ExecutedIsServer)//server
             {
                 DataContainer dtc = DALCaller.DoExecute((Int16)10301, "usp_ORG_Save_Unit",
-                    new SP_Parameter(ParamType.SmallInt, "@Type", System.Data.ParameterDirection.Input, (Int16)TypeId),
+                    new SP_Parameter(ParamType.SmallInt, "@Type", System.Data.ParameterDirection.Input, TypeId),
                     new SP_Parameter(ParamType.Int, "@UserId", System.Data.ParameterDirection.Input, UserId),
                     new SP_Parameter(ParamType.Int, "@Id", System.Data.ParameterDirection.Input, data.Id),
                     new SP_Parameter(ParamType.Int, "@ParentId", System.Data.ParameterDirection.Input, data.ParentId),

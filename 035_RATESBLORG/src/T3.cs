@@ -726,7 +726,7 @@ namespace RATES.BL.ORG
                     // type's cached data for that level before every retry so a stale empty result
                     // is not served again. Fixed levels get a single load and may come back empty.
                     if (index > 1)
-                        CacheControl.ClearAllCachedData(-100, (Int16)(T3.TypeId), level);
+                        CacheControl.ClearAllCachedData(-100, T3.TypeId, level);
                     // Each attempt builds a new list keyed by level under the owner and parent
                     // placeholder -100, so fixed levels and the first level share one loader with
                     // no parent filter.

@@ -172,7 +172,7 @@ namespace RATES.BL.ORG
                 new SP_Parameter(ParamType.Int,"@PMAId",ParameterDirection.Input,PMAId),
                 new SP_Parameter(ParamType.Int,"@T3Id",ParameterDirection.Input,T3Id));
             // No result or no rows gives an empty list, never null, on the server path.
-            if (dc == null || ((List<object[]>)dc.Data).Count == 0)
+            if (dc == null || dc.Data.Count == 0)
                 return new List<UsersWithPMA>();
             List<UsersWithPMA> res = new List<UsersWithPMA>();
             UsersWithPMA up=null;
@@ -200,8 +200,8 @@ namespace RATES.BL.ORG
                 // The cache for the post is refreshed even when the delete fails or returns
                 // nothing.
                 CacheControl.Refresh(t3Id,true);
-                if (dc != null && ((List<object[]>)dc.Data).Count > 0)
-                    return (bool)(((List<object[]>)dc.Data)[0][0] as bool? ?? false);
+                if (dc != null && dc.Data.Count > 0)
+                    return dc.Data[0][0] as bool? ?? false;
                 return false;
             }
             return APSHelper.Execute<UsersWithPMA>(MethodBase.GetCurrentMethod().Name, PMAId,UserId,t3Id) as bool? ?? false;
@@ -226,8 +226,8 @@ namespace RATES.BL.ORG
                      new SP_Parameter(ParamType.Int, "@PId", ParameterDirection.Input, PMAId));
                 // Refreshed before the result is read, whatever the outcome.
                 CacheControl.Refresh(t3Id,true);
-                if (dc != null && ((List<object[]>)dc.Data).Count > 0)
-                    return ((List<object[]>)dc.Data)[0][0] as int? ?? -1;
+                if (dc != null && dc.Data.Count > 0)
+                    return dc.Data[0][0] as int? ?? -1;
                 return -1;
             }
             return APSHelper.Execute<UsersWithPMA>(MethodBase.GetCurrentMethod().Name, PMAId, UserId, t3Id) as int? ?? -1;

@@ -1434,9 +1434,9 @@ namespace RATES.BL.RP
                     new SP_Parameter(ParamType.BigInt, "@AccountNumber", ParameterDirection.Input, AccountNumber));
 
                 // A missing row or a null cell keeps the application's default date.
-                if (container != null && ((List<object[]>)container.Data).Count > 0 && ((List<object[]>)container.Data)[0][0] != null)
+                if (container != null && container.Data.Count > 0 && container.Data[0][0] != null)
                 {
-                    DateTime? value = ((List<object[]>)container.Data)[0][0] as DateTime?;
+                    DateTime? value = container.Data[0][0] as DateTime?;
                     result = value != null && value.HasValue ? value.GetValueOrDefault() : result;
                 }
                 return result;
@@ -1464,10 +1464,10 @@ namespace RATES.BL.RP
                     new SP_Parameter(ParamType.BigInt, "@AccountNumber", ParameterDirection.Input, AccountNumber),
                     new SP_Parameter(ParamType.Int, "@Year", ParameterDirection.Input, Year));
 
-                if (container != null && ((List<object[]>)container.Data).Count > 0 && ((List<object[]>)container.Data)[0][0] != null)
+                if (container != null && container.Data.Count > 0 && container.Data[0][0] != null)
                 {
                     // A cell that is not a bool counts as false.
-                    result = ((List<object[]>)container.Data)[0][0] as bool? != null ? ((List<object[]>)container.Data)[0][0] as bool? ?? false : false;
+                    result = container.Data[0][0] as bool? != null ? container.Data[0][0] as bool? ?? false : false;
                 }
                 return result;
             }

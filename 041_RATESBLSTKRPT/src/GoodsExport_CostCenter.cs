@@ -209,7 +209,7 @@ namespace RATES.BL.STK.RPT
                          new SP_Parameter(ParamType.datetime, "@FirstDate", ParameterDirection.Input, firstDate),
                          new SP_Parameter(ParamType.datetime, "@EndDate", ParameterDirection.Input, endDate)
                     };
-                    DataContainer retValue = (DataContainer)DALCaller.DoExecute(WISE_APS_CODE, GoodsExport_CostCenter.spName, parameterArray);
+                    DataContainer retValue = DALCaller.DoExecute(WISE_APS_CODE, GoodsExport_CostCenter.spName, parameterArray);
                     int cnt = 1;
                     GoodsExport_CostCenter tmpGoodsExport_CostCenter = null;
                     if (retValue.AllRows().Count > 0)

@@ -233,7 +233,7 @@ namespace RATES.BL.STK.RPT
                          new SP_Parameter(ParamType.datetime, "FirstDate", ParameterDirection.Input, firstDate),
                          new SP_Parameter(ParamType.datetime, "EndDate", ParameterDirection.Input, endDate)
                     };
-                    DataContainer retValue = (DataContainer)DALCaller.DoExecute(WISE_APS_CODE, GoodsExport_Receiver.spName, parameterArray);
+                    DataContainer retValue = DALCaller.DoExecute(WISE_APS_CODE, GoodsExport_Receiver.spName, parameterArray);
                     int cnt = 1;
                     GoodsExport_Receiver tmpGoodsExport_Receiver = null;
                     if (retValue.AllRows().Count > 0)

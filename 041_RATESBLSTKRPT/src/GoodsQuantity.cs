@@ -232,7 +232,7 @@ namespace RATES.BL.STK.RPT
                     };
                     // The procedure's parameters are bound by name, so their order in the array
                     // does not matter but the names must match the procedure.
-                    DataContainer retValue = (DataContainer)DALCaller.DoExecute(WISE_APS_CODE, GoodsQuantity.spName, parameterArray);
+                    DataContainer retValue = DALCaller.DoExecute(WISE_APS_CODE, GoodsQuantity.spName, parameterArray);
                     int cnt = 1;
                     GoodsQuantity tmpGoodsQuantity = null;
                     if (retValue.AllRows().Count > 0)

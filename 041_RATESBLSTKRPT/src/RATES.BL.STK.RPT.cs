@@ -346,7 +346,7 @@ namespace RATES.BL.STK.RPT
 
                     // Unlike the other reports, this uses a direct cast, so a result of the wrong
                     // type throws to the caller.
-                    pGoodsList = (List<ProcessGoods>)(object)RATES.BL.Helper.APSHelper.Execute<RATES.BL.STK.RPT.ProcessGoods>(method, new object[] { stockId, importKindIndex, t3Id });
+                    pGoodsList = (List<ProcessGoods>)RATES.BL.Helper.APSHelper.Execute<RATES.BL.STK.RPT.ProcessGoods>(method, new object[] { stockId, importKindIndex, t3Id });
                 }
             }
             catch { throw; }
@@ -640,7 +640,7 @@ namespace RATES.BL.STK.RPT
 
                     // On a client the same method name and arguments are sent through the remote
                     // call, so the argument order here must match this method's parameter order.
-                    rgawList = (List<RptGoodsActivityWithFee>)(object)RATES.BL.Helper.APSHelper.Execute<RptGoodsActivityWithFee>(method, new object[] { stockId,t3Id,firstDate, endDate, FirstYearDate });
+                    rgawList = (List<RptGoodsActivityWithFee>)RATES.BL.Helper.APSHelper.Execute<RptGoodsActivityWithFee>(method, new object[] { stockId,t3Id,firstDate, endDate, FirstYearDate });
                 }
                 catch { throw; }
             }

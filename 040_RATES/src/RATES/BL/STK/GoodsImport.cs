@@ -1043,7 +1043,7 @@ namespace RATES.BL.STK
                             catch { }
                 }
                 else
-                    gdIm = (GoodsImport)APSHelper.ExecuteGetObject<GoodsImport>(nameof(LoadByNav), stockId, importKindIndex, currentSerial, nav);
+                    gdIm = APSHelper.ExecuteGetObject<GoodsImport>(nameof(LoadByNav), stockId, importKindIndex, currentSerial, nav);
             }
             catch { throw; }
             return gdIm;
@@ -1067,7 +1067,7 @@ namespace RATES.BL.STK
                         catch { }
             }
             else
-                gdIm = (GoodsImport)APSHelper.ExecuteGetObject<GoodsImport>(nameof(LoadById), id);
+                gdIm = APSHelper.ExecuteGetObject<GoodsImport>(nameof(LoadById), id);
             return gdIm;
         }
 
@@ -1491,7 +1491,7 @@ namespace RATES.BL.STK
                 return null;
             }
             else
-                return (GoodsImport)APSHelper.ExecuteGetObject<GoodsImport>(System.Reflection.MethodInfo.GetCurrentMethod().Name,
+                return APSHelper.ExecuteGetObject<GoodsImport>(System.Reflection.MethodInfo.GetCurrentMethod().Name,
                     ImpId, UserId, t3Id);
         }
 

@@ -198,7 +198,7 @@ namespace RATES.BL.STK
                 {
                     // Saving runs under the fixed code 10301, the same one the other save calls in
                     // this module pass.
-                    DataContainer dc = (DataContainer)DALCaller.DoExecute((short)10301, ImportType.SP_Save_ImportType, GetParams(IT));
+                    DataContainer dc = DALCaller.DoExecute((short)10301, ImportType.SP_Save_ImportType, GetParams(IT));
                     // The cache is refreshed right after the write so later FindById calls on the
                     // server see the saved row.
                     CacheControl.Refresh();
@@ -237,7 +237,7 @@ namespace RATES.BL.STK
                 if (BELDEVAN.ExecutedIsServer)
                 {
                     // The delete only needs the Id; the procedure gets the user id as well.
-                    DataContainer dc = (DataContainer)DALHelperForAPS.Delete(IT.Id, ImportType.SP_Delete_ImportType, UserId);
+                    DataContainer dc = DALHelperForAPS.Delete(IT.Id, ImportType.SP_Delete_ImportType, UserId);
                     // The cache is refreshed before the result is checked, so it is reloaded even
                     // when nothing was deleted.
                     CacheControl.Refresh();

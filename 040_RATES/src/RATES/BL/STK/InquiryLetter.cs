@@ -139,7 +139,7 @@ namespace RATES.BL.STK
                 {
                     // The server loads by Id directly through the procedure, bypassing the cache,
                     // and only the first returned row is used.
-                    DataContainer dc = (DataContainer)DALCaller.DoExecute((short)10301, SP_Load_Id,
+                    DataContainer dc = DALCaller.DoExecute((short)10301, SP_Load_Id,
                         new SP_Parameter(ParamType.BigInt, "@Id", ParameterDirection.Input, id));
                     if (dc.AllRows().Count > 0)
                         return BaseConverter(dc.AllRows()[0]);
@@ -168,7 +168,7 @@ namespace RATES.BL.STK
             {
                 if (BELDEVAN.ExecutedIsServer)
                 {
-                    DataContainer dc = (DataContainer)DALCaller.DoExecute((short)10301, SP_Save, GetParams(inquiryLetter));
+                    DataContainer dc = DALCaller.DoExecute((short)10301, SP_Save, GetParams(inquiryLetter));
                     // The cache is refreshed after every server save, whatever the procedure
                     // returned.
                     CacheControl.Refresh();
@@ -209,7 +209,7 @@ namespace RATES.BL.STK
                 {
                     // ProvidersId is passed as one NVarChar string; the procedure creates one
                     // letter per provider in it for the given inquiry.
-                    DataContainer dc = (DataContainer)DALCaller.DoExecute((short)10301, SP_InquiryLetter_Generate, new SP_Parameter[]
+                    DataContainer dc = DALCaller.DoExecute((short)10301, SP_InquiryLetter_Generate, new SP_Parameter[]
                     {
                         new SP_Parameter  (ParamType.Int      ,"@UserId"       ,ParameterDirection.Input,UserId),
                         new SP_Parameter  (ParamType.Int      ,"@InquiryId"    ,ParameterDirection.Input,InquiryId),

@@ -184,7 +184,7 @@ namespace RATES.BL.STK
             {
                 if (BELDEVAN.ExecutedIsServer)
                 {
-                    dt = (DataContainer)DALHelperForAPS.DoExecute((short)10301, "usp_STK_Save_Measure",
+                    dt = DALHelperForAPS.DoExecute((short)10301, "usp_STK_Save_Measure",
                         new SP_Parameter(ParamType.SmallInt, "@Id", ParameterDirection.Input, m.Id),
                         new SP_Parameter(ParamType.NVarChar, "@Name", ParameterDirection.Input, m.Name)
                         );

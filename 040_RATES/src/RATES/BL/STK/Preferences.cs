@@ -228,7 +228,7 @@ namespace RATES.BL.STK
             {
                 if (BELDEVAN.ExecutedIsServer)
                 {
-                    DataContainer dc = (DataContainer)DALCaller.DoExecute((short)10301, Preferences.SP_Save_Preferences, GetParams(pre));
+                    DataContainer dc = DALCaller.DoExecute((short)10301, Preferences.SP_Save_Preferences, GetParams(pre));
                     // The cache is refreshed after the write so the next FindByT3 reloads the
                     // settings.
                     CacheControl.Refresh();
@@ -263,7 +263,7 @@ namespace RATES.BL.STK
                 if (BELDEVAN.ExecutedIsServer)
                 {
                     // Deletion uses only the Id and the user id.
-                    DataContainer dc = (DataContainer)DALHelperForAPS.Delete(pre.Id, Preferences.SP_Delete_Preferences, UserId);
+                    DataContainer dc = DALHelperForAPS.Delete(pre.Id, Preferences.SP_Delete_Preferences, UserId);
                     CacheControl.Refresh();
                     if (dc.AllRows().Count > 0)
                         return true;
