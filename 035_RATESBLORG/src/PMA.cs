@@ -309,12 +309,12 @@ namespace RATES.BL.ORG
                 if (BELDEVAN.ExecutedIsServer)
                 {
                     List<string> res = new List<string>();
-                    string s1 = "," + UserPmaIdHasAccessList + ",";
-                    string s2 = "";
+                    string idList = "," + UserPmaIdHasAccessList + ",";
+                    string delimitedId = "";
                     foreach (PMA p in StaticList())
                     {
-                        s2 = "," + p.Id.ToString() + ",";
-                        if (!s1.Contains(s2))
+                        delimitedId = "," + p.Id.ToString() + ",";
+                        if (!idList.Contains(delimitedId))
                             res.Add(p.EName);
                     }
                     return res;

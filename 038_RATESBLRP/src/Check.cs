@@ -423,10 +423,10 @@ namespace RATES.BL.RP
                 {
                     SP_Parameter[] spP = new SP_Parameter[]{new SP_Parameter(ParamType.Int, "@t3id", ParameterDirection.Input,t3id )
 														      ,new SP_Parameter(ParamType.Int, "@bookid", ParameterDirection.Input,bookId )};
-                    DataContainer s1 = DALCaller.DoExecute((short)10301, "usp_RP_Load_CheckRemain", spP);
+                    DataContainer dc = DALCaller.DoExecute((short)10301, "usp_RP_Load_CheckRemain", spP);
                     // Data[0][0] is the remaining count. The message appears only when it does not
                     // exceed Data[0][1]; otherwise, and on any error, the result is empty.
-                    s = s1 == null || s1.Data.Count <= 0 ? "" : Convert.ToInt32(s1.Data[0][0]) > Convert.ToInt32(s1.Data[0][1]) ? "" : "از برگه های این دسته چک " + Convert.ToString(Convert.ToInt32(s1.Data[0][0])) + " فقره باقی مانده است";
+                    s = dc == null || dc.Data.Count <= 0 ? "" : Convert.ToInt32(dc.Data[0][0]) > Convert.ToInt32(dc.Data[0][1]) ? "" : "از برگه های این دسته چک " + Convert.ToString(Convert.ToInt32(dc.Data[0][0])) + " فقره باقی مانده است";
                 }
             }
             catch { s = ""; }
@@ -434,23 +434,23 @@ namespace RATES.BL.RP
         }
         public static long LoadMaxUCVal(int bookId, int t3id)
         {
-            long f1 = 0;
+            long maxValue = 0;
             try
             {
                 if (BELDEVAN.ExecutedIsServer == false)
-                    f1 = Convert.ToInt64(APSHelper.Execute<Check>(MethodBase.GetCurrentMethod().Name, bookId, t3id));
+                    maxValue = Convert.ToInt64(APSHelper.Execute<Check>(MethodBase.GetCurrentMethod().Name, bookId, t3id));
                 else
                 {
                     SP_Parameter[] spP = new SP_Parameter[]{new SP_Parameter(ParamType.Int, "@bookid", ParameterDirection.Input,bookId )
 														      ,new SP_Parameter(ParamType.Int, "@t3id", ParameterDirection.Input,t3id )};
-                    DataContainer s1 = DALCaller.DoExecute((short)10301, "usp_RP_Load_MaxUCValue", spP);
+                    DataContainer dc = DALCaller.DoExecute((short)10301, "usp_RP_Load_MaxUCValue", spP);
                     // An empty result or any error gives 0, so callers cannot tell "no value" from
                     // a real 0.
-                    f1 = s1 == null || s1.Data.Count <= 0 ? 0 : Convert.ToInt64(s1.Data[0][0]);
+                    maxValue = dc == null || dc.Data.Count <= 0 ? 0 : Convert.ToInt64(dc.Data[0][0]);
                 }
             }
-            catch { f1 = 0; }
-            return f1;
+            catch { maxValue = 0; }
+            return maxValue;
         }
 
         public static void SaveCheckDescription(Check c)

@@ -394,12 +394,12 @@ namespace RATES.DAL.Helper
                 {
                     RemotingConfiguration.RegisterWellKnownClientType(typeof(SharedObject), url);
                 }
-                SharedObject swtp = (SharedObject)Activator.GetObject(typeof(SharedObject), url);
+                SharedObject dataServer = (SharedObject)Activator.GetObject(typeof(SharedObject), url);
 
                 string dsVersion = "";
                 try
                 {
-                    dsVersion = swtp.GetDSVersion();
+                    dsVersion = dataServer.GetDSVersion();
                 }
                 catch
                 {
@@ -410,11 +410,11 @@ namespace RATES.DAL.Helper
                 // An empty version is treated as an older server whose TestData takes no password.
                 if (dsVersion == "") // old version
                 {
-                    tesSt = swtp.TestData();
+                    tesSt = dataServer.TestData();
                 }
                 else
                 {
-                    tesSt = swtp.TestData(pass);
+                    tesSt = dataServer.TestData(pass);
                 }
 
                 if (tesSt == 1)

@@ -498,11 +498,11 @@ namespace TORRITRA.BL.STM
 
                 if ((save != null) && (save.Count > 0) && (save[0] != null) && (save[0].Data.Count > 0))
                 {
-                    var m1 = save[0].AllRows();
-                    var cpro = m1[0]["Id"];
+                    var masterRows = save[0].AllRows();
+                    var cpro = masterRows[0]["Id"];
                     if (cpro != null)
                         data.id = (cpro.Value as int?) ?? data.id;
-                    cpro = m1[0]["LstEditDate"];
+                    cpro = masterRows[0]["LstEditDate"];
                     if (cpro != null)
                         data.lstEditDate = (cpro.Value as DateTime?) ?? data.lstEditDate;
 
