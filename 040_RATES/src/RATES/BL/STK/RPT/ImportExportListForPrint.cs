@@ -40,9 +40,9 @@ namespace RATES.BL.STK.RPT
         {
             get
             {
-                // Any value other than 0 is treated as an issue, so a new report type would show
+                // Any value other than Imports is treated as an issue, so a new report type would show
                 // the issue label until this is changed.
-                if ((byte)RptType == 0) { return "رسيد"; }
+                if (RptType == ReportType.Imports) { return "رسيد"; }
                 else { return "حواله"; }
             }
         }
@@ -106,7 +106,7 @@ namespace RATES.BL.STK.RPT
             {
                 // The same kind byte is read as an ImportKind or an ExportKind depending on the
                 // report type, so the report type must be set before this text is read.
-                if ((byte)RptType == 0) { return ((ImportKind)(this.kind)).NameFA; }
+                if (RptType == ReportType.Imports) { return ((ImportKind)(this.kind)).NameFA; }
                 else { return ((ExportKind)(this.kind)).NameFA; }
             }
         }
