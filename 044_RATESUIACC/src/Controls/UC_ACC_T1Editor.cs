@@ -229,16 +229,16 @@ namespace RATES.UI.ACC.Controls
             var name = TELVEVIO.UI.Forms.frmGetSingleData.GetData(this.TopLevelControl, "نام تفصيلي مورد نظر را وارد كنيد", selItem.Name, "", true);
             if (name != null && name.Trim().Length > 0)
             {
-                var exists = false;
+                var nameExists = false;
                 // Unlike add, the name comparison here ignores case, and the entry being edited is
                 // excluded by Id.
                 foreach (var t in this._data)
                     if (t.Id != selItem.Id && t.Name.ToUpper() == name.ToUpper())
                     {
-                        exists = true;
+                        nameExists = true;
                         break;
                     }
-                if (exists)
+                if (nameExists)
                 {
                     this.EV_SendMessage(this, "نام " + name + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
                     return;
@@ -249,14 +249,14 @@ namespace RATES.UI.ACC.Controls
                 if (code != null && code.Trim().Length > 0)
                 {
                     code = precode + code;
-                    var exists2 = false;
+                    var codeExists = false;
                     foreach (var t in this._data)
                         if (t.Id != selItem.Id && t.Code == code)
                         {
-                            exists2 = true;
+                            codeExists = true;
                             break;
                         }
-                    if (exists2)
+                    if (codeExists)
                     {
                         this.EV_SendMessage(this, "كد " + code + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
                         return;
@@ -271,14 +271,14 @@ namespace RATES.UI.ACC.Controls
                                 this.EV_SendMessage(this, "تعداد ارقام کد ملي/شناسه ملي/رديف بودجه\u200Cاي صحیح نیست: " + personCode, TELVEVIO.UI.MessageType.Critical);
                                 return;
                             }
-                            var exists3 = false;
+                            var personCodeExists = false;
                             foreach (var t in this._data)
                                 if (t.Id != selItem.Id && t.TenDigitCode == personCode)
                                 {
-                                    exists3 = true;
+                                    personCodeExists = true;
                                     break;
                                 }
-                            if (exists3)
+                            if (personCodeExists)
                             {
                                 this.EV_SendMessage(this, "کد ملي/شناسه ملي/رديف بودجه\u200Cاي " + personCode + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
                                 return;
@@ -317,17 +317,17 @@ namespace RATES.UI.ACC.Controls
                                         {
                                             if (T.Id != selItem.Id && T.Name.ToUpper() == name.ToUpper())
                                             {
-                                                exists = true;
+                                                nameExists = true;
                                                 t3Error = T.T3Id;
                                                 break;
                                             }
                                         }
-                                        if (exists)
+                                        if (nameExists)
                                         {
                                             var t3e = RATES.BL.ORG.T3.GetById(t3Error);
-                                            var t333 = t3e != null ? (t3e.Code ?? "0") : "--";
+                                            var t3Code = t3e != null ? (t3e.Code ?? "0") : "--";
                                             this.StopWaitForm();
-                                            this.EV_SendMessage(this, "نام " + name + " در مرکز " + t333 + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
+                                            this.EV_SendMessage(this, "نام " + name + " در مرکز " + t3Code + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
                                             return;
                                         }
                                     }
@@ -338,17 +338,17 @@ namespace RATES.UI.ACC.Controls
                                         {
                                             if (T.Id != selItem.Id && T.Code == code)
                                             {
-                                                exists2 = true;
+                                                codeExists = true;
                                                 t3Error = T.T3Id;
                                                 break;
                                             }
                                         }
-                                        if (exists2)
+                                        if (codeExists)
                                         {
                                             var t3e = RATES.BL.ORG.T3.GetById(t3Error);
-                                            var t33 = t3e != null ? (t3e.Code ?? "0") : "--";
+                                            var t3Code = t3e != null ? (t3e.Code ?? "0") : "--";
                                             this.StopWaitForm();
-                                            this.EV_SendMessage(this, "كد " + code + " در مرکز " + t33 + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
+                                            this.EV_SendMessage(this, "كد " + code + " در مرکز " + t3Code + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
                                             return;
                                         }
                                     }
@@ -366,17 +366,17 @@ namespace RATES.UI.ACC.Controls
                                     {
                                         if (T.Id != selItem.Id && T.TenDigitCode == personCode)
                                         {
-                                            exists3 = true;
+                                            personCodeExists = true;
                                             t3Error = T.T3Id;
                                             break;
                                         }
                                     }
-                                    if (exists3)
+                                    if (personCodeExists)
                                     {
                                         var t3e = RATES.BL.ORG.T3.GetById(t3Error);
-                                        var t3222 = t3e != null ? (t3e.Code ?? "0") : "--";
+                                        var t3Code = t3e != null ? (t3e.Code ?? "0") : "--";
                                         this.StopWaitForm();
-                                        this.EV_SendMessage(this, "کد ملي/شناسه ملي/رديف بودجه\u200Cاي " + personCode + " در مرکز " + t3222 + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
+                                        this.EV_SendMessage(this, "کد ملي/شناسه ملي/رديف بودجه\u200Cاي " + personCode + " در مرکز " + t3Code + " تكراري بوده و پيش از اين وجود دارد", TELVEVIO.UI.MessageType.Critical);
                                         return;
                                     }
                                     // Shared status is set only after the name, code and national
