@@ -60,11 +60,11 @@ namespace RATES.UI.ACC.Controls
                 cmbYears.Items.Add(BELDEVAN.Client.CurrenClientYear4Char.ToString());
                 if (int.Parse(BELDEVAN.Client.CurrenClientYear.ToString()) > 88)
                 {
-                    int non88 = BELDEVAN.Client.CurrenClientYear4Char;
-                    while (non88 > 1388)
+                    int year = BELDEVAN.Client.CurrenClientYear4Char;
+                    while (year > 1388)
                     {
-                        cmbYears.Items.Add(non88 - 1);
-                        non88--;
+                        cmbYears.Items.Add(year - 1);
+                        year--;
 
 
                     }
@@ -375,14 +375,13 @@ namespace RATES.UI.ACC.Controls
                 string fileName = ShowSaveFileDialog("Microsoft Excel Document", "Microsoft Excel|*.xls");
                 if (fileName != "")
                 {
-                    string fileName1 = fileName;
-                    string extension = new FileInfo(fileName1).Extension;
+                    string extension = new FileInfo(fileName).Extension;
                     // The export format follows the chosen extension. Only .xls and .xlsx produce
                     // a file.
                     if (extension == ".xls")
-                        grdData.ExportToXls(fileName1);
+                        grdData.ExportToXls(fileName);
                     if (extension == ".xlsx")
-                        grdData.ExportToXlsx(fileName1);
+                        grdData.ExportToXlsx(fileName);
                     OpenFile(fileName);
                 }
             }
