@@ -104,9 +104,9 @@ namespace RATES.UI.ACC.Controls
                 this.grd.DataSource = l;
                 this.grd.RefreshDataSource();
             }
-            catch (Exception xxx)
+            catch (Exception ex)
             {
-                throw xxx;
+                throw ex;
             }
             finally
             {
