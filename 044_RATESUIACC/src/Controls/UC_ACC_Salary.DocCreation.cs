@@ -230,60 +230,60 @@ namespace RATES.UI.ACC.Controls
                     }
                     else if (date != (Convert.ToInt32(cmbYear2.SelectedItem) * 100 + cmbMonth2.SelectedIndex + 1))
                     {
-                        string month1 = "";
+                        string monthName = "";
                         // Characters 4 and 5 of the period key are the month digits. For 140207
                         // this gives "07", which maps to the seventh name. Any other value leaves
-                        // month1 empty, so the prompt is shown with no month name.
+                        // monthName empty, so the prompt is shown with no month name.
                         if (date.ToString().Substring(4, 2) == "01")
                         {
-                            month1 = "فروردين";
+                            monthName = "فروردين";
                         }
                         else if (date.ToString().Substring(4, 2) == "02")
                         {
-                            month1 = "ارديبهشت";
+                            monthName = "ارديبهشت";
                         }
                         else if (date.ToString().Substring(4, 2) == "03")
                         {
-                            month1 = "خرداد";
+                            monthName = "خرداد";
                         }
                         else if (date.ToString().Substring(4, 2) == "04")
                         {
-                            month1 = "تير";
+                            monthName = "تير";
                         }
                         else if (date.ToString().Substring(4, 2) == "05")
                         {
-                            month1 = "مرداد";
+                            monthName = "مرداد";
                         }
                         else if (date.ToString().Substring(4, 2) == "06")
                         {
-                            month1 = "شهريور";
+                            monthName = "شهريور";
                         }
                         else if (date.ToString().Substring(4, 2) == "07")
                         {
-                            month1 = "مهر";
+                            monthName = "مهر";
                         }
                         else if (date.ToString().Substring(4, 2) == "08")
                         {
-                            month1 = "آبان";
+                            monthName = "آبان";
                         }
                         else if (date.ToString().Substring(4, 2) == "09")
                         {
-                            month1 = "آذر";
+                            monthName = "آذر";
                         }
                         else if (date.ToString().Substring(4, 2) == "10")
                         {
-                            month1 = "دي";
+                            monthName = "دي";
                         }
                         else if (date.ToString().Substring(4, 2) == "11")
                         {
-                            month1 = "بهمن";
+                            monthName = "بهمن";
                         }
                         else if (date.ToString().Substring(4, 2) == "12")
                         {
-                            month1 = "اسفند";
+                            monthName = "اسفند";
                         }
 
-                        if (!CallQuesstion("آيا تمايل داريد سند مذکور در " + month1 + " ماه " + date.ToString().Substring(0, 4) + " صادر شود؟"))
+                        if (!CallQuesstion("آيا تمايل داريد سند مذکور در " + monthName + " ماه " + date.ToString().Substring(0, 4) + " صادر شود؟"))
                         {
                             if (CallQuesstion("آيا تمايل داريد سند مذکور در " + cmbMonth2.SelectedItem + " ماه " + cmbYear2.SelectedItem+ " صادر شود؟"))
                             {
