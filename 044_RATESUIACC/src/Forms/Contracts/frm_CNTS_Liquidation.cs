@@ -130,21 +130,21 @@ namespace RATES.UI.ACC.Forms.Contracts
 
                 int ContractDate = 0;
                 int userDate = 0;
-                int temp = 0;
+                int today = 0;
                 // If the date text is empty, all three integers stay 0, so the range tests pass
                 // and only the year test can reject it.
                 if (dateUser.ValidatedDateHS.ToString() != "")
                 {
                     ContractDate = Convert.ToInt32(dateUser.ValidatedDateHS.ToString().Replace("/", ""));
                     userDate = Convert.ToInt32(this.ParentContract.UserDate.ToString().Replace("/", ""));
-                    temp = Convert.ToInt32(TELVEVIO.DATA.Types.HSDate.Now.ToString().Replace("/", ""));
+                    today = Convert.ToInt32(TELVEVIO.DATA.Types.HSDate.Now.ToString().Replace("/", ""));
                 }
 
                 // The date must be no earlier than the contract date, must fall in the client's
                 // current fiscal year, and must not be after today. The dates are compared as
                 // integers with the slashes removed, which keeps calendar order only while the
                 // date parts are zero-padded.
-                if (ContractDate < userDate || dateUser.ValidatedDateHS.Year != RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char || ContractDate > temp)
+                if (ContractDate < userDate || dateUser.ValidatedDateHS.Year != RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char || ContractDate > today)
                 {
                     this.CallSendError("تاريخ کاربر نامعتبر است.");
                     return;
