@@ -978,12 +978,12 @@ namespace RATES.UI.ACC
                 }
                 else
                 {
-                    var tmp = Client.CurrenClientYear4Char;
+                    var currentYear = Client.CurrenClientYear4Char;
                     int sdate = txtStartDate.ValidatedDateHS.Year;
                     int edate = txtEndDate.ValidatedDateHS.Year;
                     // Both dates must fall in the current fiscal year, and the start must not be
                     // after the end.
-                    if (startDate > endDate || sdate != tmp || edate != tmp)
+                    if (startDate > endDate || sdate != currentYear || edate != currentYear)
                     {
                         CallSendError("تاريخ وارد شده معتبر نيست");
                         return false;
