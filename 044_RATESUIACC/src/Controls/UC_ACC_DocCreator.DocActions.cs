@@ -66,7 +66,7 @@ namespace RATES.UI.ACC.Controls
                 {
                     // Unless RTVDocType is 9, a row whose CC has an Id below 10000 is rejected
                     // when the client year is after 94. A null CC passes this check here.
-                    if (!(item.CC == null || item.CC.Id >= 10000 || BELDEVAN.Client.CurrenClientYear <= 94) && RTVDocType != 9)
+                    if (!(item.CC == null || item.CC.Id >= 10000 || BELDEVAN.Client.CurrenClientYear <= 94) && RTVDocType != (int)DocTypes.PYRL)
                         throw new Exception("رديف " + item.RowNo + ": واحد سازماني انتخاب شده به مرکز هزينه معتبر متصل نيست." + Environment.NewLine + "كد خطا 4815162357");
                     this.checkRow(item);
                     // بررسی اینکه چک و فیش تاریخ و شماره چک یا فیش دارند
@@ -179,7 +179,7 @@ namespace RATES.UI.ACC.Controls
                     // the organ unit is present or HH is false.
                     if (item.ACCCode.HH && item.OrganUnitId < 1)
                     {
-                        if ((int)this._DocInForm.DocType != 9 && RTVDocType != 9)
+                        if ((int)this._DocInForm.DocType != (int)DocTypes.PYRL && RTVDocType != (int)DocTypes.PYRL)
                         {
                             this.SelectedRow = item;
                             throw new Exception("واحد سازماني شناسائي نشد");
@@ -635,7 +635,7 @@ namespace RATES.UI.ACC.Controls
                 this.SelectedRow = dr;
                 throw new Exception("تفصيل 1 معتبر نيست");
             }
-            if ((int)this._DocInForm.DocType != 9 && RTVDocType != 9)
+            if ((int)this._DocInForm.DocType != (int)DocTypes.PYRL && RTVDocType != (int)DocTypes.PYRL)
             {
                 if (o1.HH && dr.OrganUnit_GET() == null)
                 {

@@ -538,14 +538,14 @@ namespace RATES.UI.ACC.Controls
                             _selectedRow.T1 = null;
                             // When the voucher type is 9, cost center and organ unit are neither
                             // set nor cleared, so the row keeps its earlier values.
-                            if ((int)_DocInForm.DocType != 9)
+                            if ((int)_DocInForm.DocType != (int)DocTypes.PYRL)
                             {
 
                                 if (_selectedRow.ACCCode.HH)
                                 {
-                                    if (RTVDocType !=9 ) _selectedRow.CC = ccT1Selector.SelectedCC;
+                                    if (RTVDocType != (int)DocTypes.PYRL ) _selectedRow.CC = ccT1Selector.SelectedCC;
                                     _selectedRow.OrganUnit_SET(ccT1Selector.SelectedUnit);
-                                    if (RTVDocType !=9 && ccT1Selector.SelectedUnit == null)
+                                    if (RTVDocType != (int)DocTypes.PYRL && ccT1Selector.SelectedUnit == null)
                                     {
                                         ccT1Selector.Select();ccT1Selector.Focus();
                                         throw new Exception("واحد سازماني معتبر نيست");
@@ -553,8 +553,8 @@ namespace RATES.UI.ACC.Controls
                                     // The organ unit was checked for null just above when
                                     // RTVDocType is not 9. If RTVDocType is 9, this condition
                                     // stops before the unit is read.
-                                    if (RTVDocType !=9 && (ccT1Selector.SelectedUnit.CostCenterId < 1&&CallQuesstion("مرکز هزينه براي واحد سازماني انتخاب شده، معتبر نيست. آيا تمايل داريد از مرکز هزينه عمومي استفاده شود؟") )) { ccT1Selector.SelectedCC = CostCenter.DefaultObject (); _selectedRow.CC = CostCenter.DefaultObject(); }
-                                    if (_selectedRow.CC == null && RTVDocType !=9 )
+                                    if (RTVDocType != (int)DocTypes.PYRL && (ccT1Selector.SelectedUnit.CostCenterId < 1&&CallQuesstion("مرکز هزينه براي واحد سازماني انتخاب شده، معتبر نيست. آيا تمايل داريد از مرکز هزينه عمومي استفاده شود؟") )) { ccT1Selector.SelectedCC = CostCenter.DefaultObject (); _selectedRow.CC = CostCenter.DefaultObject(); }
+                                    if (_selectedRow.CC == null && RTVDocType != (int)DocTypes.PYRL )
                                     {
                                         ccT1Selector.Select();ccT1Selector.Focus();
                                         throw new Exception("مرکز هزينه براي واحد سازماني انتخاب شده، معتبر نيست. لطفا مرکز ديگري را انتخاب کنيد.");
