@@ -533,7 +533,7 @@ namespace RATES.UI.ACC.Controls.Contracts
                             // already in one of them. A running contract cannot be moved to
                             // termination or cancellation here.
                             if ((cmbState.SelectedIndex == 3 || cmbState.SelectedIndex == 4) &&
-                                (int)SelectedContract.State != 3 && (int)SelectedContract.State != 4)
+                                (int)SelectedContract.State != (int)ContractState.Termination && (int)SelectedContract.State != (int)ContractState.Cancellation)
                             {
                                 this.CallSendError("امکان انتخاب اين وضعيت قرارداد وجود ندارد.");
                                 return;
