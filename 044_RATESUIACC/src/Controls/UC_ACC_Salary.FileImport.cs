@@ -86,9 +86,9 @@ namespace RATES.UI.ACC.Controls
                 {
                     if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                     {
-                        string error1 = "نام فايل مورد نظر صحیح نيست." + this.Name + ecx.Message;
-                        string errorXML = LogSetting.GetXMLFromObject(error1);
-                        LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, error1);
+                        string errorText = "نام فايل مورد نظر صحیح نيست." + this.Name + ecx.Message;
+                        string errorXML = LogSetting.GetXMLFromObject(errorText);
+                        LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, errorText);
                     }
                     CallSendError("نام فايل مورد نظر صحیح نيست");
                     return;
@@ -360,9 +360,9 @@ namespace RATES.UI.ACC.Controls
                         if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                         {
 
-                            string txt11 = "فرمت فايل داده شده در سربرگ گروه\u200Cهاي استخدامي صحیح نيست." + this.Name + exp.Message;
-                            string errorXML = LogSetting.GetXMLFromObject(txt11);
-                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, txt11);
+                            string errorText = "فرمت فايل داده شده در سربرگ گروه\u200Cهاي استخدامي صحیح نيست." + this.Name + exp.Message;
+                            string errorXML = LogSetting.GetXMLFromObject(errorText);
+                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, errorText);
                         }
                         CallSendError(string.Concat("فرمت فايل داده شده در سربرگ گروه\u200Cهاي استخدامي صحیح نيست", "\n", exp));
 
@@ -505,9 +505,9 @@ namespace RATES.UI.ACC.Controls
                     {
                         if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                         {
-                            string txt1 = "فرمت فايل داده شده در سربرگ \u200Cمزايا و کسور صحیح نيست." + this.Name + exp.Message;
-                            string errorXML = LogSetting.GetXMLFromObject(txt1);
-                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, txt1);
+                            string errorText = "فرمت فايل داده شده در سربرگ \u200Cمزايا و کسور صحیح نيست." + this.Name + exp.Message;
+                            string errorXML = LogSetting.GetXMLFromObject(errorText);
+                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, errorText);
                         }
                         CallSendError("فرمت فايل داده شده در سربرگ \u200Cمزايا و کسور صحیح نيست" + "\n" + exp);
                         ClearList();
@@ -609,9 +609,9 @@ namespace RATES.UI.ACC.Controls
                     {
                         if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                         {
-                            string txt1 = "فرمت فايل داده شده در سربرگ سازمان\u200Cهاي مرتبط صحیح نيست." + this.Name + exp.Message;
-                            string errorXML = LogSetting.GetXMLFromObject(txt1);
-                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, txt1);
+                            string errorText = "فرمت فايل داده شده در سربرگ سازمان\u200Cهاي مرتبط صحیح نيست." + this.Name + exp.Message;
+                            string errorXML = LogSetting.GetXMLFromObject(errorText);
+                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, errorText);
                         }
                         CallSendError("فرمت فايل داده شده در سربرگ سازمان\u200Cهاي مرتبط صحیح نيست" + "\n" + exp);
 
@@ -743,9 +743,9 @@ namespace RATES.UI.ACC.Controls
                     {
                         if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                         {
-                            string txt5 = "فرمت فايل داده شده در سربرگ اطلاعات پرسنل صحیح نيست." + this.Name + exp.Message;
-                            string errorXML = LogSetting.GetXMLFromObject(txt5);
-                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, txt5);
+                            string errorText = "فرمت فايل داده شده در سربرگ اطلاعات پرسنل صحیح نيست." + this.Name + exp.Message;
+                            string errorXML = LogSetting.GetXMLFromObject(errorText);
+                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, errorText);
                         }
                         CallSendError("فرمت فايل داده شده در سربرگ اطلاعات پرسنل صحیح نيست" + "\n" + exp);
                         ClearList();
@@ -929,9 +929,9 @@ namespace RATES.UI.ACC.Controls
                     {
                         if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                         {
-                            string txt6 = "فرمت فايل داده شده در سربرگ اطلاعات ماهانه صحیح نيست." + this.Name + exp.Message;
-                            string errorXML = LogSetting.GetXMLFromObject(txt6);
-                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, txt6);
+                            string errorText = "فرمت فايل داده شده در سربرگ اطلاعات ماهانه صحیح نيست." + this.Name + exp.Message;
+                            string errorXML = LogSetting.GetXMLFromObject(errorText);
+                            LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, errorText);
                         }
                         CallSendError("فرمت فايل داده شده در سربرگ اطلاعات ماهانه صحیح نيست" + "\n" + exp);
                         return;
@@ -988,9 +988,9 @@ namespace RATES.UI.ACC.Controls
             {
                 if (LogSetting.IsLoggable(Client.LogedUser.T3Id, Client.CurrenClientYear4Char, "Errors", (byte)LogOperationType.Error))
                 {
-                    string txt6 = "خواندن اطلاعات با مشکل مواجه شد." + this.Name + Exeption1.Message;
-                    string errorXML = LogSetting.GetXMLFromObject(txt6);
-                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, txt6);
+                    string errorText = "خواندن اطلاعات با مشکل مواجه شد." + this.Name + Exeption1.Message;
+                    string errorXML = LogSetting.GetXMLFromObject(errorText);
+                    LogSetting.SaveLog(Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, errorXML, Client.LogedUser.Id, Client.LogedUser.T3Id, errorText);
                 }
                 CallSendError("لطفاً فایل مورد نظر را ببندید");
             }
