@@ -56,10 +56,10 @@ namespace RATES.UI.ACC.Controls
                 if (LogSetting.IsLoggable(h.BELDEVAN.Client.LogedUser.T3Id, h.BELDEVAN.Client.CurrenClientYear4Char, "Errors",
                     (byte)LogOperationType.Error))
                 {
-                    string d = "خواندن اطلاعات  با مشکل مواجه شد." + this.Name + ex.Message;
-                    string xmlData = LogSetting.GetXMLFromObject(d);
+                    string errMSG = "خواندن اطلاعات  با مشکل مواجه شد." + this.Name + ex.Message;
+                    string xmlData = LogSetting.GetXMLFromObject(errMSG);
                     LogSetting.SaveLog(h.BELDEVAN.Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, xmlData,
-                        h.BELDEVAN.Client.LogedUser.Id, h.BELDEVAN.Client.LogedUser.T3Id, d);
+                        h.BELDEVAN.Client.LogedUser.Id, h.BELDEVAN.Client.LogedUser.T3Id, errMSG);
                 }
                 // Only the message is carried into the new exception. The original exception type
                 // and stack trace are not kept.
@@ -315,10 +315,10 @@ namespace RATES.UI.ACC.Controls
                     if (LogSetting.IsLoggable(h.BELDEVAN.Client.LogedUser.T3Id, h.BELDEVAN.Client.CurrenClientYear4Char, "Errors",
                         (byte)LogOperationType.Error))
                     {
-                        string d = "افزودن رديف با مشکل مواجه شد." + this.Name + ex.Message;
-                        string xmlData = LogSetting.GetXMLFromObject(d);
+                        string errMSG = "افزودن رديف با مشکل مواجه شد." + this.Name + ex.Message;
+                        string xmlData = LogSetting.GetXMLFromObject(errMSG);
                         LogSetting.SaveLog(h.BELDEVAN.Client.CurrenClientYear4Char, "Errors", false, (byte)LogOperationType.Error, xmlData,
-                            h.BELDEVAN.Client.LogedUser.Id, h.BELDEVAN.Client.LogedUser.T3Id, d);
+                            h.BELDEVAN.Client.LogedUser.Id, h.BELDEVAN.Client.LogedUser.T3Id, errMSG);
                     }
                     throw new Exception(ex.Message);
                 }
