@@ -97,11 +97,11 @@ namespace RATES.UI.AST.Controls
         {
             if (dataOnForm == null)
                 dataOnForm = new List<AST_CardRPTBaseAmor>();
-            typeindex = (typeOfData & CardsListType.Grant) == CardsListType.Grant ? 13
-                : (typeOfData & CardsListType.Transferred) == CardsListType.Transferred ? 18
-                : (typeOfData & CardsListType.Deleted) == CardsListType.Deleted ? 11
-                : (typeOfData & CardsListType.Dropped) == CardsListType.Dropped ? 5
-                : (typeOfData & CardsListType.Sold) == CardsListType.Sold ? 6 : 0;
+            typeindex = (typeOfData & CardsListType.Grant) == CardsListType.Grant ? (int)CardInitiallItems.ResultStateType.VotedByT3
+                : (typeOfData & CardsListType.Transferred) == CardsListType.Transferred ? (int)CardInitiallItems.ResultStateType.Transferred
+                : (typeOfData & CardsListType.Deleted) == CardsListType.Deleted ? (int)CardInitiallItems.ResultStateType.Deleted
+                : (typeOfData & CardsListType.Dropped) == CardsListType.Dropped ? (int)CardInitiallItems.ResultStateType.Dropped
+                : (typeOfData & CardsListType.Sold) == CardsListType.Sold ? (int)CardInitiallItems.ResultStateType.Saled : 0;
             int t3Id = T3Selector.SelectedItem == null ? Client.LogedUserT3Id
                 : typeOfControl == CardsListType.T3AndChiledsData || typeOfControl == CardsListType.SetadWithDocAndWithoutDoc ? T3Selector.SelectedItem.Id : Client.LogedUserT3Id;
             string unit = uc_Art_Lev3.SelectedItem == null ? "0" : uc_Art_Lev3.SelectedItem.Code;

@@ -88,15 +88,15 @@ namespace RATES.UI.AST.Controls
                 // than one flag is set, the first one matched wins. The same ternary appears in
                 // every loader call below, so a change to the order must be made in all of them.
                 typeindex = (typeOfData & UC_AST_GeneralAmorReport.CardsListType.Grant) == UC_AST_GeneralAmorReport.CardsListType.Grant
-                    ? 13
+                    ? (int)CardInitiallItems.ResultStateType.VotedByT3
                     : (typeOfData & UC_AST_GeneralAmorReport.CardsListType.Transferred) == UC_AST_GeneralAmorReport.CardsListType.Transferred
-                      ? 18
+                      ? (int)CardInitiallItems.ResultStateType.Transferred
                       : (typeOfData & UC_AST_GeneralAmorReport.CardsListType.Deleted) == UC_AST_GeneralAmorReport.CardsListType.Deleted
-                        ? 11
+                        ? (int)CardInitiallItems.ResultStateType.Deleted
                         : (typeOfData & UC_AST_GeneralAmorReport.CardsListType.Dropped) == UC_AST_GeneralAmorReport.CardsListType.Dropped
-                          ? 5
+                          ? (int)CardInitiallItems.ResultStateType.Dropped
                           : (typeOfData & UC_AST_GeneralAmorReport.CardsListType.Sold) == UC_AST_GeneralAmorReport.CardsListType.Sold
-                            ? 6
+                            ? (int)CardInitiallItems.ResultStateType.Saled
                             : 0;
 
 
@@ -164,14 +164,14 @@ namespace RATES.UI.AST.Controls
                     dataOnForm = AST_CardRPTBaseAmor.LoadGeneralAmorReport(t3Selector1.Enabled ? t3Selector1.SelectedItem == null ? BELDEVAN.Client.LogedUserT3Id : t3Selector1.SelectedItem.Id : BELDEVAN.Client.LogedUserT3Id,
                     (int)BELDEVAN.Client.CurrenClientYear,
                     (typeOfData & CardsListType.Grant) == CardsListType.Grant
-                        ? 13
+                        ? (int)CardInitiallItems.ResultStateType.VotedByT3
                         : (typeOfData & CardsListType.Transferred) == CardsListType.Transferred
-                            ? 18
+                            ? (int)CardInitiallItems.ResultStateType.Transferred
                             : (typeOfData & CardsListType.Deleted) == CardsListType.Deleted
-                                ? 11
+                                ? (int)CardInitiallItems.ResultStateType.Deleted
                                 : (typeOfData & CardsListType.Dropped) == CardsListType.Dropped
-                                    ? 5
-                                    : (typeOfData & CardsListType.Sold) == CardsListType.Sold ? 6 : 0,
+                                    ? (int)CardInitiallItems.ResultStateType.Dropped
+                                    : (typeOfData & CardsListType.Sold) == CardsListType.Sold ? (int)CardInitiallItems.ResultStateType.Saled : 0,
                     darae_Code, hazineEstehlak_Code, estehlakAnbashte_Code,
                     fHLastDate.ValidatedDate, tHLastDate.ValidatedDate, fStartDate.ValidatedDate, tStartDate.ValidatedDate, fBuyDate.ValidatedDate, tBuyDate.ValidatedDate, fHLastDate.Text == "" ? false : true, tHLastDate.Text == "" ? false : true, fStartDate.Text == "" ? false : true, tStartDate.Text == "" ? false : true, fBuyDate.Text == "" ? false : true, tBuyDate.Text == "" ? false : true, chkCards.Checked, new HSDate((int)BELDEVAN.Client.CurrenClientYear, 1, 1, true).Miladi, BELDEVAN.GetLastOfYear(BELDEVAN.Client.CurrenClientYear).Miladi.AddSeconds(1));
                     grd.Dock = DockStyle.Fill;
@@ -191,14 +191,14 @@ namespace RATES.UI.AST.Controls
                     List<long> artCodes = AST_CardRPTBaseAmor.LOAD_ArtListOfSavedCardsSelectiveAmor(t3Selector1.Enabled ? t3Selector1.SelectedItem == null ? BELDEVAN.Client.LogedUserT3Id : t3Selector1.SelectedItem.Id : BELDEVAN.Client.LogedUserT3Id,
                     (int)BELDEVAN.Client.CurrenClientYear,
                     (typeOfData & CardsListType.Grant) == CardsListType.Grant
-                        ? 13
+                        ? (int)CardInitiallItems.ResultStateType.VotedByT3
                         : (typeOfData & CardsListType.Transferred) == CardsListType.Transferred
-                            ? 18
+                            ? (int)CardInitiallItems.ResultStateType.Transferred
                             : (typeOfData & CardsListType.Deleted) == CardsListType.Deleted
-                                ? 11
+                                ? (int)CardInitiallItems.ResultStateType.Deleted
                                 : (typeOfData & CardsListType.Dropped) == CardsListType.Dropped
-                                    ? 5
-                                    : (typeOfData & CardsListType.Sold) == CardsListType.Sold ? 6 : 0,
+                                    ? (int)CardInitiallItems.ResultStateType.Dropped
+                                    : (typeOfData & CardsListType.Sold) == CardsListType.Sold ? (int)CardInitiallItems.ResultStateType.Saled : 0,
                     darae_Code, hazineEstehlak_Code, estehlakAnbashte_Code,
                     fHLastDate.ValidatedDate, tHLastDate.ValidatedDate, fStartDate.ValidatedDate, tStartDate.ValidatedDate, fBuyDate.ValidatedDate, tBuyDate.ValidatedDate, fHLastDate.Text == "" ? false : true, tHLastDate.Text == "" ? false : true, fStartDate.Text == "" ? false : true, tStartDate.Text == "" ? false : true, fBuyDate.Text == "" ? false : true, tBuyDate.Text == "" ? false : true, chkCards.Checked, new HSDate((int)BELDEVAN.Client.CurrenClientYear, 1, 1, true).Miladi, BELDEVAN.GetLastOfYear(BELDEVAN.Client.CurrenClientYear).Miladi.AddSeconds(1));
                     dataOnForm2 = null;
@@ -220,14 +220,14 @@ namespace RATES.UI.AST.Controls
                         dataOnForm2 = AST_CardRPTBaseAmor.LoadGeneralAmorReport2(t3Selector1.Enabled ? t3Selector1.SelectedItem == null ? BELDEVAN.Client.LogedUserT3Id : t3Selector1.SelectedItem.Id : BELDEVAN.Client.LogedUserT3Id,
                         (int)BELDEVAN.Client.CurrenClientYear,
                         (typeOfData & CardsListType.Grant) == CardsListType.Grant
-                            ? 13
+                            ? (int)CardInitiallItems.ResultStateType.VotedByT3
                             : (typeOfData & CardsListType.Transferred) == CardsListType.Transferred
-                                ? 18
+                                ? (int)CardInitiallItems.ResultStateType.Transferred
                                 : (typeOfData & CardsListType.Deleted) == CardsListType.Deleted
-                                    ? 11
+                                    ? (int)CardInitiallItems.ResultStateType.Deleted
                                     : (typeOfData & CardsListType.Dropped) == CardsListType.Dropped
-                                        ? 5
-                                        : (typeOfData & CardsListType.Sold) == CardsListType.Sold ? 6 : 0,
+                                        ? (int)CardInitiallItems.ResultStateType.Dropped
+                                        : (typeOfData & CardsListType.Sold) == CardsListType.Sold ? (int)CardInitiallItems.ResultStateType.Saled : 0,
                         darae_Code, hazineEstehlak_Code, estehlakAnbashte_Code,
                         fHLastDate.ValidatedDate, tHLastDate.ValidatedDate, fStartDate.ValidatedDate, tStartDate.ValidatedDate, fBuyDate.ValidatedDate, tBuyDate.ValidatedDate, fHLastDate.Text == "" ? false : true, tHLastDate.Text == "" ? false : true, fStartDate.Text == "" ? false : true, tStartDate.Text == "" ? false : true, fBuyDate.Text == "" ? false : true, tBuyDate.Text == "" ? false : true, chkCards.Checked, new HSDate((int)BELDEVAN.Client.CurrenClientYear, 1, 1, true).Miladi, BELDEVAN.GetLastOfYear(BELDEVAN.Client.CurrenClientYear).Miladi.AddSeconds(1), unit, wsd);
 

@@ -486,9 +486,9 @@ namespace RATES.UI.AST.Forms
                         T3Selector.SelectedItem.Id:BELDEVAN.Client.LogedUserT3Id,
                         artCode, 
                         RefreshLoadedData,
-                (typeOfData & CardsListType.Deleted) == CardsListType.Deleted? 11:
-                (typeOfData & CardsListType.Dropped) == CardsListType.Dropped ? 5 :
-                (typeOfData & CardsListType.Sold) == CardsListType.Sold ? 6 :
+                (typeOfData & CardsListType.Deleted) == CardsListType.Deleted? (int)CardInitiallItems.ResultStateType.Deleted:
+                (typeOfData & CardsListType.Dropped) == CardsListType.Dropped ? (int)CardInitiallItems.ResultStateType.Dropped :
+                (typeOfData & CardsListType.Sold) == CardsListType.Sold ? (int)CardInitiallItems.ResultStateType.Saled :
                 0,
                 (byte)0, false);
                 grd.DataSource = DataOnForm();
