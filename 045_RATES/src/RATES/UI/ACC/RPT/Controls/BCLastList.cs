@@ -12,7 +12,7 @@ namespace RATES.UI.ACC.RPT.Controls
 
         DateTime dt;
 
-        const string _tmpTxt = "آخرين گزارش ها";
+        const string _listTitle = "آخرين گزارش ها";
 
         const int countOfLastRecordedRPT = 15;
 
@@ -33,7 +33,7 @@ namespace RATES.UI.ACC.RPT.Controls
             // A null creator marks the caption entry, shown as the fixed list title instead of a
             // timestamp.
             if (bc == null)
-                return _tmpTxt;
+                return _listTitle;
             return Date.ToString("YYYY/MM/DD HH:mm:ss");
         }
 

@@ -680,9 +680,9 @@ namespace RATES.UI.ACC.RPT.Controls
                         if (LogSetting.IsLoggable(BELDEVAN.Client.LogedUserT3Id, BELDEVAN.Client.CurrenClientYear4Char, "EXOutput", (byte)LogOperationType.EXOutput))
                         {
                             string UIUXData = "Name=" + S_Name + ",Path=" + path;
-                            string pop = LogSetting.GetXMLFromObject(UIUXData);
+                            string logXml = LogSetting.GetXMLFromObject(UIUXData);
 
-                           LogSetting.SaveLog(BELDEVAN.Client.CurrenClientYear4Char, "EXOutput", true, (byte)LogOperationType.EXOutput, pop, BELDEVAN.Client.LogedUser.Id, BELDEVAN.Client.LogedUser.T3Id, UIUXData);
+                           LogSetting.SaveLog(BELDEVAN.Client.CurrenClientYear4Char, "EXOutput", true, (byte)LogOperationType.EXOutput, logXml, BELDEVAN.Client.LogedUser.Id, BELDEVAN.Client.LogedUser.T3Id, UIUXData);
                         }
                       
                     }

@@ -113,10 +113,10 @@ public partial class RptAccControling : DevExpress.XtraReports.UI.XtraReport
 				{
 					// Rows are loaded before the report is built. If LoadFrom throws, doc stays
 					// null and no report object is created.
-					var _ = RATES.BL.Acc.RPT.AccountControlRowForPrint.LoadFrom(ac.Rows());
+					var rows = RATES.BL.Acc.RPT.AccountControlRowForPrint.LoadFrom(ac.Rows());
 
 					doc = new RptAccControling();
-					doc.DataSource = _;
+					doc.DataSource = rows;
 					// The dialog call returns only after the preview closes, so StopWaitForm and
 					// BringToFront run after that.
 					doc.ShowRibbonPreviewDialog(owner.LookAndFeel.ActiveLookAndFeel);
