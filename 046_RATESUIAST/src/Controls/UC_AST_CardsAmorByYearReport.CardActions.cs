@@ -86,43 +86,43 @@ namespace RATES.UI.AST.Controls
                     {
                         case ExportType.HTML:
                             {
-                                string str = this.ShowSaveFileDialog("HTML Document", "HTML Documents|*.html");
+                                string fileName = this.ShowSaveFileDialog("HTML Document", "HTML Documents|*.html");
                                 // An empty path means the save dialog was cancelled, so nothing is
                                 // exported or opened.
-                                if (str != "")
+                                if (fileName != "")
                                 {
-                                    this.ExportTo(new ExportHtmlProvider(str));
-                                    this.OpenFile(str);
+                                    this.ExportTo(new ExportHtmlProvider(fileName));
+                                    this.OpenFile(fileName);
                                 }
                                 break;
                             }
                         case ExportType.XML:
                             {
-                                string str2 = this.ShowSaveFileDialog("XML Document", "XML Documents|*.xml");
-                                if (str2 != "")
+                                string fileName = this.ShowSaveFileDialog("XML Document", "XML Documents|*.xml");
+                                if (fileName != "")
                                 {
-                                    this.ExportTo(new ExportXmlProvider(str2));
-                                    this.OpenFile(str2);
+                                    this.ExportTo(new ExportXmlProvider(fileName));
+                                    this.OpenFile(fileName);
                                 }
                                 break;
                             }
                         case ExportType.Excel:
                             {
-                                string str3 = this.ShowSaveFileDialog("Microsoft Excel Document", "Microsoft Excel|*.xls");
-                                if (str3 != "")
+                                string fileName = this.ShowSaveFileDialog("Microsoft Excel Document", "Microsoft Excel|*.xls");
+                                if (fileName != "")
                                 {
-                                    this.ExportTo(new ExportXlsProvider(str3));
-                                    this.OpenFile(str3);
+                                    this.ExportTo(new ExportXlsProvider(fileName));
+                                    this.OpenFile(fileName);
                                 }
                                 break;
                             }
                         case ExportType.Text:
                             {
-                                string str4 = this.ShowSaveFileDialog("Text Document", "Text Files|*.txt");
-                                if (str4 != "")
+                                string fileName = this.ShowSaveFileDialog("Text Document", "Text Files|*.txt");
+                                if (fileName != "")
                                 {
-                                    this.ExportTo(new ExportTxtProvider(str4));
-                                    this.OpenFile(str4);
+                                    this.ExportTo(new ExportTxtProvider(fileName));
+                                    this.OpenFile(fileName);
                                 }
                                 break;
                             }

@@ -211,7 +211,7 @@ namespace RATES.UI.AST.Controls
                         // The evaluation flag is worked out per card and passed to
                         // LoadGeneralAmorReport2. It uses only the start-date and buy-date
                         // filters, not the last-state dates.
-                        bool wsd = AST_CardRPTBaseAmor.LoadHasEvaluatedGeneral(t3Selector1.Enabled ? t3Selector1.SelectedItem == null ? BELDEVAN.Client.LogedUserT3Id : t3Selector1.SelectedItem.Id : BELDEVAN.Client.LogedUserT3Id,
+                        bool hasEvaluated = AST_CardRPTBaseAmor.LoadHasEvaluatedGeneral(t3Selector1.Enabled ? t3Selector1.SelectedItem == null ? BELDEVAN.Client.LogedUserT3Id : t3Selector1.SelectedItem.Id : BELDEVAN.Client.LogedUserT3Id,
                         darae_Code, hazineEstehlak_Code, estehlakAnbashte_Code, fStartDate.ValidatedDate, tStartDate.ValidatedDate, fBuyDate.ValidatedDate, tBuyDate.ValidatedDate, fStartDate.Text == "" ? false : true, tStartDate.Text == "" ? false : true, fBuyDate.Text == "" ? false : true, tBuyDate.Text == "" ? false : true, BELDEVAN.GetLastOfYear(BELDEVAN.Client.CurrenClientYear).Miladi.AddSeconds(1), unit);
 
                         //each of them is processed 
@@ -229,7 +229,7 @@ namespace RATES.UI.AST.Controls
                                         ? (int)CardInitiallItems.ResultStateType.Dropped
                                         : (typeOfData & CardsListType.Sold) == CardsListType.Sold ? (int)CardInitiallItems.ResultStateType.Saled : 0,
                         darae_Code, hazineEstehlak_Code, estehlakAnbashte_Code,
-                        fHLastDate.ValidatedDate, tHLastDate.ValidatedDate, fStartDate.ValidatedDate, tStartDate.ValidatedDate, fBuyDate.ValidatedDate, tBuyDate.ValidatedDate, fHLastDate.Text == "" ? false : true, tHLastDate.Text == "" ? false : true, fStartDate.Text == "" ? false : true, tStartDate.Text == "" ? false : true, fBuyDate.Text == "" ? false : true, tBuyDate.Text == "" ? false : true, chkCards.Checked, new HSDate((int)BELDEVAN.Client.CurrenClientYear, 1, 1, true).Miladi, BELDEVAN.GetLastOfYear(BELDEVAN.Client.CurrenClientYear).Miladi.AddSeconds(1), unit, wsd);
+                        fHLastDate.ValidatedDate, tHLastDate.ValidatedDate, fStartDate.ValidatedDate, tStartDate.ValidatedDate, fBuyDate.ValidatedDate, tBuyDate.ValidatedDate, fHLastDate.Text == "" ? false : true, tHLastDate.Text == "" ? false : true, fStartDate.Text == "" ? false : true, tStartDate.Text == "" ? false : true, fBuyDate.Text == "" ? false : true, tBuyDate.Text == "" ? false : true, chkCards.Checked, new HSDate((int)BELDEVAN.Client.CurrenClientYear, 1, 1, true).Miladi, BELDEVAN.GetLastOfYear(BELDEVAN.Client.CurrenClientYear).Miladi.AddSeconds(1), unit, hasEvaluated);
 
                         // Rows build up across loop iterations. dataOnForm was cleared before the
                         // loop, so each refresh starts from empty.

@@ -233,13 +233,13 @@ private enum ExportType {
 
 		private string ShowSaveFileDialog(string title, string filter) {
 			SaveFileDialog Dlg = new SaveFileDialog();
-			string A = Application.ProductName;
+			string name = Application.ProductName;
 			// Keeps only the text after the last dot of the product name as the default file name;
 			// for example "A.B.Report" becomes "Report". A name with no dot is used as it is.
-			int i = A.LastIndexOf(".") + 1;
-			if (i > 0) A = A.Substring(i, A.Length - i);
+			int i = name.LastIndexOf(".") + 1;
+			if (i > 0) name = name.Substring(i, name.Length - i);
 			Dlg.Title = "ذخيره به عنوان  " + title;
-			Dlg.FileName = A;
+			Dlg.FileName = name;
 			Dlg.Filter = filter;
 
 			if (Dlg.ShowDialog() == DialogResult.OK) {
