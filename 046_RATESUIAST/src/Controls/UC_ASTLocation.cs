@@ -152,7 +152,7 @@ namespace RATES.UI.AST.Controls
         {
             // Key value 13 is Enter; it becomes a Tab so focus moves on, and it returns so Enter
             // never opens the dialog.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 SendKeys.Send("{Tab}");
                 return;

@@ -94,7 +94,7 @@ namespace RATES.UI.ACC.RPT.Forms
             {
                 // Ctrl+Enter (key value 13) or Ctrl+O submits the conditions. This works while a
                 // child editor has focus only because KeyPreview is set in the designer.
-                if (e.KeyValue == 13 || e.KeyCode == Keys.O)
+                if (e.KeyValue == (int)Keys.Enter || e.KeyCode == Keys.O)
                 {
                     uC_ACCBalanceCreator1.SubmitData();
                 }
