@@ -210,7 +210,7 @@ namespace RATES.UI.ACC.RPT
         {
             // The data source is assigned after the chained constructor has already started the
             // wait form.
-            this.DataSource = (object)docsData;
+            this.DataSource = docsData;
             //Init Print Info
             this.owner = docsData.FormOwner as BaseForm;
             // The page-layout options are copied from the data collection. When the constructors
