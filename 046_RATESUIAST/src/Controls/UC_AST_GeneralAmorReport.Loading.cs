@@ -541,7 +541,7 @@ namespace RATES.UI.AST.Controls
             // If the rows shown belong to a different state code (6 for Sold here), they are
             // cleared before the new load. Only the first row's LastState is checked, and an empty
             // list is left unchanged.
-            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != 6)
+            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != (int)CardInitiallItems.ResultStateType.Saled)
             {
                 dataOnForm.Clear();
                 grv.RefreshData();
@@ -552,7 +552,7 @@ namespace RATES.UI.AST.Controls
         private void btnShowDropedCards_Click(object sender, EventArgs e)
         {
             SetBtnColor(btnShowDropedCards);
-            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != 5)
+            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != (int)CardInitiallItems.ResultStateType.Dropped)
             {
                 dataOnForm.Clear();
                 grv.RefreshData();
@@ -563,7 +563,7 @@ namespace RATES.UI.AST.Controls
         private void btnShowDeletedCards_Click(object sender, EventArgs e)
         {
             SetBtnColor(btnShowDeletedCards);
-            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != 11)
+            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != (int)CardInitiallItems.ResultStateType.Deleted)
             {
                 dataOnForm.Clear();
                 grv.RefreshData();
@@ -574,7 +574,7 @@ namespace RATES.UI.AST.Controls
         private void btnShowTransferredCards_Click(object sender, EventArgs e)
         {
             SetBtnColor(btnShowTransferredCards);
-            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != 18)
+            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != (int)CardInitiallItems.ResultStateType.Transferred)
             {
                 dataOnForm.Clear();
                 grv.RefreshData();
@@ -585,7 +585,7 @@ namespace RATES.UI.AST.Controls
         private void btnShowGiftCards_Click(object sender, EventArgs e)
         {
             SetBtnColor(btnShowGiftCards);
-            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != 13)
+            if (dataOnForm != null && dataOnForm.Count > 0 && dataOnForm[0].LastState != (int)CardInitiallItems.ResultStateType.VotedByT3)
             {
                 dataOnForm.Clear();
                 grv.RefreshData();
