@@ -28,13 +28,13 @@ namespace RATES.UI.AST.Forms
         /// but the rows built below put it into CardId, which is the field the designer's colId
         /// column shows.
         /// </summary>
-        public frm_AST_CardsAmorDetails(int t3Selector, byte type, int typeindex, AST_CardRPTBaseAmor dataitem)
+        public frm_AST_CardsAmorDetails(int t3Id, byte type, int typeindex, AST_CardRPTBaseAmor dataitem)
         {
             InitializeComponent();
             this.cId = dataitem.Id;
             this.typeAmor = type;
             this.typeIndex = typeindex;
-            this.t3Id = t3Selector;
+            this.t3Id = t3Id;
             this.item = dataitem;
         }
 
