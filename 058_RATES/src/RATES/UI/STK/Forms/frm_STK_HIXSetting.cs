@@ -91,15 +91,15 @@ namespace RATES.UI.STK.Forms
                 // error.
                 foreach (CheckEdit chh in importChList.Where(chh => chh.Checked).ToList())
                 {
-                    HIX tmp1 = new HIX() { T3Id = t3Selector.SelectedItem.Id };
-                    Stock tmpStk = cmbStock.SelectedItem as Stock;
-                    tmp1.StockId = tmpStk.Id;
-                    tmp1.UserId = BELDEVAN.Client.LogedUser.Id;
+                    HIX hix = new HIX() { T3Id = t3Selector.SelectedItem.Id };
+                    Stock selectedStock = cmbStock.SelectedItem as Stock;
+                    hix.StockId = selectedStock.Id;
+                    hix.UserId = BELDEVAN.Client.LogedUser.Id;
                     // The receipt type is stored as a byte, so Convert.ToByte throws for an Index
                     // outside 0 to 255 and the save loop stops at that type.
-                    tmp1.ImportKindIndex = Convert.ToByte((chh.Tag as ImportKind).Index);
+                    hix.ImportKindIndex = Convert.ToByte((chh.Tag as ImportKind).Index);
 
-                    HIX.Save(tmp1);
+                    HIX.Save(hix);
                 }
 
                 CallSendMessage("با موفقيت ذخيره شد.");
