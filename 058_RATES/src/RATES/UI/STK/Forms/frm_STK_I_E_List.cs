@@ -588,12 +588,12 @@ namespace RATES.UI.STK.Forms
                             data = null;
                             while (mm <= MaxMonth())
                             {
-                                List<I_IEList> _tmp = GetIEData(ActiveYear(), mm, _isimp, BELDEVAN.Client.LogedUserT3Id, true, ref stks, ref StkCodes);
+                                List<I_IEList> rows = GetIEData(ActiveYear(), mm, _isimp, BELDEVAN.Client.LogedUserT3Id, true, ref stks, ref StkCodes);
 
-                                if (_tmp != null && _tmp.Count > 0)
+                                if (rows != null && rows.Count > 0)
                                 {
                                     gridView1.BeginDataUpdate();
-                                    Data().AddRange(_tmp);
+                                    Data().AddRange(rows);
                                     this.gridControl1.DataSource = data;
                                     this.gridView1.EndDataUpdate();
                                 }
@@ -1306,7 +1306,7 @@ namespace RATES.UI.STK.Forms
         }
 
         #endregion tab
-        #region xxx
+        #region Grid and menu handlers
         private void gridControl1_Click(object sender, EventArgs e)
         {
         }
