@@ -615,7 +615,7 @@ namespace RATES.UI.STK.Controls
                     ExportOnForm().Description = "حواله " + _ExportKind + " " + txtExportDescript.Text;
                 }
                 ExportOnForm().ExportDateHs = i_Date.ValidatedDateHS;
-                T1 d = null;
+                T1 receiver = null;
                 // Index 6 is the Displace path. Source, in-transit and destination must be three
                 // different stocks, and they are checked only while the voucher is unsaved.
                 if (_Export.GoodsExportKindIndex == 6)
@@ -633,20 +633,20 @@ namespace RATES.UI.STK.Controls
                 }
                 else
                 {
-                    d = i_RecieverSelector.SelectedItem;
+                    receiver = i_RecieverSelector.SelectedItem;
                     // Index 17 needs no receiver and always saves a null one. Every other kind
                     // needs an active receiver.
-                    if (d == null && _Export.GoodsExportKindIndex != 17) throw new Exception(i_RecieverSelector.LableText + " انتخاب نشده است");
+                    if (receiver == null && _Export.GoodsExportKindIndex != 17) throw new Exception(i_RecieverSelector.LableText + " انتخاب نشده است");
                     if (_Export.GoodsExportKindIndex == 17)
-                        d = null;
-                    else if (!d.Active)
+                        receiver = null;
+                    else if (!receiver.Active)
                     {
                         i_RecieverSelector.Focus();
                         i_RecieverSelector.Select();
                         throw new Exception(i_RecieverSelector.LableText + "از قسمت مديريت مالي غيرفعال شده است.");
                     }
                 }
-                ExportOnForm().SetReceiver(d);
+                ExportOnForm().SetReceiver(receiver);
                 if (ExportOnForm().ExportKind == ExportKind.SentToT3)
                 {
                     T3 sUTd = t3Selector.SelectedItem;
@@ -687,8 +687,8 @@ namespace RATES.UI.STK.Controls
                         throw new Exception("تفصيل یک وارد شده معتبر نيست");
                 }
                 var ir = 0;
-                if (d != null)
-                    ir = T1.getInfoAboutRelationsToPersonel(d).Result;
+                if (receiver != null)
+                    ir = T1.getInfoAboutRelationsToPersonel(receiver).Result;
                 switch (ir)
                 {
                     case 1:
@@ -706,10 +706,10 @@ namespace RATES.UI.STK.Controls
 
                 }
                 #region بررسی دارایی تعدادهای زیاد
-                // c is the total of asset quantities not yet confirmed, d1 the total already
-                // confirmed row by row, and di the current row's quantity truncated to a whole
-                // number.
-                Int64 c = 0, d1 = 0, di = 0;
+                // unconfirmed is the total of asset quantities not yet confirmed, confirmed the
+                // total already confirmed row by row, and rowQuantity the current row's quantity
+                // truncated to a whole number.
+                Int64 unconfirmed = 0, confirmed = 0, rowQuantity = 0;
                 foreach (ExportArticleRow row in _RowsOnForm)
                 {
                     // Every row, including a leftover blank row, must have an article and a
@@ -717,27 +717,28 @@ namespace RATES.UI.STK.Controls
                     if (row.GoodsId < 1 || row.Good() == null || row.Quantity <= 0) throw new Exception("لطفا اطلاعات رديف " + row.RowNo + " را تکميل کنيد.");
                     if (row.Good().IsAsset)
                     {
-                        di = TELVEVIO.DATA.Utils.Convertors.GetInt64(row.Quantity);
-                        c = c + di;
+                        rowQuantity = TELVEVIO.DATA.Utils.Convertors.GetInt64(row.Quantity);
+                        unconfirmed = unconfirmed + rowQuantity;
                         // A single asset row above 500 needs its own confirmation and then moves
-                        // from c to d1. For asset rows of 600, 300 and 250, row 600 is confirmed,
-                        // leaving c = 550. Since 550 > 500, the final question is asked with 1150.
-                        if (di > 500)
+                        // from unconfirmed to confirmed. For asset rows of 600, 300 and 250, row 600
+                        // is confirmed, leaving unconfirmed = 550. Since 550 > 500, the final question
+                        // is asked with 1150.
+                        if (rowQuantity > 500)
                         {
-                            if (CallQuesstion(Utils.ExportAndDirectIMpExpAssetQuestion(row.RowNo, di)))
+                            if (CallQuesstion(Utils.ExportAndDirectIMpExpAssetQuestion(row.RowNo, rowQuantity)))
                             {
-                                c -= di;
-                                d1 += di;
+                                unconfirmed -= rowQuantity;
+                                confirmed += rowQuantity;
                             }
                             else
                                 return false;
                         }
                         // The row's quantity is replaced by the truncated whole number even when
                         // no question was asked.
-                        row.Quantity = (double)di;
+                        row.Quantity = (double)rowQuantity;
                     }
                 }
-                if (c > 500 && !CallQuesstion(Utils.ExportAndDirectIMpExpAssetQuestion(c + d1))) return false;
+                if (unconfirmed > 500 && !CallQuesstion(Utils.ExportAndDirectIMpExpAssetQuestion(unconfirmed + confirmed))) return false;
                 #endregion
                 // Rows removed from the view are appended so the business save receives them too.
                 _RowsOnForm.AddRange(RemovedRowsFromView());
