@@ -231,16 +231,16 @@ namespace RATES.UI.STK.Controls
             {
                 // Either value stays null when its handle is negative or the lookup throws; the
                 // event is still raised.
-                Stock a = null; Stock d = null;
+                Stock newItem = null; Stock oldItem = null;
                 if (e != null)
                 {
                     try
                     {
                         if (e.FocusedRowHandle >= 0)
-                            a = grvStock.GetRow(e.FocusedRowHandle) as Stock;
+                            newItem = grvStock.GetRow(e.FocusedRowHandle) as Stock;
 
                         if (e.PrevFocusedRowHandle >= 0)
-                            d = grvStock.GetRow(e.PrevFocusedRowHandle) as Stock;
+                            oldItem = grvStock.GetRow(e.PrevFocusedRowHandle) as Stock;
 
                     }
                     catch (Exception ex)
@@ -249,7 +249,7 @@ namespace RATES.UI.STK.Controls
                     }
                 }
                 // With null event arguments, both items are reported as null.
-                SelectedItemChaged(this, a, d);
+                SelectedItemChaged(this, newItem, oldItem);
             }
         }
         [Category("Property Changed")]
