@@ -663,11 +663,11 @@ namespace TORRITRA.UI.Search
 				if (item == null) 
 					return;
 
-                List<IBaseSearchable> tmp_ps = grvLstSelected.GetSelectedItems<IBaseSearchable>();
-                if (tmp_ps == null)
+                List<IBaseSearchable> selectedRows = grvLstSelected.GetSelectedItems<IBaseSearchable>();
+                if (selectedRows == null)
                 {
-                    tmp_ps = new List<IBaseSearchable>();
-                    tmp_ps.Add(item);
+                    selectedRows = new List<IBaseSearchable>();
+                    selectedRows.Add(item);
                 }
 
 				// In the recent tab the focused row decides which entry's count is bumped and
@@ -696,7 +696,7 @@ namespace TORRITRA.UI.Search
 					{
 						List<object> selectedItems = new List<object>();
                         selectedItems.Add(o);
-						tmp_ps.ForEach(x=>
+						selectedRows.ForEach(x=>
 						{
                             // Skips the focused entry, which was already added as the first item,
                             // so it is not returned twice. A row that fails to load is silently
