@@ -27,7 +27,7 @@ namespace Rates.UpdaterCore
             }
             public static string GetApplicatinRegisterdPath()
             {
-                  string DatabasePath = string.Empty;
+                  string imagePath = string.Empty;
                   try
                   {
                         RegistryKey OurKey = Registry.LocalMachine;
@@ -38,7 +38,7 @@ namespace Rates.UpdaterCore
                         object o = folder.GetValue("ImagePath");
                         if (o != null)
                         {
-                              DatabasePath = o.ToString();
+                              imagePath = o.ToString();
                         }
                         else
                         {
@@ -49,7 +49,7 @@ namespace Rates.UpdaterCore
                                     o = Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Services\RATES_APS_Service", "ImagePath", string.Empty);
                                     if (o != null)
                                     {
-                                          DatabasePath = o.ToString();
+                                          imagePath = o.ToString();
                                     }
 
                               }
@@ -69,28 +69,28 @@ namespace Rates.UpdaterCore
 
                   // Empty when the service key or its ImagePath value is absent, or when any
                   // registry access failed.
-                  return DatabasePath;
+                  return imagePath;
 
             }
             public static string GetAPSPath()
             {
                   try
                   {
-                        string DatabasePath = GetApplicatinRegisterdPath();
+                        string apsPath = GetApplicatinRegisterdPath();
                         // An empty path from the lookup makes this index throw, so that case ends
                         // in the catch below with an empty result.
-                        if (DatabasePath[0] == '"')
-                              DatabasePath = DatabasePath.Substring(1);
+                        if (apsPath[0] == '"')
+                              apsPath = apsPath.Substring(1);
 
                         // Quotes are stripped one at a time, so "C:\x\a.exe" with quotes on both
                         // ends becomes C:\x\a.exe.
-                        if (DatabasePath[DatabasePath.Length - 1] == '"')
-                              DatabasePath = DatabasePath.Substring(0, DatabasePath.Length - 1);
+                        if (apsPath[apsPath.Length - 1] == '"')
+                              apsPath = apsPath.Substring(0, apsPath.Length - 1);
 
                         // Assumes ImagePath holds only the executable path; any trailing service
                         // arguments would stay part of the name passed here.
-                        DatabasePath = Path.GetDirectoryName(DatabasePath);
-                        DirectoryInfo di = new DirectoryInfo(DatabasePath);
+                        apsPath = Path.GetDirectoryName(apsPath);
+                        DirectoryInfo di = new DirectoryInfo(apsPath);
 
                         bool IsAPS = false;
                         // The name comparison ignores case, so CONFIGS.APS.EXE also matches.
@@ -106,7 +106,7 @@ namespace Rates.UpdaterCore
 
                         // On success the folder always ends in a backslash, so callers can append
                         // file names directly.
-                        return AddBackSlash(DatabasePath);
+                        return AddBackSlash(apsPath);
 
 
                   }
