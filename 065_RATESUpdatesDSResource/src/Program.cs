@@ -25,12 +25,12 @@ namespace RATES.Updates.DSResource
             System.Diagnostics.Process.Start(stopCMD);
             // Make sure it stopped properly
             Thread.Sleep(200);
-            string index = "RATES_DAL_M_Service".ToUpper();
+            string serviceName = "RATES_DAL_M_Service".ToUpper();
             ServiceController sc = null;
             foreach (ServiceController test in ServiceController.GetServices())
             {
                 // Service names are matched without regard to case.
-                if (test.ServiceName.ToUpper() == index)
+                if (test.ServiceName.ToUpper() == serviceName)
                 {
                     sc = test;
                     break;
