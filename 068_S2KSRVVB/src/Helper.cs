@@ -105,11 +105,11 @@ namespace S2KSRV_VB
                 GetObjectFromRequestReault<T> exR = GetObject<T>(request);
                 requestJson = exR.RequestJson;
                 remoteIp = exR.IP;
-                T tkn = exR.Result;
+                T data = exR.Result;
 
-                if (tkn != null)
+                if (data != null)
                 {
-                    r = Method(tkn, remoteIp);
+                    r = Method(data, remoteIp);
                 }
                 else
                 {

@@ -16,10 +16,10 @@ namespace S2KSRV_VB.Controllers
         [HttpPost]
         public Response Get(HttpRequestMessage request)
         {
-            return Helper.GetFrom<EC_Single>(request, GetTokenResponse);
+            return Helper.GetFrom<EC_Single>(request, GetActionResponse);
         }
 
-        private Response GetTokenResponse(EC_Single dta, string thisServerInfo)
+        private Response GetActionResponse(EC_Single dta, string thisServerInfo)
         {
             Exception exr = null;
             Response r = new Response();
