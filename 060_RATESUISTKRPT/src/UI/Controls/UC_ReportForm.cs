@@ -2170,8 +2170,7 @@ namespace RATES.UI.STK.RPT.UI.Controls
                             return;
                         }
 
-                        // The double byte cast is the same as a single one.
-                        List<RptGoodsListWithOutFee> rptGoodsListWithOutFee = RptGoodsListWithOutFee.GetGoodsLitWithOutFeeByStockIdByTypeImport(r_StockSelector.SelectedStockId, (byte)(byte)r_CmbBoxRptType.SelectedIndex, Client.LogedUserT3Id);
+                        List<RptGoodsListWithOutFee> rptGoodsListWithOutFee = RptGoodsListWithOutFee.GetGoodsLitWithOutFeeByStockIdByTypeImport(r_StockSelector.SelectedStockId, (byte)r_CmbBoxRptType.SelectedIndex, Client.LogedUserT3Id);
 
                         UC_GoodsListWithOutFee rptImportListWithOutFee = new UC_GoodsListWithOutFee();
 
