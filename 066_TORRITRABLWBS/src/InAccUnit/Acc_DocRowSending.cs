@@ -67,8 +67,7 @@ namespace TORRITRA.BL.WBS.InAccUnit
         {
             if (BELDEVAN.ExecutedIsServer)
             {
-                List<Acc_DocRowSending> ret = new List<Acc_DocRowSending>();
-                return ret;
+                return new List<Acc_DocRowSending>();
             }
 
             return APSHelper.Execute<Acc_DocRowSending>(MethodBase.GetCurrentMethod().Name, new object[] { userId }) as List<Acc_DocRowSending>;
