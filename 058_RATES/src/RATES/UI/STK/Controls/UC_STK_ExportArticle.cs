@@ -618,7 +618,7 @@ namespace RATES.UI.STK.Controls
                 T1 receiver = null;
                 // Index 6 is the Displace path. Source, in-transit and destination must be three
                 // different stocks, and they are checked only while the voucher is unsaved.
-                if (_Export.GoodsExportKindIndex == 6)
+                if (_Export.GoodsExportKindIndex == ExportKind.Displace.Index)
                 {
                     if (_Export.Id < 1)
                     {
