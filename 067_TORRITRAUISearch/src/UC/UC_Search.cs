@@ -276,7 +276,7 @@ namespace TORRITRA.UI.Search.UC
         string sp_Name = null;
         bool isMultiSelect = false;
 
-        private IBaseSearchable Tint = null;
+        private IBaseSearchable searchSample = null;
         protected object[] args = null;
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public object[] Args
@@ -305,7 +305,7 @@ namespace TORRITRA.UI.Search.UC
         {
             sp_Name = sample.SP_Name;
             fieldObjects = sample.FieldObjects();
-            Tint = sample;
+            searchSample = sample;
             int k = 0;
             int n = fieldObjects.Count;
             grv.Columns.Clear();
@@ -529,7 +529,7 @@ namespace TORRITRA.UI.Search.UC
                         searchObForeSearch.LevelCanSelect = this.SelectableLeves;
                         searchObForeSearch.Args = this.Args;
 
-                        resultData = Tint.DoSearch(searchObForeSearch, sp_Name, this.T3Id);
+                        resultData = searchSample.DoSearch(searchObForeSearch, sp_Name, this.T3Id);
                         if (this._MethodeForFilter != null && resultData != null)
                         {
                             _MethodeForFilter(ref resultData);
