@@ -86,7 +86,7 @@ namespace RATES.UI.BGT.BGTV4.Controls
 		public UC_BGTV4_CF_CapitalFinancial()
 		{
 			this.InitializeComponent();
-			((Control)this.btnSelectRoot).Enabled = false;
+			this.btnSelectRoot.Enabled = false;
 			this.EditMode(false);
 		}
 
@@ -103,25 +103,25 @@ namespace RATES.UI.BGT.BGTV4.Controls
 			this.selectedToEdit = item;
 			if (item == null)
 			{
-				((Control)this.txtCode).Text = string.Empty;
-				((Control)this.txtName).Text = string.Empty;
-				((Control)this.txtParentCode).Text = string.Empty;
+				this.txtCode.Text = string.Empty;
+				this.txtName.Text = string.Empty;
+				this.txtParentCode.Text = string.Empty;
 			}
 			else
 			{
-				((Control)this.txtCode).Text = item.Code;
-				((Control)this.txtName).Text = item.Name;
-				((Control)this.txtParentCode).Text = item.ParentCode;
+				this.txtCode.Text = item.Code;
+				this.txtName.Text = item.Name;
+				this.txtParentCode.Text = item.ParentCode;
 			}
 		}
 
 		private void EditMode(bool active)
 		{
-			((Control)this.trvList).Enabled = !active;
-			((Control)this.txtCode).Enabled = active;
-			((Control)this.txtName).Enabled = active;
-			((Control)this.btnOK).Enabled = active;
-			((Control)this.btnCancel).Enabled = active;
+			this.trvList.Enabled = !active;
+			this.txtCode.Enabled = active;
+			this.txtName.Enabled = active;
+			this.btnOK.Enabled = active;
+			this.btnCancel.Enabled = active;
 			this.isEditMode = active;
 			// Leaving edit mode clears the top-level flag isRootMide, so the next edit starts
 			// without it.
@@ -143,11 +143,11 @@ namespace RATES.UI.BGT.BGTV4.Controls
 					this.selectedIsNew = false;
 					this.SetItemToForm(this.selectedInTrvToEditOrParent);
 					this.EditMode(true);
-					((Control)this.btnSelectRoot).Enabled = false;
+					this.btnSelectRoot.Enabled = false;
 					this.createOnRoot = false;
 					((Control)this.txtName).Focus();
-					((Control)this.txtName).Select();
-					((BaseEdit)this.txtName).SelectAll();
+					this.txtName.Select();
+					this.txtName.SelectAll();
 				}
 			}
 		}
@@ -174,16 +174,16 @@ namespace RATES.UI.BGT.BGTV4.Controls
 					this.selectedToEdit = new BGTV4_CF_CapitalFinancial(null);
 				}
 				this.SetItemToForm(this.selectedToEdit);
-				((Control)this.btnSelectRoot).Enabled = (this.selectedInTrvToEditOrParent != null && this.selectedInTrvToEditOrParent.FirstLevelId == this.selectedInTrvToEditOrParent.LevelCode);
+				this.btnSelectRoot.Enabled = (this.selectedInTrvToEditOrParent != null && this.selectedInTrvToEditOrParent.FirstLevelId == this.selectedInTrvToEditOrParent.LevelCode);
 				this.createOnRoot = false;
 				this.EditMode(true);
 				if (this.selectedInTrvToEditOrParent != null)
 				{
-					((TextEdit)this.txtCode).Properties.Mask.EditMask = "\\d{" + this.selectedInTrvToEditOrParent.Code.Length.ToString() + "}";
+					this.txtCode.Properties.Mask.EditMask = "\\d{" + this.selectedInTrvToEditOrParent.Code.Length.ToString() + "}";
 				}
 				((Control)this.txtCode).Focus();
-				((Control)this.txtCode).Select();
-				((BaseEdit)this.txtCode).SelectAll();
+				this.txtCode.Select();
+				this.txtCode.SelectAll();
 			}
 		}
 
@@ -200,12 +200,12 @@ namespace RATES.UI.BGT.BGTV4.Controls
 			else
 			{
 				this.selectedInTrvToEditOrParent = bGTV4_CF_CapitalFinancial;
-				((Control)this.txtCode).Text = this.selectedInTrvToEditOrParent.Code;
-				((Control)this.txtName).Text = this.selectedInTrvToEditOrParent.Name;
-				((Control)this.txtParentCode).Text = this.selectedInTrvToEditOrParent.ParentCode;
+				this.txtCode.Text = this.selectedInTrvToEditOrParent.Code;
+				this.txtName.Text = this.selectedInTrvToEditOrParent.Name;
+				this.txtParentCode.Text = this.selectedInTrvToEditOrParent.ParentCode;
 				this.EditMode(false);
-				((Control)this.trvList).Focus();
-				((Control)this.trvList).Select();
+				this.trvList.Focus();
+				this.trvList.Select();
 			}
 		}
 
@@ -216,58 +216,58 @@ namespace RATES.UI.BGT.BGTV4.Controls
 
 		private bool IsOk()
 		{
-			if (string.IsNullOrEmpty(((Control)this.txtName).Text.Trim()))
+			if (string.IsNullOrEmpty(this.txtName.Text.Trim()))
 			{
 				((Control)this.txtName).Focus();
-				((Control)this.txtName).Select();
-				((BaseEdit)this.txtName).SelectAll();
+				this.txtName.Select();
+				this.txtName.SelectAll();
 				base.CallSendAlert("لطفا عنوان را وارد کنيد");
 				return false;
 			}
-			if (string.IsNullOrEmpty(((Control)this.txtCode).Text.Trim()))
+			if (string.IsNullOrEmpty(this.txtCode.Text.Trim()))
 			{
 				((Control)this.txtCode).Focus();
-				((Control)this.txtCode).Select();
-				((BaseEdit)this.txtCode).SelectAll();
+				this.txtCode.Select();
+				this.txtCode.SelectAll();
 				base.CallSendAlert("لطفا کد را وارد کنيد");
 				return false;
 			}
 			int num = 0;
 			// A code must parse as an int and be at least 100. The text "099" parses to 99 and is
 			// rejected, and a code too long for an int fails TryParse.
-			if (!int.TryParse(((Control)this.txtCode).Text.Trim(), out num) || num < 100)
+			if (!int.TryParse(this.txtCode.Text.Trim(), out num) || num < 100)
 			{
 				((Control)this.txtCode).Focus();
-				((Control)this.txtCode).Select();
-				((BaseEdit)this.txtCode).SelectAll();
+				this.txtCode.Select();
+				this.txtCode.SelectAll();
 				base.CallSendAlert("لطفا کد را به صورت عدد معتبر وارد کنيد");
 				return false;
 			}
 			// The prefix and length rules apply only to child codes. A top-level entry
 			// (createOnRoot) or an item with an empty ParentCodeToConfirm skips both checks. For
 			// example, under parent "101000" a child "101200" passes and "201200" fails.
-			if (!this.createOnRoot && !string.IsNullOrEmpty(this.selectedToEdit.ParentCodeToConfirm) && !((Control)this.txtCode).Text.Trim().StartsWith(this.selectedToEdit.ParentCodeToConfirm))
+			if (!this.createOnRoot && !string.IsNullOrEmpty(this.selectedToEdit.ParentCodeToConfirm) && !this.txtCode.Text.Trim().StartsWith(this.selectedToEdit.ParentCodeToConfirm))
 			{
 				((Control)this.txtCode).Focus();
-				((Control)this.txtCode).Select();
-				((BaseEdit)this.txtCode).SelectAll();
+				this.txtCode.Select();
+				this.txtCode.SelectAll();
 				base.CallSendAlert("کد هر لايه باید شامل کد لايه\u200Cی بالاتر باشد. لطفا کد صحيح را وارد کنيد");
 				return false;
 			}
 			// A child code must have the same number of characters as its parent. Under parent
 			// "1010", the code "10101" is rejected even though it starts with the parent code.
-			if (!this.createOnRoot && !string.IsNullOrEmpty(this.selectedToEdit.ParentCodeToConfirm) && ((Control)this.txtCode).Text.Trim().Length != this.selectedToEdit.ParentCode.Length)
+			if (!this.createOnRoot && !string.IsNullOrEmpty(this.selectedToEdit.ParentCodeToConfirm) && this.txtCode.Text.Trim().Length != this.selectedToEdit.ParentCode.Length)
 			{
 				((Control)this.txtCode).Focus();
-				((Control)this.txtCode).Select();
-				((BaseEdit)this.txtCode).SelectAll();
+				this.txtCode.Select();
+				this.txtCode.SelectAll();
 				base.CallSendAlert("طول کد هر لايه باید با طول کد لايه\u200Cی بالاتر برابر باشد. لطفا کد صحيح را وارد کنيد");
 				return false;
 			}
 			string oldCode = this.selectedToEdit.Code;
 			string oldName = this.selectedToEdit.Name;
-			this.selectedToEdit.Code = ((Control)this.txtCode).Text.Trim();
-			this.selectedToEdit.Name = ((Control)this.txtName).Text.Trim();
+			this.selectedToEdit.Code = this.txtCode.Text.Trim();
+			this.selectedToEdit.Name = this.txtName.Text.Trim();
 			// When MustSave is false, nothing is written, but the form still leaves edit mode and
 			// the method returns true.
 			if (this.selectedToEdit.MustSave)
@@ -469,10 +469,10 @@ namespace RATES.UI.BGT.BGTV4.Controls
 			// A top-level code uses a fixed six-digit mask. The code box is cleared, and the
 			// parent box shows a label instead of a code.
 			this.createOnRoot = true;
-			((TextEdit)this.txtCode).Properties.Mask.EditMask = "\\d{6}";
-			((Control)this.txtCode).Text = "";
-			((Control)this.txtParentCode).Text = "ابتدای درخت\u200Cواره";
-			((Control)this.btnSelectRoot).Enabled = false;
+			this.txtCode.Properties.Mask.EditMask = "\\d{6}";
+			this.txtCode.Text = "";
+			this.txtParentCode.Text = "ابتدای درخت\u200Cواره";
+			this.btnSelectRoot.Enabled = false;
 			this.isRootMide = true;
 		}
 
@@ -481,7 +481,7 @@ namespace RATES.UI.BGT.BGTV4.Controls
 			if (e.KeyCode == Keys.Return)
 			{
 				((Control)this.btnOK).Focus();
-				((Control)this.btnOK).Select();
+				this.btnOK.Select();
 			}
 		}
 
@@ -490,8 +490,8 @@ namespace RATES.UI.BGT.BGTV4.Controls
 			if (e.KeyCode == Keys.Return)
 			{
 				((Control)this.txtName).Focus();
-				((Control)this.txtName).Select();
-				((BaseEdit)this.txtName).SelectAll();
+				this.txtName.Select();
+				this.txtName.SelectAll();
 			}
 		}
 
