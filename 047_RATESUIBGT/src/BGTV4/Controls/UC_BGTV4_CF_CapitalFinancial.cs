@@ -136,10 +136,10 @@ namespace RATES.UI.BGT.BGTV4.Controls
 			if (!this.isEditMode)
 			{
 				// Editing needs a selected node. With no selection, the call does nothing.
-				BGTV4_CF_CapitalFinancial bGTV4_CF_CapitalFinancial = this.trvList.SelectedItem();
-				if (bGTV4_CF_CapitalFinancial != null)
+				BGTV4_CF_CapitalFinancial selected = this.trvList.SelectedItem();
+				if (selected != null)
 				{
-					this.selectedInTrvToEditOrParent = bGTV4_CF_CapitalFinancial;
+					this.selectedInTrvToEditOrParent = selected;
 					this.selectedIsNew = false;
 					this.SetItemToForm(this.selectedInTrvToEditOrParent);
 					this.EditMode(true);
@@ -191,15 +191,15 @@ namespace RATES.UI.BGT.BGTV4.Controls
 		{
 			// Cancelling restores the fields from the node currently selected in the tree, not
 			// from the item that was being edited.
-			BGTV4_CF_CapitalFinancial bGTV4_CF_CapitalFinancial = this.trvList.SelectedItem();
-			this.selectedToEdit = bGTV4_CF_CapitalFinancial;
-			if (bGTV4_CF_CapitalFinancial == null)
+			BGTV4_CF_CapitalFinancial selected = this.trvList.SelectedItem();
+			this.selectedToEdit = selected;
+			if (selected == null)
 			{
 				this.EditMode(false);
 			}
 			else
 			{
-				this.selectedInTrvToEditOrParent = bGTV4_CF_CapitalFinancial;
+				this.selectedInTrvToEditOrParent = selected;
 				this.txtCode.Text = this.selectedInTrvToEditOrParent.Code;
 				this.txtName.Text = this.selectedInTrvToEditOrParent.Name;
 				this.txtParentCode.Text = this.selectedInTrvToEditOrParent.ParentCode;
@@ -232,10 +232,10 @@ namespace RATES.UI.BGT.BGTV4.Controls
 				base.CallSendAlert("لطفا کد را وارد کنيد");
 				return false;
 			}
-			int num = 0;
+			int codeNumber = 0;
 			// A code must parse as an int and be at least 100. The text "099" parses to 99 and is
 			// rejected, and a code too long for an int fails TryParse.
-			if (!int.TryParse(this.txtCode.Text.Trim(), out num) || num < 100)
+			if (!int.TryParse(this.txtCode.Text.Trim(), out codeNumber) || codeNumber < 100)
 			{
 				((Control)this.txtCode).Focus();
 				this.txtCode.Select();
@@ -366,23 +366,23 @@ namespace RATES.UI.BGT.BGTV4.Controls
 				base.StartWaitForm();
 				try
 				{
-					int num = BGTV4_CF_CapitalFinancial.CopyFromLastYear(RATES.BL.Helper.BELDEVAN.Client.IDofLogedUser, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char);
+					int copiedCount = BGTV4_CF_CapitalFinancial.CopyFromLastYear(RATES.BL.Helper.BELDEVAN.Client.IDofLogedUser, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char);
 					base.StopWaitForm();
 					// A negative count means the copy failed. Zero means nothing was copied, and
 					// the screen stays open. A positive count closes the screen, because the tree
 					// here is not reloaded with the copied codes.
-					if (num < 0)
+					if (copiedCount < 0)
 					{
 						base.CallSendAlert("اشکالي در فرآيند انتقال اطلاعات رخ داده\u200Cاست. لطفا در زمان ديگری، مجددا سعي کنيد.");
 						base.Close();
 					}
-					else if (num == 0)
+					else if (copiedCount == 0)
 					{
 						base.CallSendAlert("اطلاعاتي جهت انتقال به سال جاري يافت نشد.");
 					}
 					else
 					{
-						base.CallSendMessage(string.Format("تعداد {0} آيتم اطلاعاتي به سال جدید منتقل شد.", num));
+						base.CallSendMessage(string.Format("تعداد {0} آيتم اطلاعاتي به سال جدید منتقل شد.", copiedCount));
 						base.Close();
 					}
 				}
