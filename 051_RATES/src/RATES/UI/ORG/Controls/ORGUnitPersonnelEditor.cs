@@ -1249,7 +1249,7 @@ namespace RATES.UI.ORG.Controls
 
         private void OKT1()
         {
-            string str = "";
+            string code = "";
             string name = "";
             try
             {
@@ -1274,8 +1274,8 @@ namespace RATES.UI.ORG.Controls
                             base.CallSendMessage(string.Concat(new object[] { "توجه:    تفصيل يک انتخابي: ", ((BaseNameCode) selectedObject).Code, "    ", ((BaseNameCode) selectedObject).Name, Environment.NewLine, "اطلاعات تفصيل يک براي \"", ((PersonnelBase) personnel).FullName(), "\" با کد ملي \"", ((PersonnelBase) personnel).NationalCode, "\" از روي اطلاعات کد يا نام در ليست تفصيل يک‌هاي موجود انتخاب شده است.در صورت عدم انصراف در مراحل بعدي اين تفصيل به کاربر جاري تعلق خواهد گرفت.در صورت تمايل مي‌توانيد در مرحله بعدي انصراف را انتخاب و با ويرايش نام يا کد ملي پرسنل از برقراري ارتباط غير واقعي جلوگيري نماييد." }));
                         }
                     }
-                    T1 t = null;
-                    string newValue = "2-";
+                    T1 newT1 = null;
+                    string codePrefix = "2-";
                     name = frmGetSingleData.GetData(base.TopLevelControl, "نام تفصيل را ويرايش يا تاييد نماييد", (selectedObject == null) ? ((PersonnelBase) personnel).FullName() : ((BaseNameCode) selectedObject).Name);
                     if ((name != null) && (name.Trim().Length > 0))
                     {
@@ -1283,24 +1283,24 @@ namespace RATES.UI.ORG.Controls
                         // character removed and dashes stripped, or the national code when there
                         // is no record or the code is too short. Input is limited to digits by the
                         // pattern.
-                        str = frmGetSingleData.GetData(base.TopLevelControl, "كد تفصيل را ويرايش يا تاييد نماييد", ((selectedObject == null) || (((BaseNameCode) selectedObject).Code.Length < 2)) ? ((PersonnelBase) personnel).NationalCode : ((BaseNameCode) selectedObject).Code.Substring(1).Replace("-", ""), "[0-9][0-9]*", false);
-                        if ((str != null) && (str.Trim().Length > 0))
+                        code = frmGetSingleData.GetData(base.TopLevelControl, "كد تفصيل را ويرايش يا تاييد نماييد", ((selectedObject == null) || (((BaseNameCode) selectedObject).Code.Length < 2)) ? ((PersonnelBase) personnel).NationalCode : ((BaseNameCode) selectedObject).Code.Substring(1).Replace("-", ""), "[0-9][0-9]*", false);
+                        if ((code != null) && (code.Trim().Length > 0))
                         {
-                            t = new T1();
-                            ((BaseNameCode) t).Name = name;
+                            newT1 = new T1();
+                            ((BaseNameCode) newT1).Name = name;
                             // Stored codes get the "2-" prefix. For example, entering 0012345678
                             // saves the code "2-0012345678".
-                            str = newValue + str;
-                            ((BaseNameCode) t).Code = str;
+                            code = codePrefix + code;
+                            ((BaseNameCode) newT1).Code = code;
                             // A new record with no previous one gets FolderId -1. Otherwise it
                             // keeps the folder of the record it replaces.
-                            t.FolderId = (selectedObject == null) ? -1 : selectedObject.FolderId;
-                            t.T3Id = BELDEVAN.Client.LogedUserT3Id;
+                            newT1.FolderId = (selectedObject == null) ? -1 : selectedObject.FolderId;
+                            newT1.T3Id = BELDEVAN.Client.LogedUserT3Id;
                         }
                     }
-                    if (t != null)
+                    if (newT1 != null)
                     {
-                        if (Personnel.CahngePersonnelT1(personnel, selectedObject, t))
+                        if (Personnel.CahngePersonnelT1(personnel, selectedObject, newT1))
                         {
                             base.CallObjectSaved();
                             this.ActiveView().RefreshData();
@@ -1310,31 +1310,31 @@ namespace RATES.UI.ORG.Controls
             }
             catch (Exception exception)
             {
-                string str3 = exception.Message;
+                string message = exception.Message;
                 // Unique-index violations are recognized by index name in the exception message,
                 // and a hint naming the clashing code or name is put in front of the raw message.
-                if (str3.Contains("IX_ACC_T1UniqueCodeAtT3"))
+                if (message.Contains("IX_ACC_T1UniqueCodeAtT3"))
                 {
-                    str3 = "کد \"" + str + "\" در تفصيل يک وجود دارد، با ويرايش کد هنگام بازسازي، دوباره سعي کنيد" + Environment.NewLine + str3;
+                    message = "کد \"" + code + "\" در تفصيل يک وجود دارد، با ويرايش کد هنگام بازسازي، دوباره سعي کنيد" + Environment.NewLine + message;
                 }
-                if (str3.Contains("IX_ACC_T1UniqueNameAtT3"))
+                if (message.Contains("IX_ACC_T1UniqueNameAtT3"))
                 {
-                    str3 = "نام \"" + name + "\" در تفصيل يک وجود دارد، با ويرايش نام هنگام بازسازي، دوباره سعي کنيد" + Environment.NewLine + str3;
+                    message = "نام \"" + name + "\" در تفصيل يک وجود دارد، با ويرايش نام هنگام بازسازي، دوباره سعي کنيد" + Environment.NewLine + message;
                 }
-                base.CallSendError(str3);
+                base.CallSendError(message);
             }
         }
 
         public void SelectBySearch()
         {
-            Personnel obj2 = null;
+            Personnel found = null;
             base.StartWaitCu();
             try
             {
-                obj2 = frmSearch<Personnel>.CreateForm(base.TopLevelControl, new Personnel());
-                if (obj2 != null)
+                found = frmSearch<Personnel>.CreateForm(base.TopLevelControl, new Personnel());
+                if (found != null)
                 {
-                    this.SelectedPersonnel = obj2;
+                    this.SelectedPersonnel = found;
                 }
             }
             catch (Exception exception)
@@ -1342,7 +1342,7 @@ namespace RATES.UI.ORG.Controls
                 base.CallSendError(exception.Message);
             }
             base.StopWaitCu();
-            if (BaseObject.ISEqualByCompare(this.SelectedPersonnel, obj2))
+            if (BaseObject.ISEqualByCompare(this.SelectedPersonnel, found))
             {
                 this.grd_Personnels.Focus();
                 this.grd_Personnels.Select();
@@ -1425,37 +1425,37 @@ namespace RATES.UI.ORG.Controls
                 {
                     this.TrvOrg.TrvCodes.FocusedNode = this.TrvOrg.TrvCodes.Nodes[0];
                 }
-                Personnel obj2 = null;
-                int num2 = 0;
+                Personnel match = null;
+                int matchIndex = 0;
                 // The match is looked up in the list by ISEqualByCompare, because value may be a
                 // different instance from the one bound to the grid (for example, one returned by
                 // the edit or search form).
                 for (int i = 0; i < this.CurrentDataSource().Count; i++)
                 {
-                    Personnel personnel2 = this.CurrentDataSource()[i];
-                    if (BaseObject.ISEqualByCompare(personnel2, value))
+                    Personnel candidate = this.CurrentDataSource()[i];
+                    if (BaseObject.ISEqualByCompare(candidate, value))
                     {
-                        obj2 = personnel2;
-                        num2 = i;
+                        match = candidate;
+                        matchIndex = i;
                         break;
                     }
                 }
-                if (obj2 != null)
+                if (match != null)
                 {
                     ColumnView view = this.ActiveView();
                     // If the helper cannot select the row, the list index is turned into a view
                     // row handle, so sorting or filtering in the view does not pick the wrong row.
-                    if (!TELVEVIO.UI.Controls.XtraGrid.Utils.SelectRow<Personnel>(this.CurrentDataSource(), obj2, view) && (view != null))
+                    if (!TELVEVIO.UI.Controls.XtraGrid.Utils.SelectRow<Personnel>(this.CurrentDataSource(), match, view) && (view != null))
                     {
                         try
                         {
-                            int num3 = view.GetRowHandle(num2);
-                            view.FocusedRowHandle = num3;
-                            view.SelectRow(num3);
+                            int rowHandle = view.GetRowHandle(matchIndex);
+                            view.FocusedRowHandle = rowHandle;
+                            view.SelectRow(rowHandle);
                         }
-                        catch (Exception exception2)
+                        catch (Exception exception)
                         {
-                            base.CallSendError(exception2.Message);
+                            base.CallSendError(exception.Message);
                         }
                     }
                 }
