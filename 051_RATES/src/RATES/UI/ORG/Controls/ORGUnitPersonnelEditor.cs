@@ -312,7 +312,7 @@ namespace RATES.UI.ORG.Controls
                     }
                     // The unit is changed only after the user confirms. The person is reselected
                     // afterwards, which moves the tree to the new unit.
-                    if (base.CallQuesstion("آيا مي‌خواهيد واحد سازماني \"" + ((PersonnelBase) selectedPersonnel).FullName() + "\"  را از \"" + ((trvSelected == null) ? "" : trvSelected.Name) + "\" به \"" + forSave.Name + " تغيير دهيد؟") && Personnel.CahngePersonnelUnit(selectedPersonnel, trvSelected, forSave))
+                    if (base.CallQuesstion("آيا مي‌خواهيد واحد سازماني \"" + selectedPersonnel.FullName() + "\"  را از \"" + ((trvSelected == null) ? "" : trvSelected.Name) + "\" به \"" + forSave.Name + " تغيير دهيد؟") && Personnel.CahngePersonnelUnit(selectedPersonnel, trvSelected, forSave))
                     {
                         this.SelectedItem = selectedPersonnel;
                     }
@@ -1121,7 +1121,7 @@ namespace RATES.UI.ORG.Controls
                 try
                 {
                     Personnel selectedPersonnel = this.SelectedPersonnel;
-                    if ((selectedPersonnel != null) && base.CallQuesstion("آيا مي‌خواهيد  \"" + ((PersonnelBase) selectedPersonnel).FullName() + "\" را حذف کنيد"))
+                    if ((selectedPersonnel != null) && base.CallQuesstion("آيا مي‌خواهيد  \"" + selectedPersonnel.FullName() + "\" را حذف کنيد"))
                     {
                         // The person whose id matches the logged-in user's id cannot be deleted.
                         if (selectedPersonnel.Id == BELDEVAN.Client.IDofLogedUser)
@@ -1271,27 +1271,27 @@ namespace RATES.UI.ORG.Controls
                         selectedObject = personnel.T1_FindSameT1_IfT1IsNULL() as T1;
                         if (selectedObject != null)
                         {
-                            base.CallSendMessage(string.Concat(new object[] { "توجه:    تفصيل يک انتخابي: ", ((BaseNameCode) selectedObject).Code, "    ", ((BaseNameCode) selectedObject).Name, Environment.NewLine, "اطلاعات تفصيل يک براي \"", ((PersonnelBase) personnel).FullName(), "\" با کد ملي \"", ((PersonnelBase) personnel).NationalCode, "\" از روي اطلاعات کد يا نام در ليست تفصيل يک‌هاي موجود انتخاب شده است.در صورت عدم انصراف در مراحل بعدي اين تفصيل به کاربر جاري تعلق خواهد گرفت.در صورت تمايل مي‌توانيد در مرحله بعدي انصراف را انتخاب و با ويرايش نام يا کد ملي پرسنل از برقراري ارتباط غير واقعي جلوگيري نماييد." }));
+                            base.CallSendMessage(string.Concat(new object[] { "توجه:    تفصيل يک انتخابي: ", selectedObject.Code, "    ", selectedObject.Name, Environment.NewLine, "اطلاعات تفصيل يک براي \"", personnel.FullName(), "\" با کد ملي \"", personnel.NationalCode, "\" از روي اطلاعات کد يا نام در ليست تفصيل يک‌هاي موجود انتخاب شده است.در صورت عدم انصراف در مراحل بعدي اين تفصيل به کاربر جاري تعلق خواهد گرفت.در صورت تمايل مي‌توانيد در مرحله بعدي انصراف را انتخاب و با ويرايش نام يا کد ملي پرسنل از برقراري ارتباط غير واقعي جلوگيري نماييد." }));
                         }
                     }
                     T1 newT1 = null;
                     string codePrefix = "2-";
-                    name = frmGetSingleData.GetData(base.TopLevelControl, "نام تفصيل را ويرايش يا تاييد نماييد", (selectedObject == null) ? ((PersonnelBase) personnel).FullName() : ((BaseNameCode) selectedObject).Name);
+                    name = frmGetSingleData.GetData(base.TopLevelControl, "نام تفصيل را ويرايش يا تاييد نماييد", (selectedObject == null) ? personnel.FullName() : selectedObject.Name);
                     if ((name != null) && (name.Trim().Length > 0))
                     {
                         // The suggested code is the existing record's code with its first
                         // character removed and dashes stripped, or the national code when there
                         // is no record or the code is too short. Input is limited to digits by the
                         // pattern.
-                        code = frmGetSingleData.GetData(base.TopLevelControl, "كد تفصيل را ويرايش يا تاييد نماييد", ((selectedObject == null) || (((BaseNameCode) selectedObject).Code.Length < 2)) ? ((PersonnelBase) personnel).NationalCode : ((BaseNameCode) selectedObject).Code.Substring(1).Replace("-", ""), "[0-9][0-9]*", false);
+                        code = frmGetSingleData.GetData(base.TopLevelControl, "كد تفصيل را ويرايش يا تاييد نماييد", ((selectedObject == null) || (selectedObject.Code.Length < 2)) ? personnel.NationalCode : selectedObject.Code.Substring(1).Replace("-", ""), "[0-9][0-9]*", false);
                         if ((code != null) && (code.Trim().Length > 0))
                         {
                             newT1 = new T1();
-                            ((BaseNameCode) newT1).Name = name;
+                            newT1.Name = name;
                             // Stored codes get the "2-" prefix. For example, entering 0012345678
                             // saves the code "2-0012345678".
                             code = codePrefix + code;
-                            ((BaseNameCode) newT1).Code = code;
+                            newT1.Code = code;
                             // A new record with no previous one gets FolderId -1. Otherwise it
                             // keeps the folder of the record it replaces.
                             newT1.FolderId = (selectedObject == null) ? -1 : selectedObject.FolderId;
