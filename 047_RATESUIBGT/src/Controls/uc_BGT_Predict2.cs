@@ -235,7 +235,7 @@ namespace RATES.UI.BGT.Controls
                         // and title come from the current selection, not from the row.
                         if (p.T2Id == -1 && p.IsDirty)
                         {
-                            BgtPredict.save(new BgtPredict(p.Predict > -1 ? p.Id : -1, ((BaseObject)t2).Id, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, p.Predict, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, p.BcId, p.AId, mt.Id, -1, p.Percent, false, false, PredictState.justSave));
+                            BgtPredict.save(new BgtPredict(p.Predict > -1 ? p.Id : -1, t2.Id, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, p.Predict, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, p.BcId, p.AId, mt.Id, -1, p.Percent, false, false, PredictState.justSave));
                         }
                     }
                     //  بعد  جهت به روز رساني
@@ -577,14 +577,14 @@ namespace RATES.UI.BGT.Controls
                     // Rows already in the cache for this heading are reused, so edits made before
                     // the focus moved are kept. Only a heading that has not been loaded yet goes
                     // to the server.
-                    if (lstAllPredicts.Any(x => x.BcId == ((BaseObject)code).Id))
+                    if (lstAllPredicts.Any(x => x.BcId == code.Id))
                     {
-                        lstPredict = lstAllPredicts.Where(x => x.BcId == ((BaseObject)code).Id && x.RepNo == repNo).ToList();
+                        lstPredict = lstAllPredicts.Where(x => x.BcId == code.Id && x.RepNo == repNo).ToList();
                     }
                     else
                     {
                         var mtitle = cmbLMapTitle.EditValue as BgtMapTitle;
-                        lstPredict = BgtPredict.GetAll(((BaseObject)code).Id, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, mtitle.Id, repNo, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id);
+                        lstPredict = BgtPredict.GetAll(code.Id, RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, mtitle.Id, repNo, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id);
                     }
 
                     if (lstPredict.Count > 0)
@@ -595,7 +595,7 @@ namespace RATES.UI.BGT.Controls
                             lstAllPredicts.AddRange(lstPredict);
                         // The list is rebuilt from the cache, so the grid is bound to the cached
                         // objects and not to a separate copy.
-                        lstPredict = lstAllPredicts.Where(x => x.RepNo == repNo && x.BcId == ((BaseObject)code).Id).ToList();
+                        lstPredict = lstAllPredicts.Where(x => x.RepNo == repNo && x.BcId == code.Id).ToList();
                         grdAcc.DataSource = lstPredict;
                     }
                 }
@@ -664,7 +664,7 @@ namespace RATES.UI.BGT.Controls
             {
                 foreach (var item in lstAllPredicts)
                 {
-                    if (item.BcId == ((BaseObject)code).Id && item.RepNo == rep.Id)
+                    if (item.BcId == code.Id && item.RepNo == rep.Id)
                     {
                         item.IsDirty = isDirty;
                     }
