@@ -215,7 +215,7 @@ namespace RATES.UI.BGT.Controls
                 {
                     // The State of the first row is taken as the lock state of the whole set. A
                     // value of 1 blocks both Save and Send.
-                    if (this.lstAllPredicts[0].State == 1)
+                    if (this.lstAllPredicts[0].State == (int)PredictState.Locked)
                     {
                         ShowError(null,"پیش بینی از طرف ستاد قفل شده است");
                         return;
@@ -293,7 +293,7 @@ namespace RATES.UI.BGT.Controls
             {
                 if (this.lstAllPredicts.Count > 0)
                 {
-                    if (this.lstAllPredicts[0].State == 1)
+                    if (this.lstAllPredicts[0].State == (int)PredictState.Locked)
                     {
                         ShowError(null,"پیش بینی از طرف ستاد قفل شده است");
                         return;
