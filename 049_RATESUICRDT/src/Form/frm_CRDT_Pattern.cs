@@ -184,8 +184,8 @@ namespace RATES.UI.CRDT.Form
 
         private void grv_Pattern_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key value 13 is Enter, which picks the focused row the same way a double click does.
-            if (e.KeyValue == 13)
+            // Enter picks the focused row the same way a double click does.
+            if (e.KeyValue == (int)Keys.Enter)
             {
                 grv_Pattern_DoubleClick(null, null);
             }

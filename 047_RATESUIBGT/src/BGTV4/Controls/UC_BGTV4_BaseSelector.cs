@@ -384,9 +384,9 @@ namespace RATES.UI.BGT.BGTV4.Controls
         private void txtCode_KeyDown(object sender, KeyEventArgs e)
         {
             try {
-                // Enter (key value 13) commits the typed code. Lookup failures are swallowed so
+                // Enter commits the typed code. Lookup failures are swallowed so
                 // that typing cannot raise an error.
-                if ( e.KeyValue == 13 )
+                if ( e.KeyValue == (int)Keys.Enter )
                     this.SelectedCode = this.txtCode.Text;
             } catch { }
 
