@@ -102,7 +102,7 @@ namespace RATES.UI.BGT.Controls
 
         private void SaveFormSettings()
         {
-            FRTPro.SaveData(FRTPro.FileType.GridView, ((object)(grvList)), FormPropertiesFileFullName_Grv());
+            FRTPro.SaveData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
         }
 
         private void DeleteFormSettings()
@@ -134,7 +134,7 @@ namespace RATES.UI.BGT.Controls
 
         private void FRTPRO_LOAD()
         {
-            FRTPro.LoadData(FRTPro.FileType.GridView, ((object)(grvList)), FormPropertiesFileFullName_Grv());
+            FRTPro.LoadData(FRTPro.FileType.GridView, grvList, FormPropertiesFileFullName_Grv());
 
         }
         #endregion
