@@ -86,12 +86,12 @@ namespace RATES.UI.RP.RPTDesign
         {
             // Layout values arrive in points (1/72 inch); the report runs at 254 dpi in tenths of
             // a millimetre, so 254/72 converts them. A y of 72 pt becomes 254.
-            double yy1 = (double)(y * 254.0 / 72.0);
-            double yy2 = (double)(CP.PicAndSets.Height * 254.0 / 72.0);
+            double yy1 = y * 254.0 / 72.0;
+            double yy2 = CP.PicAndSets.Height * 254.0 / 72.0;
             // Pulls y upward by 14 times its ratio to the space left below it, so the shift grows
             // toward the bottom edge. With y at 254 and a cheque 508 high, the shift is 14*254/254
             // = 14. If y equals the cheque height the divisor is zero.
-            yy1 -= 14.0 * yy1 / (double)(yy2 - yy1);
+            yy1 -= 14.0 * yy1 / (yy2 - yy1);
             y = Convert.ToInt32(yy1);
             // Integer arithmetic truncates here, so x = 10 gives 2540/72 = 35, not 35.3.
             return new Point(x * 254 / 72, y);
