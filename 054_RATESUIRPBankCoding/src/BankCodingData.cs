@@ -67,7 +67,7 @@ namespace RATES.UI.RP.BankCoding
         public string NO
         {
             get { return _NO; }
-            set { _NO = ((string)value).PadLeft(5, '0').Substring(0, 5); }
+            set { _NO = value.PadLeft(5, '0').Substring(0, 5); }
         }
         public string strBranchCode
         {
