@@ -104,7 +104,7 @@ namespace RATES.UI.CRDT.Forms
                  // Only a reply of "0" stops here; any other reply is kept and later parsed with
                  // Convert.ToInt32 and sent as the type parameter, so a non-numeric reply ends in
                  // the catch block's connection error.
-                 checkBudgetValue = Encoding.UTF8.GetString(webClient_.DownloadData("http://localhost:46255/Api/Planning/BudgetPerformance/GetOption" + "?connectionString=" + RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char + "&financialCenterCode=" + ((IBaseNameCode)RATES.BL.Helper.BELDEVAN.Client.LogedUserT3).Code));
+                 checkBudgetValue = Encoding.UTF8.GetString(webClient_.DownloadData("http://localhost:46255/Api/Planning/BudgetPerformance/GetOption" + "?connectionString=" + RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear4Char + "&financialCenterCode=" + RATES.BL.Helper.BELDEVAN.Client.LogedUserT3.Code));
                     if (checkBudgetValue=="0")
                     {
                         this.CallSendError("مبناي مبلغ عملکرد در تنظيمات برنامه ريزي، نظام مالي نيست.");
