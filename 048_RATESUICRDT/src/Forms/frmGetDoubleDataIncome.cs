@@ -183,8 +183,7 @@ namespace RATES.UI.CRDT.Forms
             /// </summary>
             public static RunnerData GetNewNameCode(string title, System.Windows.Forms.Control caller, int codeLen)
             {
-                RunnerData res = new RunnerData() { FormTitle = title, DataType2 = DataType.FixMaxNum, MaxLen2 = codeLen, Caller = caller, Lable1 = "نام:", Lable2 = "کد:", MoveToCaller = true };
-                return res;
+                return new RunnerData() { FormTitle = title, DataType2 = DataType.FixMaxNum, MaxLen2 = codeLen, Caller = caller, Lable1 = "نام:", Lable2 = "کد:", MoveToCaller = true };
             }
             public static RunnerData GetUpdateNameCode(string title, System.Windows.Forms.Control caller, string name, string code)
             {
