@@ -65,7 +65,7 @@ namespace RATES.UI.BGT.Controls
             // The date must not be in the future and must fall inside the client's current fiscal
             // year. This check is repeated in UserDate_Leave, but here it guards the case where
             // the field was never left.
-            if ((HSDate)UserDate.ValidatedDateHS > HSDate.Now ||
+            if (UserDate.ValidatedDateHS > HSDate.Now ||
                 UserDate.ValidatedDateHS.Year != Client.CurrenClientYear4Char)
             {
                 CallSendError("تاريخ نا معتبر است.");
@@ -433,7 +433,7 @@ namespace RATES.UI.BGT.Controls
 
                         for(int i = 20; i>0; i--)
                         {
-                            string fieldName = ((ws.Cells[1, i].Value) as object).ToString();
+                            string fieldName = ws.Cells[1, i].Value.ToString();
                             foreach(string header in x)
                             {
                                 if(header == fieldName)
