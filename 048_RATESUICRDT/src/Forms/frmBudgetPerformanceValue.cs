@@ -125,11 +125,11 @@ namespace RATES.UI.CRDT.Forms
                 List<BudgetPerformance> budgetPerformances = new List<BudgetPerformance>();
                 // If the reply matches neither Budget nor Cost, the list stays empty and the user
                 // is told no data exists for the chosen months.
-                if (Convert.ToInt32(checkBudgetValue)==(int)RATES.BL.CRDT.RatesPlus.Enum.Budget.Index )
+                if (Convert.ToInt32(checkBudgetValue)==RATES.BL.CRDT.RatesPlus.Enum.Budget.Index )
                 {
                     budgetPerformances = BudgetPerformance.Load(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, (int)RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, FromMonth, ToMonth);
                 }
-                else if (Convert.ToInt32(checkBudgetValue) == (int)RATES.BL.CRDT.RatesPlus.Enum.Cost.Index)
+                else if (Convert.ToInt32(checkBudgetValue) == RATES.BL.CRDT.RatesPlus.Enum.Cost.Index)
                 {
                     budgetPerformances = BudgetPerformance.LoadCost(RATES.BL.Helper.BELDEVAN.Client.LogedUserT3Id, (int)RATES.BL.Helper.BELDEVAN.Client.CurrenClientYear, FromMonth, ToMonth);
                 }
