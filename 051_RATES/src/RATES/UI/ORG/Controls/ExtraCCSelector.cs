@@ -342,13 +342,13 @@ namespace RATES.UI.ORG.Controls
                 else
                 {
                     // Blank or whitespace text is not looked up and is treated as not found.
-                    BL.ORG.CostCenter loted = (this.btns.Text == null || this.btns.Text.Trim().Length == 0) ? (null as BL.ORG.CostCenter) : BL.ORG.CostCenter.LoadByCode(this.btns.Text);
+                    BL.ORG.CostCenter loted = (this.btns.Text == null || this.btns.Text.Trim().Length == 0) ? null : BL.ORG.CostCenter.LoadByCode(this.btns.Text);
                     if (loted == null)
                     {
                         // This bypasses the SelectedItem setter, so the clear cannot be vetoed and
                         // no events fire. The typed text stays, shown in red and fully selected,
                         // so the user can correct it.
-                        this._SelectedItem = null as BL.ORG.CostCenter;
+                        this._SelectedItem = null;
                         this.llblName.Text = "";
                         this.btns.ToolTip = "";
                         this.btns.ForeColor = Color.Red;
