@@ -236,7 +236,7 @@ namespace RATES.UI.ORG.Controls
                     // center resynced. EditMode is cleared last so the button states are computed
                     // against the reselected node.
                     trv.InitControl();
-                    trv.SelectedObject = (ITrvBrowsabale<OrganizationUnit>)ritem;
+                    trv.SelectedObject = ritem;
                     ccSelector1.SelectedItem = ritem.GetCostCenter();
                     EditMode = false;
                 }
