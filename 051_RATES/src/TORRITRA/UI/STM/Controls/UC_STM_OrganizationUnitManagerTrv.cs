@@ -64,7 +64,7 @@ namespace TORRITRA.UI.STM.Controls
             {
 
                 TreeListNode node = treeList1.FocusedNode;
-                OrganizationUnit row = this.CurrentItem() as OrganizationUnit;
+                OrganizationUnit row = this.CurrentItem();
 
                 if (row == null)
                     return;
