@@ -302,7 +302,7 @@ namespace RATES.UI.RP.Controls
 				CHConflictResType cType = (code == byte.MaxValue ? null : (CHConflictResType)code);
 				List<CHConflict> deldoc = null;
 				List<CHConflict> lstbank = null;
-				if (code == byte.MaxValue || cType == (CHConflictResType)null)
+				if (code == byte.MaxValue || cType == null)
 				{
 					indexForSet = byte.MaxValue;
 					lblTitle.Text = "نمايش همه موارد";
