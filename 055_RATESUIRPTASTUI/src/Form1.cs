@@ -13,11 +13,10 @@ namespace RATES.UI.RPT.AST.UI {
         }
 
         private void button1_Click(object sender, EventArgs e) {
-            // Site, floor and room ids are passed in that order. An empty picker sends -1, and a
-            // selected item that is not a BaseObject throws InvalidCastException.
-            RATES.UI.RPT.AST.DesignReport.GoodsListInRoom.LoadReport((this.uC_ASTLocation1.SelectedItem != null) ? ((TELVEVIO.DATA.Types.BaseObject)uC_ASTLocation1.SelectedItem).Id : -1
-                                                                   , (this.uC_ASTLocation2.SelectedItem != null) ? ((TELVEVIO.DATA.Types.BaseObject)uC_ASTLocation2.SelectedItem).Id : -1
-                                                                   , (this.uC_ASTLocation3.SelectedItem != null) ? ((TELVEVIO.DATA.Types.BaseObject)uC_ASTLocation3.SelectedItem).Id : -1);
+            // Site, floor and room ids are passed in that order. An empty picker sends -1.
+            RATES.UI.RPT.AST.DesignReport.GoodsListInRoom.LoadReport((this.uC_ASTLocation1.SelectedItem != null) ? uC_ASTLocation1.SelectedItem.Id : -1
+                                                                   , (this.uC_ASTLocation2.SelectedItem != null) ? uC_ASTLocation2.SelectedItem.Id : -1
+                                                                   , (this.uC_ASTLocation3.SelectedItem != null) ? uC_ASTLocation3.SelectedItem.Id : -1);
         }
     }
 }
