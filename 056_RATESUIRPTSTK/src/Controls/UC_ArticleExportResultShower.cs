@@ -91,7 +91,7 @@ namespace RATES.UI.RPT.STK.Controls
             this.data = data;
             grv.BeginDataUpdate();
 
-            (grd as DevExpress.XtraGrid.GridControl).DataSource = Data();
+            grd.DataSource = Data();
             grv.EndDataUpdate();
             // Recomputes the selection and button states for the new rows; with nulls it works
             // because the handler never reads sender or e.
