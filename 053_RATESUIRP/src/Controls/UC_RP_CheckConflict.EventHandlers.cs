@@ -72,9 +72,9 @@ namespace RATES.UI.RP.Controls
                 // itself. For example, "1402/05/10" becomes 1402005010 and "1402/06/01" becomes
                 // 1402006001. This only holds for the fixed yyyy/mm/dd layout, and the result fits
                 // in an Int32.
-                string a = txt_FromDate.Text.Replace('/', '0');
-                string b = txt_ToDate.Text.Replace('/', '0');
-                if (Convert.ToInt32(a) > Convert.ToInt32(b))
+                string fromDigits = txt_FromDate.Text.Replace('/', '0');
+                string toDigits = txt_ToDate.Text.Replace('/', '0');
+                if (Convert.ToInt32(fromDigits) > Convert.ToInt32(toDigits))
                 {
                     CallSendError("تاريخ وارد شده معتبر نيست");
                     return;

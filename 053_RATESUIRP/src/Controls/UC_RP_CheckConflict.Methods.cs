@@ -527,9 +527,9 @@ namespace RATES.UI.RP.Controls
 					// The text dates are compared as integers after each '/' is replaced by '0'.
 					// For example, "1393/05/20" becomes 1393005020. This ordering holds only while
 					// both fields keep the same fixed width.
-					string n = txt_FromDate.Text.Replace('/', '0');
-					string n1 = txt_ToDate.Text.Replace('/', '0');
-					if (Convert.ToInt32(n) > Convert.ToInt32(n1))
+					string fromDigits = txt_FromDate.Text.Replace('/', '0');
+					string toDigits = txt_ToDate.Text.Replace('/', '0');
+					if (Convert.ToInt32(fromDigits) > Convert.ToInt32(toDigits))
 					{
 						txt_FromDate.Focus();
 						txt_FromDate.Select();

@@ -302,16 +302,16 @@ namespace RATES.UI.RP.Controls
                 // The period's year is the first four characters of the from-date. Deletion goes
                 // ahead only if an active year matches it and that year is not final, by the user
                 // or otherwise.
-                int k1 = Convert.ToInt32(txt_FromDate.Text.Substring(0, 4));
+                int year = Convert.ToInt32(txt_FromDate.Text.Substring(0, 4));
                 bool f = false;
-                foreach (ActiceYears a1 in activeYears)
+                foreach (ActiceYears activeYear in activeYears)
                 {
-                    if (a1.Year_YYYY == k1 && !a1.FinalByUser && !a1.Final)
+                    if (activeYear.Year_YYYY == year && !activeYear.FinalByUser && !activeYear.Final)
                         f = true;
                 }
                 if (!f)
                 {
-                    CallSendError(" بدليل نهايي شدن سال مالي " + k1 + " امکان حذف وجود ندارد ");
+                    CallSendError(" بدليل نهايي شدن سال مالي " + year + " امکان حذف وجود ندارد ");
                     return;
                 }
 
