@@ -37,16 +37,16 @@ namespace RATES.UI.RP.Controls
                         // Account types other than 0-3 leave AccountType unset on the report.
                         switch (b.AccountType)
                         { 
-                            case 0:
+                            case (int)BankAccounts.AccountTypes.Current:
                                 v.AccountType = "جاري";
                                 break;
-                            case 1:
+                            case (int)BankAccounts.AccountTypes.Saving:
                                 v.AccountType = "پس انداز";
                                 break;
-                            case 2:
+                            case (int)BankAccounts.AccountTypes.NoCheck:
                                 v.AccountType = "غيرقابل برداشت";
                                 break;
-                            case 3:
+                            case (int)BankAccounts.AccountTypes.Sarmayeh:
                                 v.AccountType = "سپرده";
                                 break;
                         }
