@@ -137,20 +137,20 @@ namespace RATES.UI.CRDT.Controls
                 {
                     if (T2MData() != null)
                     {
-                        string a = "";
+                        string highestCode = "";
                         // CompareOrdinal on equal-length zero-padded codes orders them like
                         // numbers, so the loop finds the largest code without parsing each one.
                         foreach (CreditSource m in T2MData())
-                            if (string.CompareOrdinal(m.Code, a) > 0) a = m.Code;
+                            if (string.CompareOrdinal(m.Code, highestCode) > 0) highestCode = m.Code;
 
                         // Next code is one above the highest existing code, left-padded with zeros
                         // to T2MLen. Example: T2MLen 2 and highest code "07" gives "08"; an empty
                         // list gives "01". A non-numeric or unparsable code makes the catch fall
                         // back to "1" padded.
-                        if (a == "")
+                        if (highestCode == "")
                             this.txtCode.Text = "1".PadLeft(T2MLen, '0');
                         else
-                            this.txtCode.Text = (Convert.ToInt32(a) + 1).ToString().PadLeft(T2MLen, '0');
+                            this.txtCode.Text = (Convert.ToInt32(highestCode) + 1).ToString().PadLeft(T2MLen, '0');
                     }
                     else this.txtCode.Text = "1".PadLeft(T2MLen, '0');
                 }
