@@ -1,4 +1,4 @@
-// the old data access helper that 003 (DUser) calls, from a library not in the tree: a procedure run with positional values.
+// The old data access helper that 003 (DUser) calls, from a library not in the tree: a procedure run with positional values.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// the defaults of the StorageConnection library (a binary-only DLL): the settings a new data server starts with.
+// The defaults of the StorageConnection library (a binary-only DLL): the settings a new data server starts with.
 using StorageConnection.SQL;
 
 namespace StorageConnection

@@ -1,4 +1,4 @@
-// the request codes of the ORG module (RATES.BL.ORG.TypeCode), which no file of the tree holds.
+// The request codes of the ORG module (RATES.BL.ORG.TypeCode), which no file of the tree holds.
 namespace RATES.BL.ORG
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// the connection pool of the StorageConnection library (a binary-only DLL): the data server's SQL Server connections.
+// The connection pool of the StorageConnection library (a binary-only DLL): the data server's SQL Server connections.
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,4 +1,4 @@
-// the connection settings of the StorageConnection library (a binary-only DLL): how the data server reaches SQL Server.
+// The connection settings of the StorageConnection library (a binary-only DLL): how the data server reaches SQL Server.
 using System.Data.SqlClient;
 using System.IO;
 using System.Xml.Serialization;

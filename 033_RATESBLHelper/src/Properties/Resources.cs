@@ -1,4 +1,4 @@
-// the resx-generated resources of RATES.BL.Helper (033): the message shown when the APS cannot be reached, and the replacer program (024) that the APS writes out when it updates itself.
+// The resx-generated resources of RATES.BL.Helper (033): the message shown when the APS cannot be reached, and the replacer program (024) that the APS writes out when it updates itself.
 using System.IO;
 using System.Reflection;
 
