@@ -307,14 +307,14 @@ namespace RATES.UI.Search.UC
         /// <summary>
         /// Rebuilds the grid columns and the field combo from the searchable's field list. It
         /// clears columns but not the combo items, so a second call adds the fields to the combo
-        /// again. Must run before searching, because btnSearch_Click relies on sp_Name and Tint set
+        /// again. Must run before searching, because btnSearch_Click relies on sp_Name and searchSample set
         /// here.
         /// </summary>
         public void SetControl(IBaseSearchable sample, bool isAccrual)
         {
             this.sp_Name = sample.SP_Name;
             this.fieldObjects = sample.FieldObjects();
-            this.Tint = sample;
+            this.searchSample = sample;
             this.IsAccrual = isAccrual;
 
             int i = 0;
@@ -395,7 +395,7 @@ namespace RATES.UI.Search.UC
             // below re-evaluate it.
             btnSearch.Enabled = false;
         }
-        RATES.BL.Search.IBaseSearchable Tint;
+        RATES.BL.Search.IBaseSearchable searchSample;
         protected object[] args;
         #region UC_Event Handlers
 
@@ -447,7 +447,7 @@ namespace RATES.UI.Search.UC
                         if (this.IsAccrual)
                             result = Articles.DoSearch(obj, sp_Name, T3Id, IsAccrual);
                         else
-                            result = Tint.DoSearch(obj, sp_Name, T3Id);
+                            result = searchSample.DoSearch(obj, sp_Name, T3Id);
 
                         // The filter callback may replace the result through its ref parameter; it
                         // is skipped when the search returned nothing.
