@@ -130,6 +130,9 @@ namespace RATES.BL.Helper
                 if (T == null && Obj == null)
                     return new Exception("T or obj should have data");
                 if (T == null) T = Obj.GetType();
+                string ns = (T.Namespace ?? "") + ".";   // only the business layer's own types (RATES.BL, TORRITRA.BL, BalanceReport) run here
+                if (!ns.StartsWith("RATES.BL.") && !ns.StartsWith("TORRITRA.BL.") && !ns.StartsWith("BalanceReport."))
+                    return new Exception("T is not of the business layer: " + T.FullName);
                 Type[] types = null;
                 if (ParamsOfMetode == null)
                 {

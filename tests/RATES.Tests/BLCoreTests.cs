@@ -80,6 +80,13 @@ namespace RATES.Tests
             Assert.Contains("Divide by zero error", Assert.IsType<APSHelper.APSException>(answer).Ex.Message);
         }
 
+        /// <summary>The APS runs the business layer's own methods only: a call to a type outside it is refused.</summary>
+        [Fact]
+        public void ClientCall_ToATypeOutsideTheBusinessLayer_IsRefused()
+        {
+            Assert.ThrowsAny<Exception>(() => APSHelper.Execute(typeof(Math), null, "Abs", -1));
+        }
+
         /// <summary>A client call with a null argument (a person with no national code) reaches its method on the APS.</summary>
         [Fact]
         public void ClientCall_WithANullArgument_ReachesItsMethodOnTheAps()
