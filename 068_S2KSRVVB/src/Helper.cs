@@ -1,5 +1,10 @@
 using System;
+using System.Data;
+using System.IO;
 using System.Net.Http;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using TELVEVIO.DATA.Types;
 using TORRITRA.BL.WBS;
 using System.Collections.Generic;
 using Newtonsoft.Json;
@@ -133,6 +138,30 @@ namespace S2KSRV_VB
             }
 
             return r;
+        }
+
+        /// <summary>
+        /// Reads a client's serialized action (a WBS_Action, or a list of them, with their parameters); a payload of
+        /// any other type is refused before it is built.
+        /// </summary>
+        internal static object DeSeriallize(byte[] data)
+        {
+            using (MemoryStream ms = new MemoryStream(data))
+                return new BinaryFormatter { Binder = new ActionBinder() }.Deserialize(ms);
+        }
+
+        sealed class ActionBinder : SerializationBinder
+        {
+            static readonly Type[] ActionTypes = { typeof(List<WBS_Action>), typeof(WBS_Action), typeof(IWBS_Action), typeof(List<SP_Parameter>), typeof(SP_Parameter), typeof(ParamType), typeof(ParameterDirection), typeof(decimal), typeof(DateTime) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName);
+                Type e = t != null && t.IsArray ? t.GetElementType() : t;
+                if (e == null || !(e.IsPrimitive || e == typeof(string) || Array.IndexOf(ActionTypes, e) >= 0))
+                    throw new SerializationException(typeName + " is not an action's type");
+                return t;
+            }
         }
 
         internal static Response CallWebAction(List<WBS_Action> waL, ref Response r, string eRPreCode, string thisServerInfo)

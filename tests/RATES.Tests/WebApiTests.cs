@@ -62,6 +62,19 @@ namespace RATES.Tests
             Assert.StartsWith(message, TokenFor("ws", password));
         }
 
+        /// <summary>A payload of a type the action does not take is refused as it is read, not built and then found null.</summary>
+        [Theory]
+        [InlineData("api/EC_Single", "W IS NULL")]
+        public void EC_WithAPayloadOfAnotherType_IsRefusedUnbuilt(string path, string builtAndNull)
+        {
+            string data = System.Convert.ToBase64String(TELVEVIO.IO.Helper.Serializer.Serialize(new System.Collections.Generic.List<string> { "x" }));
+
+            Response r = Post(path, new EC_Single { Token = TokenFor("ws", "1"), Data = data });
+
+            Assert.Equal(1, r.responseCode);
+            Assert.DoesNotContain(builtAndNull, r.responseMessage);
+        }
+
         [Fact]
         public void EC_Single_WithBadToken_IsRefused()
         {

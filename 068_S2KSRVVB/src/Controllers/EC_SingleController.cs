@@ -36,7 +36,7 @@ namespace S2KSRV_VB.Controllers
                 List<WBS_Action> waL = new List<WBS_Action>();
                 try
                 {
-                    WBS_Action wa = TELVEVIO.IO.Helper.Serializer.DeSeriallize(Convert.FromBase64String(dta.Data)) as WBS_Action;
+                    WBS_Action wa = Helper.DeSeriallize(Convert.FromBase64String(dta.Data)) as WBS_Action;
                     if (wa == null) throw new Exception("W IS NULL");
                     waL.Add(wa);
                 }
@@ -45,7 +45,7 @@ namespace S2KSRV_VB.Controllers
                     exr = ex;
                     try
                     {
-                        WBS_Action wa = TELVEVIO.IO.Helper.Serializer.DeSeriallize(TELVEVIO.IO.Helper.Compressors.Zip.Extract(Convert.FromBase64String(dta.Data))) as WBS_Action;
+                        WBS_Action wa = Helper.DeSeriallize(TELVEVIO.IO.Helper.Compressors.Zip.Extract(Convert.FromBase64String(dta.Data))) as WBS_Action;
                         if (wa == null) throw new Exception("W2 IS NULL");
                         waL.Add(wa);
                     }
