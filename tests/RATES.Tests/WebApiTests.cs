@@ -65,6 +65,7 @@ namespace RATES.Tests
         /// <summary>A payload of a type the action does not take is refused as it is read, not built and then found null.</summary>
         [Theory]
         [InlineData("api/EC_Single", "W IS NULL")]
+        [InlineData("api/EC_Multiple", "WAL IS NULL")]
         public void EC_WithAPayloadOfAnotherType_IsRefusedUnbuilt(string path, string builtAndNull)
         {
             string data = System.Convert.ToBase64String(TELVEVIO.IO.Helper.Serializer.Serialize(new System.Collections.Generic.List<string> { "x" }));

@@ -36,7 +36,7 @@ namespace S2KSRV_VB.Controllers
                 List<WBS_Action> waL = null;
                 try
                 {
-                    waL = TELVEVIO.IO.Helper.Serializer.DeSeriallize(Convert.FromBase64String(dta.Data)) as List<WBS_Action>;
+                    waL = Helper.DeSeriallize(Convert.FromBase64String(dta.Data)) as List<WBS_Action>;
 
                     if (waL == null)
                         throw new Exception("WAL IS NULL");
@@ -46,7 +46,7 @@ namespace S2KSRV_VB.Controllers
                     exr = ex;
                     try
                     {
-                        waL = TELVEVIO.IO.Helper.Serializer.DeSeriallize(TELVEVIO.IO.Helper.Compressors.Zip.Extract(Convert.FromBase64String(dta.Data))) as List<WBS_Action>;
+                        waL = Helper.DeSeriallize(TELVEVIO.IO.Helper.Compressors.Zip.Extract(Convert.FromBase64String(dta.Data))) as List<WBS_Action>;
                         if (waL == null)
                             throw new Exception("WAL2 IS NULL");
                     }
