@@ -110,9 +110,9 @@ namespace RATES.BL.CRDT
         public virtual long RemainForPay { get { return BankCredit; } }
         public virtual long RemainOfAssigned { get { return AssignedCredit - ReceivedAssignedCredit; } }
         /// <summary>
-        /// This uses the approved Va amount, not the assigned one, unlike RemainOfAssigned.
+        /// Unlike RemainOfAssignedVahed, this is not clamped at zero.
         /// </summary>
-        public virtual long RemainOfAssignedVa { get { return ApprovedCreditVa - ReceivedAssignedCreditVA; } }
+        public virtual long RemainOfAssignedVa { get { return AssignedCreditVa - ReceivedAssignedCreditVA; } }
         /// <summary>
         /// Commitments are pure usage minus the amounts already counted elsewhere. For example 1000
         /// - (100 + 200 + 50 + 50) = 600.

@@ -99,6 +99,18 @@ namespace RATES.Tests
             Assert.Equal("مانده منقول از قبل", book[0].DocDetail);
         }
 
+        [Fact]
+        public void CreditBook_UnitRow_RemainOfAssignedIsWhatWasAssignedLessWhatWasReceived()
+        {
+            Seed("usp_CRDT_Save_RemainCredit", ("T1Code", ParamType.VarChar, "bookva"), ("DT3Code", ParamType.VarChar, "00101"), ("T2MCode", ParamType.VarChar, "11"),
+                ("ApprovedCreditVa", ParamType.BigInt, 1000L), ("AssignedCreditVa", ParamType.BigInt, 800L), ("ReceivedAssignedCreditVA", ParamType.BigInt, 300L));
+
+            var creator = new CreditBookCreator(T3.GetById(1)) { T1Code = "bookva", FDate = new DateTime(2024, 3, 20), TDate = new DateTime(2025, 3, 20) };
+            CreditBookRow row = Assert.Single(CreditBookCreator.Load(creator));
+
+            Assert.Equal((200L, 500L), (row.RemainOfApprovedCreditMerged, row.RemainOfAssignedMerged));
+        }
+
         static void BalanceRow(string title, string centre, double approved = 0, double assigned = 0, double connector = 0, double ratio = 0) =>
             Seed("usp_CRDT_Save_CreditBalance", ("Title", ParamType.NVarChar, title), ("T3OrGCode", ParamType.VarChar, centre),
                 ("T2DCode", ParamType.VarChar, "03"), ("ApprovedCredit", ParamType.Float, approved), ("AssignedCredit", ParamType.Float, assigned),
