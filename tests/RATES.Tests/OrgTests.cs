@@ -119,6 +119,14 @@ namespace RATES.Tests
             Assert.False(user.Access().ACC_Menu);
         }
 
+        /// <summary>A person's stored short code 0-3 reads as the status of its table code 10-13.</summary>
+        [Fact]
+        public void MarriageStatus_ShortCodes_ReadAsTheirTableCodes()
+        {
+            Assert.Equal(new byte[] { 10, 11, 12, 13 }.Select(i => new Personnel { MarriageStatusIndex = i }.MarriageStatus),
+                new byte[] { 0, 1, 2, 3 }.Select(i => new Personnel { MarriageStatusIndex = i }.MarriageStatus));
+        }
+
         static List<PItemesValue> Items(params object[][] rows)
         {
             var table = new DataTable();

@@ -75,8 +75,8 @@ namespace RATES.BL.PYRL.Enums
         static MarriageStatus supporter;
 
         /// <summary>
-        /// Accepts both short codes 0 to 3 and table row codes 10 to 13. Code 3 maps to Married,
-        /// not Supporter, while 13 maps to Supporter. Any other value yields null.
+        /// Accepts both short codes 0 to 3 and table row codes 10 to 13, each short code giving the
+        /// status of its table code (3 and 13 are Supporter). Any other value yields null.
         /// </summary>
         public static implicit operator MarriageStatus(int index)
         {
@@ -96,7 +96,7 @@ namespace RATES.BL.PYRL.Enums
                     }
                 case 3:
                     {
-                        return MarriageStatus.Married;
+                        return MarriageStatus.Supporter;
                     }
                 case 10:
                     {
