@@ -303,7 +303,9 @@ namespace RATES.BL.PYRL
                 CacheControl.ClearAllCachedData(t3Id, TypeId, EmpCode);
                 l = CachableList<PGroup>.GetLoadedAfterCheck(t3Id, EmpCode, SP_Load);
 
-                if (l == null || l.Count == 0)
+                if (l == null)
+                    l = new CachableList<PGroup>(t3Id, EmpCode, SP_Load);
+                if (l.Count == 0)
                     l.Add(new PGroup(t3Id, EmpCode));
             }
             return l;
