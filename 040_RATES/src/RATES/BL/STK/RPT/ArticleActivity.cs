@@ -593,7 +593,7 @@ namespace RATES.BL.STK.RPT
             var firstLayer = AllStksbySetad && diviByStk ? -200 : (AllStksbySetad ? -100 : stk.Id);
 
             DataContainer dc = DALCaller.DoExecute(DALHash.STK,
-                                                    SPNames.LoadRPT,
+                                                    SPNamesUnit.LoadRPT,
                                                     new SP_Parameter(ParamType.SmallDateTime, "@FromDate", System.Data.ParameterDirection.Input, fromDate),
                                                     new SP_Parameter(ParamType.SmallDateTime, "@ToDate", System.Data.ParameterDirection.Input, toDate.Date.AddDays(1)),//روز و قسمت زمان در نظر گرفته ميشه
                                                     new SP_Parameter(ParamType.TinyInt, "@YY", System.Data.ParameterDirection.Input, activeYear),
