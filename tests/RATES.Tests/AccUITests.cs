@@ -181,6 +181,23 @@ namespace RATES.Tests
             Assert.True(editor.DocInForm.Id < 1);
         }
 
+        /// <summary>A balance row's voucher that is no longer there: the voucher window opens its editor on a new voucher.</summary>
+        [Fact]
+        public void VoucherWindow_OverAVoucherNoLongerThere_OpensOnANewVoucher()
+        {
+            using (var window = new RATES.UI.ACC.RPT.Forms.frmACCVoucher(AccDoc.LoadById(987654)))
+            {
+                UC_ACC_DocCreator editor = All(window).OfType<UC_ACC_DocCreator>().Single();
+                List<string> messages = Messages(editor);
+                window.Show();
+                Application.DoEvents();
+
+                Assert.Empty(messages);
+                Assert.True(window.Visible);
+                Assert.True(editor.DocInForm.Id < 1);
+            }
+        }
+
         [Fact]
         public void ChartOfAccounts_OpensOnTheCurrentAccount_AndGivesTheChosenOnesPath()
         {

@@ -171,11 +171,11 @@ namespace RATES.UI.ACC.Controls
             {
                 // Stock and TMS documents may not have rows added, and Asset documents may not
                 // have rows deleted.
-                if (_DocInForm.DocType == DocTypes.STK || _DocInForm.DocType == DocTypes.TMS)
+                if (_DocInForm != null && (_DocInForm.DocType == DocTypes.STK || _DocInForm.DocType == DocTypes.TMS))
                 {
                     iAddRow.Enabled = false;
                 }
-                if (_DocInForm.DocType == DocTypes.Asset)
+                if (_DocInForm != null && _DocInForm.DocType == DocTypes.Asset)
                 {
                     iDelete.Enabled = false;
                 }
