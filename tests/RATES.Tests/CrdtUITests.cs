@@ -435,6 +435,27 @@ namespace RATES.Tests
             Assert.Contains(T2.GetAll(1, false), t => t.Id == screen.Saved.Id && t.CreditSourceName == "منبع صفحه آزمون");
         }
 
+        /// <summary>
+        /// Sending the budget performance (the main form's "ارسال عملکرد ريالي", frmBudgetPerformanceValue) of one month,
+        /// the same month picked as start and end, passes the month check and goes on to the server: with no server
+        /// address set, the user is told so.
+        /// </summary>
+        [Fact]
+        public void BudgetPerformance_OfASingleMonth_IsNotRefused()
+        {
+            LogIn("admin", 1);
+            var form = new RATES.UI.CRDT.Forms.frmBudgetPerformanceValue();
+            Shown.Add(form);
+            var messages = new List<string>();
+            form.EV_MessageReporter += (Control c, object s, string m, MessageType t, ref DialogResult r) => messages.Add(m);
+            form.Show();
+            foreach (var month in All(form).OfType<ComboBoxEdit>().Where(c => c.Name == "cmb_FromMonth" || c.Name == "cmb_ToMonth"))
+                month.SelectedIndex = 3;
+            Click(form, "btnOK");
+
+            Assert.EndsWith("آدرس سرور موجود نيست", messages.FirstOrDefault() ?? "");
+        }
+
         /// <summary>The texts printed on the first page the preview shows, in printing order.</summary>
         static List<string> PageTexts(Form preview)
         {

@@ -87,7 +87,7 @@ namespace RATES.UI.CRDT.Forms
                     this.StopWaitForm();
                     return;
                 }
-                else if (cmb_FromMonth.SelectedIndex>=cmb_ToMonth.SelectedIndex)
+                else if (cmb_FromMonth.SelectedIndex>cmb_ToMonth.SelectedIndex)
                 {
                     this.CallSendError("ماه عملکرد به درستي انتخاب نشده است.");
                     this.StopWaitForm();
