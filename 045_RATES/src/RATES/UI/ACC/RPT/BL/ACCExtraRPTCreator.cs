@@ -140,27 +140,28 @@ namespace RATES.UI.ACC.RPT.BL
         }
 
         /// <summary>
-        /// Lists the levels below this one, up to and including T3. Group has none, and T3 gets
-        /// Koll, Moein and JozeMoein. The list is built once and cached, so the caller shares it.
+        /// Lists the levels before this one, from Koll on, never this one itself. Group and Koll have
+        /// none, and T3 gets Koll, Moein and JozeMoein. The list is built once and cached, so the
+        /// caller shares it.
         /// </summary>
         public List<ACCExtraRPTType> Childs()
         {
             if (this._Childs == null)
             {
                 this._Childs = new List<ACCExtraRPTType>(4);
-                if (this.index > ACCExtraRPTType.Group.Index)
+                if (this.index > ACCExtraRPTType.Koll.Index)
                 {
                     this._Childs.Add(ACCExtraRPTType.Koll);
                 }
-                if (this.index > ACCExtraRPTType.Koll.Index)
+                if (this.index > ACCExtraRPTType.Moein.Index)
                 {
                     this._Childs.Add(ACCExtraRPTType.Moein);
                 }
-                if (this.index > ACCExtraRPTType.Moein.Index)
+                if (this.index > ACCExtraRPTType.JozeMoein.Index)
                 {
                     this._Childs.Add(ACCExtraRPTType.JozeMoein);
                 }
-                if (this.index > ACCExtraRPTType.JozeMoein.Index)
+                if (this.index > ACCExtraRPTType.T3.Index)
                 {
                     this._Childs.Add(ACCExtraRPTType.T3);
                 }
