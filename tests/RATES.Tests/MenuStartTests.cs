@@ -106,7 +106,7 @@ namespace RATES.Tests
         /// Runs act while the user answers the stock picker, when it asks (it does not with one stock), with the stock,
         /// and closes the print previews it opens.
         /// </summary>
-        static void InStock(Stock stock, Action act)
+        internal static void InStock(Stock stock, Action act)
         {
             using (var user = new Timer { Interval = 50 })
             {

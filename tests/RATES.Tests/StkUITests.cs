@@ -612,6 +612,17 @@ namespace RATES.Tests
             Assert.Equal(new[] { "4", "", "4", "7", "", "3" }, page.Skip(rows).Take(3).Concat(page.Skip(rows + 7).Take(3)));
         }
 
+        /// <summary>The report launcher's stock picker, its button pressed and a stock chosen, gives that stock's name to its caller.</summary>
+        [Fact]
+        public void ReportLaunchersStockPicker_GivesTheChosenStocksName()
+        {
+            Stock stock = CentralStock();
+            var picker = Field<UC_STK_StockSelectorByGoods>(OnForm(new UC_ReportForm()), "r_StockSelector");
+            var box = Field<ButtonEdit>(picker, "StockName");
+            MenuStartTests.InStock(stock, () => MenuStartTests.Press(box, box.Properties.Buttons[0]));
+            Assert.Equal((stock.Id, stock.Name), (picker.SelectedStockId, picker.stockName));
+        }
+
         /// <summary>
         /// The issue editor's goods search ("جستجوي کالا"): a good saved in the goods editor under the stationery class is
         /// listed for the start of its name and of its code, the class itself (a level the goods picker does not take) is

@@ -65,6 +65,7 @@ namespace RATES.UI.STK.Controls
                 return;
             StockId.Text = sh.Id.ToString();
             StockName.Text = sh.Name;
+            _stockName = sh.Name;
             _selectedStockId = sh.Id;
         }
     }
