@@ -623,6 +623,27 @@ namespace RATES.Tests
             Assert.Equal((stock.Id, stock.Name), (picker.SelectedStockId, picker.stockName));
         }
 
+        /// <summary>The goods-equivalence screen's Load button lists the chosen workbook's rows below its header: each good's code and asset subcategory.</summary>
+        [Fact]
+        public void GoodsConvert_LoadButton_ListsTheWorkbooksRows()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rates-convert-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var book = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(file)))
+            {
+                var sheet = book.Workbook.Worksheets.Add("Sheet1");
+                sheet.Cells["A1:B3"].LoadFromArrays(new[] { new object[] { "کد کالا", "گروه فرعی" }, new object[] { "2101", "2010101" }, new object[] { "2102", "2010102" } });
+                book.Save();
+            }
+            var screen = OnForm(new UC_STK_GoodsConvert());
+            List<string> messages = Messages(screen);
+            Field<TabControl>(screen, "tabControl1").SelectedTab = Field<TabPage>(screen, "tabPage2");      // "براساس فايل"
+            screen.userSelectedFilePath = file;     // as the file dialog leaves it
+            Click(screen, "btnLoad");
+            var rows = (List<AccrualGoods>)Field<DevExpress.XtraGrid.GridControl>(screen, "grdAccrualExcel").DataSource;
+            Assert.Equal(new[] { ("2101", "2010101"), ("2102", "2010102") }, rows.Select(r => (r.RatesGoodsCode, r.Accruallevel3)));
+            Assert.Contains("اطلاعات فايل با موفقیت بازخوانی شد", messages);
+        }
+
         /// <summary>
         /// The issue editor's goods search ("جستجوي کالا"): a good saved in the goods editor under the stationery class is
         /// listed for the start of its name and of its code, the class itself (a level the goods picker does not take) is

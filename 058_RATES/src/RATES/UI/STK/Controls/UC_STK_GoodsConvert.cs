@@ -427,7 +427,29 @@ namespace RATES.UI.STK.Controls
 
         private void loadFromFile()
         {
-            loadFromFile();
+            // The first sheet is read below its header row, in the grid's order: the goods code in
+            // column 1 and the asset subcategory in column 2. Rows are appended to goodslist, and a
+            // row without a goods code is skipped.
+            try
+            {
+                using (OfficeOpenXml.ExcelPackage p = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(userSelectedFilePath)))
+                {
+                    OfficeOpenXml.ExcelWorksheet wrk = p.Workbook.Worksheets.First();
+                    for (int i = 2; i <= wrk.Dimension.End.Row; i++)
+                    {
+                        if (wrk.Cells[i, 1].Value == null)
+                            continue;
+                        AccrualGoods item = new AccrualGoods();
+                        item.RatesGoodsCode = wrk.Cells[i, 1].Value.ToString().Trim();
+                        item.Accruallevel3 = (wrk.Cells[i, 2].Value == null) ? string.Empty : wrk.Cells[i, 2].Value.ToString().Trim();
+                        goodslist.Add(item);
+                    }
+                }
+            }
+            catch (Exception Exp)
+            {
+                CallSendError(Exp.Message);
+            }
         }
 
         private void loadNewFile()
