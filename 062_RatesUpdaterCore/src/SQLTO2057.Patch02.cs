@@ -530,7 +530,7 @@ BEGIN
 	,Tmp_UV_ACC_BaseOfFinal3 AS 
 	(
 		SELECT 
-			 Case When (R.[CodeId] = @Id530101) Then 1 ELSE 0 END AS [ISDType]
+			 Case When (R.[CodeId] = @Id530201) Then 1 ELSE 0 END AS [ISDType]
 			,R.[CostCenterId]
 			,R.[ProjectId]
 			,R.[T1Id]
