@@ -250,8 +250,9 @@ namespace RATES.UI.BGT.Controls
 
 
                 // After a confirm the row is no longer Locked, so the button goes back to its
-                // "lock" look. The predict list is not reloaded here.
+                // "lock" look. The predict list is reloaded so the row shows its new state.
                 SetLocked(false);
+                UpdatePredictList();
                 this.CallSendMessage("عملیات با موفقیت انجام شد");
             }
             catch (System.Data.SqlClient.SqlException ex)
@@ -282,6 +283,7 @@ namespace RATES.UI.BGT.Controls
 
 
                 SetLocked(false);
+                UpdatePredictList();
                 this.CallSendMessage("عملیات با موفقیت انجام شد");
             }
             catch (System.Data.SqlClient.SqlException ex)
