@@ -193,7 +193,9 @@ namespace RATES.UI.CRDT.Form
 
         private void grv_Pattern_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
-            btnSelect_Click(this, e);
+            // A single click only focuses the row, e.g. for delete; a double click picks it.
+            if (e.Clicks > 1)
+                btnSelect_Click(this, e);
         }
         #endregion
 
