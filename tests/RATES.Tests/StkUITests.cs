@@ -686,5 +686,19 @@ namespace RATES.Tests
             var editor = OnForm(new UC_STK_ExportArticle(CentralStock(), ExportKind.Gifts));
             Assert.True(Field<System.Windows.Forms.CheckBox>(editor, "chk_Accrual").Visible);
         }
+
+        /// <summary>The print of an issue of kind 207 keeps its supplier's table, and the receiver's table stays below it.</summary>
+        [Fact]
+        public void IssuePrintOfKind207_KeepsTheReceiversTableOffTheSuppliersTable()
+        {
+            var report = new TORRITRA.UI.STM.Design.RPT_PrintableWithFee(null);
+            var issue = new TORRITRA.BL.STM.ImportExport(TORRITRA.BL.STM.ImportExport.enumType.Export, (TORRITRA.BL.STM.ImportExport.enumKindIndex)207);
+            report.GetType().GetField("printable", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(report, issue);
+            report.GetType().GetField("_DataForReport", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(report, new List<TORRITRA.BL.Interfaces.STM.IPrintableRow> { null });
+            report.GetType().GetMethod("SetCellsForHideFee", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, null);
+            var manager = Field<DevExpress.XtraReports.UI.XRTable>(report, "tableStockManager");
+            Assert.True(manager.Visible);
+            Assert.NotEqual(manager.Location, Field<DevExpress.XtraReports.UI.XRTable>(report, "tableReciever").Location);
+        }
     }
 }

@@ -114,9 +114,9 @@ namespace TORRITRA.UI.STM.Design {
                 else {
                     footer02Sign1.Visible = false;
                     tableStockManager.Visible = false;
+                    // The receiver table takes the hidden stock manager table's slot in the header.
+                    tableReciever.Location = tableStockManager.Location;
                 }
-                // The receiver table takes the stock manager table's slot in the header.
-                tableReciever.Location = tableStockManager.Location;
             } else if (printable.PrintKind == 4) {
                 cellRecieverTitle.Text = "درخواست كننده:";
                 xrTableRow20.Controls.Remove(cellDescriptionTitle);
