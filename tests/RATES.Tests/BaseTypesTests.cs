@@ -27,6 +27,7 @@ namespace RATES.Tests
         class Basket : BaseObject
         {
             public List<Line> Lines = new List<Line>();
+            public Dictionary<string, Line> ByName = new Dictionary<string, Line>();
         }
 
         class Mover : TreadsDataMoverBase
@@ -83,6 +84,18 @@ namespace RATES.Tests
             Assert.NotSame(basket.Lines, copy.Lines);
             Assert.NotSame(first, copy.Lines.Single());
             Assert.Equal("a", copy.Lines[0].Name);
+        }
+
+        [Fact]
+        public void Clone_CopiesTheValuesOfADictionaryField_AndLeavesTheOriginalsOwn()
+        {
+            Line first = new Line { Name = "a" };
+            Basket basket = new Basket();
+            basket.ByName["a"] = first;
+            Basket copy = (Basket)basket.Clone();
+            Assert.Same(first, basket.ByName["a"]);
+            Assert.NotSame(first, copy.ByName["a"]);
+            Assert.Equal("a", copy.ByName["a"].Name);
         }
 
         [Fact]

@@ -185,11 +185,17 @@ namespace TELVEVIO.DATA.Types
                         else if (iDictionaryType != null)
                         {
                             IDictionary newiDic = fsTarget[fi].GetValue(newInstance) as IDictionary;
+                            if (newiDic != null && ReferenceEquals(newiDic, ienumerable))
+                            {
+                                newiDic = (IDictionary)Activator.CreateInstance(newiDic.GetType());
+                                foreach (DictionaryEntry o in (IDictionary)ienumerable) { newiDic.Add(o.Key, o.Value); }
+                                fsTarget[fi].SetValue(newInstance, newiDic);
+                            }
                             if (newiDic != null)
                             {
                                 iIndex = 0;
 
-                                foreach (DictionaryEntry Tobj in ienumerable)
+                                foreach (DictionaryEntry Tobj in (IDictionary)ienumerable)
                                 {
                                     if (Tobj.Value.GetType().GetInterface("ICloneable", true) != null)
                                     {
