@@ -1187,7 +1187,10 @@ namespace TELVEVIO.UI
             /// </summary>
             public static bool LoadData(FileType fileType, object forLoad, string fileFullName)
             {
-                return LoadData(fileType, fileFullName, ref forLoad);
+                // A loaded object that replaces forLoad (SerializableObject, ValueType) cannot reach
+                // the caller here, so that load is false; use the ref overload for those.
+                object loaded = forLoad;
+                return LoadData(fileType, fileFullName, ref loaded) && ReferenceEquals(loaded, forLoad);
             }
             /// <summary>
             /// تابع اصلی ذخیره سازی فرم

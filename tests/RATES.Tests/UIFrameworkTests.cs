@@ -138,6 +138,18 @@ namespace RATES.Tests
         }
 
         [Fact]
+        public void FRTPro_LoadByFormName_OfASavedObject_IsTrueOnlyWhereTheObjectComesBack()
+        {
+            string form = "frmT" + System.Guid.NewGuid().ToString("N");
+            Assert.True(TELVEVIO.UI.Utils.FRTPro.SaveData(form, TELVEVIO.UI.Utils.FRTPro.FileType.SerializableObject, "x", new List<string> { "a" }));
+            object loaded = new List<string>();
+            Assert.False(TELVEVIO.UI.Utils.FRTPro.LoadData(form, TELVEVIO.UI.Utils.FRTPro.FileType.SerializableObject, "x", loaded));
+            Assert.True(TELVEVIO.UI.Utils.FRTPro.LoadData(ref loaded, form, TELVEVIO.UI.Utils.FRTPro.FileType.SerializableObject, "x"));
+            Assert.Equal(new[] { "a" }, (List<string>)loaded);
+            TELVEVIO.UI.Utils.FRTPro.CleareFiles(form);
+        }
+
+        [Fact]
         public void PersianMB_ReturnsTheButtonPressed()
         {
             PersianMB box = new PersianMB("ادامه می دهید؟", "توجه", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
