@@ -179,6 +179,9 @@ namespace RATES.BL.AST
             result.Transport += lastCalculated.Transport;
             result.Etc += lastCalculated.Etc;
             result.Install += lastCalculated.Install;
+            result.DropValue += lastCalculated.DropValue;
+            result.SaleValue += lastCalculated.SaleValue;
+            result.DateOfRecord = his.Date > lastCalculated.DateOfRecord ? his.Date : lastCalculated.DateOfRecord;
             result.Amortization = 0;
             result.RecordPrice = 0;
 

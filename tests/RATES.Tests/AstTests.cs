@@ -52,6 +52,23 @@ namespace RATES.Tests
         }
 
         [Fact]
+        public void HistoryReplay_CountsDaysFromTheLastEvent_AndStopsForGoodAtAnAppraisal()
+        {
+            // 10 percent a year on 3,650,000 bought: 73 days give 73,000; after the repair of 100,000, 75,000.
+            var card = new Card { Rate = 10, IsDescending = false };
+            var buy = new History { HValue = 3650000 };
+            var first = new StoredHistory { DateOfRecord = Day(1401, 1, 1), RecordPrice = 3000000 };
+            var steps = new List<StoredHistory> { first };
+            foreach (byte kind in new byte[] { 3, 1, 3, 3 })   // repair, appraisal of 500,000, repair, repair
+                steps.Add(Calculator.Clculate(card, buy, new History(), first, steps[steps.Count - 1], new History
+                    { TypeIndex = kind, HValue = kind == 1 ? 500000 : 100000, Date = first.DateOfRecord.AddDays(73 * steps.Count) }));
+            StoredHistory last = steps[4];
+
+            Assert.Equal(new object[] { 73000.0, 75000.0, 0.0, 500000.0 },
+                new object[] { steps[1].Amortization, steps[2].Amortization, last.Amortization, last.DropValue });
+        }
+
+        [Fact]
         public void AssetCard_RegisteredByTheClient_IsFoundAgain_WithTheAmortizationItWorkedOut()
         {
             // Bought in 1390 with a five-year life: whatever the active year now, it is written down to its minimum value 1.
