@@ -183,7 +183,7 @@ namespace RATES.BL.AST
             result.SaleValue += lastCalculated.SaleValue;
             result.DateOfRecord = his.Date > lastCalculated.DateOfRecord ? his.Date : lastCalculated.DateOfRecord;
             result.Amortization = 0;
-            result.RecordPrice = 0;
+            result.RecordPrice = lastCalculated.RecordPrice;
 
             // Daily depreciation stops once an appraisal value or sale value has been recorded.
             if (lastCalculated.DropValue == 0 && lastCalculated.SaleValue == 0)

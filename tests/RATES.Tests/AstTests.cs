@@ -52,7 +52,7 @@ namespace RATES.Tests
         }
 
         [Fact]
-        public void HistoryReplay_CountsDaysFromTheLastEvent_AndStopsForGoodAtAnAppraisal()
+        public void HistoryReplay_CountsDaysFromTheLastEvent_AndStopsForGoodAtAnAppraisal_KeepingTheRecordPrice()
         {
             // 10 percent a year on 3,650,000 bought: 73 days give 73,000; after the repair of 100,000, 75,000.
             var card = new Card { Rate = 10, IsDescending = false };
@@ -64,8 +64,8 @@ namespace RATES.Tests
                     { TypeIndex = kind, HValue = kind == 1 ? 500000 : 100000, Date = first.DateOfRecord.AddDays(73 * steps.Count) }));
             StoredHistory last = steps[4];
 
-            Assert.Equal(new object[] { 73000.0, 75000.0, 0.0, 500000.0 },
-                new object[] { steps[1].Amortization, steps[2].Amortization, last.Amortization, last.DropValue });
+            Assert.Equal(new object[] { 73000.0, 75000.0, 0.0, 500000.0, 2852000.0 },
+                new object[] { steps[1].Amortization, steps[2].Amortization, last.Amortization, last.DropValue, last.RecordPrice });
         }
 
         [Fact]
