@@ -319,7 +319,7 @@ namespace RATES.UI.ACC.Controls
                                 {
                                     SalaryDoc.SalaryCtrl(docList[i],RATES.BL.Helper.BELDEVAN.Client.LogedUserT3.Code);
                                 }
-                                description = description + " در " + cmbMonth2.SelectedItem.ToString() + " ماه " + cmbYear2.SelectedItem.ToString();
+                                description = description + " در " + monthName + " ماه " + date.ToString().Substring(0, 4);
 
                                 SalaryDoc.CreateDoc(date, RATES.BL.Helper.BELDEVAN.Client.LogedUserT3.Id, month, RATES.BL.Helper.BELDEVAN.Client.LogedUser.Id, docList[0].Cs, description, Codes, dateAccDoc);
 
