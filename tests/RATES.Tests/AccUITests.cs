@@ -311,6 +311,25 @@ namespace RATES.Tests
         }
 
         /// <summary>
+        /// The supplementary-data screen in a year up to 1397: confirming a row keeps the transferred-items status the user
+        /// picked for it, not the one the row held.
+        /// </summary>
+        [Fact]
+        public void ExtraData_ConfirmingARowUpTo1397_KeepsTheTransferredItemsStatusPicked()
+        {
+            const BindingFlags member = BindingFlags.Instance | BindingFlags.NonPublic;
+            UC_ACC_Extra screen = OnForm(new UC_ACC_Extra());
+            typeof(UC_ACC_Extra).GetField("docinForm", member).SetValue(screen, new AccDoc());
+            typeof(UC_ACC_Extra).GetField("year", member).SetValue(screen, 97);
+            var row = new SegmentedDocRow { TCode = 21001, T32 = 1 };
+            typeof(UC_ACC_Extra).GetMethod("SetItem", member).Invoke(screen, new object[] { row });
+            Named<ComboBoxEdit>(screen, "cmb_Subject").SelectedIndex = 1;
+            typeof(UC_ACC_Extra).GetMethod("Ok", member).Invoke(screen, new object[] { row, null });
+
+            Assert.Equal(2, row.T32);
+        }
+
+        /// <summary>
         /// A saved cancellation opened again in the liquidation dialog shows its own amount: the contract's remain already
         /// counts it out, so the cancellation takes that remain plus its own amount.
         /// </summary>

@@ -255,15 +255,13 @@ namespace RATES.UI.ACC.Controls
                     if (e.HT32)
                         if (cmb_Subject.SelectedIndex > -1)
                         {
-                            // Up to 1397, the combo is first moved to match the row's stored T32.
-                            // The value written back therefore comes from the row and not from the
-                            // user's choice. A stored 0 gives index -1, and the cast then produces
-                            // 0.
+                            // Up to 1397 the combo lists codes 1 and 2, so index n gives code n + 1; the
+                            // combo is then set from the row's T32 just written.
                             if ((year < 80 ? 1400 + year : 1300 + year) <= 1397)
                             {
-                                cmb_Subject.SelectedIndex = selectedRow.T32 - 1;
                                 T32 t32 = (T32)(cmb_Subject.SelectedIndex + 1);
                                 selectedRow.T32 = t32.Id;
+                                cmb_Subject.SelectedIndex = selectedRow.T32 - 1;
                             }
                             else
                             {
