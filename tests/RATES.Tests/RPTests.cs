@@ -177,6 +177,48 @@ namespace RATES.Tests
             Assert.IsType<WebException>(Assert.Single(errors));
         }
 
+        [Fact]
+        public void MellatStatement_OpeningBalance_TakesTheFirstRowsDepositOffAndItsWithdrawalBack()
+        {
+            var free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            using (var service = new HttpListener())
+            {
+                service.Prefixes.Add("http://127.0.0.1:" + port + "/melat/");
+                service.Start();
+                // the day's first row: 200 deposited, 50 withdrawn, 1000 left after it
+                var answer = System.Threading.Tasks.Task.Run(() =>
+                {
+                    HttpListenerContext call = service.GetContext();
+                    byte[] body = System.Text.Encoding.UTF8.GetBytes("{\"Data\":[{\"AccoutNumber\":1234567890,\"DebitAmount\":50,\"CreditAmount\":200,\"Balance\":1000}]}");
+                    call.Response.OutputStream.Write(body, 0, body.Length);
+                    call.Response.Close();
+                });
+                // the service's settings as the only Mellat entry, as an install keeps one (the stand-in's SAVE adds a row a call)
+                SP_Parameter bank = new SP_Parameter(ParamType.NVarChar, "BankName", ParameterDirection.Input, "MelatAcountTransaction");
+                DALCaller.DoExecute(10301, "USP_LINK_BANK_DEL_ConnectionData", bank);
+                DALCaller.DoExecute(10301, "USP_LINK_BANK_SAVE_ConnectionData", bank,
+                    new SP_Parameter(ParamType.NVarChar, "Username", ParameterDirection.Input, "melat"),
+                    new SP_Parameter(ParamType.NVarChar, "Password", ParameterDirection.Input, ""),
+                    new SP_Parameter(ParamType.NVarChar, "AuthUrl", ParameterDirection.Input, "http://127.0.0.1:" + port + "/melat/"));
+                try
+                {
+                    RATES.BL.BANK.OBNEREX.Credential.LoadFromDB("MelatAcountTransaction", true);   // past the settings kept from an earlier load
+                    var rows = RATES.BL.BANK.MELAT.AccountReportData.GetAccountReportDataListActicnOjectForInsertToDB(1234567890, "1403/01/05", 1, true);
+
+                    answer.Wait();
+                    Assert.Equal(2, rows.Count);
+                    Assert.Equal(850L, rows[0].SpParamArry.Single(p => p.Name == "@Balance").Value);
+                }
+                finally
+                {
+                    DALCaller.DoExecute(10301, "USP_LINK_BANK_DEL_ConnectionData", bank);
+                }
+            }
+        }
+
         static string Sheet(Action<ExcelWorksheet> fill)
         {
             // in the fixture's program folder, which goes with it

@@ -118,14 +118,14 @@ namespace RATES.BL.BANK.MELAT
                 Transactions pol;
                 if (GetRemainData == true)
                 {
-                    // The opening balance is derived from the first row as Balance + CreditAmount
-                    // − DebitAmount. For example, 1000 + 200 − 50 gives 1150.
+                    // The opening balance is derived from the first row as Balance − CreditAmount
+                    // + DebitAmount. For example, 1000 − 200 + 50 gives 850.
                     pol = MELATRes.Data[0];
                     TORRITRA.BL.BANK.MELAT.Transactions firstTransaction = new TORRITRA.BL.BANK.MELAT.Transactions
                     {
                         AccoutNumber = AccountNo,
                         AccountTransactionID = -1,
-                        Balance = (pol.Balance + pol.CreditAmount - pol.DebitAmount),
+                        Balance = (pol.Balance - pol.CreditAmount + pol.DebitAmount),
                         BranchCode = 0,
                         ChqNumber = 0,
                         ChqSeri = 0,
