@@ -197,6 +197,7 @@ namespace RATES.BL.BANK.OBNEREX
                     }
                     catch
                     {
+                        throw;
                     }
                 }
             }
