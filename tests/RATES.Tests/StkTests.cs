@@ -82,6 +82,24 @@ namespace RATES.Tests
         }
 
         [Fact]
+        public void InquiryLetter_EditedAndSaved_ChangesItsOwnRow()
+        {
+            // a letter as the generating procedure leaves it
+            DALCaller.DoExecute(10301, InquiryLetter.SP_Save,
+                new SP_Parameter(ParamType.BigInt, "@Id", System.Data.ParameterDirection.Input, 41L),
+                new SP_Parameter(ParamType.Int, "@ProviderId", System.Data.ParameterDirection.Input, 1),
+                new SP_Parameter(ParamType.Int, "@Serial", System.Data.ParameterDirection.Input, 5),
+                new SP_Parameter(ParamType.DateTime, "@DateCreated", System.Data.ParameterDirection.Input, new DateTime(2024, 5, 1)),
+                new SP_Parameter(ParamType.DateTime, "@DateRespond", System.Data.ParameterDirection.Input, new DateTime(2024, 5, 8)));
+            InquiryLetter letter = InquiryLetter.FindById(41);
+            letter.Serial = 9;
+
+            Assert.True(InquiryLetter.Save_InquiryLetter(letter, 1));
+
+            Assert.Equal(9, InquiryLetter.FindById(41).Serial);
+        }
+
+        [Fact]
         public void Measure_IsFoundById_ThroughMeasureHelper()
         {
             Measure box = Measure.Save("كارتن");

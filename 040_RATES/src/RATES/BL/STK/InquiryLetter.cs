@@ -260,10 +260,10 @@ namespace RATES.BL.STK
         /// <returns></returns>
         private static SP_Parameter[] GetParams(InquiryLetter inquiryLetter)
         {
-            // The Id is not sent, so the procedure cannot tell which existing letter is being
-            // saved from this parameter list.
+            // The Id tells the procedure which existing letter is being saved.
             SP_Parameter[] sps = new SP_Parameter[]
             {
+                new SP_Parameter  (ParamType.BigInt   ,"@Id"            ,ParameterDirection.Input,inquiryLetter.Id),
                 new SP_Parameter  (ParamType.Datetime ,"@DateCreated"   ,ParameterDirection.Input,inquiryLetter.DateCreated),
                 new SP_Parameter  (ParamType.Datetime ,"@DateRespond"   ,ParameterDirection.Input,inquiryLetter.DateRespond),
                 new SP_Parameter  (ParamType.Int      ,"@ProviderId"    ,ParameterDirection.Input,inquiryLetter.ProviderId),
