@@ -281,6 +281,18 @@ namespace SqlServerStandIn
             return result;
         }
 
+        /// <summary>
+        /// Keeps one settings row a bank service (@BankName), as Credential.SaveToDB writes and LoadFromDB reads them
+        /// (the load takes the first row of the name): a save of a name already there writes over its row.
+        /// </summary>
+        [Procedure("USP_LINK_BANK_SAVE_ConnectionData")]
+        ProcResult SaveBankConnectionData(List<Param> ps, List<Action> undo)
+        {
+            Table settings = TableNamed("LINK_BANK_CONNECTIONDATA");
+            var row = settings?.Rows.FirstOrDefault(r => Same(Get(r, "BankName"), Value(ps, "@BankName")));
+            return Save("LINK_BANK_CONNECTIONDATA", settings, row == null ? ps : ps.Append(ParamOf("@Id", Get(row, "Id"))).ToList(), undo);
+        }
+
         /// <summary>Whether a row's number column holds the given number (NULL or -100: any).</summary>
         static bool RowHas(Dictionary<string, object> row, string column, object value) =>
             value == null || (IsNumber(value) && Convert.ToInt64(value) == -100)

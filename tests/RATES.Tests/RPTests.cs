@@ -196,26 +196,18 @@ namespace RATES.Tests
                     call.Response.OutputStream.Write(body, 0, body.Length);
                     call.Response.Close();
                 });
-                // the service's settings as the only Mellat entry, as an install keeps one (the stand-in's SAVE adds a row a call)
-                SP_Parameter bank = new SP_Parameter(ParamType.NVarChar, "BankName", ParameterDirection.Input, "MelatAcountTransaction");
-                DALCaller.DoExecute(10301, "USP_LINK_BANK_DEL_ConnectionData", bank);
-                DALCaller.DoExecute(10301, "USP_LINK_BANK_SAVE_ConnectionData", bank,
+                // the statement service's settings, through its SAVE procedure as an install's would be
+                DALCaller.DoExecute(10301, "USP_LINK_BANK_SAVE_ConnectionData",
+                    new SP_Parameter(ParamType.NVarChar, "BankName", ParameterDirection.Input, "MelatAcountTransaction"),
                     new SP_Parameter(ParamType.NVarChar, "Username", ParameterDirection.Input, "melat"),
                     new SP_Parameter(ParamType.NVarChar, "Password", ParameterDirection.Input, ""),
                     new SP_Parameter(ParamType.NVarChar, "AuthUrl", ParameterDirection.Input, "http://127.0.0.1:" + port + "/melat/"));
-                try
-                {
-                    RATES.BL.BANK.OBNEREX.Credential.LoadFromDB("MelatAcountTransaction", true);   // past the settings kept from an earlier load
-                    var rows = RATES.BL.BANK.MELAT.AccountReportData.GetAccountReportDataListActicnOjectForInsertToDB(1234567890, "1403/01/05", 1, true);
+                RATES.BL.BANK.OBNEREX.Credential.LoadFromDB("MelatAcountTransaction", true);   // read past a load kept from another case
+                var rows = RATES.BL.BANK.MELAT.AccountReportData.GetAccountReportDataListActicnOjectForInsertToDB(1234567890, "1403/01/05", 1, true);
 
-                    answer.Wait();
-                    Assert.Equal(2, rows.Count);
-                    Assert.Equal(850L, rows[0].SpParamArry.Single(p => p.Name == "@Balance").Value);
-                }
-                finally
-                {
-                    DALCaller.DoExecute(10301, "USP_LINK_BANK_DEL_ConnectionData", bank);
-                }
+                answer.Wait();
+                Assert.Equal(2, rows.Count);
+                Assert.Equal(850L, rows[0].SpParamArry.Single(p => p.Name == "@Balance").Value);
             }
         }
 
