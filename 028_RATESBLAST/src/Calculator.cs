@@ -203,7 +203,7 @@ namespace RATES.BL.AST
                         sum += Buy.HValue;
                     if (Expert != null)
                         sum += Expert.HValue;
-                    ValueForCalculation = sum + result.Repair + result.Transport + result.Etc;
+                    ValueForCalculation = sum + result.Install + result.Repair + result.Transport + result.Etc;
                 }
 
                 // Yearly percentage prorated by days, e.g. 73 days at 20 percent on 1000 in a

@@ -69,6 +69,21 @@ namespace RATES.Tests
         }
 
         [Fact]
+        public void HistoryReplay_StraightLine_CountsAnInstallationInTheBase()
+        {
+            // 10 percent a year on 3,650,000 bought and 100,000 installed: the 73 days after the installation give 75,000.
+            var card = new Card { Rate = 10, IsDescending = false };
+            var buy = new History { HValue = 3650000 };
+            var first = new StoredHistory { DateOfRecord = Day(1401, 1, 1), RecordPrice = 3000000 };
+            StoredHistory installed = Calculator.Clculate(card, buy, new History(), first, first,
+                new History { TypeIndex = 2, HValue = 100000, Date = first.DateOfRecord });
+            StoredHistory next = Calculator.Clculate(card, buy, new History(), first, installed,
+                new History { TypeIndex = 3, HValue = 100000, Date = first.DateOfRecord.AddDays(73) });
+
+            Assert.Equal(new object[] { 100000.0, 75000.0 }, new object[] { installed.Install, next.Amortization });
+        }
+
+        [Fact]
         public void AssetCard_RegisteredByTheClient_IsFoundAgain_WithTheAmortizationItWorkedOut()
         {
             // Bought in 1390 with a five-year life: whatever the active year now, it is written down to its minimum value 1.
