@@ -612,6 +612,16 @@ namespace RATES.Tests
             Assert.Equal(new[] { "4", "", "4", "7", "", "3" }, page.Skip(rows).Take(3).Concat(page.Skip(rows + 7).Take(3)));
         }
 
+        /// <summary>The report launcher, switched from the provider list (no filters) to the goods-without-price list, enables the stock picker that list needs.</summary>
+        [Fact]
+        public void ReportLauncher_GoodsWithoutPrice_AfterTheProviderList_EnablesTheStockPicker()
+        {
+            var screen = OnForm(new UC_ReportForm());
+            Field<ComboBox>(screen, "r_CmbBoxRptTitle").SelectedIndex = 13;     // "ليست تامين كنندگان كالا"
+            Field<ComboBox>(screen, "r_CmbBoxRptTitle").SelectedIndex = 25;     // "ليست كالاهاي فاقد قيمت"
+            Assert.True(Field<UC_STK_StockSelectorByGoods>(screen, "r_StockSelector").Enabled);
+        }
+
         /// <summary>The report launcher's stock picker, its button pressed and a stock chosen, gives that stock's name to its caller.</summary>
         [Fact]
         public void ReportLaunchersStockPicker_GivesTheChosenStocksName()

@@ -1593,9 +1593,10 @@ namespace RATES.UI.STK.RPT.UI.Controls
                 }
 
                 //گزارش قيمت گذاري نشده
-                if (r_CmbBoxRptTitle.SelectedIndex == 24)
+                if (r_CmbBoxRptTitle.SelectedIndex == 24 || r_CmbBoxRptTitle.SelectedIndex == 25)
                 {
-                    // Import kinds for the unpriced receipts list. Only the warehouse is read.
+                    // Import kinds for the unpriced receipts list and the goods-without-price list.
+                    // Only the warehouse is read.
                     if (r_CmbBoxRptType.SelectedIndex < 9)
                     {
                         r_StockSelector.Enabled = true;
