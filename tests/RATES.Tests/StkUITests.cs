@@ -622,6 +622,20 @@ namespace RATES.Tests
             Assert.True(Field<UC_STK_StockSelectorByGoods>(screen, "r_StockSelector").Enabled);
         }
 
+        /// <summary>The report launcher's receipts-by-dealer list, shown with a stock but no dealer picked, asks for the missing input and opens no report.</summary>
+        [Fact]
+        public void ReportLauncher_ReceiptsByDealer_WithNoDealerPicked_AsksForIt()
+        {
+            var screen = OnForm(new UC_ReportForm());
+            List<string> messages = Messages(screen);
+            Field<ComboBox>(screen, "r_CmbBoxRptTitle").SelectedIndex = 3;      // "اقلام وارده به انبار"
+            Field<ComboBox>(screen, "r_CmbBoxRptType").SelectedIndex = 9;       // "بر اساس تحويل دهنده"
+            Field<UC_STK_StockSelectorByGoods>(screen, "r_StockSelector").SelectedStockId = CentralStock().Id;
+            Click(screen, "btn_ShowReport");
+            Assert.Null(ReadPreview());
+            Assert.EndsWith("تمامي موارد بايد وارد گردد", messages.Single());
+        }
+
         /// <summary>The report launcher's stock picker, its button pressed and a stock chosen, gives that stock's name to its caller.</summary>
         [Fact]
         public void ReportLaunchersStockPicker_GivesTheChosenStocksName()

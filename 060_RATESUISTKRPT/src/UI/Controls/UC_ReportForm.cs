@@ -1762,15 +1762,14 @@ namespace RATES.UI.STK.RPT.UI.Controls
                     //برااساس تحويلدهنده
                     if (r_CmbBoxRptType.SelectedIndex == 9)
                     {
-                        if (r_StockSelector.SelectedStockId < 1 || r_CmbBoxRptType.SelectedItem == null)
+                        if (r_StockSelector.SelectedStockId < 1 || r_DealerSelector.SelectedId < 1 || r_CmbBoxRptType.SelectedItem == null)
                         {
                             CallSendError("تمامي موارد بايد وارد گردد");
                             return;
                         }
 
-                        // The dealer is not checked here, so the id preset on load is used if the
-                        // user never changes it. ValidatedDateHS.Miladi.Date converts the Shamsi
-                        // entry to a Gregorian date at midnight.
+                        // ValidatedDateHS.Miladi.Date converts the Shamsi entry to a Gregorian date
+                        // at midnight.
                         List<GoodsImport_Dealer> ws_rptGoodsImport_Dealer = GoodsImport_Dealer.GetGoodsImport_DealerByStockIdAndDealerId(r_StockSelector.SelectedStockId, r_DealerSelector.SelectedId,
                                                                                                                                           Client.LogedUserT3Id, r_txtFirstDate.ValidatedDateHS.Miladi.Date, r_txtEndDate.ValidatedDateHS.Miladi.Date);
 
@@ -1810,21 +1809,19 @@ namespace RATES.UI.STK.RPT.UI.Controls
                     //بر اساس تحويل گيرنده
                     if (r_CmbBoxRptType.SelectedIndex == 10)
                     {
-                        if (r_StockSelector.SelectedStockId < 1 || r_CmbBoxRptType.SelectedItem == null)
+                        if (r_StockSelector.SelectedStockId < 1 || r_ReceiverSelector.SelectedId < 1 || r_CmbBoxRptType.SelectedItem == null)
                         {
                             CallSendError("تمامي موارد لازم جهت اخذ گزارش بايد وارد گردد");
                             return;
                         }
 
-                        // The receiver is passed without a "< 1" check, so the value preset on
-                        // load applies if untouched.
                         UC_GoodExport_Receiver.LoadReport(r_StockSelector.SelectedStockId, r_ReceiverSelector.SelectedId, r_txtFirstDate.ValidatedDateHS.Miladi.Date, r_txtEndDate.ValidatedDateHS.Miladi.Date);
                     }
 
                     //بر اساس تحويل گيرنده فيلد ريالي
                     if (r_CmbBoxRptType.SelectedIndex == 11)
                     {
-                        if (r_StockSelector.SelectedStockId < 1 || r_CmbBoxRptType.SelectedItem == null)
+                        if (r_StockSelector.SelectedStockId < 1 || r_ReceiverSelector.SelectedId < 1 || r_CmbBoxRptType.SelectedItem == null)
                         {
                             CallSendError("تمامي موارد لازم جهت اخذ گزارش بايد وارد گردد");
                             return;
@@ -2262,12 +2259,10 @@ namespace RATES.UI.STK.RPT.UI.Controls
             // Selecting index 0 raises the title handler, so report 0's filter layout is in place
             // when the panel opens.
             r_CmbBoxRptTitle.SelectedIndex = 0;
-            // Presets the dealer. This id is used by the dealer-based import report when the user
-            // never picks a dealer, because that branch does not check it.
-            r_DealerSelector.SelectedId = 114;
-            // Presets the receiver. The receiver-based export reports use it when it is left
-            // untouched.
-            r_ReceiverSelector.SelectedId = 76;
+            // No dealer is preset; the dealer-based reports ask the user to pick one.
+            r_DealerSelector.SelectedId = -1;
+            // No receiver is preset; the receiver-based export reports ask the user to pick one.
+            r_ReceiverSelector.SelectedId = -1;
         }
     }
 }
