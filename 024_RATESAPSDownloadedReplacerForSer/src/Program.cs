@@ -101,7 +101,22 @@ namespace RATES.APS.DownloadedReplacerForService
             }
             catch
             {
-
+                // A copy that fails midway puts the backed-up files back, so the service starts again on the set it
+                // had; a file that cannot be written (such as the one that failed) is passed over
+                try
+                {
+                    foreach (FileInfo bkFile in new DirectoryInfo(BKPath).GetFiles())
+                        try
+                        {
+                            File.Copy(bkFile.FullName, apsPath + bkFile.Name, true);
+                        }
+                        catch
+                        {
+                        }
+                }
+                catch
+                {
+                }
             }
 
             ControlService(true);
