@@ -109,6 +109,27 @@ namespace RATES.Tests
         }
 
         [Fact]
+        public void SheetImport_TakesAnEmptyCreditCellOfADebitRowAsZero()
+        {
+            string path = Sheet(ws =>
+            {
+                ws.Cells["A1"].Value = "1402/01/15"; ws.Cells["B1"].Value = 700;
+                ws.Cells["A2"].Value = "1402/01/16"; ws.Cells["C2"].Value = 300;
+            });
+            var coding = new BankCodingData
+            {
+                ExcelSetting = new BankCodingData.ExcelSettingState { StartRow = 1 },
+                ExcelDate = new BankCodingData.ExcelState { Column = "A" },
+                ExcelBed = new BankCodingData.ExcelState { Column = "B", Character = "" },
+                ExcelBes = new BankCodingData.ExcelState { Column = "C", Character = "" },
+            };
+            coding.GetExcelResult(path, "0", "");
+
+            Assert.Same(coding.views, coding.GetExcelAvailableResult());
+            Assert.Equal(new[] { ("700", "0"), ("0", "300") }, coding.views.Select(v => (v.strBed, v.strAmount)).ToArray());
+        }
+
+        [Fact]
         public void TextImport_ReadsACreditAmountInTheLastFieldOfASplitLine()
         {
             var coding = new BankCodingData

@@ -1163,8 +1163,8 @@ namespace RATES.BL.RP.BankCoding
                                             var bedObj = ws.Cells[ExcelBed.Column + (i).ToString()].Value;
                                             if (bedObj == null)
                                             {
-                                                // An empty debit cell counts as "0". An empty credit
-                                                // cell becomes "" and fails the later numeric check.
+                                                // An empty debit cell counts as "0", as does an empty
+                                                // credit cell below.
                                                 bedObj = "0";
                                             }
                                             result += bedObj.ToString();
@@ -1184,7 +1184,7 @@ namespace RATES.BL.RP.BankCoding
                                             var besObj = ws.Cells[ExcelBes.Column + (i).ToString()].Value;
                                             if (besObj == null)
                                             {
-                                                besObj = "";
+                                                besObj = "0";
                                             }
                                             result += besObj.ToString();
                                             bcd.isExcel = 1;
