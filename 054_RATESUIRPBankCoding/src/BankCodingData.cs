@@ -780,9 +780,18 @@ namespace RATES.UI.RP.BankCoding
 
                     long amtBed = 0;
                     long amtBes = 0;
+                    // Each side is parsed on its own, so a blank or non-numeric debit field leaves
+                    // the credit amount read.
                     try
                     {
                         amtBed = System.Convert.ToInt64(tmpBed.Replace(",", ""));
+                    }
+                    catch (Exception ex)
+                    {
+                        retVal += (Environment.NewLine + string.Format("رديف: {0}{1}مبلغ تراكنش  يا تنظيمات آن نامعتبر است{1}{2}", _tempView.NO, Environment.NewLine, ex.Message));
+                    }
+                    try
+                    {
                         amtBes = System.Convert.ToInt64(tmpBes.Replace(",", ""));
                     }
                     catch (Exception ex)

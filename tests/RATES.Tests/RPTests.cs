@@ -148,6 +148,24 @@ namespace RATES.Tests
         }
 
         [Fact]
+        public void TextImport_ReadsTheCreditAmountOfASplitLineWhoseDebitFieldIsBlank()
+        {
+            var coding = new BankCodingData
+            {
+                Spliter = ";",
+                Date = new BankCodingData.State { Part = 1 },
+                CheckNumber = new BankCodingData.State { Part = 2 },
+                Bed = new BankCodingData.BedState { Part = 3 },
+                Bes = new BankCodingData.BedState { Part = 4 },
+            };
+
+            coding.GetNewResult(new[] { "1402/05/10;9911;   ;2500000" });
+
+            BankCodingData row = Assert.Single(coding.views);
+            Assert.Equal(("000000002500000", "بستانكار"), (row.strAmount, row.strBed.TrimStart('0')));
+        }
+
+        [Fact]
         public void StatementRequest_ReachesTheRefusingService_AndIsReported()
         {
             // the statement service's settings, stored through their SAVE procedure as an install's would be (Credential.SaveToDB

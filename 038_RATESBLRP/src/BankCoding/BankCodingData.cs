@@ -2002,9 +2002,18 @@ namespace RATES.BL.RP.BankCoding
                     strBes = str[Bes.Part - 1].Substring(0, Math.Min(str[Bes.Part - 1].Length, Bes.Length == 0 ? 15 : Bes.Length)).PadLeft(1, '0');
                 }
                 long longBed = 0, longBes = 0;
+                // Each side is parsed on its own, so a blank or non-numeric debit field leaves the
+                // credit amount read.
                 try
                 {
                     longBed = System.Convert.ToInt64(strBed.Replace(",", ""));
+                }
+                catch (Exception ex)
+                {
+                    retErr += Environment.NewLine + string.Format("رديف: {0}{1}مبلغ تراكنش  يا تنظيمات آن نامعتبر است{1}{2}", _tempView.NO, Environment.NewLine, ex.Message);
+                }
+                try
+                {
                     longBes = System.Convert.ToInt64(strBes.Replace(",", ""));
                 }
                 catch (Exception ex)
