@@ -1740,7 +1740,7 @@ BEGIN
 								(CASE WHEN VAL <= ABS(NVAL) 
 									THEN ABS(NVAL + VAL) 
 									ELSE 0 END) 
-							ELSE ABS(VAL) END)
+							ELSE ABS(NVAL) END)
 				ELSE 0 END AS [NBeS]
 		   
 		   
