@@ -982,11 +982,11 @@ END";
             dc = Exec(sCode, SQL);
             AddMessage(TELVEVIO.DATA.Types.HSDate.Now.ToString("HH:mm:ss.ffff") + "     4007P00:Code 006 ");
             // These add two persisted computed columns, but only if they are missing, so the step
-            // can be re-run. BedBes is 1 when the credit amount exceeds the debit amount.
+            // can be re-run. BedBes is 1 when the debit amount exceeds the credit amount.
             // Bedbesval is credit minus debit, so a credit of 500 against a debit of 200 gives
             // 300. The remaining-balance reports below filter on these columns.
             SQL = @"IF COL_LENGTH('LINK_BANK_AccountReportDataMelat','BedBes') IS NULL
-EXEC('ALTER TABLE [dbo].[LINK_BANK_AccountReportDataMelat] ADD BedBes AS CASE WHEN CreditAmount > DebitAmount THEN 1 ELSE 0 END PERSISTED')
+EXEC('ALTER TABLE [dbo].[LINK_BANK_AccountReportDataMelat] ADD BedBes AS CASE WHEN DebitAmount > CreditAmount THEN 1 ELSE 0 END PERSISTED')
 
 IF COL_LENGTH('LINK_BANK_AccountReportDataMelat','Bedbesval') IS NULL
 EXEC('ALTER TABLE [dbo].[LINK_BANK_AccountReportDataMelat] ADD Bedbesval AS CreditAmount - DebitAmount PERSISTED')";
