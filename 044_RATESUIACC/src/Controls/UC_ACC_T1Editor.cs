@@ -289,7 +289,7 @@ namespace RATES.UI.ACC.Controls
 
                             // Sharing is offered only to central-office users, only for entries
                             // not already public (T3Id -1), and only in folders with no T3 owner
-                            // (-1).
+                            // (-1). Otherwise the entry keeps its public flag as it was.
                             if (Client.LogedUserT3IsSetad == true && t1.T3Id != -1 && currentFolder.T3Id == -1)
                             {
                                 if (CallQuesstion("آیا می خواهید این تفصیل یک به صورت عمومی ذخیره شود؟"))
@@ -390,7 +390,7 @@ namespace RATES.UI.ACC.Controls
                                 this.StopWaitForm();
                             }
                             else
-                                isGeneral = false;
+                                isGeneral = t1.IsPublic;
                             t1.Name = name;
                             t1.Code = code;
                             // A changed national ID clears FullCode on both the clone and the grid
